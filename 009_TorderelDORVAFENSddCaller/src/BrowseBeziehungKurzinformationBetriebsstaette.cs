@@ -1,0 +1,129 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using Torderel.Sdd.BusinessCore.Interfaces.DataObjects;
+using Torderel.Sdd.BusinessCore.Interfaces.TypeDescription;
+
+namespace Torderel.DORVAFEN.SddCaller
+{
+    [TypeDescriptionProvider(typeof(SddHyperTypeDescriptionProvider))]
+    [Serializable()]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://xml.torderel.de/SDD/Browse/v01_2", TypeName = "Torderel.DORVAFEN.Contract.SddBrowse.V1_2.BrowseBeziehungKurzinformationBetriebsstaette")]
+    [XmlSerializerAssembly()]
+    [GeneratedCode("XsdGenerator", "1.1.0.1")]
+    public class BrowseBeziehungKurzinformationBetriebsstaette: IDataObject, INotifyPropertyChanged
+    {
+        private Guid idField;
+        
+        private Guid unternehmenIDField;
+        
+        [XmlIgnore()]
+        [Browsable(false)]
+        public bool IDSpecified
+        {
+            get
+            {
+                return (this.ID != System.Guid.Empty);
+            }
+            set
+            {
+            }
+        }
+        
+        [XmlAttribute()]
+        [SddFieldInfo(DeId="2358", Description="Datenelement 2358", Style=SddFieldStyleEnum.Guid, ShortHandExpression="GUID")]
+        public Guid ID
+        {
+            get
+            {
+                return this.idField;
+            }
+            set
+            {
+                if ((value != this.ID))
+                {
+                    this.idField = value;
+                    this.NotifyPropertyChanged("ID");
+                }
+                this.IDSpecified = true;
+            }
+        }
+        
+        [XmlIgnore()]
+        [Browsable(false)]
+        public bool UnternehmenIDSpecified
+        {
+            get
+            {
+                return (this.UnternehmenID != System.Guid.Empty);
+            }
+            set
+            {
+            }
+        }
+        
+        [XmlAttribute()]
+        [SddFieldInfo(DeId="2358", Description="Datenelement 2358", Style=SddFieldStyleEnum.Guid, ShortHandExpression="GUID")]
+        public Guid UnternehmenID
+        {
+            get
+            {
+                return this.unternehmenIDField;
+            }
+            set
+            {
+                if ((value != this.UnternehmenID))
+                {
+                    this.unternehmenIDField = value;
+                    this.NotifyPropertyChanged("UnternehmenID");
+                }
+                this.UnternehmenIDSpecified = true;
+            }
+        }
+        
+        private IDataObject _parent;
+
+        private Dictionary<string, System.Collections.IList> collectionDictionary = new Dictionary<string, System.Collections.IList>();
+        
+        [Browsable(false)]
+        [XmlIgnore()]
+        public virtual IDataObject Parent
+        {
+            get
+            {
+                return this._parent;
+            }
+            set
+            {
+                this._parent = value;
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        public virtual IList GetCollection(string key)
+        {
+            return SddHelper.GetCollection(this, this.collectionDictionary, key);
+        }
+        
+        public virtual void AddCollection(string key, IList collection)
+        {
+            if (!this.collectionDictionary.ContainsKey(key))
+            {
+                this.collectionDictionary.Add(key, collection);
+            }
+        }
+
+        public virtual void NotifyPropertyChanged(string info)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(info));
+            }
+        }
+    }
+}

@@ -1,0 +1,114 @@
+#pragma warning disable 1591
+
+namespace Torderel.DORVAFEN.SddCaller
+{
+    using Torderel.Sdd.BusinessCore.Interfaces.DataObjects;
+    using System;
+    using System.Collections.Generic;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName= "Torderel.DORVAFEN.Contract.SddBrowse.V1_2.BrowseKommunikationsVerwendungszweckBasis", Namespace = "http://xml.torderel.example/SDD/Browse/v01_2")]
+    [Serializable()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
+    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.ComponentModel.TypeDescriptionProvider(typeof(Torderel.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
+    public class BrowseKommunikationsVerwendungszweckBasis : IDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        private ushort artField;
+        
+        private System.DateTime aenderungsTimestampField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+		[SddFieldInfoAttribute(Style = SddFieldStyleEnum.EnumField, ShortHandExpression = "VERWKOM",DeId = "2663", Description = "Datenelement 2663")]
+		public ushort Art
+        {
+            get
+            {
+                return this.artField;
+            }
+            set
+            {
+                if ((value != this.artField))
+                {
+                    this.artField = value;
+                    NotifyPropertyChanged("Art");
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+		[SddFieldInfoAttribute(Style = SddFieldStyleEnum.EnumField, ShortHandExpression = "TIME_S",DeId = "692", Description = "Datenelement 692")]
+		public System.DateTime AenderungsTimestamp
+        {
+            get
+            {
+                return this.aenderungsTimestampField;
+            }
+            set
+            {
+                if ((value != this.aenderungsTimestampField))
+                {
+                    this.aenderungsTimestampField = value;
+                    NotifyPropertyChanged("AenderungsTimestamp");
+                }
+            }
+        }
+        private IDataObject _parent;
+		
+		private System.Collections.Generic.Dictionary<string, System.Collections.IList> collectionDictionary = new System.Collections.Generic.Dictionary<string, System.Collections.IList>();
+
+		/// <summary>
+		/// 	Parent element of this element
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		[System.ComponentModel.Browsable(false)]
+		public virtual IDataObject Parent
+		{
+			get { return this._parent; }
+			set { this._parent = value; }
+		}
+        /// <summary>
+        /// 	Used to track changes on all POCO properties inside this class
+        /// </summary>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>
+        /// 	Is used for get a generic list if for element with a specific key in a dictionary
+        /// </summary>
+        /// <param name = "key"></param>
+        /// <returns></returns>
+        public virtual System.Collections.IList GetCollection(string key)
+        {
+            return SddHelper.GetCollection(this, this.collectionDictionary, key);
+        }
+
+        /// <summary>
+        /// 	Is used for add a generic list if for element with a specific key to a dictionary
+        /// </summary>
+        /// <param name = "key"></param>
+        /// <param name = "collection"></param>
+        public virtual void AddCollection(string key, System.Collections.IList collection)
+        {
+            if (!collectionDictionary.ContainsKey(key))
+            {
+                collectionDictionary.Add(key, collection);
+            }
+        }
+
+        /// <summary>
+        /// 	Used for tracing changes on all POCO properties inside this class
+        /// </summary>
+        /// <param name = "info"></param>
+        public virtual void NotifyPropertyChanged(string info)
+        {
+            if (PropertyChanged != null)
+            {
+                PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(info));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,18 @@
+namespace Torderel.DORVAFEN.Data
+{
+	[System.CodeDom.Compiler.GeneratedCode("SOLVERIA Cockpit", "2.2")]
+	public sealed class DBConstBWBilanzZuBetrieb
+	{
+		public const string DBTableName = "BW_Bilanz_zu_Betrieb";
+		public const string DBAliasName = "BW_Bilanz_zu_Betrieb";
+		public const string IdRecSet = "IdRecSet";
+		public const int IdRecSetIndex = 0;
+		public const string IdMandant = "IdMandant";
+		public const int IdMandantIndex = 1;
+		public const string IdBetrieb = "IdBetrieb";
+		public const int IdBetriebIndex = 2;
+		public const string IdBilanz = "IdBilanz";
+		public const int IdBilanzIndex = 3;
+		public DBConstBWBilanzZuBetrieb() {}
+	}
+}

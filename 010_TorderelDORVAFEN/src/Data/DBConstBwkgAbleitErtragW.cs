@@ -1,0 +1,90 @@
+namespace Torderel.DORVAFEN.Data
+{
+	[System.CodeDom.Compiler.GeneratedCode("SOLVERIA Cockpit", "2.2")]
+	public sealed class DBConstBwkgAbleitErtragW
+	{
+		public const string DBTableName = "BW_KG_AbleitErtragW";
+		public const string DBAliasName = "BW_KG_AbleitErtragW";
+		public const string IdRecSet = "IdRecSet";
+		public const int IdRecSetIndex = 0;
+		public const string IdMandant = "IdMandant";
+		public const int IdMandantIndex = 1;
+		public const string IdAblErtragW = "IdAblErtragW";
+		public const int IdAblErtragWIndex = 2;
+		public const string IdBetrieb = "IdBetrieb";
+		public const int IdBetriebIndex = 3;
+		public const string Jahr1 = "Jahr1";
+		public const int Jahr1Index = 4;
+		public const string Jahr2 = "Jahr2";
+		public const int Jahr2Index = 5;
+		public const string Jahr3 = "Jahr3";
+		public const int Jahr3Index = 6;
+		public const string AbschlagFreiB1 = "AbschlagFreiB1";
+		public const int AbschlagFreiB1Index = 7;
+		public const string AbschlagFreiB2 = "AbschlagFreiB2";
+		public const int AbschlagFreiB2Index = 8;
+		public const string AbschlagFreiB3 = "AbschlagFreiB3";
+		public const int AbschlagFreiB3Index = 9;
+		public const string BetrAusgaben1 = "BetrAusgaben1";
+		public const int BetrAusgaben1Index = 10;
+		public const string BetrAusgaben2 = "BetrAusgaben2";
+		public const int BetrAusgaben2Index = 11;
+		public const string BetrAusgaben3 = "BetrAusgaben3";
+		public const int BetrAusgaben3Index = 12;
+		public const string KpStBetrAusg1 = "KpStBetrAusg1";
+		public const int KpStBetrAusg1Index = 13;
+		public const string KpStBetrAusg2 = "KpStBetrAusg2";
+		public const int KpStBetrAusg2Index = 14;
+		public const string KpStBetrAusg3 = "KpStBetrAusg3";
+		public const int KpStBetrAusg3Index = 15;
+		public const string KpStBelastung1 = "KpStBelastung1";
+		public const int KpStBelastung1Index = 16;
+		public const string KpStBelastung2 = "KpStBelastung2";
+		public const int KpStBelastung2Index = 17;
+		public const string KpStBelastung3 = "KpStBelastung3";
+		public const int KpStBelastung3Index = 18;
+		public const string VeraeussGewinn1 = "VeraeussGewinn1";
+		public const int VeraeussGewinn1Index = 19;
+		public const string VeraeussGewinn2 = "VeraeussGewinn2";
+		public const int VeraeussGewinn2Index = 20;
+		public const string VeraeussGewinn3 = "VeraeussGewinn3";
+		public const int VeraeussGewinn3Index = 21;
+		public const string InvestZulag1 = "InvestZulag1";
+		public const int InvestZulag1Index = 22;
+		public const string InvestZulag2 = "InvestZulag2";
+		public const int InvestZulag2Index = 23;
+		public const string InvestZulag3 = "InvestZulag3";
+		public const int InvestZulag3Index = 24;
+		public const string VerlustAbzug1 = "VerlustAbzug1";
+		public const int VerlustAbzug1Index = 25;
+		public const string VerlustAbzug2 = "VerlustAbzug2";
+		public const int VerlustAbzug2Index = 26;
+		public const string VerlustAbzug3 = "VerlustAbzug3";
+		public const int VerlustAbzug3Index = 27;
+		public const string VeraeussVerlust1 = "VeraeussVerlust1";
+		public const int VeraeussVerlust1Index = 28;
+		public const string VeraeussVerlust2 = "VeraeussVerlust2";
+		public const int VeraeussVerlust2Index = 29;
+		public const string VeraeussVerlust3 = "VeraeussVerlust3";
+		public const int VeraeussVerlust3Index = 30;
+		public const string Absetzung1 = "Absetzung1";
+		public const int Absetzung1Index = 31;
+		public const string Absetzung2 = "Absetzung2";
+		public const int Absetzung2Index = 32;
+		public const string Absetzung3 = "Absetzung3";
+		public const int Absetzung3Index = 33;
+		public const string AbschrAbschlag1 = "AbschrAbschlag1";
+		public const int AbschrAbschlag1Index = 34;
+		public const string AbschrAbschlag2 = "AbschrAbschlag2";
+		public const int AbschrAbschlag2Index = 35;
+		public const string AbschrAbschlag3 = "AbschrAbschlag3";
+		public const int AbschrAbschlag3Index = 36;
+		public const string ZuVerstEink1 = "ZuVerstEink1";
+		public const int ZuVerstEink1Index = 37;
+		public const string ZuVerstEink2 = "ZuVerstEink2";
+		public const int ZuVerstEink2Index = 38;
+		public const string ZuVerstEink3 = "ZuVerstEink3";
+		public const int ZuVerstEink3Index = 39;
+		public DBConstBwkgAbleitErtragW() {}
+	}
+}

@@ -1,0 +1,118 @@
+namespace Torderel.DORVAFEN.Data
+{
+   /// <summary>
+   /// Provides access to constants for column names and column indexes
+   /// of view or table MehrfacheErwerbe.
+   /// </summary>
+   [System.CodeDom.Compiler.GeneratedCode("SOLVERIA Cockpit", "2.2")]
+   public sealed class DBConstMehrfacheErwerbe
+   {
+      /// <summary>DB table name.</summary>
+      public const string DBTableName = "MehrfacheErwerbe";
+
+      /// <summary>DB table alias name.</summary>
+      public const string DBAliasName = "MehrfacheErwerbe";
+
+      /// <summary>Zeile im Recordset deren letzte Änderung an Clienten zu retournieren ist; zu Insert, Update und Delete ist die höchste RecSetId des Clienten abzufragen/hochzuzählen/zu schreiben; 0 - Basis</summary>
+      public const string IdRecSet = "IdRecSet";
+
+      /// <summary>Indexposition für IdRecSet</summary>
+      public const int IdRecSetIndex = 0;
+
+      /// <summary>Mandant</summary>
+      public const string IdMandant = "IdMandant";
+
+      /// <summary>Indexposition für IdMandant</summary>
+      public const int IdMandantIndex = 1;
+
+      /// <summary>Datenbank Identifier für dieses Vermögen.</summary>
+      public const string IdVermoegen = "IdVermoegen";
+
+      /// <summary>Indexposition für IdVermoegen</summary>
+      public const int IdVermoegenIndex = 2;
+
+      /// <summary>Ist Wert pauschaliert, dann = 1, sonst 0</summary>
+      public const string IsPauschalwert = "IsPauschalwert";
+
+      /// <summary>Indexposition für IsPauschalwert</summary>
+      public const int IsPauschalwertIndex = 3;
+
+      /// <summary>Grundstücks-Güter-Ident: Wert &lt; 60.000 = 0</summary>
+      public const string IdGgst = "IdGgst";
+
+      /// <summary>Indexposition für IdGgst</summary>
+      public const int IdGgstIndex = 4;
+
+      /// <summary>GgstBezeichnung: kann bei unterschiedlichen Strukturen unterschiedlich lang sein; Bei Datenübernahme Premiumplus wird der Begriff weiter gekürzt.</summary>
+      public const string Bezeich = "Bezeich";
+
+      /// <summary>Indexposition für Bezeich</summary>
+      public const int BezeichIndex = 5;
+
+      /// <summary>Steuerwert: Steuerrechtlicher Wert</summary>
+      public const string StWert = "StWert";
+
+      /// <summary>Indexposition für StWert</summary>
+      public const int StWertIndex = 6;
+
+      /// <summary>Verkehrswert</summary>
+      public const string VKWert = "VKWert";
+
+      /// <summary>Indexposition für VKWert</summary>
+      public const int VKWertIndex = 7;
+
+      /// <summary>Waehrung</summary>
+      public const string Waehrung = "Waehrung";
+
+      /// <summary>Indexposition für Waehrung</summary>
+      public const int WaehrungIndex = 8;
+
+      /// <summary>Zeitstempel der letzten Änderung</summary>
+      public const string DatAenderung = "DatAenderung";
+
+      /// <summary>Indexposition für DatAenderung</summary>
+      public const int DatAenderungIndex = 9;
+
+      /// <summary>FL:vErsterwerbVermAktuell</summary>
+      public const string VermAktuell = "VermAktuell";
+
+      /// <summary>Indexposition für VermAktuell</summary>
+      public const int VermAktuellIndex = 10;
+
+      /// <summary>FL:vErsterwerbSchuldenAktuell</summary>
+      public const string SchuldenAktuell = "SchuldenAktuell";
+
+      /// <summary>Indexposition für SchuldenAktuell</summary>
+      public const int SchuldenAktuellIndex = 11;
+
+      /// <summary>FL:vErsterwerbEinzelVerm</summary>
+      public const string VermErsterwerb = "VermErsterwerb";
+
+      /// <summary>Indexposition für VermErsterwerb</summary>
+      public const int VermErsterwerbIndex = 12;
+
+      /// <summary>FL:vErsterwerbSchulden</summary>
+      public const string SchuldenErsterwerb = "SchuldenErsterwerb";
+
+      /// <summary>Indexposition für SchuldenErsterwerb</summary>
+      public const int SchuldenErsterwerbIndex = 13;
+
+      /// <summary>FL:vErsterwerbSteuer</summary>
+      public const string SteuerErsterwerb = "SteuerErsterwerb";
+
+      /// <summary>Indexposition für SteuerErsterwerb</summary>
+      public const int SteuerErsterwerbIndex = 14;
+
+      /// <summary>FL:dErsterwerbErwerbsdatum</summary>
+      public const string DatumErsterwerb = "DatumErsterwerb";
+
+      /// <summary>Indexposition für DatumErsterwerb</summary>
+      public const int DatumErsterwerbIndex = 15;
+
+      /// <summary>FL:vErsterwerbAnteilVmGrAbsetzbetr</summary>
+      public const string DavonBegVerm = "DavonBegVerm";
+
+      /// <summary>Indexposition für DavonBegVerm</summary>
+      public const int DavonBegVermIndex = 16;
+   } // DBConstMehrfacheErwerbe
+}

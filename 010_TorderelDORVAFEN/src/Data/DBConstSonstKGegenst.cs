@@ -1,0 +1,60 @@
+namespace Torderel.DORVAFEN.Data
+{
+    [System.CodeDom.Compiler.GeneratedCode("SOLVERIA Cockpit", "2.2")]
+    public sealed class DBConstSonstKGegenst
+    {
+        public const string DBTableName = "SonstKGegenst";
+        public const string DBAliasName = "SonstKGegenst";
+        /// <summary>Record-Nummer.</summary>
+        public const string IdRecSet =                         "IdRecSet";
+        public const int    IdRecSetIndex =                    0;
+
+        /// <summary>Mandanten-Nummer.</summary>
+        public const string IdMandant =                        "IdMandant";
+        public const int    IdMandantIndex =                   1;
+
+        /// <summary>Id des Vermögens.</summary>
+        public const string IdVermoegen =                      "IdVermoegen";
+        public const int    IdVermoegenIndex =                 2;
+
+        /// <summary>Pauschalwert?</summary>
+        public const string IsPauschalwert =                   "IsPauschalwert";
+        public const int    IsPauschalwertIndex =              3;
+
+        /// <summary>Id des Gegenstandes.</summary>
+        public const string IdGgst =                           "IdGgst";
+        public const int    IdGgstIndex =                      4;
+
+        /// <summary>Bezeichnung des Gegenstandes.</summary>
+        public const string Bezeich =                          "Bezeich";
+        public const int    BezeichIndex =                     5;
+
+        /// <summary>Steuerwert.</summary>
+        public const string StWert =                           "StWert";
+        public const int    StWertIndex =                      6;
+
+        /// <summary>Verkehrswert.</summary>
+        public const string VKWert =                           "VKWert";
+        public const int    VKWertIndex =                      7;
+
+        /// <summary>Währung.</summary>
+        public const string Waehrung =                         "Waehrung";
+        public const int    WaehrungIndex =                    8;
+
+        /// <summary>Änderungsdatum.</summary>
+        public const string DatAenderung =                     "DatAenderung";
+        public const int    DatAenderungIndex =                9;
+
+        /// <summary>Prozentsatz der Steuerbefeiung.</summary>
+        public const string ProzSteuerbefreit =                "ProzSteuerbefreit";
+        public const int    ProzSteuerbefreitIndex =          10;
+
+        /// <summary>Inland?</summary>
+        public const string IsInlandP121 =                     "IsInland_P121";
+        public const int    IsInlandP121Index =               11;
+
+        /// <summary>Art des Gegenstandes.</summary>
+        public const string ArtGgst =                          "ArtGgst";
+        public const int    ArtGgstIndex =                    12;
+    }
+}

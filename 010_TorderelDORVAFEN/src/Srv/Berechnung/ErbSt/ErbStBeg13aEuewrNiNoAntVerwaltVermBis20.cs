@@ -1,0 +1,14 @@
+/*
+ * One decimal for Euewr NiNoAnt in the Bis20 band, created by the Erbanfall grouping and zero
+ * until a caller sets it.
+ */
+namespace  Torderel.DORVAFEN.Srv.Berechnung.ErbSt
+{
+    public class ErbStBeg13aEuewrNiNoAntVerwaltVermBis20
+    {
+        //R B13a.2 Abs. 2 S. 1ff.
+        //begünstigtes WG BV, für das der Erwerber nicht alle Ansprüche verwaltender Art seines Einzelunternehmens, die während des Hj. fällig werden, ins BV bringt, wird 100% Verschonung versagt.
+        //Nichtbegünstigtes Vermögen gemäß § 13c.
+        public decimal Beg13aEuewrNiNoAntVerwaltVermBis20Sw { set; get; }
+    }
+}

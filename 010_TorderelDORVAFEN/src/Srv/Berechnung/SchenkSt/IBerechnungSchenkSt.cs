@@ -1,0 +1,15 @@
+/*
+ * Declares a two-member contract: Start turns a SchenkStInput into BerechneteWerteSchenkSt, and
+ * MinimalResultAsMap returns a string.
+ */
+using Torderel.DORVAFEN.Basis.Interface;
+
+namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
+{
+  public interface IBerechnungSchenkSt
+  {
+    Torderel.DORVAFEN.Srv.Data.BerechneteWerteSchenkSt Start(SchenkStInput schStInput);
+
+	string MinimalResultAsMap();
+  }
+}

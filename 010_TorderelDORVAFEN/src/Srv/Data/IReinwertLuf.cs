@@ -1,0 +1,14 @@
+/*
+ * Groups the Inl, Euewr and Ausl Luf values, each typed as an interface.
+ */
+namespace Torderel.DORVAFEN.Srv.Data
+{
+    public interface IReinwertLuf
+    {
+        IReinwertInlLuf WerteInlLuf { get; set; }
+
+        IReinwertEuewrLuf WerteEuewrLuf { get; set; }
+
+        IReinwertAuslLuf WerteAuslLuf { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+/*
+ * Groups the Inl, Euewr and Ausl NiNoAnt values, each typed as an interface.
+ */
+namespace Torderel.DORVAFEN.Srv.Data
+{
+    public interface IReinwertNiNoAnt
+    {
+        IReinwertInlNiNoAnt WerteInlNiNoAnt { get; set; }
+
+        IReinwertEuewrNiNoAnt WerteEuewrNiNoAnt { get; set; }
+
+        IReinwertAuslNiNoAnt WerteAuslNiNoAnt { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+/*
+ * Groups the Inl, Euewr and Ausl NoAnt values, each typed as an interface.
+ */
+namespace Torderel.DORVAFEN.Srv.Data
+{
+    public interface IReinwertNoAnt
+    {
+        IReinwertInlNoAnt WerteInlNoAnt { get; set; }
+
+        IReinwertEuewrNoAnt WerteEuewrNoAnt { get; set; }
+
+        IReinwertAuslNoAnt WerteAuslNoAnt { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * Carries one decimal, PPflichtteilVw, which defaults to 0 and is stored without rounding or
+ * checks.
+ */
+namespace Torderel.DORVAFEN.Srv.Data
+{
+    public class PersZuwendBelastGeltendGemachterPflichtteil : IPersZuwendBelastGeltendGemachterPflichtteil
+    {
+        public decimal PPflichtteilVw
+        {
+            get
+            ;
+            set
+            ;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * Single-value holder whose PGesamtwertBelVermaechtUndAuflagenVw starts at 0, so a computed zero
+ * and a never-set value look the same.
+ */
+namespace Torderel.DORVAFEN.Srv.Data
+{
+    public class PersZuwendBelastGesamtwertBelVermaechtUndAuflagen : IPersZuwendBelastGesamtwertBelVermaechtUndAuflagen
+    {
+        public decimal PGesamtwertBelVermaechtUndAuflagenVw
+        {
+            get
+            ;
+            set
+            ;
+        }
+    }
+}

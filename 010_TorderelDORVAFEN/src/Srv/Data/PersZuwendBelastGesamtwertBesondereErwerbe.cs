@@ -1,0 +1,17 @@
+/*
+ * Carries one decimal amount with no range enforced, so callers must apply their own sign and
+ * rounding rules.
+ */
+namespace Torderel.DORVAFEN.Srv.Data
+{
+    public class PersZuwendBelastGesamtwertBesondereErwerbe: IPersZuwendBelastGesamtwertBesondereErwerbe
+    {
+        public decimal PGesamtwertBesondereErwerbeVw
+        {
+            get
+            ;
+            set
+            ;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * Single decimal holder in the Data namespace; its value defaults to zero and can be changed
+ * freely.
+ */
+namespace Torderel.DORVAFEN.Srv.Data
+{
+    public class PersZuwendBelastGesamtwertSachvermaechtnisse : IPersZuwendBelastGesamtwertSachvermaechtnisse
+    {
+        public decimal PGesamtwertSachvermaechtVmVw
+        {
+            get
+            ;
+            set
+            ;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * Holds one decimal total; the holder adds no logic, so summing the individual amounts is left to
+ * the code that fills it.
+ */
+namespace Torderel.DORVAFEN.Srv.Data
+{
+    public class PersZuwendBelastZuwendungenAusVerfuegungenAusserhalbDesNachlasses : IPersZuwendBelastZuwendungenAusVerfuegungenAusserhalbDesNachlasses
+    {
+        public decimal PGesamtzuwendungAusserhalbDesNachlassesVw
+        {
+            get
+            ;
+            set
+            ;
+        }
+    }
+}

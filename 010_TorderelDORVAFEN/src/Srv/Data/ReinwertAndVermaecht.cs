@@ -1,0 +1,16 @@
+/*
+ * Holds one decimal total, AndVermaechtGesamtSw, which defaults to 0.
+ */
+namespace Torderel.DORVAFEN.Srv.Data
+{
+    public class ReinwertAndVermaecht : IReinwertAndVermaecht
+    {
+        public decimal AndVermaechtGesamtSw
+        {
+            get
+            ;
+            set
+;
+        }
+    }
+}

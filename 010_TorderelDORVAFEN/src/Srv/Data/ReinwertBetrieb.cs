@@ -1,0 +1,33 @@
+/*
+ * Groups the Inl, Euewr and Ausl holders behind their interfaces. With no constructor, all three
+ * start null, so callers must assign them before reading any nested amount.
+ */
+namespace Torderel.DORVAFEN.Srv.Data
+{
+    public class ReinwertBetrieb : IReinwertBetrieb
+    {
+        public IReinwertInlBetrieb WerteInlBetrieb
+        {
+            get
+            ;
+            set
+            ;
+        }
+
+        public IReinwertEuewrBetrieb WerteEuewrBetrieb
+        {
+            get
+            ;
+            set
+            ;
+        }
+
+        public IReinwertAuslBetrieb WerteAuslBetrieb
+        {
+            get
+            ;
+            set
+;
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace Torderel.DORVAFEN.Srv.Data.TransportData
+{
+    /// <summary>
+    /// Interface for IAntKapGNotiertTransportable
+    /// </summary>
+    public interface IAntKapGNotiertTransportable : ITransportData
+    {
+        /// <summary>
+        /// Gets or sets the id rec set.
+        /// </summary>
+        int IdRecSet { get; set; }
+
+        /// <summary>
+        /// Gets or sets the id mandant.
+        /// </summary>
+        int IdMandant { get; set; }
+
+        /// <summary>
+        /// Gets or sets the id vermoegen.
+        /// </summary>
+        int IdVermoegen { get; set; }
+
+        /// <summary>
+        /// Gets or sets the is pauschalwert.
+        /// </summary>
+        short IsPauschalwert { get; set; }
+
+        /// <summary>
+        /// Gets or sets the id ggst.
+        /// </summary>
+        int IdGgst { get; set; }
+
+        /// <summary>
+        /// Gets or sets the bezeich.
+        /// </summary>
+        string Bezeich { get; set; }
+
+        /// <summary>
+        /// Gets or sets the st wert.
+        /// </summary>
+        decimal StWert { get; set; }
+
+        /// <summary>
+        /// Gets or sets the v k wert.
+        /// </summary>
+        decimal VKWert { get; set; }
+
+        /// <summary>
+        /// Gets or sets the waehrung.
+        /// </summary>
+        short Waehrung { get; set; }
+
+        /// <summary>
+        /// Gets or sets the dat aenderung.
+        /// </summary>
+        string DatAenderung { get; set; }
+
+        /// <summary>
+        /// Gets or sets the is mit einfluss.
+        /// </summary>
+        short? IsMitEinfluss { get; set; }
+
+        /// <summary>
+        /// Gets or sets the is bewert bew g.
+        /// </summary>
+        short? IsBewertBewG { get; set; }
+
+        /// <summary>
+        /// Gets or sets the anzahl.
+        /// </summary>
+        decimal? Anzahl { get; set; }
+
+        /// <summary>
+        /// Gets or sets the nennwert.
+        /// </summary>
+        [SuppressMessage("Microsoft.Naming", "CA1702:CompoundWordsShouldBeCasedCorrectly", MessageId = "NennWert")]
+        decimal? NennWert { get; set; }
+
+        /// <summary>
+        /// Gets or sets the paket zuschl proz.
+        /// </summary>
+        decimal? PaketZuschlProz { get; set; }
+
+        /// <summary>
+        /// Gets or sets the is beguenst nach13 a.
+        /// </summary>
+        short? IsBeguenstNach13a { get; set; }
+
+        /// <summary>
+        /// Gets or sets the is ausland.
+        /// </summary>
+        short? IsAusland { get; set; }
+
+        /// <summary>
+        /// Gets or sets the is inland p121.
+        /// </summary>
+        short? IsInlandP121 { get; set; }
+    }
+}

@@ -1,0 +1,85 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace Torderel.DORVAFEN.Srv.Data.TransportData
+{
+    /// <summary>
+    /// transport data  
+    /// </summary>
+    public interface IForderungTransportable : ITransportData
+    {
+        /// <summary>
+        /// Id des Datensatzes
+        /// </summary>
+        int IdRecSet { get; set; }
+
+        /// <summary>
+        /// Mandanten-Id
+        /// </summary>
+        int IdMandant { get; set; }
+
+        /// <summary>
+        /// Foreign key auf Vermögen (VERMID)
+        /// </summary>
+        int IdVermoegen { get; set; }
+
+        /// <summary>
+        /// Pauschalwert oder Einzeldatensatz
+        /// </summary>
+        short IsPauschalwert { get; set; }
+
+        /// <summary>
+        /// Foreign key Eintrag Katalog
+        /// </summary>
+        int IdGgst { get; set; }
+
+        /// <summary>
+        /// Bezeichnung
+        /// </summary>
+        string Bezeich { get; set; }
+
+        /// <summary>
+        /// Steuerlicher Wert des Wirtschaftsguts
+        /// </summary>
+        decimal StWert { get; set; }
+
+        /// <summary>
+        /// Verkehswert des Wirtschaftsguts
+        /// </summary>
+        decimal VKWert { get; set; }
+
+        /// <summary>
+        /// Währung
+        /// </summary>
+        short Waehrung { get; set; }
+
+        /// <summary>
+        /// Wert der letzten Änderung
+        /// </summary>
+        string DatAenderung { get; set; }
+
+        /// <summary>
+        /// Schuldner der Forderungen
+        /// </summary>
+        string Schuldner { get; set; }
+
+        /// <summary>
+        /// Zinslichte Restforderung
+        /// </summary>
+        decimal? RestZinsen { get; set; }
+
+        /// <summary>
+        /// Id des zugehörigen Betriebs etc. ("Bewertung")
+        /// </summary>
+        int? IdBewert { get; set; }
+
+        /// <summary>
+        /// Art der Forderung
+        /// </summary>
+        short? ArtForderung { get; set; }
+
+        /// <summary>
+        /// Forderung ist Inlandsvermögen bei nicht in Inland ansässigem Erben
+        /// </summary>
+        short? IsInlandP121 { get; set; }
+    }
+}

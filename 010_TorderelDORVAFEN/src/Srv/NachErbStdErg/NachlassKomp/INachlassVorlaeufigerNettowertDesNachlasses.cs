@@ -1,0 +1,10 @@
+/*
+ * Wraps a concrete NachlassVorlNettowertDesNachlasses object as its only property.
+ */
+namespace Torderel.DORVAFEN.Srv.NachErbStdErg.NachlassKomp
+{
+    public interface INachlassVorlaeufigerNettowertDesNachlasses
+    {
+        NachlassVorlNettowertDesNachlasses VorlNettowertDesNachlasses { get; set; } 
+    }
+}

@@ -1,0 +1,10 @@
+/*
+ * Holds the PRentenEinzelerfGesamtVw amount as one settable decimal.
+ */
+namespace Torderel.DORVAFEN.Srv.NachErbStdErg.PersZuwendBelastKomp
+{
+    public interface IPersZuwendBelastRentenEinzelerf
+    {
+        decimal PRentenEinzelerfGesamtVw { get; set; }
+    }
+}

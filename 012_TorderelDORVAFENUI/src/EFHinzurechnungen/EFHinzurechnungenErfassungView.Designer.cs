@@ -1,0 +1,228 @@
+namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
+{
+    partial class EFHinzurechnungenErfassungView
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EFHinzurechnungenErfassungView));
+            this.infoProvider = new Torderel.Framework.PresentationModel.SmartParts.SmartPartInfoProvider();
+            this.windowSmartPartInfo1 = new Torderel.Framework.Windows.Forms.WindowSmartPartInfo();
+            this.markerProvider1 = new Torderel.Framework.Windows.Controls.ExtenderProviders.MarkerProvider();
+            this.txtBezeichnung = new Torderel.Framework.Windows.Controls.ExtendedTextBox();
+            this.bindingSourceEFHinzurechnungenErfassung = new System.Windows.Forms.BindingSource(this.components);
+            this.txtSteuerwert = new Torderel.Framework.Windows.Controls.ExtendedTextBox();
+            this.txtNotiz = new Torderel.Framework.Windows.Controls.ExtendedTextBox();
+            this.txtPreisIndex = new Torderel.Framework.Windows.Controls.ExtendedTextBox();
+            this.txtDatum = new Torderel.Framework.Windows.Controls.ExtendedTextBox();
+            this.tlpMain = new Torderel.Framework.Windows.Controls.ExtendedTableLayoutPanel();
+            this.lbDatum = new Torderel.Framework.Windows.Controls.ExtendedLabel();
+            this.lbPreisIndex = new Torderel.Framework.Windows.Controls.ExtendedLabel();
+            this.lbNotiz = new Torderel.Framework.Windows.Controls.ExtendedLabel();
+            this.gbBerechnungsdaten = new Torderel.Framework.Windows.Controls.ExtendedGroupBox();
+            this.lbSteuerwert = new Torderel.Framework.Windows.Controls.ExtendedLabel();
+            this.lbBezeichnung = new Torderel.Framework.Windows.Controls.ExtendedLabel();
+            this.gbAllgemein = new Torderel.Framework.Windows.Controls.ExtendedGroupBox();
+            this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            this.warningProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.markerProvider1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSourceEFHinzurechnungenErfassung)).BeginInit();
+            this.tlpMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.warningProvider)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // windowSmartPartInfo1
+            // 
+            this.windowSmartPartInfo1.AcceptButton = null;
+            this.windowSmartPartInfo1.CancelButton = null;
+            this.windowSmartPartInfo1.Description = "";
+            this.windowSmartPartInfo1.Title = "{0}";
+            this.infoProvider.Items.Add(this.windowSmartPartInfo1);
+            // 
+            // markerProvider1
+            // 
+            this.markerProvider1.LegacyFieldColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(255)))));
+            this.markerProvider1.NoteFieldColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            // 
+            // txtBezeichnung
+            // 
+            this.txtBezeichnung.CaptionAlign = Torderel.Framework.Windows.Controls.CaptionAlignment.Top;
+            this.tlpMain.SetColumnSpan(this.txtBezeichnung, 10);
+            this.txtBezeichnung.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceEFHinzurechnungenErfassung, "Bezeichnung", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            resources.ApplyResources(this.txtBezeichnung, "txtBezeichnung");
+            this.markerProvider1.SetMandatory(this.txtBezeichnung, true);
+            this.txtBezeichnung.Name = "txtBezeichnung";
+            this.markerProvider1.SetNoteLinkText(this.txtBezeichnung, "");
+            this.markerProvider1.SetNoteText(this.txtBezeichnung, "");
+            this.txtBezeichnung.Validated += new System.EventHandler(this.TxtBezeichnungValidated);
+            // 
+            // bindingSourceEFHinzurechnungenErfassung
+            // 
+            this.bindingSourceEFHinzurechnungenErfassung.DataSource = typeof(Torderel.DORVAFEN.UI.EFHinzurechnungen.EFHinzurechnungenErfassungController);
+            // 
+            // txtSteuerwert
+            // 
+            this.txtSteuerwert.CaptionAlign = Torderel.Framework.Windows.Controls.CaptionAlignment.Top;
+            this.txtSteuerwert.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceEFHinzurechnungenErfassung, "WertBeiZurechnung", true));
+            resources.ApplyResources(this.txtSteuerwert, "txtSteuerwert");
+            this.markerProvider1.SetMandatory(this.txtSteuerwert, true);
+            this.txtSteuerwert.Name = "txtSteuerwert";
+            this.markerProvider1.SetNoteLinkText(this.txtSteuerwert, "");
+            this.markerProvider1.SetNoteText(this.txtSteuerwert, "");
+            this.txtSteuerwert.Validated += new System.EventHandler(this.TxtVerkehrswertValidated);
+            // 
+            // txtNotiz
+            // 
+            this.txtNotiz.CaptionAlign = Torderel.Framework.Windows.Controls.CaptionAlignment.Top;
+            this.tlpMain.SetColumnSpan(this.txtNotiz, 10);
+            this.txtNotiz.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceEFHinzurechnungenErfassung, "Notiz", true));
+            resources.ApplyResources(this.txtNotiz, "txtNotiz");
+            this.txtNotiz.Multiline = true;
+            this.txtNotiz.Name = "txtNotiz";
+            this.markerProvider1.SetNoteLinkText(this.txtNotiz, "");
+            this.markerProvider1.SetNoteText(this.txtNotiz, "");
+            // 
+            // txtPreisIndex
+            // 
+            this.txtPreisIndex.CaptionAlign = Torderel.Framework.Windows.Controls.CaptionAlignment.Top;
+            this.txtPreisIndex.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceEFHinzurechnungenErfassung, "PreisIndex", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            resources.ApplyResources(this.txtPreisIndex, "txtPreisIndex");
+            this.txtPreisIndex.Name = "txtPreisIndex";
+            this.markerProvider1.SetNoteLinkText(this.txtPreisIndex, "");
+            this.markerProvider1.SetNoteText(this.txtPreisIndex, "");
+            // 
+            // txtDatum
+            // 
+            this.txtDatum.CaptionAlign = Torderel.Framework.Windows.Controls.CaptionAlignment.Top;
+            this.txtDatum.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceEFHinzurechnungenErfassung, "Datum", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null, "d"));
+            resources.ApplyResources(this.txtDatum, "txtDatum");
+            this.markerProvider1.SetMandatory(this.txtDatum, true);
+            this.txtDatum.MaxLength = 10;
+            this.txtDatum.Name = "txtDatum";
+            this.markerProvider1.SetNoteLinkText(this.txtDatum, "");
+            this.markerProvider1.SetNoteText(this.txtDatum, "");
+            this.txtDatum.TextBoxType = Torderel.Framework.Windows.Controls.ExtendedTextBox.TextBoxTypes.Date;
+            this.txtDatum.Validated += new System.EventHandler(this.TxtDatumValidated);
+            // 
+            // tlpMain
+            // 
+            this.tlpMain.BackColor = System.Drawing.SystemColors.Control;
+            resources.ApplyResources(this.tlpMain, "tlpMain");
+            this.tlpMain.Controls.Add(this.txtDatum, 3, 9);
+            this.tlpMain.Controls.Add(this.lbDatum, 1, 9);
+            this.tlpMain.Controls.Add(this.lbPreisIndex, 1, 13);
+            this.tlpMain.Controls.Add(this.lbNotiz, 1, 5);
+            this.tlpMain.Controls.Add(this.gbBerechnungsdaten, 1, 7);
+            this.tlpMain.Controls.Add(this.txtSteuerwert, 3, 11);
+            this.tlpMain.Controls.Add(this.txtBezeichnung, 3, 3);
+            this.tlpMain.Controls.Add(this.lbSteuerwert, 1, 11);
+            this.tlpMain.Controls.Add(this.lbBezeichnung, 1, 3);
+            this.tlpMain.Controls.Add(this.gbAllgemein, 1, 1);
+            this.tlpMain.Controls.Add(this.txtNotiz, 3, 5);
+            this.tlpMain.Controls.Add(this.txtPreisIndex, 3, 13);
+            this.tlpMain.Name = "tlpMain";
+            // 
+            // lbDatum
+            // 
+            resources.ApplyResources(this.lbDatum, "lbDatum");
+            this.lbDatum.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(15)))), ((int)(((byte)(15)))));
+            this.lbDatum.Name = "lbDatum";
+            // 
+            // lbPreisIndex
+            // 
+            resources.ApplyResources(this.lbPreisIndex, "lbPreisIndex");
+            this.lbPreisIndex.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(15)))), ((int)(((byte)(15)))));
+            this.lbPreisIndex.Name = "lbPreisIndex";
+            // 
+            // lbNotiz
+            // 
+            resources.ApplyResources(this.lbNotiz, "lbNotiz");
+            this.lbNotiz.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(15)))), ((int)(((byte)(15)))));
+            this.lbNotiz.Name = "lbNotiz";
+            // 
+            // gbBerechnungsdaten
+            // 
+            this.tlpMain.SetColumnSpan(this.gbBerechnungsdaten, 12);
+            resources.ApplyResources(this.gbBerechnungsdaten, "gbBerechnungsdaten");
+            this.gbBerechnungsdaten.Name = "gbBerechnungsdaten";
+            // 
+            // lbSteuerwert
+            // 
+            resources.ApplyResources(this.lbSteuerwert, "lbSteuerwert");
+            this.lbSteuerwert.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(15)))), ((int)(((byte)(15)))));
+            this.lbSteuerwert.Name = "lbSteuerwert";
+            // 
+            // lbBezeichnung
+            // 
+            resources.ApplyResources(this.lbBezeichnung, "lbBezeichnung");
+            this.lbBezeichnung.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(15)))), ((int)(((byte)(15)))));
+            this.lbBezeichnung.Name = "lbBezeichnung";
+            // 
+            // gbAllgemein
+            // 
+            this.tlpMain.SetColumnSpan(this.gbAllgemein, 12);
+            resources.ApplyResources(this.gbAllgemein, "gbAllgemein");
+            this.gbAllgemein.Name = "gbAllgemein";
+            // 
+            // errorProvider
+            // 
+            this.errorProvider.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
+            this.errorProvider.ContainerControl = this;
+            resources.ApplyResources(this.errorProvider, "errorProvider");
+            // 
+            // warningProvider
+            // 
+            this.warningProvider.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
+            this.warningProvider.ContainerControl = this;
+            resources.ApplyResources(this.warningProvider, "warningProvider");
+            // 
+            // EFHinzurechnungenErfassungView
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.SystemColors.Control;
+            this.Controls.Add(this.tlpMain);
+            this.Name = "EFHinzurechnungenErfassungView";
+            ((System.ComponentModel.ISupportInitialize)(this.markerProvider1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSourceEFHinzurechnungenErfassung)).EndInit();
+            this.tlpMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.warningProvider)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private System.Windows.Forms.BindingSource bindingSourceEFHinzurechnungenErfassung;
+        private Torderel.Framework.Windows.Forms.WindowSmartPartInfo windowSmartPartInfo1;
+        private Torderel.Framework.Windows.Controls.ExtendedTableLayoutPanel tlpMain;
+        private Torderel.Framework.Windows.Controls.ExtendedTextBox txtSteuerwert;
+        private Torderel.Framework.Windows.Controls.ExtendedTextBox txtBezeichnung;
+        private Torderel.Framework.Windows.Controls.ExtendedLabel lbSteuerwert;
+        private Torderel.Framework.Windows.Controls.ExtendedLabel lbBezeichnung;
+        private Torderel.Framework.Windows.Controls.ExtenderProviders.MarkerProvider markerProvider1;
+        private System.Windows.Forms.ErrorProvider errorProvider;
+        private System.Windows.Forms.ErrorProvider warningProvider;
+        private Torderel.Framework.Windows.Controls.ExtendedGroupBox gbAllgemein;
+        private Torderel.Framework.Windows.Controls.ExtendedGroupBox gbBerechnungsdaten;
+        private Torderel.Framework.Windows.Controls.ExtendedLabel lbNotiz;
+        private Torderel.Framework.Windows.Controls.ExtendedTextBox txtNotiz;
+        private Torderel.Framework.Windows.Controls.ExtendedLabel lbPreisIndex;
+        private Torderel.Framework.Windows.Controls.ExtendedTextBox txtPreisIndex;
+        private Torderel.Framework.Windows.Controls.ExtendedLabel lbDatum;
+        private Torderel.Framework.Windows.Controls.ExtendedTextBox txtDatum;
+        private Framework.PresentationModel.SmartParts.SmartPartInfoProvider infoProvider;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
+{
+    partial class EFKapitalforderungenWorkItem
+    {
+
+    }
+}

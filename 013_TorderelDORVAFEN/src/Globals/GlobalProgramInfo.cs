@@ -1,0 +1,16 @@
+/*
+ * Holds the library's version string as a compile-time constant.
+ */
+namespace Torderel.DORVAFEN.Globals
+{
+    /// <summary>
+    /// GlobalProgramInfo
+    /// </summary>
+    public static class GlobalProgramInfo
+    {
+        /// <summary>
+        /// Callers compile this value in, so changes need them rebuilt.
+        /// </summary>
+        public const string Version = "1.0.0.1";
+    }
+}

@@ -1,0 +1,54 @@
+using Torderel.DORVAFEN.Srv.Interface.TransportData;
+
+namespace Torderel.DORVAFEN.Srv.Data.TransportData
+{
+    /// <summary>
+    /// Übertragungsobjekt für alle Vermögensobjekte vom Typ EdelMtSt
+    /// </summary>
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1709:IdentifiersShouldBeCasedCorrectly", MessageId = "Mt")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1709:IdentifiersShouldBeCasedCorrectly", MessageId = "St")]
+    public sealed class EdelMtSt : IEdelMtStTransportable
+    {
+        /// <summary>
+        /// ID des Passiv-Datensatzes 
+        /// </summary>
+        public int IdRecSet { get; set; }
+        /// <summary>
+        /// ID des Mandanten 
+        /// </summary>
+        public int IdMandant { get; set; }
+        /// <summary>
+        /// Id des zugehoerigen Vermögens
+        /// </summary>
+        public int IdVermoegen { get; set; }
+        /// <summary>
+        /// [Kapitalanteil 0, Grundstueck 1] Ist pauschal bewertet? Es wird anhand des Id der zugehoerigen GgstArt anstelle dieses Kennzeichens in INachlassService:InsertVermoegenTransportable() einmal ueberprueft, ob dieser Wert richtig gesetzt ist. Falls nicht wird er angepasst.
+        /// Dieses Kennzeichen muss trotzdem hier vorhanden sein!!
+        /// </summary>
+        public short IsPauschalwert { get; set; }
+        /// <summary>
+        /// Id des zugehoerigen Gegenstandes
+        /// </summary>
+        public int IdGgst { get; set; }
+        /// <summary>
+        /// Bezeichung des Grundstückes
+        /// </summary>
+        public string Bezeich { get; set; }
+        /// <summary>
+        /// Steuerwert
+        /// </summary>
+        public decimal StWert { get; set; }
+        /// <summary>
+        /// Verkehrswert
+        /// </summary>
+        public decimal VKWert { get; set; }
+        /// <summary>
+        /// Währung des Objekts
+        /// </summary>
+        public short Waehrung { get; set; }
+        /// <summary>
+        /// Datum der letzten Änderung
+        /// </summary>
+        public string DatAenderung { get; set; }
+    }
+}

@@ -1,0 +1,118 @@
+/*
+ * Reads the past additions recorded for one person in the gain-equalisation individual capture and
+ * supplies them both as a bindable list and as common data items. There is no stored asset set id:
+ * each read resolves it into a local variable. With no stored additions, both lists hold one empty
+ * item.
+ */
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using Torderel.DORVAFEN.Basis;
+using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.Data;
+using Torderel.DORVAFEN.EFAllgemein;
+using Torderel.DORVAFEN.EFHinzurechnungen;
+using Torderel.DORVAFEN.Srv.Data;
+using Torderel.Framework.WorkItemModel;
+using Torderel.Framework.ObjectBuilder;
+using Torderel.Framework.ServiceModel;
+using Torderel.Framework.Diagnostics;
+using Torderel.Framework.PlugInModel;
+
+namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
+{
+    [Service(typeof(Torderel.DORVAFEN.EFHinzurechnungen.IEFHinzurechnungenDataHandler))]
+    public class EFHinzurechnungenDataHandler : WorkItem, Torderel.DORVAFEN.EFHinzurechnungen.IEFHinzurechnungenDataHandler, IEFillZugewinnEinzelerfassungenBereitsteller
+    {
+        private readonly IERXDataManager dataManager;
+        private readonly IERXDataManagerHinzurechnungen dataManagerHinzurechnungen;
+
+        /// <summary>
+        /// Konstruktor
+        /// </summary>
+        /// <param name="dataManager"></param>
+        [InjectionConstructor]
+        public EFHinzurechnungenDataHandler([ServiceDependency] IERXDataManager dataManager, [ServiceDependency] IERXDataManagerHinzurechnungen dataManagerHinzurechnungen)
+        {
+            // Both dependencies arrive through the constructor marked for injection and stay fixed
+            // afterwards.
+            this.dataManager = dataManager;
+            this.dataManagerHinzurechnungen = dataManagerHinzurechnungen;
+        }
+
+        /// <summary>
+        /// Used as the single placeholder item when a person has no additions.
+        /// </summary>
+        public EFHinzurechnungenDaten LeererGegenstand()
+        {
+            return new EFHinzurechnungenDaten();
+        }
+
+        /// <summary>
+        /// Copies each item from FillGegenstandsListe into a typed list; the cast holds because
+        /// only EFHinzurechnungenDaten is added there.
+        /// </summary>
+        public IEnumerable<IEFCommonData> FillZugewinnEinzelerfassungenListe(WorkContextKeys workContext, int idPerson)
+        {
+            #region Parameterchecks
+            Guard.ArgumentNotNull(workContext, "workContext");
+            #endregion
+
+            List<IEFCommonData> gegenstandList = new List<IEFCommonData>();
+
+            foreach (EFHinzurechnungenDaten item in this.FillGegenstandsListe(workContext, idPerson))
+            {
+                gegenstandList.Add(item);
+            }
+
+            return gegenstandList;
+        }
+
+        public BindingList<object> FillGegenstandsListe(WorkContextKeys startContext, int idPerson)
+        {
+            #region Parameterchecks
+            Guard.ArgumentNotNull(startContext, "startContext");
+            #endregion
+            dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
+            BindingList<object> geslistGegenstaende = new BindingList<object>();
+
+            // Unlike the other handlers, this one selects the asset set by the work context's
+            // IdVorgang, the given idPerson and the Einzelerfassung_Zugewinnausgleich owner kind,
+            // so each person has their own additions.
+            int idVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, idPerson, ArtVermoegensEigentuemer.Einzelerfassung_Zugewinnausgleich);
+
+            IList<IHinzuRech> listHinzuRech = dataManagerHinzurechnungen.ReadHinzurechnungen(startContext.IdMandantIntern, idVermoegen);
+
+            if (listHinzuRech.Count == 0)
+            {
+                // Leerer Gegenstand
+                geslistGegenstaende.Add(this.LeererGegenstand());
+                return geslistGegenstaende;
+            }
+
+            foreach (IHinzuRech item in listHinzuRech)
+            {
+                EFHinzurechnungenDaten gegenstand = new EFHinzurechnungenDaten
+                {
+                    Bezeichnung = item.Bezeich,
+                    WertBeiZurechnung = Math.Round(item.StWert, 0, MidpointRounding.AwayFromZero),
+                    Datum = StringEnhancements.DBDate2DateTime(item.Datum),
+                    Preisindex = item.PreisIndex,
+                    Notiz = item.Notiz,
+                    Waehrung = (int)item.Waehrung,
+                    DatAenderung = StringEnhancements.DBDate2DateTime(item.DatAenderung),
+                    IdRecSet = item.IdRecSet,
+                    IdGegenstand = item.IdGgst,
+                };
+
+                // WertBeiZurechnung is StWert rounded away from zero, so 1234.5 becomes 1235 where
+                // the ToEven rounding used for assets gives 1234. The currency is cast to int, and
+                // both dates are converted from their stored form.
+                geslistGegenstaende.Add(gegenstand);
+            }
+
+            return geslistGegenstaende;
+        }
+    }
+}

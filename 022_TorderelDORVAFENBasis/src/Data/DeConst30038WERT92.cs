@@ -1,0 +1,10 @@
+namespace Torderel.DORVAFEN.Basis.Data
+{
+    using System.CodeDom.Compiler;
+
+    [GeneratedCode("SOLVERIA Cockpit", "2.2")]
+    public sealed class DeConst30038WERT92
+    {
+        public const int Id = 30038;
+    }
+}

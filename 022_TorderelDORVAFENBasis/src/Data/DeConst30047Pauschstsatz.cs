@@ -1,0 +1,10 @@
+namespace Torderel.DORVAFEN.Basis.Data
+{
+    using System.CodeDom.Compiler;
+
+    [GeneratedCode("SOLVERIA Cockpit", "4.0")]
+    public sealed class DeConst30047Pauschstsatz
+    {
+        public const int Id = 30047;
+    }
+}
