@@ -11,7 +11,6 @@ using System.Diagnostics.CodeAnalysis;
 using Torderel.Framework.Diagnostics;
 using Torderel.DORVAFEN.Basis.Data;
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.DORVAFEN.Srv.Erbst;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung
 {

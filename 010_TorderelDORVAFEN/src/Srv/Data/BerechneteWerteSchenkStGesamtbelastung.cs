@@ -5,7 +5,6 @@
  */
 using System;
 using System.Collections;
-using Torderel.DORVAFEN.Srv.Schenkungsteuer;
 using Torderel.Framework.ObjectBuilder;
 
 namespace Torderel.DORVAFEN.Srv.Data

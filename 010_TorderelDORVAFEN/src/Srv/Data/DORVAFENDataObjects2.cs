@@ -8,6 +8,8 @@
  * references stay null until the caller builds the tree from the leaves up.
  */
 using System.Collections;
+using Torderel.DORVAFEN.Srv.NachErbStdErg.NachlassKomp;
+using Torderel.DORVAFEN.Srv.NachErbStdErg.PersZuwendBelastKomp;
 
 namespace Torderel.DORVAFEN.Srv.Data
 {

@@ -5,6 +5,7 @@
  * those classes.
  */
 using Torderel.DORVAFEN.Srv.Data;
+using Torderel.DORVAFEN.Srv.Berechnung.Reinwert;
 
 namespace Torderel.DORVAFEN.Srv.Data
 {
@@ -24,9 +25,9 @@ namespace Torderel.DORVAFEN.Srv.Data
 
         ReinwertPflichtteil Pflichtteil { get; set; }
 
-        ReinwertGueterrechtlicherZugewinnausgleich GueterrechtlicherZugewinnausgleich { get; set; }
+        ReinwertGueterZugewinnausgleich GueterrechtlicherZugewinnausgleich { get; set; }
 
-        ReinwertSachvermaechtnisse Sachvermaechtnisse { get; set; }
+        ReinwertSachvermaecht Sachvermaechtnisse { get; set; }
 
         ReinwertNachErbquoteZuVerteilenderReinwert NachErbquoteZuVerteilenderReinwert { get; set; }
 

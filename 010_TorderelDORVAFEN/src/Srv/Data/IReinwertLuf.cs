@@ -1,6 +1,7 @@
 /*
  * Groups the Inl, Euewr and Ausl Luf values, each typed as an interface.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public interface IReinwertLuf

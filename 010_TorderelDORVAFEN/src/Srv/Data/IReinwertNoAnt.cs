@@ -1,6 +1,7 @@
 /*
  * Groups the Inl, Euewr and Ausl NoAnt values, each typed as an interface.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public interface IReinwertNoAnt

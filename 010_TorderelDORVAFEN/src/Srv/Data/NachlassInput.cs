@@ -30,6 +30,7 @@ namespace Torderel.DORVAFEN.Srv.Data
     using System.Xml.XPath;
     using System.Collections;
     using Torderel.DORVAFEN.Srv.Berechnung;
+    using Torderel.DORVAFEN.Srv.NachErbStdErg.NachlassKomp;
 
 
 	/// <summary>

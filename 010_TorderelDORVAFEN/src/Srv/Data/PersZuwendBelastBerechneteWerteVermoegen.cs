@@ -5,6 +5,7 @@
  * assigned before its amounts are read. Reading through an unassigned holder throws a
  * NullReferenceException, while the decimal simply reads 0.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.PersZuwendBelastKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class PersZuwendBelastBerechneteWerteVermoegen : IPersZuwendBelastBerechneteWerteVermoegen

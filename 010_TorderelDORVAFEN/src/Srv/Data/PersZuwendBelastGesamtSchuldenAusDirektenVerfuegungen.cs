@@ -4,6 +4,7 @@
  * recomputed when any of the five totals changes. A caller that updates one of them must also
  * reassign PNettowertDirekteVerfuegungenVw, or the net value will no longer match.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.PersZuwendBelastKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class PersZuwendBelastGesamtSchuldenAusDirektenVerfuegungen: IPersZuwendBelastGesamtSchuldenAusDirektenVerfuegungen

@@ -3,6 +3,7 @@
  * parts. Nothing ties them together, so setting one never updates another, and each reads 0 until
  * it is set.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.PersZuwendBelastKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class PersZuwendBelastGesamtwertAusVerteilungsuebersicht : IPersZuwendBelastGesamtwertAusVerteilungsuebersicht

@@ -16,13 +16,12 @@ using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFAndVermaechtnisse;
 using Torderel.DORVAFEN.EFAuflagen;
 using Torderel.DORVAFEN.EFPflichtteile;
-using Torderel.DORVAFEN.Gegenstand;
 using Torderel.DORVAFEN.QuotenPersonen;
 using Torderel.DORVAFEN.Srv.Berechnung.ErbSt;
-using Torderel.DORVAFEN.Srv.Berechnung.QuotenPersonen;
 using Torderel.DORVAFEN.Srv.EFVersicherungenRenten;
 using Torderel.DORVAFEN.Srv.Interface.IData.Nachlass;
 using Torderel.DORVAFEN.VorgangAllgemein;
+using Torderel.DORVAFEN.Srv.NachErbStdErg.PersZuwendBelastKomp;
 
 namespace Torderel.DORVAFEN.Srv.Data {
     /// <summary>

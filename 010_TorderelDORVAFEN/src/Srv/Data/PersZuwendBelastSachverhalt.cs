@@ -2,6 +2,7 @@
  * Bundles four decimal amounts for a person's result. All are independent auto-properties, so none
  * is derived here, and each reads 0 unless the caller sets it.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.PersZuwendBelastKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class PersZuwendBelastSachverhalt : IPersZuwendBelastSachverhalt

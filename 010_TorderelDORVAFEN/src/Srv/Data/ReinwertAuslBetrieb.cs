@@ -4,6 +4,7 @@
  * base value is enforced, so a BegDBA amount can exceed its base unless the filling code prevents
  * it.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class ReinwertAuslBetrieb : IReinwertAuslBetrieb

@@ -4,6 +4,7 @@
  * recalculated when another changes. A BegDBA amount is therefore not held at or below its base by
  * this class.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class ReinwertAuslGrund : IReinwertAuslGrund

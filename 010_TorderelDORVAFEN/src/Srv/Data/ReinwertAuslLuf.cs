@@ -3,6 +3,7 @@
  * the OhneVzgdSat values with and without Vm, AuslLuFSw, and two BegDBA values. All are plain
  * auto-properties that read 0 until set and are never checked against one another.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class ReinwertAuslLuf : IReinwertAuslLuf

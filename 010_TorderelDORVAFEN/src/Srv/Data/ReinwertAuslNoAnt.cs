@@ -2,6 +2,7 @@
  * Holds three decimal amounts for the Ausl NoAnt branch, matching ReinwertAuslNiNoAnt in shape,
  * with every value independent and 0 until set.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class ReinwertAuslNoAnt : IReinwertAuslNoAnt

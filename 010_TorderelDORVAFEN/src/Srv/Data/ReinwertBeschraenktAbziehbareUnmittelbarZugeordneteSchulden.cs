@@ -3,6 +3,7 @@
  * names. The class does not check that the split totals stay within the general total, or that
  * they add up to it.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class ReinwertBeschraenktAbziehbareUnmittelbarZugeordneteSchulden : IReinwertBeschraenktAbziehbareUnmittelbarZugeordneteSchulden

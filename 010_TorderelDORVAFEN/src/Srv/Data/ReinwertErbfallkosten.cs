@@ -4,6 +4,7 @@
  * GesamtwertErfassteErbfallkostenSw is not summed from the parts, and AnsetzbareErbfallkostenSw is
  * not capped. Both hold whatever the caller last stored, even if the parts change afterwards.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class ReinwertErbfallkosten : IReinwertErbfallkosten

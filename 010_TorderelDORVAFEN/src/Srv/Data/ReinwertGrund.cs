@@ -2,6 +2,7 @@
  * Groups the Inl, Euewr and Ausl Grund holders behind their interfaces and creates all three up
  * front.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class ReinwertGrund : IReinwertGrund

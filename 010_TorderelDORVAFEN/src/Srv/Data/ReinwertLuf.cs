@@ -2,6 +2,7 @@
  * Groups the Inl, Euewr and Ausl Luf holders behind their interfaces and creates each one in the
  * constructor.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class ReinwertLuf : IReinwertLuf

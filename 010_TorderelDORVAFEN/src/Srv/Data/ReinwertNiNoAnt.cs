@@ -2,6 +2,7 @@
  * Groups the Inl, Euewr and Ausl NiNoAnt holders behind their interfaces, creating each one in the
  * constructor.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class ReinwertNiNoAnt : IReinwertNiNoAnt

@@ -2,6 +2,7 @@
  * Groups the Inl, Euewr and Ausl NoAnt holders behind their interfaces, with all three created up
  * front.
  */
+using Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp;
 namespace Torderel.DORVAFEN.Srv.Data
 {
     public class ReinwertNoAnt : IReinwertNoAnt

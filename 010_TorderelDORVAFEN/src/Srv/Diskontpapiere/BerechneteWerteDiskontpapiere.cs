@@ -12,8 +12,6 @@ using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.EFWertpapiere;
 using Torderel.DORVAFEN.Srv.Berechnung;
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.DORVAFEN.Srv.EFGegenstaende;
-using Torderel.DORVAFEN.Srv.Services;
 
 namespace Torderel.DORVAFEN.Srv.Diskontpapiere
 {

@@ -17,7 +17,6 @@ using Torderel.DORVAFEN.Srv.Berechnung;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.EFSchulden;
 using Torderel.DORVAFEN.Srv.Interface;
-using Torderel.DORVAFEN.Srv.Services;
 using Torderel.Framework.Diagnostics;
 
 namespace Torderel.DORVAFEN.Srv.EFAndKoerperlGegenstaende

@@ -19,19 +19,10 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.Srv.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFSchulden;
-using Torderel.DORVAFEN.Enumerationen;
-using Torderel.DORVAFEN.Konstanten;
-using Torderel.DORVAFEN.Srv.ConfigDLL;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.EFSchulden;
-using Torderel.DORVAFEN.Srv.Integration.ModellAbstrakt;
-using Torderel.DORVAFEN.Wert;
 using Torderel.Framework.Allgemein;
-using Torderel.DORVAFEN.Srv.Integration.ModellSpeziell;
-using Torderel.DORVAFEN.Srv.Vorgang;
 using Torderel.DORVAFEN.Srv.Berechnung;
-using Torderel.DORVAFEN.Srv.Schenkung;
-using Torderel.DORVAFEN.Srv.Integration.Fachmodul.Schenkung;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen

@@ -569,7 +569,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
             Guard.ArgumentNotNull(ggst, "ggst");
             Guard.ArgumentNotNull(nachlassInput, "nachlassInput");
 
-            EFSchuldenZeile zeile = ggst.Schuldzeile;
+            var zeile = ggst.Schuldzeile;
             // The test is on the debt line's type, not on the parent's; lines of any other type
             // leave nachlassInput unchanged.
             if (zeile is Torderel.DORVAFEN.EFNiNoAnt.EFNiNoAntSchuldenZeile)

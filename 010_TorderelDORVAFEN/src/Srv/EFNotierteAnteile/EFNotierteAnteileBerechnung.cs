@@ -16,9 +16,7 @@ using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFNotierteAnteile;
 using Torderel.DORVAFEN.Srv.Berechnung;
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.DORVAFEN.Srv.Definitions;
 using Torderel.DORVAFEN.Srv.EFSchulden;
-using Torderel.DORVAFEN.Srv.GgstGenerische;
 using Torderel.Framework.Diagnostics;
 
 namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile

@@ -1,7 +1,6 @@
 /*
  * Holds tax-value results for the deceased's end assets. Its three decimals all default to zero.
  */
-using Torderel.DORVAFEN.Srv.Services;
 
 namespace Torderel.DORVAFEN.Srv.Zugewinn
 {

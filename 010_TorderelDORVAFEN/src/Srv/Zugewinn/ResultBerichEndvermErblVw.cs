@@ -2,7 +2,6 @@
  * Holds market-value results for the deceased's end assets. Its three decimals all default to
  * zero.
  */
-using Torderel.DORVAFEN.Srv.Services;
 
 namespace Torderel.DORVAFEN.Srv.Zugewinn
 {

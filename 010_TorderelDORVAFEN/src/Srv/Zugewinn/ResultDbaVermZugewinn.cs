@@ -2,7 +2,6 @@
  * Holds tax-value amounts grouped by asset area, plus the DbaVermZugewinn total. All seven
  * decimals default to zero, and nothing here computes DbaVermZugewinn from the other six.
  */
-using Torderel.DORVAFEN.Srv.Services;
 
 namespace Torderel.DORVAFEN.Srv.Zugewinn
 {

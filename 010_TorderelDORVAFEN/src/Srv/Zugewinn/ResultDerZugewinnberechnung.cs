@@ -3,7 +3,6 @@
  * amounts and one string. The constructor creates every sub-result, so writers can fill nested
  * properties directly. The decimals start at zero and MindestensNull starts as null.
  */
-using Torderel.DORVAFEN.Srv.Services;
 
 namespace Torderel.DORVAFEN.Srv.Zugewinn
 {

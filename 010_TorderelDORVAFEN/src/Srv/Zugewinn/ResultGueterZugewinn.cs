@@ -2,7 +2,6 @@
  * Holds the property-regime gain results for the deceased and the spouse. It has two flags and one
  * string, and all numbers default to zero.
  */
-using Torderel.DORVAFEN.Srv.Services;
 
 namespace Torderel.DORVAFEN.Srv.Zugewinn
 {

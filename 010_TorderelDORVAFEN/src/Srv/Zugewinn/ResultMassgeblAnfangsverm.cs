@@ -1,7 +1,6 @@
 /*
  * Holds the relevant initial assets of the deceased and of the spouse, both defaulting to zero.
  */
-using Torderel.DORVAFEN.Srv.Services;
 
 namespace Torderel.DORVAFEN.Srv.Zugewinn
 {

@@ -3,7 +3,6 @@
  * it is never null from the start.
  */
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Srv.Services;
 
 namespace Torderel.DORVAFEN.Srv.Zugewinn
 {

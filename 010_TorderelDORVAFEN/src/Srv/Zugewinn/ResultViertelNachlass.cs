@@ -1,7 +1,6 @@
 /*
  * Holds three decimal results related to a quarter of the estate, all defaulting to zero.
  */
-using Torderel.DORVAFEN.Srv.Services;
 
 namespace Torderel.DORVAFEN.Srv.Zugewinn
 {

@@ -3,7 +3,6 @@
  * flags. All of them default to zero or false.
  */
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.DORVAFEN.Srv.Services;
 
 namespace Torderel.DORVAFEN.Srv.Zugewinn
 {

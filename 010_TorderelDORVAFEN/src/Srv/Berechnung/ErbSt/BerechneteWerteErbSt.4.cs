@@ -8,9 +8,7 @@
  * hint key, which makes the order of the two Bis20 debt calls matter.
  */
 using System.Diagnostics.CodeAnalysis;
-using Torderel.DORVAFEN.Srv.Berechnung.ErbSt.Properties;
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.DORVAFEN.Srv.IO.ProgrammHinweise.ERBST;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.MicroParts;
 

@@ -14,10 +14,8 @@ using Torderel.Framework.Diagnostics;
 using Torderel.Framework.MicroKernel;
 using Torderel.Framework.Routing.Interface;
 using Torderel.DORVAFEN.Basis.Data;
-using Torderel.DORVAFEN.Basis.Interface.Data;
 using Torderel.DORVAFEN.Srv;
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.DORVAFEN.Srv.System;
 using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 

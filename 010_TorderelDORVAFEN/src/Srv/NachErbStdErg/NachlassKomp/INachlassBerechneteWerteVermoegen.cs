@@ -5,6 +5,7 @@
  * classes. The attribute on NiNoAnt only quiets a code analysis naming rule.
  */
 using System.Diagnostics.CodeAnalysis;
+using Torderel.DORVAFEN.Srv.Data;
 
 namespace Torderel.DORVAFEN.Srv.NachErbStdErg.NachlassKomp
 {

@@ -6,6 +6,7 @@
  * attribute on SchuldNiNoAnt only silences a code analysis naming rule.
  */
 using System.Diagnostics.CodeAnalysis;
+using Torderel.DORVAFEN.Srv.Data;
 
 namespace Torderel.DORVAFEN.Srv.NachErbStdErg.NachlassKomp
 {

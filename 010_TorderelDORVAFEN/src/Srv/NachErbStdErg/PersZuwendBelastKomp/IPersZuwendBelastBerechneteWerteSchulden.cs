@@ -4,6 +4,7 @@
  * GesamtSchuldenAusDirektenVerfuegungen. It is internal, so only code in the same assembly can
  * implement or use it.
  */
+using Torderel.DORVAFEN.Srv.Data;
 namespace Torderel.DORVAFEN.Srv.NachErbStdErg.PersZuwendBelastKomp
 {
     internal interface IPersZuwendBelastBerechneteWerteSchulden

@@ -5,6 +5,7 @@
  * Renten, sonstige Erwerbe and Versicherungen from Einzelerf. Each property is typed as a concrete
  * PersZuwendBelast class rather than its interface.
  */
+using Torderel.DORVAFEN.Srv.Data;
 namespace Torderel.DORVAFEN.Srv.NachErbStdErg.PersZuwendBelastKomp
 {
     public interface IPersZuwendBelastBerechneteWerteVermoegen

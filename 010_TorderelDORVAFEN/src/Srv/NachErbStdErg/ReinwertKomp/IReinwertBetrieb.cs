@@ -1,6 +1,7 @@
 /*
  * Groups the Reinwert Betrieb values into Inl, Euewr and Ausl parts behind interfaces.
  */
+using Torderel.DORVAFEN.Srv.Data;
 namespace Torderel.DORVAFEN.Srv.NachErbStdErg.ReinwertKomp
 {
     public interface IReinwertBetrieb
