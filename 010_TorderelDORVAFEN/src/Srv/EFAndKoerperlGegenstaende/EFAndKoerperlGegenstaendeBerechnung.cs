@@ -36,7 +36,7 @@ namespace Torderel.DORVAFEN.Srv.EFAndKoerperlGegenstaende
 
             // Any kind other than ANDERERKOERPERLGEGENSTAND, including unset enum values, falls
             // into the AndGgst1312Vw branch.
-            if (ggst.ArtDesGegenstands == ArtDesGegenstandsPara13.ANDERERKOERPERLGEGENSTAND)
+            if (ggst.ArtDesGegenstands == ArtDesGegenstandsPara13.AndereBeweglicheKoerperlicheGegenstaende)
             {
                 nachlassInput.AndBeweglKoerperlGgstVw = VerteilterGegenstand.Zerlegung( nachlassInput.AndBeweglKoerperlGgstVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault() );
             }
@@ -57,7 +57,7 @@ namespace Torderel.DORVAFEN.Srv.EFAndKoerperlGegenstaende
             Guard.ArgumentNotNull( gegenstaendeInfos, "gegenstaendeInfos" );
             Guard.ArgumentNotNull( verfuegung, "verfuegung" );
             Guard.ArgumentNotNull( ggst, "ggst" );
-            if (ggst.ArtDesGegenstands == ArtDesGegenstandsPara13.ANDERERKOERPERLGEGENSTAND)
+            if (ggst.ArtDesGegenstands == ArtDesGegenstandsPara13.AndereBeweglicheKoerperlicheGegenstaende)
             {
                 gegenstaendeInfos.AndBeweglKoerperlGgstSw = VerteilterGegenstand.Zerlegung( gegenstaendeInfos.AndBeweglKoerperlGgstSw, verfuegung, ggst.Steuerwert.GetValueOrDefault(), idVorgang, idErwerber );
                 gegenstaendeInfos.AndBeweglKoerperlGgstVw = VerteilterGegenstand.Zerlegung( gegenstaendeInfos.AndBeweglKoerperlGgstVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault(), idVorgang, idErwerber );
@@ -143,7 +143,7 @@ namespace Torderel.DORVAFEN.Srv.EFAndKoerperlGegenstaende
             // The cast throws InvalidCastException if the parent is of another type. A null parent
             // passes the cast but fails on the next line.
             var parentGgst = ( EFAndKoerperlGegenstaendeDaten ) ggst.ParentGegenstand;
-            if (parentGgst.ArtDesGegenstands == ArtDesGegenstandsPara13.ANDERERKOERPERLGEGENSTAND)
+            if (parentGgst.ArtDesGegenstands == ArtDesGegenstandsPara13.AndereBeweglicheKoerperlicheGegenstaende)
             {
                 gegenstaendeInfos.SchuldAndBeweglKoerperlGgstSw = VerteilterGegenstand.Zerlegung( gegenstaendeInfos.SchuldAndBeweglKoerperlGgstSw, verfuegung, ggst.Steuerwert.GetValueOrDefault(), idVorgang, idErwerber );
                 gegenstaendeInfos.SchuldAndBeweglKoerperlGgstVw = VerteilterGegenstand.Zerlegung( gegenstaendeInfos.SchuldAndBeweglKoerperlGgstVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault(), idVorgang, idErwerber );
@@ -198,7 +198,7 @@ namespace Torderel.DORVAFEN.Srv.EFAndKoerperlGegenstaende
             // This cast has the same InvalidCastException and null behaviour as in
             // GetSchuldAndKoerperlGegenstaende.
             var parentGgst = ( EFAndKoerperlGegenstaendeDaten ) ggst.ParentGegenstand;
-            if (parentGgst.ArtDesGegenstands == ArtDesGegenstandsPara13.ANDERERKOERPERLGEGENSTAND)
+            if (parentGgst.ArtDesGegenstands == ArtDesGegenstandsPara13.AndereBeweglicheKoerperlicheGegenstaende)
             {
                 nachlassInput.SchuldAndBeweglKoerperlGgstVw = VerteilterGegenstand.Zerlegung( nachlassInput.SchuldAndBeweglKoerperlGgstVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault() );
             }

@@ -49,32 +49,32 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
 					{
 						switch (ggst.ArtHoeheDesVerwaltVerm)
 						{
-							case ArtHoeheDesVerwaltVermoegens.EF_Betrieb_VerwaltVermoegen_20:
+							case ArtHoeheDesVerwaltVermoegens.Bis20:
 								result.InlBetriebVerwaltVermBis20Sw = ggst.Beg13aVermoegen.GetValueOrDefault();
 								// The deduction base is the band amount for a Personenunternehmen
 								// and Beg13aVermGHV otherwise. Multiplying by the percentage and
 								// rounding up before dividing by 100 rounds the result up to whole
 								// cents; e.g. base 12,345.67 at 10 gives ceil(123,456.7) =
 								// 123,457, then 1,234.57.
-								result.InlBetriebVorwegabschlagBis20Sw = (ggst.ArtGesellschaftsform == ArtUnternehmen.EF_Betrieb_Personenunternehmen ? Math.Ceiling(result.InlBetriebVerwaltVermBis20Sw * ggst.VorwegabschlagInProz) : Math.Ceiling(ggst.Beg13aVermGHV.GetValueOrDefault() * ggst.VorwegabschlagInProz)) / 100;
+								result.InlBetriebVorwegabschlagBis20Sw = (ggst.ArtGesellschaftsform == ArtUnternehmen.Einzelunternehmen ? Math.Ceiling(result.InlBetriebVerwaltVermBis20Sw * ggst.VorwegabschlagInProz) : Math.Ceiling(ggst.Beg13aVermGHV.GetValueOrDefault() * ggst.VorwegabschlagInProz)) / 100;
 								// The non-eligible part is what remains of the full tax value
 								// after the band amount; e.g. 500,000 minus 80,000 gives 420,000.
 								result.NiBeg13aInlBetriebVerwaltVermBis20Sw = result.InlBetriebSw - result.InlBetriebVerwaltVermBis20Sw;
 								break;
 
-							case ArtHoeheDesVerwaltVermoegens.EF_Betrieb_VerwaltVermoegen_BisKleiner90:
+							case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
 								result.InlBetriebVerwaltVermGr20BisKleiner90Sw = ggst.Beg13aVermoegen.GetValueOrDefault();
-								result.InlBetriebVorwegabschlagGr20BisKleiner90Sw = (ggst.ArtGesellschaftsform == ArtUnternehmen.EF_Betrieb_Personenunternehmen ? Math.Ceiling(result.InlBetriebVerwaltVermGr20BisKleiner90Sw * ggst.VorwegabschlagInProz) : Math.Ceiling(ggst.Beg13aVermGHV.GetValueOrDefault() * ggst.VorwegabschlagInProz)) / 100;
+								result.InlBetriebVorwegabschlagGr20BisKleiner90Sw = (ggst.ArtGesellschaftsform == ArtUnternehmen.Einzelunternehmen ? Math.Ceiling(result.InlBetriebVerwaltVermGr20BisKleiner90Sw * ggst.VorwegabschlagInProz) : Math.Ceiling(ggst.Beg13aVermGHV.GetValueOrDefault() * ggst.VorwegabschlagInProz)) / 100;
 								result.NiBeg13aInlBetriebVerwaltVermGr20BisKleiner90Sw = result.InlBetriebSw - result.InlBetriebVerwaltVermGr20BisKleiner90Sw;
 								break;
 		
-							case ArtHoeheDesVerwaltVermoegens.EF_Betrieb_VerwaltVermoegen_ab90:
+							case ArtHoeheDesVerwaltVermoegens.Ab90:
 								// In the 90% band the whole tax value is recorded, and no
 								// deduction or remainder is computed.
 								result.InlBetriebVerwaltVermAb90Sw = ggst.Steuerwert.GetValueOrDefault();
 								break;
 		
-							case ArtHoeheDesVerwaltVermoegens.EF_Betrieb_VerwaltVermoegen_keineAng:
+							case ArtHoeheDesVerwaltVermoegens.None:
 								// Without a band specification only the flag is set, and no
 								// amounts are recorded for the item.
 								result.IsBetriebInlandVerwaltVermKaSw = true;
@@ -88,7 +88,7 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
 
 					break;
 
-				case ArtLand.EUEWR:
+				case ArtLand.EUEWRLand:
 					// The EU/EEA market value is always recorded, while the tax value is routed by
 					// treaty exemption. Exempt items go only to BegDBAEuewrBetriebSw; the others
 					// follow the same §13a split as domestic items.
@@ -101,23 +101,23 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
 						{
 							switch (ggst.ArtHoeheDesVerwaltVerm)
 							{
-								case ArtHoeheDesVerwaltVermoegens.EF_Betrieb_VerwaltVermoegen_20:
+								case ArtHoeheDesVerwaltVermoegens.Bis20:
 									result.EuewrBetriebVerwaltVermBis20Sw = ggst.Beg13aVermoegen.GetValueOrDefault();
-									result.EuewrBetriebVorwegabschlagBis20Sw = (ggst.ArtGesellschaftsform == ArtUnternehmen.EF_Betrieb_Personenunternehmen ? Math.Ceiling(result.EuewrBetriebVerwaltVermBis20Sw * ggst.VorwegabschlagInProz) : Math.Ceiling(ggst.Beg13aVermGHV.GetValueOrDefault() * ggst.VorwegabschlagInProz)) / 100;
+									result.EuewrBetriebVorwegabschlagBis20Sw = (ggst.ArtGesellschaftsform == ArtUnternehmen.Einzelunternehmen ? Math.Ceiling(result.EuewrBetriebVerwaltVermBis20Sw * ggst.VorwegabschlagInProz) : Math.Ceiling(ggst.Beg13aVermGHV.GetValueOrDefault() * ggst.VorwegabschlagInProz)) / 100;
 									result.NiBeg13aEuewrBetriebVerwaltVermBis20Sw = result.EuewrBetriebSw - result.EuewrBetriebVerwaltVermBis20Sw;
 									break;
 
-								case ArtHoeheDesVerwaltVermoegens.EF_Betrieb_VerwaltVermoegen_BisKleiner90:
+								case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
 									result.EuewrBetriebVerwaltVermGr20BisKleiner90Sw = ggst.Beg13aVermoegen.GetValueOrDefault();
-									result.EuewrBetriebVorwegabschlagGr20BisKleiner90Sw = (ggst.ArtGesellschaftsform == ArtUnternehmen.EF_Betrieb_Personenunternehmen ? Math.Ceiling(result.EuewrBetriebVerwaltVermGr20BisKleiner90Sw * ggst.VorwegabschlagInProz) : Math.Ceiling(ggst.Beg13aVermGHV.GetValueOrDefault() * ggst.VorwegabschlagInProz)) / 100;
+									result.EuewrBetriebVorwegabschlagGr20BisKleiner90Sw = (ggst.ArtGesellschaftsform == ArtUnternehmen.Einzelunternehmen ? Math.Ceiling(result.EuewrBetriebVerwaltVermGr20BisKleiner90Sw * ggst.VorwegabschlagInProz) : Math.Ceiling(ggst.Beg13aVermGHV.GetValueOrDefault() * ggst.VorwegabschlagInProz)) / 100;
 									result.NiBeg13aEuewrBetriebVerwaltVermGr20BisKleiner90Sw = result.EuewrBetriebSw - result.EuewrBetriebVerwaltVermGr20BisKleiner90Sw;
 									break;
 		
-								case ArtHoeheDesVerwaltVermoegens.EF_Betrieb_VerwaltVermoegen_ab90:
+								case ArtHoeheDesVerwaltVermoegens.Ab90:
 									result.EuewrBetriebVerwaltVermAb90Sw = ggst.Steuerwert.GetValueOrDefault();
 									break;
 		
-								case ArtHoeheDesVerwaltVermoegens.EF_Betrieb_VerwaltVermoegen_keineAng:
+								case ArtHoeheDesVerwaltVermoegens.None:
 									result.IsBetriebEuewrVerwaltVermKaSw = true;
 									break;
 							}		
@@ -209,7 +209,7 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
 					}
 					break;
 
-				case ArtLand.EUEWR:
+				case ArtLand.EUEWRLand:
 					nachlassInput.EuewrBetriebVw = VerteilterGegenstand.Zerlegung(nachlassInput.EuewrBetriebVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault());
 					break;
 
@@ -244,7 +244,7 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
 			Guard.ArgumentNotNull(gegenstaendeInfos, nameof(gegenstaendeInfos));
 			Guard.ArgumentNotNull(verfuegung, nameof(verfuegung));
 			Guard.ArgumentNotNull(ggst, nameof(ggst));
-			if (ggst.ArtLandBetrieb != ArtLand.EUEWR)
+			if (ggst.ArtLandBetrieb != ArtLand.EUEWRLand)
 			{
 				return;
 			}
@@ -328,13 +328,13 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
 			// without parentheses. The missing-band value, or any other value, yields "-".
 			switch (artHoeheDesVerwaltVermoegens)
 			{
-				case ArtHoeheDesVerwaltVermoegens.EF_Betrieb_VerwaltVermoegen_20:
+				case ArtHoeheDesVerwaltVermoegens.Bis20:
 					return string.Format(CultureInfo.CurrentCulture, "({0}  Verwaltungsvermögen)", "Bis 20%");
 
-				case ArtHoeheDesVerwaltVermoegens.EF_Betrieb_VerwaltVermoegen_BisKleiner90:
+				case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
 					return string.Format(CultureInfo.CurrentCulture, "({0}  Verwaltungsvermögen)", "größer 20% bis kleiner 90%");
 
-				case ArtHoeheDesVerwaltVermoegens.EF_Betrieb_VerwaltVermoegen_ab90:
+				case ArtHoeheDesVerwaltVermoegens.Ab90:
 					return "Ab 90%";
 			}
 

@@ -28,23 +28,23 @@ namespace Torderel.DORVAFEN.Srv.EFErbfallkosten
 			// leave the input unchanged.
 			switch (ggst.ArtErbfallkosten)
 			{
-				case ArtErbfallkosten.EF_Erbfallkosten_Bestattungskosten:
+				case ArtErbfallkosten.Bestattung:
 					nachlassInput.BestattungskostenVw = nachlassInput.BestattungskostenVw.GetValueOrDefault() + ggst.Verkehrswert.GetValueOrDefault();
 					break;
 		
-				case ArtErbfallkosten.EF_Erbfallkosten_Grabdenkmal:
+				case ArtErbfallkosten.Grabdenkmal:
 					nachlassInput.GrabdenkmalVw = nachlassInput.GrabdenkmalVw.GetValueOrDefault() + ggst.Verkehrswert.GetValueOrDefault();
 					break;
 		
-				case ArtErbfallkosten.EF_Erbfallkosten_Grabpflege:
+				case ArtErbfallkosten.Grabpflege:
 					nachlassInput.GrabpflegeVw = nachlassInput.GrabpflegeVw.GetValueOrDefault() + ggst.Verkehrswert.GetValueOrDefault();
 					break;
 
-				case ArtErbfallkosten.EF_Erbfallkosten_Nachlasskosten:
+				case ArtErbfallkosten.Nachlasskosten:
 					nachlassInput.NachlasskostenVw = nachlassInput.NachlasskostenVw.GetValueOrDefault() + ggst.Verkehrswert.GetValueOrDefault();
 					break;
 
-				case ArtErbfallkosten.EF_Erbfallkosten_Kostenersatz:
+				case ArtErbfallkosten.Kostenerstattung:
 					nachlassInput.KostenersatzVw = nachlassInput.KostenersatzVw.GetValueOrDefault() + ggst.Verkehrswert.GetValueOrDefault();
 					break;
 			}
@@ -61,23 +61,23 @@ namespace Torderel.DORVAFEN.Srv.EFErbfallkosten
 			// the Sw totals of the ReinwertInput. Unlisted kinds are ignored.
 			switch (ggst.ArtErbfallkosten)
 			{
-				case ArtErbfallkosten.EF_Erbfallkosten_Bestattungskosten:
+				case ArtErbfallkosten.Bestattung:
 					reinwertInput.BestattungskostenSw = reinwertInput.BestattungskostenSw.GetValueOrDefault() + ggst.Verkehrswert.GetValueOrDefault();
 					break;
 
-				case ArtErbfallkosten.EF_Erbfallkosten_Grabdenkmal:
+				case ArtErbfallkosten.Grabdenkmal:
 					reinwertInput.GrabdenkmalSw = reinwertInput.GrabdenkmalSw.GetValueOrDefault() + ggst.Verkehrswert.GetValueOrDefault();
 					break;
 
-				case ArtErbfallkosten.EF_Erbfallkosten_Grabpflege:
+				case ArtErbfallkosten.Grabpflege:
 					reinwertInput.GrabpflegeSw = reinwertInput.GrabpflegeSw.GetValueOrDefault() + ggst.Verkehrswert.GetValueOrDefault();
 					break;
 
-				case ArtErbfallkosten.EF_Erbfallkosten_Nachlasskosten:
+				case ArtErbfallkosten.Nachlasskosten:
 					reinwertInput.NachlasskostenSw = reinwertInput.NachlasskostenSw.GetValueOrDefault() + ggst.Verkehrswert.GetValueOrDefault();
 					break;
 
-				case ArtErbfallkosten.EF_Erbfallkosten_Kostenersatz:
+				case ArtErbfallkosten.Kostenerstattung:
 					reinwertInput.KostenersatzSw = reinwertInput.KostenersatzSw.GetValueOrDefault() + ggst.Verkehrswert.GetValueOrDefault();
 					break;
 			}
@@ -91,7 +91,7 @@ namespace Torderel.DORVAFEN.Srv.EFErbfallkosten
 		{
 			// Only grave care is scaled: a value of 100 becomes 930. Every other kind passes
 			// through unchanged.
-			return artKosten == ArtErbfallkosten.EF_Erbfallkosten_Grabpflege ? stWert * 9.3m : stWert;
+			return artKosten == ArtErbfallkosten.Grabpflege ? stWert * 9.3m : stWert;
 		}
 	}
 }

@@ -48,7 +48,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             {
                 // Domestic land: the treaty flag is cleared on the copy, so the percentage from
                 // SteuerbefreitMit is the only reduction applied in this branch.
-                case ArtLand.INL: //Inlandsgrundstueck
+                case ArtLand.Inland: //Inlandsgrundstueck
                     {
                         // Steuerbefreigung üDBA zählt nicht für Inlandsgrundstücke
                         ggstKopie.IsSteuerbefreitDBA = false;
@@ -98,7 +98,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
                         }
                         break;
                     }
-                case ArtLand.EUEWR:
+                case ArtLand.EUEWRLand:
                     {
                         // Für EUEWR gilt üDBA uneingeschränkt
                         // Daher FallWert-Kennzeichnung auf neutral setzen
@@ -144,7 +144,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
                         }
                         break;
                     }
-                case ArtLand.AUSLAND_STEUERPFLICHTIG:
+                case ArtLand.Ausland:
                     {
                         // Für Ausland gilt üDBA uneingeschränkt
                         // Daher FallWert-Kennzeichnung auf neutral setzen
@@ -200,7 +200,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
                 // Domestic land debt: the treaty flag is cleared on the parent itself, and amounts
                 // are rounded to whole units by DecimalEnhancements.CommercialRound instead of
                 // Math.Round.
-                case ArtLand.INL: //Inlandsgrundstueck
+                case ArtLand.Inland: //Inlandsgrundstueck
                     {
                         // Steuerbefreigung üDBA zählt nicht für Inlandsgrundstücke
                         ggst.IsSteuerbefreitDBA = false;
@@ -234,7 +234,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
                         }
                         break;
                     }
-                case ArtLand.EUEWR:
+                case ArtLand.EUEWRLand:
                     {
                         // Für EUEWR gilt üDBA uneingeschränkt
                         // Daher FallWert-Kennzeichnung auf neutral setzen
@@ -276,7 +276,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
                         }
                         break;
                     }
-                case ArtLand.AUSLAND_STEUERPFLICHTIG:
+                case ArtLand.Ausland:
                     {
                         // Für Ausland gilt üDBA uneingeschränkt
                         // Daher FallWert-Kennzeichnung auf neutral setzen
@@ -388,7 +388,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
         {
             // Only EU/EEA land proceeds; this guard lets the public method call all three helpers
             // unconditionally.
-            if (ggst.ArtLageGrund != ArtLand.EUEWR)
+            if (ggst.ArtLageGrund != ArtLand.EUEWRLand)
             {
                 return;
             }
@@ -409,7 +409,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             EFGrundDaten ggst,
             int idVorgang, int idErwerber)
         {
-            if (ggst.ArtLageGrund != ArtLand.AUSLAND_STEUERPFLICHTIG)
+            if (ggst.ArtLageGrund != ArtLand.Ausland)
             {
                 return;
             }
@@ -427,7 +427,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             EFGrundDaten ggst,
             int idVorgang, int idErwerber)
         {
-            if (ggst.ArtLageGrund != ArtLand.INL)
+            if (ggst.ArtLageGrund != ArtLand.Inland)
             {
                 return;
             }
@@ -464,17 +464,17 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             {
                 // Each helper repeats the type check with as, so when called directly it returns
                 // silently on a mismatch instead of throwing.
-                case ArtLand.INL:
+                case ArtLand.Inland:
                 {
                     GetSchuldInland(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                     break;
                 }
-                case ArtLand.EUEWR:
+                case ArtLand.EUEWRLand:
                 {
                     GetSchuldEUEWR(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                     break;
                 }
-                case ArtLand.AUSLAND_STEUERPFLICHTIG:
+                case ArtLand.Ausland:
                 {
                     GetSchuldAusland(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                     break;
@@ -497,7 +497,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             // InvalidCastException even when the parent would be skipped.
             var schuld = (EFGrundvermoegenSchuldenZeile) ggst.Schuldzeile;
 
-            if(parentGgstGrund == null || parentGgstGrund.ArtLageGrund != ArtLand.INL)
+            if(parentGgstGrund == null || parentGgstGrund.ArtLageGrund != ArtLand.Inland)
             {
                 return;
             }
@@ -524,7 +524,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             EFGrundDaten parentGgstGrund = ggst.ParentGegenstand as EFGrundDaten;
             var schuld = (EFGrundvermoegenSchuldenZeile) ggst.Schuldzeile;
 
-            if (parentGgstGrund == null || parentGgstGrund.ArtLageGrund != ArtLand.EUEWR)
+            if (parentGgstGrund == null || parentGgstGrund.ArtLageGrund != ArtLand.EUEWRLand)
             {
                 return;
             }
@@ -550,7 +550,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             EFGrundDaten parentGgstGrund = ggst.ParentGegenstand as EFGrundDaten;
             var schuld = (EFGrundvermoegenSchuldenZeile) ggst.Schuldzeile;
 
-            if (parentGgstGrund == null || parentGgstGrund.ArtLageGrund != ArtLand.AUSLAND_STEUERPFLICHTIG)
+            if (parentGgstGrund == null || parentGgstGrund.ArtLageGrund != ArtLand.Ausland)
             {
                 return;
             }

@@ -101,16 +101,16 @@ namespace Torderel.DORVAFEN.Srv.EFKapitalforderungen
             // the result. Any value not listed reads "Guthaben".
             switch (artDerForderung)
             {
-                case ArtDerForderung.AbfindungenAusErbvertraegen:
+                case ArtDerForderung.Abfindungen:
                     return string.Format(CultureInfo.CurrentCulture, "Abfindungen");
 
-                case ArtDerForderung.BausparkassenGuthaben:
+                case ArtDerForderung.Bausparguthaben:
                     return string.Format(CultureInfo.CurrentCulture, "Bausparguthaben");
 
-                case ArtDerForderung.Steuererstattungsansprueche:
+                case ArtDerForderung.Steuererstattungen:
                     return string.Format(CultureInfo.CurrentCulture, "Steuererstattungen");
 
-                case ArtDerForderung.TypischeStilleBeteiligungen:
+                case ArtDerForderung.TypischStilleBeteiligungLaufzeitAmStichtagGr5:
                     return string.Format(CultureInfo.CurrentCulture, "Typische Stille Beteiligungen (Laufzeit am Stichtag > 5 Jahre)");
 
                 case ArtDerForderung.AndereKapitalforderungen:

@@ -83,7 +83,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 			// Any one of three conditions sets the share to zero: treaty exemption, no §13a
 			// relief, or the level GroesserGleich90_ButNotGreater. All other levels, including
 			// KeinVerwaltVermoegen, pass through to the proportional share.
-			if (isDba || !beguenstigtNach13A || artHoeheDesVerwaltVermoegens == ArtHoeheDesVerwaltVermoegens.GroesserGleich90_ButNotGreater)
+			if (isDba || !beguenstigtNach13A || artHoeheDesVerwaltVermoegens == ArtHoeheDesVerwaltVermoegens.Ab90)
 			{
 				return 0;
 			}
@@ -155,8 +155,8 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 		{
 			// Only Bis10_Prozent and GroesserGleich10_BusLessThan90Prozent count; every other
 			// level, KeinVerwaltVermoegen included, gives false.
-			if (artHoeheDesVerwaltVermoegens == ArtHoeheDesVerwaltVermoegens.Bis10_Prozent ||
-				artHoeheDesVerwaltVermoegens == ArtHoeheDesVerwaltVermoegens.GroesserGleich10_BusLessThan90Prozent)
+			if (artHoeheDesVerwaltVermoegens == ArtHoeheDesVerwaltVermoegens.Bis20 ||
+				artHoeheDesVerwaltVermoegens == ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90)
 			{
 				return true;
 			}
@@ -185,7 +185,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 					nachlassInput.InlLufVw = VerteilterGegenstand.Zerlegung(nachlassInput.InlLufVw, verfuegung, BerechneWertAnteilig(ggst.Verkehrswert, new Bruch(ggst.AnteilEigentuemerZaehler, ggst.AnteilEigentuemerNenner)).GetValueOrDefault());
 					break;
 
-				case ArtLand.EU:
+				case ArtLand.EUEWRLand:
 					nachlassInput.EuewrLufVw = VerteilterGegenstand.Zerlegung(nachlassInput.EuewrLufVw, verfuegung, BerechneWertAnteilig(ggst.Verkehrswert, new Bruch(ggst.AnteilEigentuemerZaehler, ggst.AnteilEigentuemerNenner)).GetValueOrDefault());
 					break;
 
@@ -220,7 +220,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 					AddiereRelevanteInfosInZusammengefassteGegenstaendeInland(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
 					break;
 
-				case ArtLand.EU:
+				case ArtLand.EUEWRLand:
 					AddiereRelevanteInfosInZusammengefassteGegenstaendeEuewr(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
 					break;
 
@@ -268,7 +268,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 			// The deduction base depends on the company form. For SimpleGesellschafterbezogen it
 			// is the tax value minus net administrative assets minus the residential part;
 			// otherwise it is Beg13aVermGHV.
-			if (ggst.ArtGesellschaftsform == ArtUnternehmen.SimpleGesellschafterbezogen)
+			if (ggst.ArtGesellschaftsform == ArtUnternehmen.Einzelunternehmen)
 			{
 				// The base is taken on the whole asset, then scaled by the percentage and the
 				// owner fraction without rounding, e.g. 200000 - 20000 - 30000 = 150000, which at
@@ -295,21 +295,21 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 				// At most one of the following level blocks runs, because each tests a different
 				// value of the same field. Each block posts the relieved share, the upfront
 				// deduction and the non-relieved remainder into that level's fields.
-				if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Bis10_Prozent)
+				if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Bis20)
 				{
 					gegenstaendeInfos.InlLufVerwaltVermBis20Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.InlLufVerwaltVermBis20Sw, verfuegung, beguenstigt13a.GetValueOrDefault(), idVorgang, idErwerber); 
 					gegenstaendeInfos.InlLufVorwegabschlagBis20Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.InlLufVorwegabschlagBis20Sw, verfuegung, vorwegabschlag13a, idVorgang, idErwerber);
 					gegenstaendeInfos.NiBeg13aInlLufVerwaltVermBis20Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.NiBeg13aInlLufVerwaltVermBis20Sw, verfuegung, nichtBeguenstigt13aSteuerwert.GetValueOrDefault(), idVorgang, idErwerber);
 				}
 
-				if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.GroesserGleich10_BusLessThan90Prozent)
+				if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90)
 				{
 					gegenstaendeInfos.InlLufVerwaltVermGr20BisKleiner90Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.InlLufVerwaltVermGr20BisKleiner90Sw, verfuegung, beguenstigt13a.GetValueOrDefault(), idVorgang, idErwerber);
 					gegenstaendeInfos.InlLufVorwegabschlagGr20BisKleiner90Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.InlLufVorwegabschlagGr20BisKleiner90Sw, verfuegung, vorwegabschlag13a, idVorgang, idErwerber);
 					gegenstaendeInfos.NiBeg13aInlLufVerwaltVermGr20BisKleiner90Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.NiBeg13aInlLufVerwaltVermGr20BisKleiner90Sw, verfuegung, nichtBeguenstigt13aSteuerwert.GetValueOrDefault(), idVorgang, idErwerber);
 				}
 
-				if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.GroesserGleich90_ButNotGreater)
+				if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Ab90)
 				{
 					// At this level the relieved share is 0, so the rounded owner share of the
 					// whole tax value is posted instead and no upfront deduction is recorded.
@@ -318,7 +318,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 
 				// Vermögensart ist kein verwaltetes Vermögen (KA) und HoeheVerwaltVermoegen ist AUSSCHLIESSLICH kein Verwaltungsvermögen
 				if (ggst.ArtLand == ArtLand.Inland
-					&& ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.KeinVerwaltVermoegen)
+					&& ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.None)
 				{
 					// This helper is only reached for Inland, so the flag follows the level alone.
 					// It is overwritten for each relieved asset, so the last one processed decides
@@ -365,7 +365,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 
 				decimal vorwegabschlag13a = 0;
 
-				if (ggst.ArtGesellschaftsform == ArtUnternehmen.SimpleGesellschafterbezogen)
+				if (ggst.ArtGesellschaftsform == ArtUnternehmen.Einzelunternehmen)
 				{
 					vorwegabschlag13a = (ggst.Steuerwert.GetValueOrDefault() - ggst.NettoVerwaltVerm.GetValueOrDefault() - ggst.WertWohnteilBetriebswohnung.GetValueOrDefault())
 										* ggst.VorwegabschlagInProz / 100
@@ -382,21 +382,21 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 				{
 					gegenstaendeInfos.EuewrBegLufSw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.EuewrBegLufSw, verfuegung, beguenstigt13a.GetValueOrDefault(), idVorgang, idErwerber);
 
-					if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Bis10_Prozent)
+					if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Bis20)
 					{
 						gegenstaendeInfos.EuewrLufVerwaltVermBis20Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.EuewrLufVerwaltVermBis20Sw, verfuegung, beguenstigt13a.GetValueOrDefault(), idVorgang, idErwerber);
 						gegenstaendeInfos.EuewrLufVorwegabschlagBis20Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.EuewrLufVorwegabschlagBis20Sw, verfuegung, vorwegabschlag13a, idVorgang, idErwerber);										
 						gegenstaendeInfos.NiBeg13aEuewrLufVerwaltVermBis20Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.NiBeg13aEuewrLufVerwaltVermBis20Sw, verfuegung, nichtBeguenstigt13aSteuerwert.GetValueOrDefault(), idVorgang, idErwerber);
 					}
 					
-					if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.GroesserGleich10_BusLessThan90Prozent)
+					if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90)
 					{
 						gegenstaendeInfos.EuewrLufVerwaltVermGr20BisKleiner90Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.EuewrLufVerwaltVermGr20BisKleiner90Sw, verfuegung, beguenstigt13a.GetValueOrDefault(), idVorgang, idErwerber);
 						gegenstaendeInfos.EuewrLufVorwegabschlagGr20BisKleiner90Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.EuewrLufVorwegabschlagGr20BisKleiner90Sw, verfuegung, vorwegabschlag13a, idVorgang, idErwerber);
 						gegenstaendeInfos.NiBeg13aEuewrLufVerwaltVermGr20BisKleiner90Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.NiBeg13aEuewrLufVerwaltVermGr20BisKleiner90Sw, verfuegung, nichtBeguenstigt13aSteuerwert.GetValueOrDefault(), idVorgang, idErwerber);
 					}
 					
-					if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.GroesserGleich90_ButNotGreater)
+					if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Ab90)
 					{
 						// The relieved share is 0 at this level, so the full rounded owner share
 						// is posted in its place.
@@ -418,8 +418,8 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 			}
 
 			// Vermögensart ist kein verwaltetes Vermögen (KA) und HoeheVerwaltVermoegen ist AUSSCHLIESSLICH kein Verwaltungsvermögen
-			if (ggst.ArtLand == ArtLand.EU
-				&& ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.KeinVerwaltVermoegen)
+			if (ggst.ArtLand == ArtLand.EUEWRLand
+				&& ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.None)
 			{
 				// Unlike the domestic helper, this flag is set after the treaty branch, so
 				// treaty-exempt and non-relieved EU assets also overwrite it. The ArtLand test

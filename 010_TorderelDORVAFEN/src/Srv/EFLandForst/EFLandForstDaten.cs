@@ -38,7 +38,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 		public ArtGegenstand ArtGegenstand 
 		{
 			// The value is the same constant whatever the record holds.
-			get { return ArtGegenstand.LF; }
+			get { return ArtGegenstand.LandForst; }
 		}
 
 		/// <summary>
@@ -167,7 +167,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 		[Dataelement(30013,
 			"Torderel.DORVAFEN.DEProjectInventory",
 			NullText = "",
-			NullValue = ArtHoeheDesVerwaltVermoegens.UNDEFINIERT,
+			NullValue = ArtHoeheDesVerwaltVermoegens.Undefined,
 			NullValueTypeName = "ArtHoeheDesVerwaltVermoegens")]
 		[TypeConverter(typeof(DataelementValueTypeConverter))]
 		public ArtHoeheDesVerwaltVermoegens ArtHoeheDesVerwaltVerm { get; set; }
@@ -231,11 +231,11 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 			IsBeguenstNach13a = true;
 
 			// ArtLand starts at KEIN instead of whatever the enum's zero value is.
-			ArtLand = ArtLand.KEIN;
+			ArtLand = ArtLand.LandUndefined;
 			// UNDEFINIERT is the NullValue declared in this property's Dataelement attribute, so a
 			// new record starts in the state that attribute treats as null, shown as the empty
 			// NullText.
-			ArtHoeheDesVerwaltVerm = ArtHoeheDesVerwaltVermoegens.UNDEFINIERT;
+			ArtHoeheDesVerwaltVerm = ArtHoeheDesVerwaltVermoegens.Undefined;
 			// Numerator and denominator both start at 1, so a new record means the whole property
 			// and the denominator is never zero by default. The constructor leaves
 			// AnteilEigentuemer null, so the share string is empty until a caller fills it, for

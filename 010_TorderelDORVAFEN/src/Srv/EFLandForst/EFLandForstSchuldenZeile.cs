@@ -31,7 +31,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
         /// Reports EFBetriebsvermoegenSchuld, the same tag as EFBetriebsvermoegenSchuldenZeile, so
         /// the tag alone does not tell the two lines apart.
         /// </summary>
-        public ArtGegenstand ArtGegenstand => ArtGegenstand.EFBetriebsvermoegenSchuld;
+        public ArtGegenstand ArtGegenstand => ArtGegenstand.Schuld;
 
         public string Bezeichnung { get; set; }
 

@@ -23,7 +23,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
         {
             // There is no setter, so every instance always reports EFMittSchenkGrundst, whatever
             // data was loaded into it.
-            get { return Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.EFMittSchenkGrundst; }
+            get { return Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.SchenkMittelbareGrundSchenkung; }
         }
         /// <summary>
         ///     <see cref= "Globals.ArtGegenstand"/>
@@ -137,7 +137,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
             this.IdBewertung = -1;
             this.IdBewertungVorUmbau = -1;
             // The assignment type starts at None until it is set.
-            ArtZuwendung = Torderel.DORVAFEN.Basis.Definitions.ArtZuwendung.None;
+            ArtZuwendung = Torderel.DORVAFEN.Basis.Definitions.ArtZuwendung.Undefined;
         }
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
             // dash.
             switch (artHoeheVerwaltVermoegen)
             {
-                case ArtHoeheDesVerwaltVermoegens.BisKleiner20:
+                case ArtHoeheDesVerwaltVermoegens.Bis20:
                     return string.Format(CultureInfo.CurrentCulture, "({0}  Verwaltungsvermögen)", "Bis 20%");
 
                 case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
@@ -119,7 +119,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
         /// </summary>
         public static bool BereichNettoVerwaltungsvermoegenIsBisKleiner90(ArtHoeheDesVerwaltVermoegens artHoeheDesVerwaltVermoegens)
         {
-            return artHoeheDesVerwaltVermoegens != ArtHoeheDesVerwaltVermoegens.KeineAngabe && 
+            return artHoeheDesVerwaltVermoegens != ArtHoeheDesVerwaltVermoegens.None && 
                     artHoeheDesVerwaltVermoegens != ArtHoeheDesVerwaltVermoegens.Ab90;
         }
 
@@ -145,7 +145,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
                 // whatever its band.
                 verwaltVerm = 0.00m;
             }
-            else if (ni.Ausgabeort != ArtLand.Auslaend &&
+            else if (ni.Ausgabeort != ArtLand.Ausland &&
                      ni.Steuerwert.GetValueOrDefault() - ni.Beg13aVermoegen.GetValueOrDefault() > 0 &&
                      BereichNettoVerwaltungsvermoegenIsBisKleiner90(ni.ArtHoeheDesVerwaltVerm))
             {
@@ -194,7 +194,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
                 return 0.00m;
             }
 
-            if (ni.Ausgabeort != ArtLand.Auslaend &&
+            if (ni.Ausgabeort != ArtLand.Ausland &&
                 ni.Steuerwert.GetValueOrDefault() - ni.Beg13aVermoegen.GetValueOrDefault() > 0 &&
                 BereichNettoVerwaltungsvermoegenIsBisKleiner90(ni.ArtHoeheDesVerwaltVerm))
             {
@@ -294,7 +294,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
 
             // Marks a §13a item whose band is not stated. The flag is assigned rather than added
             // up, so each domestic item passed in overwrites the value left by the previous one.
-            if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.KeineAngabe && ggst.IsBeguenstNach13a)
+            if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.None && ggst.IsBeguenstNach13a)
             {
                 gegenstaendeInfos.IsNiNoAntInlandVerwaltVermKaSw = true;
             }
@@ -326,7 +326,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
             AddiereRelevanteInfosInZusammengefassteGegenstaendeEuEwr(IZusammengefassteGegenstandsInfos gegenstaendeInfos,
                                                                      VerfuegungAngaben verfuegung, EFNiNoAntDaten ggst, int idVorgang, int idErwerber)
         {
-            if (ggst.Ausgabeort != ArtLand.Eu)
+            if (ggst.Ausgabeort != ArtLand.EUEWRLand)
                 return gegenstaendeInfos;
 
             EFNiNoAntBerechneteWerteEuEwr nni = GetBerechneteWerteEuEwr(ggst);
@@ -356,7 +356,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
 
             // Same overwrite-per-item flag as in the domestic branch, kept separately for EU/EEA
             // items.
-            if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.KeineAngabe && ggst.IsBeguenstNach13a)
+            if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.None && ggst.IsBeguenstNach13a)
             {
                 gegenstaendeInfos.IsNiNoAntEuewrVerwaltVermKaSw = true;
             }
@@ -389,7 +389,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
             AddiereRelevanteInfosInZusammengefassteGegenstaendeAusland(IZusammengefassteGegenstandsInfos gegenstaendeInfos,
                                                                        VerfuegungAngaben verfuegung, EFNiNoAntDaten ggst, int idVorgang, int idErwerber)
         {
-            if (ggst.Ausgabeort != ArtLand.Auslaend)
+            if (ggst.Ausgabeort != ArtLand.Ausland)
                 return gegenstaendeInfos;
 
             gegenstaendeInfos.AuslNiNoAntSw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.AuslNiNoAntSw, verfuegung, ggst.Steuerwert.GetValueOrDefault(), idVorgang, idErwerber);
@@ -432,7 +432,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
                     // and the favoured market value; the caller flags it separately.
                     switch (ggst.ArtHoeheDesVerwaltVerm)
                     {
-                        case ArtHoeheDesVerwaltVermoegens.BisKleiner20:
+                        case ArtHoeheDesVerwaltVermoegens.Bis20:
                             nni.InlNiNoAntBis20Sw = ggst.Steuerwert.GetValueOrDefault();
                             // Because this branch already ensures §13a, no Abfindungen and a band
                             // below 90 %, BerechneAnteilBeguenstigt returns Beg13aVermoegen here
@@ -510,7 +510,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
 
                 switch (ggst.ArtHoeheDesVerwaltVerm)
                 {
-                    case ArtHoeheDesVerwaltVermoegens.BisKleiner20:
+                    case ArtHoeheDesVerwaltVermoegens.Bis20:
                         nni.EuewrNiNoAntBis20Sw = ggst.Steuerwert.GetValueOrDefault();
                         // As in the domestic builder, these count only when NettoVerwaltVerm is
                         // positive.
@@ -583,10 +583,10 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
                     case ArtLand.Inland:
                         nachlassInput.SchuldInlNiNoAntVw = VerteilterGegenstand.Zerlegung(nachlassInput.SchuldInlNiNoAntVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault());
                         break;
-                    case ArtLand.Eu:
+                    case ArtLand.EUEWRLand:
                         nachlassInput.SchuldEuewrNiNoAntVw = VerteilterGegenstand.Zerlegung(nachlassInput.SchuldEuewrNiNoAntVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault());
                         break;
-                    case ArtLand.Auslaend:
+                    case ArtLand.Ausland:
                         nachlassInput.SchuldAuslNiNoAntVw = VerteilterGegenstand.Zerlegung(nachlassInput.SchuldAuslNiNoAntVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault());
                         break;
                     default:
@@ -624,10 +624,10 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
                 case ArtLand.Inland:
                     GetSchuldInland(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                     break;
-                case ArtLand.Eu:
+                case ArtLand.EUEWRLand:
                     GetSchuldEuEwr(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                     break;
-                case ArtLand.Auslaend:
+                case ArtLand.Ausland:
                     GetSchuldAusland(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                     break;
                 default:
@@ -770,7 +770,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
                 // favoured market value.
                 switch (parent.ArtHoeheDesVerwaltVerm)
                 {
-                    case ArtHoeheDesVerwaltVermoegens.BisKleiner20:
+                    case ArtHoeheDesVerwaltVermoegens.Bis20:
                         nni.SchuldInlNiNoAntBis20Sw = schuldGgst.Steuerwert.GetValueOrDefault();
                         // The whole debt tax value counts here only when part of it fell on
                         // administrative assets; in the example above 200 is positive, so 1000 is
@@ -857,7 +857,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
 
                 switch (parent.ArtHoeheDesVerwaltVerm)
                 {
-                    case ArtHoeheDesVerwaltVermoegens.BisKleiner20:
+                    case ArtHoeheDesVerwaltVermoegens.Bis20:
                         nni.SchuldEuewrNiNoAntBis20Sw = schuldGgst.Steuerwert.GetValueOrDefault();
                         // The whole debt tax value counts here only when verwaltVerm is positive,
                         // that is, when part of the debt fell on administrative assets.

@@ -44,13 +44,13 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
             // result.
             switch (ggst.ArtLandNotierteAnteile)
             {
-                case ArtLand.Inländisch:
+                case ArtLand.Inland:
                     nachlassInput.InlNoAntVw = VerteilterGegenstand.Zerlegung(nachlassInput.InlNoAntVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault());
                     break;
-                case ArtLand.Ausländisch:
+                case ArtLand.Ausland:
                     nachlassInput.AuslNoAntVw = VerteilterGegenstand.Zerlegung(nachlassInput.AuslNoAntVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault());
                     break;
-                case ArtLand.EuEwr:
+                case ArtLand.EUEWRLand:
                     nachlassInput.EuewrNoAntVw = VerteilterGegenstand.Zerlegung(nachlassInput.EuewrNoAntVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault());
                     break;
                 // Any listing kind other than the three handled here is rejected, with the enum
@@ -69,7 +69,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
             {
                 case ArtHoeheDesVerwaltVermoegens.Bis20:
                     return string.Format(CultureInfo.CurrentCulture, "({0}  Verwaltungsvermögen)", "Bis 20%");
-                case ArtHoeheDesVerwaltVermoegens.GrößerBis90:
+                case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
                     return string.Format(CultureInfo.CurrentCulture, "({0}  Verwaltungsvermögen)", "größer 20% bis kleiner 90%");
                 case ArtHoeheDesVerwaltVermoegens.Ab90:
                     return "Ab 90%";
@@ -112,7 +112,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
             // and any other enum value count as below 90 percent. The gates in
             // BerechneAnteilBeguenstigt, GetVerwaltVerm and GetDavonBeguenst all rest on this
             // test.
-            return artHoeheDesVerwaltVermoegens != ArtHoeheDesVerwaltVermoegens.KeineAngabe &&
+            return artHoeheDesVerwaltVermoegens != ArtHoeheDesVerwaltVermoegens.None &&
                     artHoeheDesVerwaltVermoegens != ArtHoeheDesVerwaltVermoegens.Ab90;
         }
         /// <summary>
@@ -134,7 +134,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
             // of 1000 on a parent with Steuerwert 10000 and Beg13aVermoegen 8000 gives 1000 × 2000
             // / 10000 = 200. A debt of 1003 with Beg13aVermoegen 7500 gives 250.75, rounded to
             // 251.
-            if (parentGgst.ArtLandNotierteAnteile != ArtLand.Ausländisch &&
+            if (parentGgst.ArtLandNotierteAnteile != ArtLand.Ausland &&
                 (parentGgst.Steuerwert.GetValueOrDefault() - parentGgst.Beg13aVermoegen.GetValueOrDefault() > decimal.Zero) &&
                 BereichNettoVerwaltungsvermoegenIsBisKleiner90(parentGgst.ArtHoeheDesVerwaltVerm))
             {
@@ -169,7 +169,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
             // This uses the same condition and the same rounded pro-rata share as GetVerwaltVerm,
             // and the favoured part is the remainder, so both results add up to the debt tax
             // value. With the numbers above, 1000 − 200 = 800 and 1003 − 251 = 752.
-            if (parentGgst.ArtLandNotierteAnteile != ArtLand.Ausländisch &&
+            if (parentGgst.ArtLandNotierteAnteile != ArtLand.Ausland &&
                 (parentGgst.Steuerwert.GetValueOrDefault() - parentGgst.Beg13aVermoegen.GetValueOrDefault() > decimal.Zero) &&
                 BereichNettoVerwaltungsvermoegenIsBisKleiner90(parentGgst.ArtHoeheDesVerwaltVerm))
             {
@@ -219,7 +219,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
         {
             // Non-domestic holdings pass through unchanged, so the caller can run all three
             // helpers in sequence.
-            if (ggst.ArtLandNotierteAnteile != ArtLand.Inländisch)
+            if (ggst.ArtLandNotierteAnteile != ArtLand.Inland)
                 return gegenstaendeInfos;
             // Category amounts are derived first by GetBerechneteWerteInland. Each category is
             // then passed through Zerlegung with the case and acquirer ids and written back. This
@@ -240,7 +240,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
             // The flag is assigned, not accumulated. It is true only for a favoured holding whose
             // band is KeineAngabe, and each call for a domestic holding overwrites what an earlier
             // call set.
-            if ((ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.KeineAngabe) && ggst.IsBeguenstNach13b)
+            if ((ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.None) && ggst.IsBeguenstNach13b)
             {
                 gegenstaendeInfos.IsNoAntInlandVerwaltVermKaSw = true;
             }
@@ -262,7 +262,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
                 VerfuegungAngaben verfuegung, EFNotierteAnteileDaten ggst, int idVorgang, int idErwerber)
         {
             // Holdings that are not EU/EEA pass through unchanged.
-            if (ggst.ArtLandNotierteAnteile != ArtLand.EuEwr)
+            if (ggst.ArtLandNotierteAnteile != ArtLand.EUEWRLand)
                 return gegenstaendeInfos;
 
             // This follows the same sequence as the domestic helper, with values from
@@ -284,7 +284,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
             gegenstaendeInfos.NiBeg13aEuewrNoAntSw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.NiBeg13aEuewrNoAntSw, verfuegung, noAntWerte.NiBeg13aEuewrNoAntSw, idVorgang, idErwerber);
             // This flag is overwritten for each EU/EEA holding, like its domestic counterpart, and
             // is true only for a favoured holding with band KeineAngabe.
-            if ((ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.KeineAngabe) && ggst.IsBeguenstNach13b)
+            if ((ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.None) && ggst.IsBeguenstNach13b)
             {
                 gegenstaendeInfos.IsNoAntEuewrVerwaltVermKaSw = true;
             }
@@ -304,7 +304,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
                 VerfuegungAngaben verfuegung, EFNotierteAnteileDaten ggst, int idVorgang, int idErwerber)
         {
             // Holdings that are not foreign pass through unchanged.
-            if (ggst.ArtLandNotierteAnteile != ArtLand.Ausländisch)
+            if (ggst.ArtLandNotierteAnteile != ArtLand.Ausland)
                 return gegenstaendeInfos;
 
             // Foreign holdings get no band or favoured split. Only the whole tax value and the
@@ -349,7 +349,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
                     // The middle band records net administrative assets, the favoured amount and
                     // the non-favoured remainder of the tax value. With Steuerwert 50000 and
                     // Beg13aVermoegen 30000, the last two are 30000 and 20000.
-                    case ArtHoeheDesVerwaltVermoegens.GrößerBis90:
+                    case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
                         noAntWerte.InlNoAntNettoVerwaltVermGr20BisKleiner90Sw = ggst.NettoVerwaltVerm.GetValueOrDefault();
                         noAntWerte.Beg13aInlNoAntVerwaltVermGr20BisKleiner90Sw = BerechneAnteilBeguenstigt(ggst);
                         noAntWerte.NiBeg13aInlNoAntVerwaltVermGr20BisKleiner90Sw = noAntWerte.InlNoAntSw - noAntWerte.Beg13aInlNoAntVerwaltVermGr20BisKleiner90Sw;
@@ -403,7 +403,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
                         noAntWerte.Beg13aEuewrNoAntVerwaltVermBis20Sw = BerechneAnteilBeguenstigt(ggst);
                         noAntWerte.NiBeg13aEuewrNoAntVerwaltVermBis20Sw = noAntWerte.EuewrNoAntSw - noAntWerte.Beg13aEuewrNoAntVerwaltVermBis20Sw;
                         break;
-                    case ArtHoeheDesVerwaltVermoegens.GrößerBis90:
+                    case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
                         // The middle band records only the favoured amount and the non-favoured
                         // remainder, for example 50000 − 30000 = 20000.
                         noAntWerte.Beg13aEuewrNoAntVerwaltVermGr20BisKleiner90Sw = BerechneAnteilBeguenstigt(ggst);
@@ -452,13 +452,13 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
             // update.
             switch (((EFNotierteAnteileDaten)ggst.ParentGegenstand).ArtLandNotierteAnteile)
             {
-                case ArtLand.Inländisch:
+                case ArtLand.Inland:
                     nachlassInput.SchuldInlNoAntVw = VerteilterGegenstand.Zerlegung(nachlassInput.SchuldInlNoAntVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault());
                     break;
-                case ArtLand.EuEwr:
+                case ArtLand.EUEWRLand:
                     nachlassInput.SchuldEuewrNoAntVw = VerteilterGegenstand.Zerlegung(nachlassInput.SchuldEuewrNoAntVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault());
                     break;
-                case ArtLand.Ausländisch:
+                case ArtLand.Ausland:
                     nachlassInput.SchuldAuslNoAntVw = VerteilterGegenstand.Zerlegung(nachlassInput.SchuldAuslNoAntVw, verfuegung, ggst.Verkehrswert.GetValueOrDefault());
                     break;
                 default:
@@ -481,13 +481,13 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
             // helper runs.
             switch (((EFNotierteAnteileDaten)ggst.ParentGegenstand).ArtLandNotierteAnteile)
             {
-                case ArtLand.Inländisch:
+                case ArtLand.Inland:
                     GetSchuldInland(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                     break;
-                case ArtLand.EuEwr:
+                case ArtLand.EUEWRLand:
                     GetSchuldEuEwr(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                     break;
-                case ArtLand.Ausländisch:
+                case ArtLand.Ausland:
                     GetSchuldAusland(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                     break;
                 default:
@@ -601,7 +601,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
                         break;
                     // For the middle band, the same example gives a band total of 1000, favoured
                     // 800 in both favoured fields and a non-favoured net figure of 200.
-                    case ArtHoeheDesVerwaltVermoegens.GrößerBis90:
+                    case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
                         noAntWerte.SchuldInlNoAntGr20BisKleiner90Sw = schuldGgst.Steuerwert.GetValueOrDefault();
                         noAntWerte.SchuldBeg13aInlNoAntGr20BisKleiner90Sw = gesamtDavonBeguenst;
                         noAntWerte.SchuldBeg13aInlNoAntSw = gesamtDavonBeguenst;
@@ -665,7 +665,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
                         noAntWerte.SchuldBeg13aEuewrNoAntSw = gesamtDavonBeguenst;
                         noAntWerte.SchuldNiBeg13aEuewrNoAntNettoVermSw = gesamtVerwaltVerm;
                         break;
-                    case ArtHoeheDesVerwaltVermoegens.GrößerBis90:
+                    case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
                         noAntWerte.SchuldEuewrNoAntGr20BisKleiner90Sw = schuldGgst.Steuerwert.GetValueOrDefault();
                         noAntWerte.SchuldBeg13aEuewrNoAntGr20BisKleiner90Sw = gesamtDavonBeguenst;
                         noAntWerte.SchuldBeg13aEuewrNoAntSw = gesamtDavonBeguenst;

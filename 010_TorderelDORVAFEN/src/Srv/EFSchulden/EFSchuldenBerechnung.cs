@@ -138,7 +138,7 @@ namespace Torderel.DORVAFEN.Srv.EFSchulden
                 {
                     // For this land type the Verkehrswert stands in for both sums, and the debt's
                     // Steuerwert is not read.
-                    case ArtLand.ErstesEUUEbrig:
+                    case ArtLand.EUEWRLand:
                         summe.SummeSchuldSteuerwert += schuldInfo.Verkehrswert ?? 0;
                         summe.SummeSchuldVerkehrswert += schuldInfo.Verkehrswert ?? 0;
                         break;
@@ -152,8 +152,7 @@ namespace Torderel.DORVAFEN.Srv.EFSchulden
                         // for an Abfindung.
                         summe.SummeSchuldEingabe += schuldInfo.Verkehrswert ?? 0;
                         break;
-                    case ArtLand.EFTAFormWeitererNachlass:
-                    case ArtLand.EFTAFormNachlIGBel:
+                    case ArtLand.Ausland:
                         // With DBA the debt still counts at its Verkehrswert but adds nothing to
                         // the tax value sum.
                         if (!isDba)
@@ -186,13 +185,13 @@ namespace Torderel.DORVAFEN.Srv.EFSchulden
                 // the return below still keeps such a debt out of the other debts.
                 switch (ggst.ParentGegenstand.ArtGegenstand)
                 {
-                    case ArtGegenstand.NotierteAnteile:
+                    case ArtGegenstand.NoAntKapitalGesellschaften:
                         Torderel.DORVAFEN.Srv.EFNotierteAnteile.EFNotierteAnteileBerechnung.SetSchuldNotierteAnteileVW(verfuegung, ggst, nachlassInput);
                         break;
-                    case ArtGegenstand.AndereKoerperlicheGegenstaende:
+                    case ArtGegenstand.AndKoerperlGegenstaende:
                         Torderel.DORVAFEN.Srv.EFAndKoerperlGegenstaende.EFAndKoerperlGegenstaendeBerechnung.SetSchuldAndKoerperlGegenstaendeVW(verfuegung, ggst, nachlassInput);
                         break;
-                    case ArtGegenstand.NutzungsNiessbrauchsanteil:
+                    case ArtGegenstand.NiNoAntKapitalGesellschaften:
                         Torderel.DORVAFEN.Srv.EFNiNoAnt.EFNiNoAntBerechnung.SetSchuldNiNoAntVw(verfuegung, ggst, nachlassInput);
                         break;
                 }
@@ -226,16 +225,16 @@ namespace Torderel.DORVAFEN.Srv.EFSchulden
                 // add nothing and still return before the other-debts booking.
                 switch (ggst.ParentGegenstand.ArtGegenstand)
                 {
-                    case ArtGegenstand.NotierteAnteile:
+                    case ArtGegenstand.NoAntKapitalGesellschaften:
                         Torderel.DORVAFEN.Srv.EFNotierteAnteile.EFNotierteAnteileBerechnung.GetSchuldNotierteAnteile(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                         break;
-                    case ArtGegenstand.Grundstueck:
+                    case ArtGegenstand.Grund:
                         Torderel.DORVAFEN.Srv.EFGrundvermoegen.EFGrundvermoegenBerechnung.GetSchuldGrund(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                         break;
-                    case ArtGegenstand.AndereKoerperlicheGegenstaende:
+                    case ArtGegenstand.AndKoerperlGegenstaende:
                         Torderel.DORVAFEN.Srv.EFAndKoerperlGegenstaende.EFAndKoerperlGegenstaendeBerechnung.GetSchuldAndKoerperlGegenstaende(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                         break;
-                    case ArtGegenstand.NutzungsNiessbrauchsanteil:
+                    case ArtGegenstand.NiNoAntKapitalGesellschaften:
                         Torderel.DORVAFEN.Srv.EFNiNoAnt.EFNiNoAntBerechnung.GetSchuldNiNoAnt(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                         break;
 

@@ -34,7 +34,7 @@ namespace Torderel.DORVAFEN.Srv.EFSchulden
         public ArtGegenstand ArtGegenstand
         {
             // Always Schulden, the same kind that EFSchuldenDatenMitParentInfo reports.
-            get { return ArtGegenstand.Schulden; }
+            get { return ArtGegenstand.Schuld; }
         }
 
         //-----------------------------------------

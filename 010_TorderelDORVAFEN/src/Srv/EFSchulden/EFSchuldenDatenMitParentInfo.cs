@@ -28,7 +28,7 @@ namespace Torderel.DORVAFEN.Srv.EFSchulden
         {
             // Fixed to Schulden for every instance. The asset kind used for routing is read from
             // ParentGegenstand, not from here.
-            get { return ArtGegenstand.Schulden; }
+            get { return ArtGegenstand.Schuld; }
         }
 
         /// <summary>
