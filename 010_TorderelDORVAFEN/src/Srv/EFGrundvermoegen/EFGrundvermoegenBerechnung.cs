@@ -11,7 +11,6 @@
  */
 using System;
 
-using Torderel.Framework.Data.QueryObjects;
 using Torderel.Framework.Diagnostics;
 
 using Torderel.DORVAFEN.Basis.Definitions;
@@ -21,7 +20,6 @@ using Torderel.DORVAFEN.Srv.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFSchulden;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.EFSchulden;
-using Torderel.Framework.Allgemein;
 using Torderel.DORVAFEN.Srv.Berechnung;
 using System.Diagnostics.CodeAnalysis;
 

@@ -10,7 +10,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.MicroParts;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {

@@ -8,11 +8,7 @@
  * CODE_ANALYSIS.
  */
 #define CODE_ANALYSIS
-using Torderel.Framework.Accessor.DomPath;
-using Torderel.Framework.Accessor.Interface;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.MicroKernel;
-using Torderel.Framework.Routing.Interface;
 using Torderel.DORVAFEN.Basis.Data;
 using Torderel.DORVAFEN.Srv;
 using Torderel.DORVAFEN.Srv.Data;
