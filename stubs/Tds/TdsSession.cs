@@ -3,7 +3,6 @@
 // answers each statement from the SQLite database file of the login's catalog (SqliteDatabase).
 using System;
 using System.Collections.Generic;
-using System.Data.SqlTypes;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
@@ -197,7 +196,16 @@ namespace Torderel.Framework.Data
             {
                 database.Dispose();
             }
-            database = SqliteDatabase.Open(file);
+            try
+            {
+                database = SqliteDatabase.Open(file);
+            }
+            catch (SqliteException ex)
+            {
+                database = null;
+                response.Error(4060, 11, "Cannot open database \"" + catalog + "\" requested by the login: " + ex.Message);
+                return;
+            }
             response.EnvChange(1, catalog, "master");
             response.CollationChange();
             response.EnvChange(4, packetSize.ToString(CultureInfo.InvariantCulture), "4096");
@@ -298,9 +306,9 @@ namespace Torderel.Framework.Data
                 }
                 response.Append(results);
             }
-            catch (Exception ex) when (ex is SqliteException || ex is FormatException || ex is InvalidCastException
-                || ex is OverflowException || ex is SqlTypeException || ex is ArgumentException)
+            catch (Exception ex)
             {
+                // The statement fails, the connection stays: SqlClient raises it as a SqlException.
                 response.Error(50000, 16, ex.Message);
             }
         }
