@@ -1,0 +1,96 @@
+// Stand-in for the framework's UI work item (Torderel.Framework.PresentationModel.UIWorkItem): a
+// work item that also holds the smart parts created in it and the workspaces it can show them in
+// (looked up through the parent work items).
+using System.Collections.Generic;
+using System.Linq;
+using Torderel.Framework.PresentationModel.SmartParts;
+using Torderel.Framework.PresentationModel.Workspaces;
+using Torderel.Framework.WorkItemModel;
+
+namespace Torderel.Framework.PresentationModel
+{
+  public class UIWorkItem : WorkItem
+  {
+    private readonly KeyedCollection<ISmartPart> smartParts;
+    private readonly KeyedCollection<IWorkspace> workspaces;
+
+    public UIWorkItem()
+    {
+      smartParts = new KeyedCollection<ISmartPart>(this, w => w.smartParts);
+      workspaces = new KeyedCollection<IWorkspace>(this, w => w.workspaces);
+    }
+
+    public KeyedCollection<ISmartPart> SmartParts { get { return smartParts; } }
+
+    public KeyedCollection<IWorkspace> Workspaces { get { return workspaces; } }
+
+    protected override void OnTerminating()
+    {
+      // The smart parts of a terminated work item leave the workspaces that show them.
+      foreach (var part in smartParts.Values)
+        foreach (var workspace in workspaces.AllValues)
+          if (workspace.SmartParts.Contains(part)) workspace.Close(part);
+      base.OnTerminating();
+    }
+
+    /// <summary>Objects by key; a lookup that misses here asks the parent UI work items.</summary>
+    public sealed class KeyedCollection<T> where T : class
+    {
+      private readonly UIWorkItem owner;
+      private readonly System.Func<UIWorkItem, KeyedCollection<T>> select;
+      private readonly Dictionary<string, T> entries = new Dictionary<string, T>();
+
+      internal KeyedCollection(UIWorkItem owner, System.Func<UIWorkItem, KeyedCollection<T>> select)
+      {
+        this.owner = owner;
+        this.select = select;
+      }
+
+      public T this[string key] { get { return Get(key); } }
+
+      public int Count { get { return entries.Count; } }
+
+      internal IEnumerable<T> Values { get { return entries.Values.ToList(); } }
+
+      internal IEnumerable<T> AllValues
+      {
+        get
+        {
+          for (WorkItem w = owner; w != null; w = w.Parent)
+            if (w is UIWorkItem ui)
+              foreach (var value in select(ui).entries.Values.ToList()) yield return value;
+        }
+      }
+
+      public T Get(string key)
+      {
+        for (WorkItem w = owner; w != null; w = w.Parent)
+        {
+          T value;
+          if (w is UIWorkItem ui && key != null && select(ui).entries.TryGetValue(key, out value)) return value;
+        }
+        return null;
+      }
+
+      public bool Contains(string key) { return key != null && entries.ContainsKey(key); }
+
+      public T Add(T item, string key)
+      {
+        entries[key] = item;
+        return item;
+      }
+
+      public void Remove(string key) { entries.Remove(key); }
+    }
+  }
+
+  /// <summary>The work item that owns the shell window.</summary>
+  public interface IShellWorkItem
+  {
+    IShellWorkspace Shell { get; }
+
+    void Run(IShellWorkspace shell);
+
+    void Activate();
+  }
+}

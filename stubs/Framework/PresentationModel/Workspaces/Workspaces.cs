@@ -1,0 +1,56 @@
+// Stand-in for the framework's workspaces (Torderel.Framework.PresentationModel.Workspaces): a
+// workspace shows smart parts (WinForms controls) and raises events when one is activated, closing
+// or closed. The shell workspace is the application's main window (see ShellForm).
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using Torderel.Framework.PresentationModel.SmartParts;
+
+namespace Torderel.Framework.PresentationModel.Workspaces
+{
+  public class WorkspaceEventArgs : EventArgs
+  {
+    public WorkspaceEventArgs(ISmartPart smartPart)
+    {
+      SmartPart = smartPart;
+    }
+
+    public ISmartPart SmartPart { get; private set; }
+  }
+
+  public class WorkspaceCancelEventArgs : WorkspaceEventArgs
+  {
+    public WorkspaceCancelEventArgs(ISmartPart smartPart) : base(smartPart) { }
+
+    public bool Cancel { get; set; }
+  }
+
+  public interface IWorkspace
+  {
+    event EventHandler<WorkspaceEventArgs> SmartPartActivated;
+    event EventHandler<WorkspaceCancelEventArgs> SmartPartClosing;
+    event EventHandler<WorkspaceEventArgs> SmartPartClosed;
+
+    /// <summary>The smart parts shown in the workspace.</summary>
+    ICollection<ISmartPart> SmartParts { get; }
+
+    ISmartPart ActiveSmartPart { get; }
+
+    /// <summary>Shows a smart part (an ISmartPart or a control), with its own or the given info.</summary>
+    void Show(object smartPart);
+
+    void Show(object smartPart, ISmartPartInfo smartPartInfo);
+
+    void Activate(object smartPart);
+
+    void Hide(object smartPart);
+
+    void Close(object smartPart);
+  }
+
+  /// <summary>Creates workspaces by type name for a work item.</summary>
+  public interface IWorkspaceManager
+  {
+    IWorkspace AddNewWorkspace(string name, string workspaceType, UIWorkItem workItem);
+  }
+}
