@@ -10,7 +10,7 @@ namespace Torderel.Framework.Diagnostics
     public static void ShowException(string title, Exception exception)
     {
       Tracer.Write("Error", title, exception.ToString());
-      MessageBox.Show(exception.Message + Environment.NewLine + Environment.NewLine + exception.GetType().FullName, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+      MessageBox.Show(exception.Message + System.Environment.NewLine + System.Environment.NewLine + exception.GetType().FullName, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
     }
   }
 }

@@ -20,14 +20,14 @@ namespace Torderel.Framework.Diagnostics
   {
     public static void Critical(string category, Exception exception) { Write("Critical", category, exception.ToString()); }
     public static void Error(string category, Exception exception) { Write("Error", category, exception.ToString()); }
-    public static void Error(string category, Exception exception, string format, params object[] args) { Write("Error", category, Format(format, args) + Environment.NewLine + exception); }
+    public static void Error(string category, Exception exception, string format, params object[] args) { Write("Error", category, Format(format, args) + System.Environment.NewLine + exception); }
     public static void Error(string category, string format, params object[] args) { Write("Error", category, Format(format, args)); }
     public static void ErrorException(string category, Exception exception) { Write("Error", category, exception.ToString()); }
     public static void Warning(string category, string format, params object[] args) { Write("Warning", category, Format(format, args)); }
-    public static void Warning(string category, Exception exception, string format, params object[] args) { Write("Warning", category, Format(format, args) + Environment.NewLine + exception); }
+    public static void Warning(string category, Exception exception, string format, params object[] args) { Write("Warning", category, Format(format, args) + System.Environment.NewLine + exception); }
     public static void Information(string category, string format, params object[] args) { Write("Information", category, Format(format, args)); }
     public static void Verbose(string category, string format, params object[] args) { Write("Verbose", category, Format(format, args)); }
-    public static void Verbose(string category, Exception exception, string format, params object[] args) { Write("Verbose", category, Format(format, args) + Environment.NewLine + exception); }
+    public static void Verbose(string category, Exception exception, string format, params object[] args) { Write("Verbose", category, Format(format, args) + System.Environment.NewLine + exception); }
 
     public static IMethodTrace TraceMethod() { return new MethodTrace(Level.Verbose, "Trace", new StackFrame(1).GetMethod(), null); }
     public static IMethodTrace TraceMethod(Level level, string category, params object[] args) { return new MethodTrace(level, category, new StackFrame(1).GetMethod(), args); }

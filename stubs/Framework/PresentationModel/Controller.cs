@@ -10,6 +10,6 @@ namespace Torderel.Framework.PresentationModel
     [ServiceDependency]
     public UIWorkItem WorkItem { get; set; }
 
-    public State State { get { return WorkItem.State; } }
+    public StateModel.State State { get { return WorkItem.State; } }
   }
 }

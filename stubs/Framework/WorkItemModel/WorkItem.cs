@@ -17,7 +17,7 @@ namespace Torderel.Framework.WorkItemModel
     private readonly ServiceCollection services;
     private readonly ManagedObjectCollection<object> items;
     private readonly ManagedObjectCollection<WorkItem> workItems;
-    private readonly State state = new State();
+    private readonly StateModel.State state = new StateModel.State();
     private readonly List<StateSubscription> stateSubscriptions = new List<StateSubscription>();
     private WorkItem parent;
     private EventBroker broker;
@@ -60,7 +60,7 @@ namespace Torderel.Framework.WorkItemModel
 
     public ManagedObjectCollection<WorkItem> WorkItems { get { return workItems; } }
 
-    public State State { get { return state; } }
+    public StateModel.State State { get { return state; } }
 
     /// <summary>The event broker of the work item tree (held by the root).</summary>
     internal EventBroker EventBroker

@@ -54,7 +54,7 @@ namespace Torderel.Framework.PresentationModel.SmartParts
   }
 
   /// <summary>Designer component holding a view's smart part infos.</summary>
-  public class SmartPartInfoProvider : Component, ISmartPartInfoProvider
+  public class SmartPartInfoProvider : System.ComponentModel.Component, ISmartPartInfoProvider
   {
     private readonly List<ISmartPartInfo> items = new List<ISmartPartInfo>();
 

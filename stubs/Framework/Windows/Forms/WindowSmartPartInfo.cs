@@ -7,7 +7,7 @@ using Torderel.Framework.PresentationModel.SmartParts;
 
 namespace Torderel.Framework.Windows.Forms
 {
-  public class WindowSmartPartInfo : Component, ISmartPartInfo
+  public class WindowSmartPartInfo : System.ComponentModel.Component, ISmartPartInfo
   {
     public WindowSmartPartInfo()
     {
