@@ -4,6 +4,7 @@
 using System;
 using Torderel.Framework.ConfigurationModel;
 using Torderel.Framework.PlugInModel;
+using Torderel.Framework.Security;
 using Torderel.Framework.WorkItemModel;
 
 namespace Torderel.Framework.ApplicationModel
@@ -32,6 +33,8 @@ namespace Torderel.Framework.ApplicationModel
     public void Init()
     {
       if (RootWorkItem != null) return;
+      // The user signs in before any service is built.
+      new AuthenticationService().Authenticate();
       var root = new TRootWorkItem();
       RootWorkItem = root;
       root.Services.Add<ITypeCatalog>(new TypeCatalog());

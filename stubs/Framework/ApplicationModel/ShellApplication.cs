@@ -6,6 +6,7 @@ using System;
 using System.Windows.Forms;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.PresentationModel;
+using Torderel.Framework.PresentationModel.ToolWindows;
 using Torderel.Framework.PresentationModel.Workspaces;
 using Torderel.Framework.WorkItemModel;
 
@@ -26,6 +27,8 @@ namespace Torderel.Framework.ApplicationModel
       shell.CreateControl();
       EventBroker.UserInterfaceControl = shell;
       RootWorkItem.Workspaces.Add(shell, ShellWorkspaceName);
+      var toolWindows = RootWorkItem.Services.Get<IToolWindowManager>();
+      if (toolWindows != null) toolWindows.AddHost(ShellWorkspace.ToolWindowHostName, shell.ToolWindowPanel);
       var type = RootWorkItem.Services.Get<ITypeCatalog>(true).GetRegisteredType(typeof(IShellWorkItem).FullName);
       if (type == null) throw new InvalidOperationException("No class is registered as [WorkItem(typeof(IShellWorkItem))].");
       var shellWorkItem = (IShellWorkItem)RootWorkItem.WorkItems.AddNew(type);

@@ -28,6 +28,8 @@ namespace Torderel.Framework.PresentationModel.Workspaces
 
   public class ShellWorkspace : Form, IShellWorkspace, IWindow
   {
+    /// <summary>The name of the shell's tool window host (the panel at its right side).</summary>
+    public const string ToolWindowHostName = "ShellToolWindowHost";
     internal const string ShownTopic = "topic://ShellWorkspace/Shown";
     internal const string ActivatedTopic = "topic://ShellWorkspace/Activated";
     internal const string DeactivatedTopic = "topic://ShellWorkspace/Deactivated";
@@ -35,6 +37,7 @@ namespace Torderel.Framework.PresentationModel.Workspaces
 
     private readonly WorkItem rootWorkItem;
     private readonly DeckWorkspace deck;
+    private readonly Label banner;
 
     public ShellWorkspace(WorkItem rootWorkItem)
     {
@@ -45,7 +48,12 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       ToolStrip = new ToolStrip { Name = "ShellToolBar" };
       StatusStrip = new StatusStrip { Name = "ShellStatusBar" };
       var content = new Panel { Dock = DockStyle.Fill, Name = "ShellContent" };
+      banner = new Label { Dock = DockStyle.Top, Name = "ShellBanner", Visible = false, Height = 28, Font = new Font(Font.FontFamily, 12f, FontStyle.Bold), TextAlign = ContentAlignment.MiddleLeft };
+      ToolWindowPanel = new Panel { Dock = DockStyle.Right, Width = 280, Name = ToolWindowHostName };
       Controls.Add(content);
+      Controls.Add(new Splitter { Dock = DockStyle.Right });
+      Controls.Add(ToolWindowPanel);
+      Controls.Add(banner);
       Controls.Add(StatusStrip);
       Controls.Add(ToolStrip);
       Controls.Add(MenuStrip);
@@ -71,6 +79,8 @@ namespace Torderel.Framework.PresentationModel.Workspaces
 
     public MenuStrip MenuStrip { get; private set; }
 
+    public Panel ToolWindowPanel { get; private set; }
+
     public ToolStrip ToolStrip { get; private set; }
 
     public StatusStrip StatusStrip { get; private set; }
@@ -78,6 +88,17 @@ namespace Torderel.Framework.PresentationModel.Workspaces
     public IWindow MainWindow { get { return this; } }
 
     public IActionSourceHost ActionSourceHost { get; private set; }
+
+    /// <summary>The banner text above the content (hidden while empty).</summary>
+    public string BannerText
+    {
+      get { return banner.Text; }
+      set
+      {
+        banner.Text = value;
+        banner.Visible = !string.IsNullOrEmpty(value);
+      }
+    }
 
     public string Title
     {

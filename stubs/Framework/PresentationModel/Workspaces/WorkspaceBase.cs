@@ -43,7 +43,8 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       {
         OnActivate(part, ControlOf(part));
       }
-      SetActive(part);
+      // A modal window is closed again when OnShow returns.
+      if (smartParts.Contains(part)) SetActive(part);
     }
 
     public void Activate(object smartPart)

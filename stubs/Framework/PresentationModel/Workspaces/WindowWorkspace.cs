@@ -1,0 +1,102 @@
+// Stand-in for the framework's window workspaces (Torderel.Framework.PresentationModel.Workspaces):
+// WindowWorkspace shows each smart part in its own Form laid out by its WindowSmartPartInfo (modal
+// or not, owned by the shell); closing the Form closes the smart part after asking SmartPartClosing.
+// SdiWorkspace is the window workspace the program creates by that type name.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using Torderel.Framework.PresentationModel.SmartParts;
+using Torderel.Framework.Windows.Forms;
+
+namespace Torderel.Framework.PresentationModel.Workspaces
+{
+  public class WindowWorkspace : WorkspaceBase
+  {
+    private readonly IWin32Window owner;
+    private readonly Dictionary<ISmartPart, Form> windows = new Dictionary<ISmartPart, Form>();
+
+    public WindowWorkspace(IWin32Window owner)
+    {
+      this.owner = owner;
+    }
+
+    protected override void OnShow(ISmartPart part, Control control, ISmartPartInfo info)
+    {
+      var form = new Form { ShowInTaskbar = false, StartPosition = FormStartPosition.CenterParent };
+      var window = info as WindowSmartPartInfo;
+      if (control != null)
+      {
+        if (!control.Size.IsEmpty) form.ClientSize = control.Size;
+        control.Dock = DockStyle.Fill;
+        form.Controls.Add(control);
+      }
+      if (info != null) form.Text = info.Title;
+      var modal = false;
+      if (window != null)
+      {
+        form.FormBorderStyle = window.BorderStyle;
+        form.StartPosition = window.StartPosition;
+        form.MaximizeBox = window.MaximizeBox;
+        form.MinimizeBox = window.MinimizeBox;
+        form.ShowInTaskbar = window.ShowInTaskbar;
+        form.ShowIcon = window.ShowIcon;
+        form.TopMost = window.ApplicationTopMost;
+        form.AcceptButton = window.AcceptButton;
+        form.CancelButton = window.CancelButton;
+        if (!window.Size.IsEmpty) form.Size = window.Size;
+        if (!window.MinimumSize.IsEmpty) form.MinimumSize = window.MinimumSize;
+        if (!window.MaximumSize.IsEmpty) form.MaximumSize = window.MaximumSize;
+        modal = window.Modal;
+      }
+      var provider = control as ISmartPartInfoProvider;
+      var refresh = control == null ? null : control.GetType().GetEvent("RefreshSmartPartInfo");
+      if (provider != null && refresh != null && refresh.EventHandlerType == typeof(EventHandler))
+        refresh.AddEventHandler(control, new EventHandler((s, e) => { var i = provider.GetSmartPartInfo(typeof(ISmartPartInfo)); if (i != null) form.Text = i.Title; }));
+      form.FormClosing += (s, e) =>
+      {
+        if (!windows.ContainsKey(part)) return;
+        var closing = new WorkspaceCancelEventArgs(part);
+        e.Cancel = !RaiseSmartPartClosing(closing);
+      };
+      form.FormClosed += (s, e) =>
+      {
+        if (!windows.Remove(part)) return;
+        form.Controls.Clear();
+        CloseInternal(part);
+      };
+      windows[part] = form;
+      var ownerWindow = owner ?? Form.ActiveForm;
+      if (modal) form.ShowDialog(ownerWindow);
+      else if (ownerWindow is Form ownerForm) { form.Owner = ownerForm; form.Show(); }
+      else form.Show();
+    }
+
+    protected override void OnActivate(ISmartPart part, Control control)
+    {
+      Form form;
+      if (windows.TryGetValue(part, out form)) form.Activate();
+    }
+
+    protected override void OnHide(ISmartPart part, Control control)
+    {
+      Form form;
+      if (windows.TryGetValue(part, out form)) form.Hide();
+    }
+
+    protected override void OnClose(ISmartPart part, Control control)
+    {
+      Form form;
+      if (!windows.TryGetValue(part, out form)) return;
+      windows.Remove(part);
+      form.Controls.Clear();
+      form.Close();
+      form.Dispose();
+    }
+  }
+
+  public class SdiWorkspace : WindowWorkspace
+  {
+    public SdiWorkspace(IWin32Window owner) : base(owner) { }
+  }
+}
