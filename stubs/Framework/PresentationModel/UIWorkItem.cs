@@ -14,15 +14,38 @@ namespace Torderel.Framework.PresentationModel
     private readonly KeyedCollection<ISmartPart> smartParts;
     private readonly KeyedCollection<IWorkspace> workspaces;
 
+    static UIWorkItem()
+    {
+      ObjectBuilder.Builder.BuiltUp += RegisterWorkspaces;
+    }
+
     public UIWorkItem()
     {
       smartParts = new KeyedCollection<ISmartPart>(this, w => w.smartParts);
       workspaces = new KeyedCollection<IWorkspace>(this, w => w.workspaces);
     }
 
+    /// <summary>The root work item, when it is a UI work item.</summary>
+    public new UIWorkItem RootWorkItem { get { return base.RootWorkItem as UIWorkItem; } }
+
     public KeyedCollection<ISmartPart> SmartParts { get { return smartParts; } }
 
     public KeyedCollection<IWorkspace> Workspaces { get { return workspaces; } }
+
+    /// <summary>A view built up in a UI work item brings the workspace controls it contains into the work item's Workspaces (by Name).</summary>
+    private static void RegisterWorkspaces(WorkItem context, object item)
+    {
+      var workItem = context as UIWorkItem;
+      var control = item as System.Windows.Forms.Control;
+      if (workItem == null || control == null) return;
+      foreach (System.Windows.Forms.Control child in control.Controls)
+      {
+        var deck = child as Torderel.Framework.Windows.Forms.ExtendedDeckWorkspace;
+        if (deck != null) deck.WorkItem = workItem;
+        if (child is IWorkspace && !string.IsNullOrEmpty(child.Name)) workItem.Workspaces.Add((IWorkspace)child, child.Name);
+        RegisterWorkspaces(context, child);
+      }
+    }
 
     protected override void OnTerminating()
     {
