@@ -69,7 +69,7 @@ namespace Torderel.Framework.PresentationModel.SmartParts
   }
 
   /// <summary>A control wrapped as smart part.</summary>
-  public sealed class SmartPartAdapter : ISmartPart, IKeyedObject
+  public sealed class SmartPartAdapter : IWindow, IKeyedObject
   {
     public SmartPartAdapter(object platformObject, string key)
     {

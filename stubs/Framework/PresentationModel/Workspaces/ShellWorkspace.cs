@@ -26,7 +26,7 @@ namespace Torderel.Framework.PresentationModel.Workspaces
     void Activate();
   }
 
-  public class ShellWorkspace : Form, IShellWorkspace, IWindow
+  public class ShellWorkspace : WindowForm, IShellWorkspace, IWindow
   {
     /// <summary>The name of the shell's tool window host (the panel at its right side).</summary>
     public const string ToolWindowHostName = "ShellToolWindowHost";
@@ -149,13 +149,13 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       // The smart parts shown in the shell may refuse the close.
       foreach (var part in deck.SmartParts)
       {
-        deck.Close(part);
-        if (deck.SmartParts.Contains(part))
+        if (!deck.TryClose(part, ClosingFromSystemCommand))
         {
           e.Cancel = true;
           break;
         }
       }
+      ClosingFromSystemCommand = false;
       base.OnFormClosing(e);
     }
 

@@ -23,7 +23,7 @@ namespace Torderel.Framework.PresentationModel.Workspaces
 
     protected override void OnShow(ISmartPart part, Control control, ISmartPartInfo info)
     {
-      var form = new Form { ShowInTaskbar = false, StartPosition = FormStartPosition.CenterParent };
+      var form = new WindowForm { ShowInTaskbar = false, StartPosition = FormStartPosition.CenterParent };
       var window = info as WindowSmartPartInfo;
       if (control != null)
       {
@@ -56,7 +56,8 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       form.FormClosing += (s, e) =>
       {
         if (!windows.ContainsKey(part)) return;
-        var closing = new WorkspaceCancelEventArgs(part);
+        var closing = new WorkspaceCancelEventArgs(part.PlatformObject, form.ClosingFromSystemCommand);
+        form.ClosingFromSystemCommand = false;
         e.Cancel = !RaiseSmartPartClosing(closing);
       };
       form.FormClosed += (s, e) =>
@@ -92,6 +93,21 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       form.Controls.Clear();
       form.Close();
       form.Dispose();
+    }
+  }
+
+  /// <summary>A window that notes when it is closed by its close box (system command SC_CLOSE).</summary>
+  public class WindowForm : Form
+  {
+    private const int WmSysCommand = 0x0112;
+    private const int ScClose = 0xF060;
+
+    public bool ClosingFromSystemCommand { get; set; }
+
+    protected override void WndProc(ref Message m)
+    {
+      if (m.Msg == WmSysCommand && ((int)m.WParam & 0xFFF0) == ScClose) ClosingFromSystemCommand = true;
+      base.WndProc(ref m);
     }
   }
 

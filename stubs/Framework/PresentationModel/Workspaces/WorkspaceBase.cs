@@ -64,11 +64,16 @@ namespace Torderel.Framework.PresentationModel.Workspaces
     public void Close(object smartPart)
     {
       var part = Find(smartPart);
-      if (part == null) return;
-      var closing = new WorkspaceCancelEventArgs(part);
-      RaiseSmartPartClosing(closing);
-      if (closing.Cancel) return;
+      if (part != null) TryClose(part, false);
+    }
+
+    /// <summary>Asks SmartPartClosing and closes the smart part unless it is refused; true when closed.</summary>
+    internal bool TryClose(ISmartPart part, bool fromSystemCommand)
+    {
+      var closing = new WorkspaceCancelEventArgs(part.PlatformObject, fromSystemCommand);
+      if (!RaiseSmartPartClosing(closing)) return false;
       CloseInternal(part);
+      return true;
     }
 
     /// <summary>Asks the SmartPartClosing subscribers; true when the close may go on.</summary>
@@ -86,14 +91,14 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       if (ActiveSmartPart == part) ActiveSmartPart = smartParts.LastOrDefault();
       OnClose(part, ControlOf(part));
       var handler = SmartPartClosed;
-      if (handler != null) handler(this, new WorkspaceEventArgs(part));
+      if (handler != null) handler(this, new WorkspaceEventArgs(part.PlatformObject));
     }
 
     protected void SetActive(ISmartPart part)
     {
       ActiveSmartPart = part;
       var handler = SmartPartActivated;
-      if (handler != null) handler(this, new WorkspaceEventArgs(part));
+      if (handler != null) handler(this, new WorkspaceEventArgs(part.PlatformObject));
     }
 
     protected ISmartPart Find(object smartPart)

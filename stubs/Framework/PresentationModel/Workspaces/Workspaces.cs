@@ -10,19 +10,26 @@ namespace Torderel.Framework.PresentationModel.Workspaces
 {
   public class WorkspaceEventArgs : EventArgs
   {
-    public WorkspaceEventArgs(ISmartPart smartPart)
+    public WorkspaceEventArgs(object smartPart)
     {
       SmartPart = smartPart;
     }
 
-    public ISmartPart SmartPart { get; private set; }
+    /// <summary>The smart part's platform object (its control).</summary>
+    public object SmartPart { get; private set; }
   }
 
   public class WorkspaceCancelEventArgs : WorkspaceEventArgs
   {
-    public WorkspaceCancelEventArgs(ISmartPart smartPart) : base(smartPart) { }
+    public WorkspaceCancelEventArgs(object smartPart, bool isClosingFromSystemCommandClose) : base(smartPart)
+    {
+      IsClosingFromSystemCommandClose = isClosingFromSystemCommandClose;
+    }
 
     public bool Cancel { get; set; }
+
+    /// <summary>The user closes the window with its close box.</summary>
+    public bool IsClosingFromSystemCommandClose { get; private set; }
   }
 
   public interface IWorkspace
