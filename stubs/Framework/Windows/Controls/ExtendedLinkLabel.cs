@@ -1,0 +1,134 @@
+// Stand-in for the framework's extended controls (Torderel.Framework.Windows.Controls): the link
+// of the entry screens: an image and a text that changes its look while the mouse is over it, and
+// a LinkClicked event the views handle as a plain EventHandler.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Torderel.Framework.Windows.Controls
+{
+    /// <summary>A link with an image, a text and a hint.</summary>
+    public class ExtendedLinkLabel : LinkLabel
+    {
+        private readonly ToolTip hint = new ToolTip();
+        private string hintContent;
+        private Font textContentFont;
+        private Color textContentForeColor = SystemColors.HotTrack;
+        private bool hovering;
+        private bool activated;
+
+        public ExtendedLinkLabel()
+        {
+            AutoSize = false;
+            ImageAlign = ContentAlignment.MiddleLeft;
+            TextAlign = ContentAlignment.MiddleRight;
+            LinkBehavior = LinkBehavior.HoverUnderline;
+            SyncHoverValues = true;
+        }
+
+        /// <summary>Raised when the link is clicked.</summary>
+        public new event EventHandler LinkClicked;
+
+        /// <summary>The image shown left of the text.</summary>
+        public Image ImageContent
+        {
+            get { return Image; }
+            set { Image = value; }
+        }
+
+        /// <summary>The text of the link.</summary>
+        public string TextContent
+        {
+            get { return Text; }
+            set { Text = value; }
+        }
+
+        /// <summary>The tool tip of the link.</summary>
+        public string HintContent
+        {
+            get { return hintContent; }
+            set
+            {
+                hintContent = value;
+                hint.SetToolTip(this, value);
+            }
+        }
+
+        public Font TextContentFont
+        {
+            get { return textContentFont ?? Font; }
+            set
+            {
+                textContentFont = value;
+                UpdateLook();
+            }
+        }
+
+        public Color TextContentForeColor
+        {
+            get { return textContentForeColor; }
+            set
+            {
+                textContentForeColor = value;
+                UpdateLook();
+            }
+        }
+
+        /// <summary>The text colour while the mouse is over the link.</summary>
+        public Color TextContentHoverForeColor { get; set; }
+
+        /// <summary>The font once the link was clicked.</summary>
+        public Font TextContentActivatedFont { get; set; }
+
+        /// <summary>The font once the link was clicked, while the mouse is over it.</summary>
+        public Font TextContentActivatedHoverFont { get; set; }
+
+        /// <summary>Whether the hover look follows the normal look (hover colour = normal colour).</summary>
+        [DefaultValue(true)]
+        public bool SyncHoverValues { get; set; }
+
+        protected override void OnLinkClicked(LinkLabelLinkClickedEventArgs e)
+        {
+            base.OnLinkClicked(e);
+            activated = true;
+            UpdateLook();
+            LinkClicked?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnMouseEnter(EventArgs e)
+        {
+            base.OnMouseEnter(e);
+            hovering = true;
+            UpdateLook();
+        }
+
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            base.OnMouseLeave(e);
+            hovering = false;
+            UpdateLook();
+        }
+
+        private void UpdateLook()
+        {
+            Color color = hovering && !SyncHoverValues && !TextContentHoverForeColor.IsEmpty
+                ? TextContentHoverForeColor
+                : textContentForeColor;
+            LinkColor = color;
+            ActiveLinkColor = color;
+            VisitedLinkColor = color;
+
+            Font font = textContentFont;
+            if (activated)
+            {
+                font = (hovering ? TextContentActivatedHoverFont : null) ?? TextContentActivatedFont ?? font;
+            }
+
+            if (font != null && !font.Equals(Font))
+            {
+                Font = font;
+            }
+        }
+    }
+}
