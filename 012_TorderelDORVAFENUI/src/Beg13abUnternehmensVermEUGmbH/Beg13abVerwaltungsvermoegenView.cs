@@ -17,7 +17,6 @@ using Torderel.Framework.Windows.Controls;
 using Torderel.Framework.Windows.Forms;
 using Torderel.Framework.EventModel;
 using System.Diagnostics.CodeAnalysis;
-using Torderel.Framework.Windows.Controls.Common;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.Interface;
 using Torderel.Framework;

@@ -4,8 +4,6 @@
  */
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFAndKoerperlGegenstaende;
-using Torderel.Framework.Windows.Controls.ExtendedControls.Collections;
-
 namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
 {
     public interface IEFAndKoerperlGegenstaendeValidation

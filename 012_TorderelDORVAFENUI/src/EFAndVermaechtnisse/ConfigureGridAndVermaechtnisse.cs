@@ -14,8 +14,6 @@ using Torderel.Framework.ResourceModel;
 using Torderel.Framework.Utility;
 using Torderel.Framework.Windows.Forms;
 using Torderel.Framework.Windows.Controls;
-using Torderel.Framework.Windows.Controls.Common.DataElement;
-
 using Torderel.DORVAFEN.UI.Identifiers;
 using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.UI.EFAllgemein;

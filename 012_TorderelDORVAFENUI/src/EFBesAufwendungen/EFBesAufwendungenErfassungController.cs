@@ -22,8 +22,6 @@ using Torderel.Framework.ViewStates;
 using Torderel.Framework.State;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.PresentationModel.ViewModel;
-using Torderel.Framework.Windows.Controls.ExtendedGrid;
-using Torderel.Framework.Windows.Controls.ExtendedGrid.DataElement;
 using Torderel.Framework.Windows.Forms;
 
 using Torderel.DORVAFEN.UI.EFAllgemein;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Torderel.DORVAFEN.UI.Definitions;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.Windows.Controls.ExtendedGrid;
 using Torderel.Framework.Windows.Forms;
 
 namespace Torderel.DORVAFEN.UI.EFBesAufwendungen

@@ -10,7 +10,6 @@ using Torderel.DORVAFEN.EFEdelmetalle;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.WorkItemModel;
-using Torderel.Framework.Windows.Controls.ComplexControls;
 using Torderel.Framework.Windows.Controls.ExtenderProviders;
 using System.ComponentModel;
 

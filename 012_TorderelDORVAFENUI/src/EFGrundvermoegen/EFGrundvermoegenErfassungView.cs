@@ -18,7 +18,6 @@ using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.Windows.Controls;
-using Torderel.Framework.Windows.Controls.Common;
 using Torderel.Framework.Windows.Controls.ExtenderProviders;
 using Torderel.Framework.Windows.Forms;
 using Torderel.DORVAFEN.Basis;

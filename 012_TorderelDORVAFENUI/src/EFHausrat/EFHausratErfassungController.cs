@@ -11,7 +11,6 @@ using Torderel.Framework.Dataelements;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.Windows.Controls;
-using Torderel.Framework.Windows.Controls.ComplexControls.RecordViewer;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFHausrat;
 

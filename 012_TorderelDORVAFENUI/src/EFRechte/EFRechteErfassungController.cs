@@ -11,7 +11,6 @@ using Torderel.DORVAFEN.Basis.Messages;
 using Torderel.DORVAFEN.EFRechte;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.Framework.Windows.Controls.CommonHelper;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;

@@ -8,8 +8,6 @@ namespace Torderel.DORVAFEN.UI.EFSchulden
    using System.Windows.Forms;
    using Torderel.Framework.Diagnostics;
    using Torderel.Framework.Windows.Controls;
-   using Torderel.Framework.Windows.UI;
-
    internal static class ConfigureGridSchulden
    {
       internal static void ConfigureGridAllgemeinSpaltenLayout(ExtendedGrid gridAllgemein)

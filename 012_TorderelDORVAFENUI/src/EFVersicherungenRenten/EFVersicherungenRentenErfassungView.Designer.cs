@@ -1,6 +1,4 @@
 using Torderel.Framework.Windows.Controls.ExtenderProviders;
-using Torderel.Framework.Windows.FrameworkControl.Accessors;
-
 namespace Torderel.DORVAFEN.UI.EFVersicherungenRenten
 {
   partial class EFVersicherungenRentenErfassungView

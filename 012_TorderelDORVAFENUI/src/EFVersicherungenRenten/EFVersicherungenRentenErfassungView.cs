@@ -15,8 +15,6 @@ using Torderel.Framework.EventModel;
 using Torderel.Framework.Interface.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.Windows.FrameworkControl.Accessors;
-using Torderel.Framework.Windows.FrameworkControl.Containers;
 using Torderel.Framework.Windows.Forms;
 
 namespace Torderel.DORVAFEN.UI.EFVersicherungenRenten

@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.Windows.Controls.ExtendedGrid;
 using Torderel.Framework.Windows.Controls.ExtenderProviders;
 using Torderel.Framework.Windows.Forms;
 

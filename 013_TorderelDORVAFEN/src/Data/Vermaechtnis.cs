@@ -5,8 +5,6 @@ using Torderel.Framework.Data.DataObjects;
 using Torderel.Framework.Extenders;
 using Torderel.Framework.Data;
 using Torderel.Framework.ExceptionHandling;
-using Torderel.Framework.ValidationServices;
-
 namespace Torderel.DORVAFEN.Data
 {
 	#region Object Vermaechtnis

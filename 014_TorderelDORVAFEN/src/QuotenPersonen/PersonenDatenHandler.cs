@@ -26,7 +26,6 @@ namespace Torderel.DORVAFEN.QuotenPersonen
   using Torderel.Framework.PlugInModel;
   using Torderel.Framework.PresentationModel;
   using Torderel.Framework.ServiceModel;
-  using Torderel.Framework.UI.VXFormattierung;
   using Torderel.DORVAFEN.Srv.Data.TransportData;
   using Torderel.Framework.Diagnostics;
 

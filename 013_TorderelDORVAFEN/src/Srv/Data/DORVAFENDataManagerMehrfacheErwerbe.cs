@@ -20,7 +20,6 @@ using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Srv.Data.SqlQueryInfo;
 using System.Collections.Generic;
 using System;
-using Torderel.Framework.NumberService;
 using System.Globalization;
 
 namespace Torderel.DORVAFEN.Srv.Data

@@ -11,7 +11,6 @@ using System.Globalization;
 using Torderel.Framework.Data;
 using Torderel.Framework.Data.DataObjects;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.NumberService;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
 using Torderel.DORVAFEN.Basis.Globals;

@@ -14,7 +14,6 @@ using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.Srv.Data.SqlQueryInfo;
 using System.Collections.Generic;
 using System.Linq;
-using Torderel.Framework.NumberService;
 using Torderel.Framework.Diagnostics;
 using Torderel.DORVAFEN.EFVerfuegungen;
 using Torderel.DORVAFEN.Basis.Definitions;
