@@ -1,0 +1,109 @@
+// Stand-in for the framework's data object contexts (Torderel.Framework.Data.DataObjects): a context
+// names the connection (key of the connection manager) that the data adapter reads and writes
+// through; the context manager service hands out one context per creator name.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using Mono.Data.Sqlite;
+
+namespace Torderel.Framework.Data.DataObjects
+{
+    public interface IDataObjectsContext
+    {
+        string Name { get; }
+
+        string ConnectionKey { get; }
+    }
+
+    /// <summary>Where a context takes its data object types from.</summary>
+    public enum CreatorTypeInfoProviderType
+    {
+        /// <summary>The creators registered with the DataObjectFactory.</summary>
+        RegisteredCreators,
+    }
+
+    /// <summary>The description of a context: its name, connection and data element inventory.</summary>
+    public class ContextCreator
+    {
+        public ContextCreator(string name)
+        {
+            Name = name;
+            Prefixes = new Collection<string>();
+        }
+
+        public string Name { get; }
+
+        public string ConnectionKey { get; set; }
+
+        public string InventoryKey { get; set; }
+
+        public CreatorTypeInfoProviderType TypeInfoProviderType { get; set; }
+
+        public Collection<string> Prefixes { get; set; }
+    }
+
+    public interface IDataObjectsContextManager
+    {
+        /// <summary>The context described by the creator (made on first use, updated from the creator after that).</summary>
+        IDataObjectsContext GetContext(ContextCreator creator);
+
+        /// <summary>The context made earlier under that name, or null.</summary>
+        IDataObjectsContext GetContext(string key);
+    }
+
+    public class DataObjectsContextManager : IDataObjectsContextManager
+    {
+        private readonly IConnectionManager connectionManager;
+        private readonly Dictionary<string, DataObjectsContext> contexts = new Dictionary<string, DataObjectsContext>();
+
+        public DataObjectsContextManager(IConnectionManager connectionManager)
+        {
+            this.connectionManager = connectionManager;
+        }
+
+        public IDataObjectsContext GetContext(ContextCreator creator)
+        {
+            lock (contexts)
+            {
+                if (!contexts.TryGetValue(creator.Name, out var context))
+                {
+                    context = new DataObjectsContext(creator.Name, connectionManager);
+                    contexts.Add(creator.Name, context);
+                }
+                context.ConnectionKey = creator.ConnectionKey;
+                return context;
+            }
+        }
+
+        public IDataObjectsContext GetContext(string key)
+        {
+            lock (contexts)
+            {
+                return key != null && contexts.TryGetValue(key, out var context) ? context : null;
+            }
+        }
+    }
+
+    internal sealed class DataObjectsContext : IDataObjectsContext
+    {
+        private readonly IConnectionManager connectionManager;
+
+        internal DataObjectsContext(string name, IConnectionManager connectionManager)
+        {
+            Name = name;
+            this.connectionManager = connectionManager;
+        }
+
+        public string Name { get; }
+
+        public string ConnectionKey { get; internal set; }
+
+        /// <summary>Opens the database file of the context's connection (attached as TORDEREL).</summary>
+        internal SqliteConnection OpenDatabase()
+        {
+            var connection = connectionManager.Get(ConnectionKey)
+                ?? throw new InvalidOperationException("No connection is registered under the key " + ConnectionKey);
+            return SqliteDatabase.Open(connection.DatabasePathName);
+        }
+    }
+}
