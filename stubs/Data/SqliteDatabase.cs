@@ -23,10 +23,19 @@ namespace Torderel.Framework.Data
             return connection;
         }
 
-        /// <summary>The program names its paths the Windows way; SQLite needs the local form.</summary>
+        /// <summary>The program names its paths the Windows way (C:\Daten\D_ER_GES.MDF); SQLite needs the local
+        /// form: here the drive letter goes and the backslashes become slashes (/Daten/D_ER_GES.MDF).</summary>
         internal static string LocalPath(string path)
         {
-            return Path.DirectorySeparatorChar == '\\' ? path : path.Replace('\\', Path.DirectorySeparatorChar);
+            if (Path.DirectorySeparatorChar == '\\')
+            {
+                return path;
+            }
+            if (path.Length >= 2 && path[1] == ':' && char.IsLetter(path[0]))
+            {
+                path = path.Substring(2);
+            }
+            return path.Replace('\\', Path.DirectorySeparatorChar);
         }
     }
 }
