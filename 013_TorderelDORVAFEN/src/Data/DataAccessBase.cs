@@ -11,9 +11,7 @@
 namespace Torderel.DORVAFEN.Data
 {
 	using Torderel.Framework.Data.DataObjects;
-	using Torderel.Framework.Transactions;
 	using Torderel.Framework.Globalization;
-    using Torderel.Framework.Globalization.DataObjectExtenders;
     using Torderel.Framework.WorkItemModel;
 
     /// <summary>

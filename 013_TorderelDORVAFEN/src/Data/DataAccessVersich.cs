@@ -6,8 +6,6 @@ namespace Torderel.DORVAFEN.Data {
     using Torderel.Framework;
     using Torderel.Framework.Utils;
     using Torderel.Framework.Data.DataObjects;
-    using Torderel.Framework.Data.SqlDataObjects;
-    using Torderel.Framework.Data.TypeMapping;
     using Torderel.Framework.WorkItemModel;
 
     #region DataAccess for DataAccessClass: [Versich]
