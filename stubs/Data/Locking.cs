@@ -58,7 +58,7 @@ namespace Torderel.Framework.Data
         void Reconnect();
     }
 
-    public class LockingManager<TConnection> : ILockingManager<TConnection>
+    public class LockingManager : ILockingManager<ITorderelSqlConnection>
     {
         private readonly List<HeldLock> locks = new List<HeldLock>();
 
