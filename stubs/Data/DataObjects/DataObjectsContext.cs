@@ -44,10 +44,10 @@ namespace Torderel.Framework.Data.DataObjects
 
     public interface IDataObjectsContextManager
     {
-        /// <summary>The context described by the creator (made on first use, updated from the creator after that).</summary>
+        /// <summary>The context of the creator's name and connection (made on first use).</summary>
         IDataObjectsContext GetContext(ContextCreator creator);
 
-        /// <summary>The context made earlier under that name, or null.</summary>
+        /// <summary>The context made last under that name, or null.</summary>
         IDataObjectsContext GetContext(string key);
     }
 
@@ -65,12 +65,13 @@ namespace Torderel.Framework.Data.DataObjects
         {
             lock (contexts)
             {
-                if (!contexts.TryGetValue(creator.Name, out var context))
+                string key = creator.Name + "|" + creator.ConnectionKey;
+                if (!contexts.TryGetValue(key, out var context))
                 {
-                    context = new DataObjectsContext(creator.Name, connectionManager);
-                    contexts.Add(creator.Name, context);
+                    context = new DataObjectsContext(creator.Name, creator.ConnectionKey, connectionManager);
+                    contexts.Add(key, context);
+                    contexts[creator.Name] = context;
                 }
-                context.ConnectionKey = creator.ConnectionKey;
                 return context;
             }
         }
@@ -88,15 +89,16 @@ namespace Torderel.Framework.Data.DataObjects
     {
         private readonly IConnectionManager connectionManager;
 
-        internal DataObjectsContext(string name, IConnectionManager connectionManager)
+        internal DataObjectsContext(string name, string connectionKey, IConnectionManager connectionManager)
         {
             Name = name;
+            ConnectionKey = connectionKey;
             this.connectionManager = connectionManager;
         }
 
         public string Name { get; }
 
-        public string ConnectionKey { get; internal set; }
+        public string ConnectionKey { get; }
 
         /// <summary>Opens the database file of the context's connection (attached as TORDEREL).</summary>
         internal SqliteConnection OpenDatabase()
