@@ -15,6 +15,8 @@ namespace Torderel.DORVAFEN.Basis
         Undefined               = 0,
         Allgemein               = 1,
         Html                    = 2,
-        GekuerzteForm           = 3
+        GekuerzteForm           = 3,
+        // Names the other parts use for the members above.
+        MaskeKurz = GekuerzteForm,
     }
 }

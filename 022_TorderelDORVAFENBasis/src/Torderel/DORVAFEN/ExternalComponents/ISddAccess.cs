@@ -28,7 +28,9 @@ namespace Torderel.DORVAFEN.ExternalComponents
 		/// <summary>
 		/// Mandanttyp beNatuerlichePersonTypBetrieb
 		/// </summary>
-		Betrieb = 3
+		Betrieb = 3,
+		// Names the other parts use for the members above.
+		ClientData = Betrieb,
 	};
 
 	/// <summary>
