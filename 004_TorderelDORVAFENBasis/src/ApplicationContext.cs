@@ -391,6 +391,15 @@ namespace Torderel.DORVAFEN.Basis
       }
     }
 
+    // The directory of the running program itself, whatever component the environment names.
+    public string ProgramDirectoryWin
+    {
+      get
+      {
+        return AppDomain.CurrentDomain.BaseDirectory;
+      }
+    }
+
     public string ConfigDirectory
     {
       get

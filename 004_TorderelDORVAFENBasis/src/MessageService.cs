@@ -167,6 +167,13 @@ namespace Torderel.DORVAFEN.Basis
 			return result;
 		}
 
+		public string RetrieveMessagetextForTooltip(string messageId)
+		{
+			// Only the text of the message is read; no listener is asked and nothing is shown.
+			IMessageObject mo = messageManager.GetMessageObject(messageId);
+			return mo != null ? mo.Text : string.Empty;
+		}
+
 		private void EnsureModalMessageListenerExists()
 		{
 			// If the lookup yields null, the field stays null and the next call tries again.

@@ -20,6 +20,7 @@ using Torderel.DORVAFEN.EFBetriebsvermoegen;
 using Torderel.DORVAFEN.EFNiNoAnt;
 using Torderel.DORVAFEN.EFNotierteAnteile;
 using Torderel.DORVAFEN.Srv.Business;
+using IMessageService = Torderel.DORVAFEN.Basis.IMessageService;
 using Torderel.DORVAFEN.Srv.EFLandForst;
 using Torderel.DORVAFEN.Srv.Workflow;
 using Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH.Interface;

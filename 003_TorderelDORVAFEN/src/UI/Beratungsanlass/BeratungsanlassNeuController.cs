@@ -1105,7 +1105,7 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
         internal void SetSDDFields()
         {
             var dorvafenSddAccess = this.WorkItem.Services.Get<Torderel.DORVAFEN.ExternalComponents.ISddAccess>();
-            System.Collections.Generic.IList<Torderel.DORVAFEN.ExternalComponents.ISddAdressat> sddAdressaten;
+            System.Collections.Generic.IList<Torderel.DORVAFEN.SddCaller.ISddAdressat> sddAdressaten;
 
             // Address browsing starts with Guid.Empty as its argument; when the returned id equals
             // Guid.Empty, neither the fields nor the bindings are touched.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
+using Torderel.DORVAFEN.SddCaller;
 
 namespace Torderel.DORVAFEN.ExternalComponents
 {
