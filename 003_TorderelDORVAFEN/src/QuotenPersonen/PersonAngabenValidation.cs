@@ -11,7 +11,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
-using Torderel.DORVAFEN.Basis.ErbErbenMasken;
 using Torderel.DORVAFEN.UI.Business;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PlugInModel;

@@ -22,7 +22,6 @@ namespace Torderel.DORVAFEN.QuotenPersonen
    using Torderel.Framework.EventModel;
    using Torderel.Framework.PresentationModel;
 
-   using Torderel.DORVAFEN.Basis.Interface;
 
    /// <summary>
    /// Holds no copy of the person data: all values live in MaskenDaten, so several controllers or

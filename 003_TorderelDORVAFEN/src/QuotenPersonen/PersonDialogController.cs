@@ -21,7 +21,6 @@ using Torderel.Framework.StateModel;
 using Torderel.Framework.WorkItemModel;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
-using Torderel.DORVAFEN.Basis.Interface;
 
 namespace Torderel.DORVAFEN.QuotenPersonen
 {

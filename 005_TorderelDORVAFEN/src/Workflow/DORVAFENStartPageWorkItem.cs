@@ -19,7 +19,6 @@ using Torderel.Framework.ServiceModel;
 using Torderel.Framework.WorkItemModel;
 
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.Oqos;
 using Torderel.DORVAFEN.Basis.Presentation;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.Srv.Workflow;

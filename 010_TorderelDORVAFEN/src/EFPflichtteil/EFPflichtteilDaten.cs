@@ -5,9 +5,7 @@
  */
 using System;
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.Exceptions;
 using Torderel.DORVAFEN.Basis.Globals;
-using Torderel.DORVAFEN.Basis.Properties;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.Localization;
 

@@ -6,7 +6,6 @@
  * same entry data, shows them.
  */
 using Torderel.DORVAFEN.Basis.Definitions;
-using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.Beg13abUnternehmensVermEUGmbH;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PlugInModel;

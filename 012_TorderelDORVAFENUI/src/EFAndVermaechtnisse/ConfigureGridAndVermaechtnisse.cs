@@ -17,7 +17,6 @@ using Torderel.Framework.Windows.Controls;
 using Torderel.Framework.Windows.Controls.Common.DataElement;
 
 using Torderel.DORVAFEN.UI.Identifiers;
-using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.UI.EFAllgemein;
 using Torderel.ERR.Shell.Threading;
 

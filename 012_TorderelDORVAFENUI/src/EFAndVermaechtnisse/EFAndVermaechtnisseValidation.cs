@@ -17,7 +17,6 @@ using Torderel.Framework.PlugInModel;
 
 using Torderel.DORVAFEN.Srv.Interface;
 using Torderel.DORVAFEN.Basis.Definitions;
-using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.EFAndVermaechtnisse;
 
 namespace Torderel.DORVAFEN.UI.EFAndVermaechtnisse

@@ -6,7 +6,6 @@
  * handler catches all exceptions and shows them through DORVAFENExceptionHandler, so failures never
  * propagate back to the publisher.
  */
-using Torderel.DORVAFEN.Basis.Util;
 using Torderel.DORVAFEN.EFVermoegen;
 using Torderel.DORVAFEN.Srv.EFVermoegen;
 using Torderel.DORVAFEN.UI.EFAllgemein;

@@ -14,7 +14,6 @@ using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
-using Torderel.DORVAFEN.Basis.WorkContainer;
 using Torderel.DORVAFEN.Data.EFLasten;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFLasten;

@@ -14,7 +14,6 @@ using Torderel.Framework.WorkItemModel;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
-using Torderel.DORVAFEN.Basis.Interfaces;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.Srv.EFMehrfachErwerbe;
 using Torderel.DORVAFEN.UI.EFAllgemein;

@@ -8,7 +8,6 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using Torderel.DORVAFEN.Basis.CustomMaskComponents;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFMehrfacheErwerbe;
 using Torderel.DORVAFEN.Srv.Business;

@@ -7,7 +7,6 @@
  */
 using System;
 using System.ComponentModel;
-using Torderel.DORVAFEN.Basis.Messages;
 using Torderel.DORVAFEN.EFRechte;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.UI.EFAllgemein;

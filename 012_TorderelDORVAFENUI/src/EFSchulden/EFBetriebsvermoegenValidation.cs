@@ -11,7 +11,6 @@ namespace Torderel.DORVAFEN.UI.EFSchulden
    using System.Collections;
    using System.Diagnostics.CodeAnalysis;
    using System.Text;
-   using Torderel.DORVAFEN.Basis.Constants;
    using Torderel.DORVAFEN.Basis.Definitions;
    using Torderel.DORVAFEN.Srv.EFSchulden;
    using Torderel.Framework.Diagnostics;

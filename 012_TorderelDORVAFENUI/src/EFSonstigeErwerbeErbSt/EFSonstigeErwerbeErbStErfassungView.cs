@@ -7,7 +7,6 @@
  */
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
-using Torderel.DORVAFEN.Basis.Interfaces;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;

@@ -18,7 +18,6 @@ using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.EFVerbindlichkeiten;
 using Torderel.Framework.Dataelements;
 using Torderel.DORVAFEN.EFVerpflAusWiederkLeistungen;
-using Torderel.DORVAFEN.Basisdaten;
 
 namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen
 {

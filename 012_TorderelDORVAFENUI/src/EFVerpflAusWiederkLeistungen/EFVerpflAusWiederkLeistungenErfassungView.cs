@@ -9,8 +9,6 @@
  */
 using System;
 using System.ComponentModel;
-using Torderel.DORVAFEN.Basis.Interface.DTO;
-using Torderel.DORVAFEN.Basis.Interface.Resources;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;

@@ -10,7 +10,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Torderel.DORVAFEN.Basis.BKM;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.Interface.EventModel;
 using Torderel.Framework.ObjectBuilder;

@@ -3,7 +3,6 @@
  * value is missing and the empty string otherwise, so an empty result means the field is valid.
  */
 using Torderel.DORVAFEN.Basis.Definitions;
-using ErrorType = Torderel.DORVAFEN.Basis.Definitions.ErrorType;
 
 namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
 {

@@ -11,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.BusinessObjects;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.EFAllgemein;
@@ -26,7 +25,6 @@ using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.Windows.Controls;
 using Torderel.Framework.WorkItemModel;
-using ErrorType = Torderel.DORVAFEN.Basis.Definitions.ErrorType;
 
 namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
 {

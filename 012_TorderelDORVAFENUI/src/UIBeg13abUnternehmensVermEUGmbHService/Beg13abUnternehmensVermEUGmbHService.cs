@@ -13,7 +13,6 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH.Interface;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.PlugInModel;
-using Torderel.DORVAFEN.Basis.Helpers;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Framework.Diagnostics;

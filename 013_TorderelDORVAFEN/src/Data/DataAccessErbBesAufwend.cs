@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Framework.Data.DataObjects;
 using Torderel.DORVAFEN.Srv.Interface;
-using Torderel.DORVAFEN.Basis.Interface;
 namespace Torderel.DORVAFEN.Data
 {
 	/// <summary>

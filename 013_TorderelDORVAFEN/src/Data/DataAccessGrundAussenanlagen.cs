@@ -4,7 +4,6 @@ namespace Torderel.DORVAFEN.Data
 	using System.Data;
 	using System.Collections.Generic;
 	using Torderel.Framework.Data.DataObjects;
-	using Torderel.DORVAFEN.Basis.Interface.BusinessObjects;
     
 	/// <summary>
     /// DataAccessGrundAussenanlagen -  

@@ -3,7 +3,6 @@ namespace Torderel.DORVAFEN.Data
     using System;
     using System.CodeDom.Compiler;
     using System.Data;
-    using Torderel.DORVAFEN.Basis.Interface.Data;
     using Torderel.Framework.Data.DataObjects;
     using Torderel.Framework.SystemHelper;
     #region "Table Objects"

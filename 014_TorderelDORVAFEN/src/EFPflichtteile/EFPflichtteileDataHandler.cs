@@ -16,7 +16,6 @@ using System.Diagnostics.CodeAnalysis;
 
 
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.StringEnhancements;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Data;

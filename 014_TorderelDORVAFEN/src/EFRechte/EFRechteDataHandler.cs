@@ -20,7 +20,6 @@ namespace Torderel.DORVAFEN.EFRechte
 
     using Torderel.DORVAFEN.Basis;
     using Torderel.DORVAFEN.Basis.Definitions;
-    using Torderel.DORVAFEN.Basis.UIModel.SpecialControls;
 
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.ExceptionHandling;

@@ -11,7 +11,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using Torderel.DORVAFEN.Basis.Globals.Data;
 using Torderel.Framework;
 using Torderel.Framework.Data;
 using Torderel.Framework.Diagnostics;

@@ -14,8 +14,6 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
     using System.Diagnostics.CodeAnalysis;
 
     using Torderel.DORVAFEN.Basis;
-    using Torderel.DORVAFEN.Basis.Interface;
-    using Torderel.DORVAFEN.Basis.Utilities;
     using Torderel.Framework.Dataelements;
     using Torderel.Framework.EventModel;
     using Torderel.Framework.PresentationModel;

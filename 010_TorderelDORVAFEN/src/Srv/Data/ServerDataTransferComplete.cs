@@ -8,8 +8,6 @@
  * total such as GesamtwertVermSw is therefore only as current as the code that last wrote it.
  */
 using System.Xml.Serialization;
-using Torderel.DORVAFEN.Basis.Interface.Config;
-using Torderel.DORVAFEN.Basis.Interface.RawData;
 using Torderel.DORVAFEN.Srv.Interface.Data;
 
 namespace Torderel.DORVAFEN.Srv.Data

@@ -5,7 +5,6 @@
  * record rather than void, so any value set while storing reaches the caller only through that
  * return, not through the argument passed in.
  */
-using Torderel.DORVAFEN.Basis.Interface.WorkContextHandler;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.Basis;
 

@@ -6,7 +6,6 @@
  * value set while storing reaches the caller only through that return.
  */
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.Interface.WorkContextHandler;
 using Torderel.DORVAFEN.EFAllgemein;
 
 namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk

@@ -22,7 +22,6 @@ using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
 using System.Linq;
-using Torderel.DORVAFEN.Basis.Interface;
 using System.Globalization;
 using Torderel.DORVAFEN.EFBetriebsvermoegen;
 

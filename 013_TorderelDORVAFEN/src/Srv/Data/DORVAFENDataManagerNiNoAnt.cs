@@ -18,7 +18,6 @@ using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
 using System.Linq;
-using Torderel.DORVAFEN.Basis.Interface;
 using System.Globalization;
 using Torderel.DORVAFEN.EFNiNoAnt;
 using Torderel.DORVAFEN.Srv.EFSchulden;

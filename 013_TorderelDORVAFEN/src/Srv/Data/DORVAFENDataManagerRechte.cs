@@ -13,7 +13,6 @@ using Torderel.Framework.Data.Command;
 using Torderel.Framework.Data.DataObjects;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
-using Torderel.DORVAFEN.Basis.DataAccess.ServiceContracts;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFRechte;
 using Torderel.DORVAFEN.Srv.Interface;

@@ -6,7 +6,6 @@
  * otherwise it reloads the stored debt by its item id and overwrites its fields. Deletes remove
  * debt records before their links, and a link's IdSchuld holds the debt's IdGgst.
  */
-using Torderel.DORVAFEN.Basis.GlobalClasses;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFAllgemein;

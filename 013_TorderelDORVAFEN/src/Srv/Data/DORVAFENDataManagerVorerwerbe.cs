@@ -11,7 +11,6 @@ namespace Torderel.DORVAFEN.Srv.Data {
     using System.Collections.Generic;
     using System.Linq;
 
-    using Torderel.DORVAFEN.Basis.Interface;
     using Torderel.DORVAFEN.Data;
     using Torderel.DORVAFEN.EFVorerwerbe;
     using Torderel.DORVAFEN.Srv.Interface;

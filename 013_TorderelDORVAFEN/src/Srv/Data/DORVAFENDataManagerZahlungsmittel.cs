@@ -9,7 +9,6 @@ namespace Torderel.DORVAFEN.Srv.Data {
     using System.Collections.Generic;
     using System.Linq;
 
-    using Torderel.DORVAFEN.Basis.Interface;
     using Torderel.DORVAFEN.Data;
     using Torderel.DORVAFEN.EFZahlungsmittel;
     using Torderel.DORVAFEN.Srv.Interface;

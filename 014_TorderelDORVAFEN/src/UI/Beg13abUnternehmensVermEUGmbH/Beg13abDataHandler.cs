@@ -17,7 +17,6 @@ using Torderel.DORVAFEN.Beg13abUnternehmensVermEUGmbH;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Basis.Definitions;
-using Torderel.DORVAFEN.Basis.StringEnhancements;
 
 namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH {
   [Service(typeof(IBeg13abDataHandler))]

@@ -8,9 +8,6 @@
  * called.
  */
 using System.Diagnostics.CodeAnalysis;
-using Torderel.DORVAFEN.Basis.Business;
-using Torderel.DORVAFEN.Basis.Diagnostics;
-using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.MicroKernel.Attributes;

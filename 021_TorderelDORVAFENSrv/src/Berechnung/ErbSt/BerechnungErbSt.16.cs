@@ -17,7 +17,6 @@ using Torderel.Framework.Contracts;
 using Torderel.Framework.Core;
 using Torderel.Framework.MicroKernel;
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.Basis.Definitions;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Srv.Berechnung.Reinwert;

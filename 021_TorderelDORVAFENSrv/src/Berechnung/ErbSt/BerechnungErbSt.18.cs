@@ -12,7 +12,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
-using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.MicroKernel;

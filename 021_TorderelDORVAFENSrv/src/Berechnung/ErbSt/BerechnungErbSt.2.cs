@@ -15,8 +15,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using Torderel.DORVAFEN.Basis.Definitions;
-using Torderel.DORVAFEN.Basis.Interface;
-using Torderel.DORVAFEN.Basis.Utilities;
 using Torderel.DORVAFEN.Srv.Berechnung.AllgemeinesEE;
 using Torderel.DORVAFEN.Srv.Berechnung.AllgemeinesGlobal;
 using Torderel.DORVAFEN.Srv.Berechnung.AllgemeinesSS;

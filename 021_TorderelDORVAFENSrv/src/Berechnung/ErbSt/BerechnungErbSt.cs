@@ -11,7 +11,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.Srv.Berechnung.Nachlass;
 using Torderel.DORVAFEN.Srv.Berechnung.Reinwert;
 using Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe;

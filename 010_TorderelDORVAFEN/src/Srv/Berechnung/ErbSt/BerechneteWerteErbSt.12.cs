@@ -8,7 +8,6 @@
  * their handling of a repeated key or block governs what a second call does. No call order among
  * these methods is enforced here.
  */
-using Torderel.DORVAFEN.Basis.RechtlGrundlage.Zr.Enums;
 using Torderel.DORVAFEN.Srv.Data;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt

@@ -9,7 +9,6 @@
  */
 using Torderel.Framework.Diagnostics;
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.DORVAFEN.Basis.Interface;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {

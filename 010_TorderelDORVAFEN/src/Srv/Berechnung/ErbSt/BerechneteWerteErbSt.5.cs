@@ -8,7 +8,6 @@
  * the methods can be called in any order without overwriting one another's entries.
  */
 using System.Diagnostics.CodeAnalysis;
-using Torderel.DORVAFEN.Basis.Mathematics;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.Data.ErbSt;
 using Torderel.Framework.Diagnostics;

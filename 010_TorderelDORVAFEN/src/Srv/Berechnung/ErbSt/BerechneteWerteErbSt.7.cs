@@ -9,7 +9,6 @@
  * any order.
  */
 using System.Diagnostics.CodeAnalysis;
-using Torderel.DORVAFEN.Basis.Common;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.Framework.Diagnostics;
 

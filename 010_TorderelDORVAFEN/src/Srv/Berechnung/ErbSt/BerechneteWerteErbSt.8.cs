@@ -11,7 +11,6 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Basis.Data;
-using Torderel.DORVAFEN.Basis.Data.Schema;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.Framework.Diagnostics;
 

@@ -14,7 +14,6 @@ using Torderel.Framework.Diagnostics;
 using Torderel.Framework.MicroKernel;
 using Torderel.Framework.Routing.Interface;
 using Torderel.DORVAFEN.Basis.Data;
-using Torderel.DORVAFEN.Basis.Interface.Data;
 using Torderel.DORVAFEN.Srv;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.System;

@@ -4,7 +4,6 @@
  * carry all four variants for one category. No class has a constructor or initializer, so every
  * amount starts at zero.
  */
-using Torderel.DORVAFEN.Basis.Implementation.Shared.v1;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {

@@ -8,7 +8,6 @@
  * on the constructor is kept in the compiled metadata, where analysis tools can read it.
  */
 #define CODE_ANALYSIS
-using Torderel.DORVAFEN.Basis.Implementation.Shared.v1;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {

@@ -4,7 +4,6 @@
  * leaves unset reads as 0. How the values depend on each other is decided entirely by the code
  * that fills them; nothing here checks that an amount matches the others it relates to.
  */
-using Torderel.DORVAFEN.Basis.Implementation.Shared.v1;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {

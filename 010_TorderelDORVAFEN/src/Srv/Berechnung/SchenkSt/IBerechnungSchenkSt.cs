@@ -2,7 +2,6 @@
  * Declares a two-member contract: Start turns a SchenkStInput into BerechneteWerteSchenkSt, and
  * MinimalResultAsMap returns a string.
  */
-using Torderel.DORVAFEN.Basis.Interface;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
 {
