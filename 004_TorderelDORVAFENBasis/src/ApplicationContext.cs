@@ -26,8 +26,6 @@ namespace Torderel.DORVAFEN.Basis
   using Torderel.Framework.ServiceModel;
   using Torderel.Framework.WorkItemModel;
   using Torderel.DORVAFEN.Basis.Globals;
-  using Interface.Interfaces;
-  using Torderel.Basis.Globals;
 
   /// <summary>
   /// The Service attribute registers this class as the IApplicationContext implementation.
