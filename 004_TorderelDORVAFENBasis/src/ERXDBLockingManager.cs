@@ -21,7 +21,6 @@ namespace Torderel.DORVAFEN.Basis
   using Torderel.Framework.PlugInModel;
   using Torderel.Framework.ServiceModel;
   using Torderel.Framework.WorkItemModel;
-  using Interface.Interfaces;
 
   /// <inheritdoc/>
   [Service(typeof(IERXDBLockingManager))]
