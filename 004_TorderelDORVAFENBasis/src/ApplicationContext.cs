@@ -18,10 +18,7 @@ namespace Torderel.DORVAFEN.Basis
   using System.IO;
   using System.Threading;
   using Torderel.Framework;
-  using Torderel.Framework.BasicModel;
   using Torderel.Framework.Environment;
-  using Torderel.Framework.Interface;
-  using Torderel.Framework.MicroKernel;
   using Torderel.Framework.PlugInModel;
   using Torderel.Framework.ServiceModel;
   using Torderel.Framework.WorkItemModel;

@@ -12,12 +12,9 @@ namespace Torderel.DORVAFEN.Basis
   using System;
   using System.Diagnostics.CodeAnalysis;
   using Torderel.Framework;
-  using Torderel.Framework.BasicModel;
   using Torderel.Framework.Data;
   using Torderel.Framework.Diagnostics;
   using Torderel.Framework.Environment;
-  using Torderel.Framework.FrameworkModel;
-  using Torderel.Framework.Interface;
   using Torderel.Framework.PlugInModel;
   using Torderel.Framework.ServiceModel;
   using Torderel.Framework.WorkItemModel;

@@ -15,7 +15,6 @@ namespace Torderel.DORVAFEN.Basis
     using System.Threading;
     using Torderel.Framework.Security;
     using Torderel.Framework.Security.Authorization;
-    using Torderel.Framework.Security.DataObjectLocking;
 
     /// <summary>
 	/// Implementierung des NukoManager
