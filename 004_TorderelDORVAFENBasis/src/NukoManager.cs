@@ -6,6 +6,7 @@
  * from two role checks combined under the application's default policy.
  */
 using Torderel.Framework;
+using Torderel.Framework.Diagnostics;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;

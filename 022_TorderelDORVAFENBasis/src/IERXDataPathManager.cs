@@ -52,6 +52,11 @@ namespace Torderel.DORVAFEN.Basis
         /// </summary>
         void SetActiveDataPath(string componentId, string datacategory, string directoryToActivate);
 
+        /// <summary>
+        /// Programmpfad des Vorabrechners; null, wenn er nicht installiert ist.
+        /// </summary>
+        string GetProgPathVorabrechner { get; }
+
         #endregion
 
     }

@@ -44,6 +44,14 @@ namespace Torderel.DORVAFEN.Basis
 		}
 
 		/// <summary>
+		/// True when any kind of logging is chosen; the text then shows markers for missing values.
+		/// </summary>
+		public bool IsLogging
+		{
+			get { return ArtLogging != ArtTestErstellungLogging.None; }
+		}
+
+		/// <summary>
 		/// Gets or sets a value indicating whether this instance is anfuegen.
 		/// </summary>
 		/// <value>
