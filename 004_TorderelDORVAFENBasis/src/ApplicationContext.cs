@@ -18,16 +18,11 @@ namespace Torderel.DORVAFEN.Basis
   using System.IO;
   using System.Threading;
   using Torderel.Framework;
-  using Torderel.Framework.BasicModel;
   using Torderel.Framework.Environment;
-  using Torderel.Framework.Interface;
-  using Torderel.Framework.MicroKernel;
   using Torderel.Framework.PlugInModel;
   using Torderel.Framework.ServiceModel;
   using Torderel.Framework.WorkItemModel;
   using Torderel.DORVAFEN.Basis.Globals;
-  using Interface.Interfaces;
-  using Torderel.Basis.Globals;
 
   /// <summary>
   /// The Service attribute registers this class as the IApplicationContext implementation.
@@ -388,6 +383,15 @@ namespace Torderel.DORVAFEN.Basis
       get
       {
         return this.AppComponent.ProgPath;
+      }
+    }
+
+    // The directory of the running program itself, whatever component the environment names.
+    public string ProgramDirectoryWin
+    {
+      get
+      {
+        return AppDomain.CurrentDomain.BaseDirectory;
       }
     }
 

@@ -15,7 +15,6 @@ using Torderel.Framework.Utility;
 using Torderel.Framework.Windows.Forms;
 using Torderel.Framework.Windows.Controls;
 using Torderel.DORVAFEN.UI.Identifiers;
-using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.UI.EFAllgemein;
 using Torderel.ERR.Shell.Threading;
 

@@ -14,8 +14,6 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
     using System.Diagnostics.CodeAnalysis;
 
     using Torderel.DORVAFEN.Basis;
-    using Torderel.DORVAFEN.Basis.Interface;
-    using Torderel.DORVAFEN.Basis.Utilities;
     using Torderel.Framework.Dataelements;
     using Torderel.Framework.EventModel;
     using Torderel.Framework.PresentationModel;
@@ -1105,7 +1103,7 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
         internal void SetSDDFields()
         {
             var dorvafenSddAccess = this.WorkItem.Services.Get<Torderel.DORVAFEN.ExternalComponents.ISddAccess>();
-            System.Collections.Generic.IList<Torderel.DORVAFEN.ExternalComponents.ISddAdressat> sddAdressaten;
+            System.Collections.Generic.IList<Torderel.DORVAFEN.SddCaller.ISddAdressat> sddAdressaten;
 
             // Address browsing starts with Guid.Empty as its argument; when the returned id equals
             // Guid.Empty, neither the fields nor the bindings are touched.
