@@ -7,7 +7,6 @@ using System;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.EFAllgemein;
-using Torderel.DORVAFEN.Localization;
 
 namespace Torderel.DORVAFEN.Srv.EFLandForst
 {
@@ -32,7 +31,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
         /// Reports EFBetriebsvermoegenSchuld, the same tag as EFBetriebsvermoegenSchuldenZeile, so
         /// the tag alone does not tell the two lines apart.
         /// </summary>
-        public ArtGegenstand ArtGegenstand => ArtGegenstand.EFBetriebsvermoegenSchuld;
+        public ArtGegenstand ArtGegenstand => ArtGegenstand.Schuld;
 
         public string Bezeichnung { get; set; }
 

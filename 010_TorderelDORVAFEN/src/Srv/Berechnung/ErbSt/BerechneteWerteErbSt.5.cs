@@ -9,7 +9,6 @@
  */
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.DORVAFEN.Srv.Data.ErbSt;
 using Torderel.Framework.Diagnostics;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
