@@ -1,8 +1,5 @@
 using System.CodeDom.Compiler;
 
-using Torderel.Framework.Interface;
-using Torderel.Framework.Data.DataObjects.Interface;
-using Torderel.DORVAFEN.Srv.Interface.UIClDS;
 
 namespace Torderel.DORVAFEN.Data 
 {

@@ -5,11 +5,8 @@
  */
 using System;
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.Exceptions;
 using Torderel.DORVAFEN.Basis.Globals;
-using Torderel.DORVAFEN.Basis.Properties;
 using Torderel.DORVAFEN.EFAllgemein;
-using Torderel.DORVAFEN.Localization;
 
 namespace Torderel.DORVAFEN.EFPflichtteil
 {

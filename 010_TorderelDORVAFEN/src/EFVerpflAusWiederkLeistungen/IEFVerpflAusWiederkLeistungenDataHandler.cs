@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Torderel.DORVAFEN.Data.EFAllgemein;
 using Torderel.DORVAFEN.Data.EFVerpflAusWiederkLeistungen;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.Basis;
