@@ -30,6 +30,7 @@ namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten
     using Torderel.DORVAFEN.Srv.Business;
     using Torderel.DORVAFEN.Srv.Interface.ObjectBuilder;
     using Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten;
+    using IEFGegenlVerbindlichkeitenBusinessObjects = Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten.IEFGegenlVerbindlichkeitenBusinessObjects;
     using Torderel.DORVAFEN.UI.Common;
     using Torderel.DORVAFEN.UI.EFAllgemein;
     using Torderel.DORVAFEN.UI.Properties;

@@ -17,6 +17,7 @@ using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFMehrfacheErwerbe;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.Srv.EFMehrfacheErwerbe;
+using IEFMehrfacheErwerbeBusinessObjects = Torderel.DORVAFEN.Srv.EFMehrfacheErwerbe.IEFMehrfacheErwerbeBusinessObjects;
 using Torderel.DORVAFEN.UI.EFAllgemein;
 using Torderel.DORVAFEN.UI.EFMehrfacheErwerbe;
 using Torderel.DORVAFEN.UI.Properties;

@@ -19,6 +19,7 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
    using Torderel.DORVAFEN.EFSonstigeErwerbeErbSt;
    using Torderel.DORVAFEN.Srv.Business;
    using Torderel.DORVAFEN.Srv.EFSonstigeErwerbeErbSt;
+   using IEFSonstigeErwerbeErbStBusinessObjects = Torderel.DORVAFEN.Srv.EFSonstigeErwerbeErbSt.IEFSonstigeErwerbeErbStBusinessObjects;
    using Torderel.DORVAFEN.Srv.Interface;
    using Torderel.DORVAFEN.UI.EFAllgemein;
    using Torderel.DORVAFEN.UI.Properties;

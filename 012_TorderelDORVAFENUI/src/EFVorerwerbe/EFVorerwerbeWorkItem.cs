@@ -18,6 +18,7 @@ using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFVorerwerbe;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.Srv.EFVorerwerbe;
+using IEFVorerwerbeBusinessObjects = Torderel.DORVAFEN.Srv.EFVorerwerbe.IEFVorerwerbeBusinessObjects;
 using Torderel.DORVAFEN.UI.EFAllgemein;
 using Torderel.DORVAFEN.UI.Properties;
 using Torderel.Framework.Diagnostics;

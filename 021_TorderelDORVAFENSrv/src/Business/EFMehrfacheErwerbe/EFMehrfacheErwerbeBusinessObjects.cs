@@ -17,6 +17,7 @@ using Torderel.Framework.WorkItemModel;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Torderel.DORVAFEN.Srv.EFMehrfacheErwerbe;
+using IEFMehrfacheErwerbeBusinessObjects = Torderel.DORVAFEN.Srv.EFMehrfacheErwerbe.IEFMehrfacheErwerbeBusinessObjects;
 
 namespace Torderel.DORVAFEN.Srv.Business.EFMehrfacheErwerbe
 {
