@@ -4,7 +4,6 @@ namespace Torderel.DORVAFEN.Data
 	using System.Runtime.CompilerServices;
 	using Torderel.Framework.Extenders;
 	using Torderel.Framework.Data.DataObjects;
-	using Torderel.Framework.Exceptions;
 	
 
     [DbInfo(TableName="Beratungsanlass", Alias="Beratungsanlass")]
