@@ -7,7 +7,6 @@ using System;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.EFAllgemein;
-using Torderel.DORVAFEN.Localization;
 
 namespace Torderel.DORVAFEN.EFBetriebsvermoegen
 {
