@@ -16,7 +16,6 @@ using System.Diagnostics.CodeAnalysis;
  
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {
-    [Guid("74D79CAA-6ED0-4BEF-AC85-8A376D235581")]
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     public sealed partial class BerechnungErbSt : IBerechnungErbSt
     {

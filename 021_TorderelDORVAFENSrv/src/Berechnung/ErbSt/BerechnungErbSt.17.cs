@@ -24,7 +24,6 @@ using System.Runtime.InteropServices;
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
-    [GuidAttribute("74D79CAA-6ED0-4BEF-AC85-8A376D235581")]
     public sealed partial class BerechnungErbSt : IBerechnungErbSt
     {
         /// <summary>

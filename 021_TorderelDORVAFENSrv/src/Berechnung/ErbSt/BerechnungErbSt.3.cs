@@ -23,7 +23,6 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
     /// Klasse für die Berechnung der Erbschaftsteuer
     /// </summary>
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
-    [Guid("74D79CAA-6ED0-4BEF-AC85-8A376D235581")]
     public sealed partial class BerechnungErbSt : IBerechnungErbSt
     {
         /// <summary>

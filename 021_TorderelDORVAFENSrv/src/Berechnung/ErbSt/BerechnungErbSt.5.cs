@@ -23,7 +23,6 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
   using System.Runtime.InteropServices;
   using System.Xml.Serialization;
 
-  [Guid("74D79CAA-6ED0-4BEF-AC85-8A376D235581")]
   [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
   public sealed partial class BerechnungErbSt : IBerechnungErbSt
   {
