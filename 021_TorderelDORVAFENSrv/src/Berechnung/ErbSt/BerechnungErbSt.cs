@@ -151,6 +151,15 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 			return erbStWerteKlasse;
 		}
 
+		/// <summary>
+		/// Die Ergebnisse der letzten Berechnung als Schlüssel-Wert-Folge "key;value;"; liest das
+		/// eine Ergebnisobjekt dieser Berechnung, das Start füllt.
+		/// </summary>
+		public string MinimalResultAsMap()
+		{
+			return BerechneteWerteErbSt.MinimalResultAsMap;
+		}
+
 	#region UeberschriftenUndStandardzeilenGenerieren
 
 		/// <summary>

@@ -157,6 +157,15 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Reinwert
         }
 
         /// <summary>
+        /// Die Ergebnisse der letzten Berechnung als Schlüssel-Wert-Folge "key;value;"; liest das
+        /// eine Ergebnisobjekt dieser Berechnung, das Start füllt.
+        /// </summary>
+        public string MinimalResultAsMap()
+        {
+            return BerechneteWerteReinwert.MinimalResultAsMap;
+        }
+
+        /// <summary>
         /// Fasst die Berechnung des Vermögens zusammen
         /// </summary>
         /// <param name="reinwertGegenstaende">Input der Reinwert Gegenstände</param>

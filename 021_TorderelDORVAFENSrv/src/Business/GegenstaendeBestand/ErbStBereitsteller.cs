@@ -21,6 +21,7 @@ using Torderel.DORVAFEN.Srv.Berechnung.ErbSt;
 using Torderel.DORVAFEN.Srv.EFBesAufwendungen;
 using Torderel.DORVAFEN.Srv.EFSonstigeErwerbeErbSt;
 using Torderel.Framework.WorkItemModel;
+using ArtGegenstand = Torderel.DORVAFEN.Basis.Globals.ArtGegenstand;
 
 namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
 {
@@ -140,12 +141,12 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                         // The cast relies on the kind matching the entry's concrete type; a
                         // mismatch throws InvalidCastException, which the catch below handles like
                         // any other failure.
-                        case Globals.ArtGegenstand.Sonstige_Erwerbe:
+                        case ArtGegenstand.ErbSonstigerErwerb:
                             EFSonstigeErwerbeErbStBerechnung.GetErbStDetailsInput(
                                 (EFSonstigeErwerbeErbStDaten)gegenstand, erbStInput);
                             break;
 
-                        case Globals.ArtGegenstand.Besondere_Aufwendungen:
+                        case ArtGegenstand.BesAufwendungen:
                             EFBesAufwendungenBerechnung.GetErbStDetailsInput((EFBesAufwendungenDaten)gegenstand,
                                 erbStInput);
                             break;

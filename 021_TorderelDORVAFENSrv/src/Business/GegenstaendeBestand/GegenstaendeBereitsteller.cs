@@ -52,6 +52,7 @@ using Torderel.DORVAFEN.Srv.EFZahlungsmittel;
 using Torderel.DORVAFEN.Srv.Verfuegungen;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.WorkItemModel;
+using ArtGegenstand = Torderel.DORVAFEN.Basis.Globals.ArtGegenstand;
 
 namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
 {
@@ -138,7 +139,7 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                     // other kind falls to the empty default branch and is ignored.
                     switch (art)
                     {
-                        case Globals.ArtGegenstand.Versicherungen_und_Renten:
+                        case ArtGegenstand.VersicherungenRenten:
                             EFVersicherungenRentenBerechnung.GetPersoenlicheVersicherung(
                                 (EFVersicherungenRentenDaten)gegenstand.Gegenstand, persoenlicheVersicherung, idPerson);
                             break;
@@ -171,8 +172,8 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
             {
                 try
                 {
-                    Globals.ArtGegenstand art = gegenstand.Gegenstand.ArtGegenstand;
-                    if (art == Globals.ArtGegenstand.Lasten)
+                    ArtGegenstand art = gegenstand.Gegenstand.ArtGegenstand;
+                    if (art == ArtGegenstand.Lasten)
                     {
                         EFLastenBerechnung.GetPersoenlicheLasten((EFLastenDaten)gegenstand.Gegenstand,
                             persoenlicheLasten, idPerson);
@@ -207,9 +208,9 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                     {
                         // Every kind except Schulden satisfies this condition, Lasten included, so
                         // a bequest of any asset or burden returns true.
-                        if (gegenstand.Gegenstand.ArtGegenstand != Globals.ArtGegenstand.Schulden
+                        if (gegenstand.Gegenstand.ArtGegenstand != ArtGegenstand.Schuld
                             ||
-                            gegenstand.Gegenstand.ArtGegenstand == Globals.ArtGegenstand.Lasten
+                            gegenstand.Gegenstand.ArtGegenstand == ArtGegenstand.Lasten
                             )
                         {
                             vermaechtnisVorhanden = true;
@@ -274,42 +275,42 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                 {
                     switch (gegenstand.Gegenstand.ArtGegenstand)
                     {
-                        case Globals.ArtGegenstand.Betriebsvermögen:
+                        case ArtGegenstand.Betrieb:
                             EFBetriebsvermoegenBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(
                                     zusammengefassteGegenstaendeInfos, gegenstand.Verfuegung,
                                     (EFBetriebDaten)gegenstand.Gegenstand, currentWorkContext.IdVorgang, idPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Land_und_Forstwirtschaft:
+                        case ArtGegenstand.LandForst:
                             EFLandForstBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(
                                     zusammengefassteGegenstaendeInfos, gegenstand.Verfuegung,
                                     (EFLandForstDaten)gegenstand.Gegenstand, currentWorkContext.IdVorgang, idPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Grundvermoegen:
+                        case ArtGegenstand.Grund:
                             EFGrundvermoegenBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(
                                     zusammengefassteGegenstaendeInfos, gegenstand.Verfuegung,
                                     (EFGrundDaten)gegenstand.Gegenstand, currentWorkContext.IdVorgang, idPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Nichtnotierte_Anteile:
+                        case ArtGegenstand.NiNoAntKapitalGesellschaften:
                             EFNiNoAntBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(zusammengefassteGegenstaendeInfos,
                                     gegenstand.Verfuegung, (EFNiNoAntDaten)gegenstand.Gegenstand,
                                     currentWorkContext.IdVorgang, idPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Beteiligungen___Notierte_Anteile:
+                        case ArtGegenstand.NoAntKapitalGesellschaften:
                             EFNotierteAnteileBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(zusammengefassteGegenstaendeInfos,
                                     gegenstand.Verfuegung, (EFNotierteAnteileDaten)gegenstand.Gegenstand,
                                     currentWorkContext.IdVorgang, idPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Kapitalforderungen:
+                        case ArtGegenstand.Kapitalforderungen:
                             EFKapitalforderungenBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(
                                     zusammengefassteGegenstaendeInfos, gegenstand.Verfuegung,
@@ -317,7 +318,7 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                                     idPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Versicherungen_und_Renten:
+                        case ArtGegenstand.VersicherungenRenten:
                             EFVersicherungenRentenBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(
                                     zusammengefassteGegenstaendeInfos, gegenstand.Verfuegung,
@@ -326,28 +327,28 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                             break;
 
 
-                        case Globals.ArtGegenstand.Zahlungsmittel:
+                        case ArtGegenstand.Zahlungsmittel:
                             EFZahlungsmittelBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(zusammengefassteGegenstaendeInfos,
                                     gegenstand.Verfuegung, (EFZahlungsmittelDaten)gegenstand.Gegenstand,
                                     currentWorkContext.IdVorgang, idPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Edelmetalle:
+                        case ArtGegenstand.Edelmetalle:
                             EFEdelmetalleBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(zusammengefassteGegenstaendeInfos,
                                     gegenstand.Verfuegung, (EFEdelmetalleDaten)gegenstand.Gegenstand,
                                     currentWorkContext.IdVorgang, idPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Hausrat:
+                        case ArtGegenstand.Hausrat:
                             EFHausratBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(zusammengefassteGegenstaendeInfos,
                                     gegenstand.Verfuegung, (EFHausratDaten)gegenstand.Gegenstand,
                                     currentWorkContext.IdVorgang, idPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Rechte:
+                        case ArtGegenstand.Rechte:
                             EFRechteBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(zusammengefassteGegenstaendeInfos,
                                     gegenstand.Verfuegung, (EFRechteDaten)gegenstand.Gegenstand,
@@ -356,28 +357,28 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
 
                         // Debts must be EFSchuldenDatenMitParentInfo, not only EFSchuldenDaten, or
                         // the cast throws; the catch below then stops the whole fill.
-                        case Globals.ArtGegenstand.Schulden:
+                        case ArtGegenstand.Schuld:
                             EFSchuldenBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(zusammengefassteGegenstaendeInfos,
                                     gegenstand.Verfuegung, (EFSchuldenDatenMitParentInfo)gegenstand.Gegenstand,
                                     currentWorkContext.IdVorgang, idPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Wertpapiere:
+                        case ArtGegenstand.SonstigeWertpapiere:
                             EFWertpapiereBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(zusammengefassteGegenstaendeInfos,
                                     gegenstand.Verfuegung, (EFWertpapiereDaten)gegenstand.Gegenstand,
                                     currentWorkContext.IdVorgang, idPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Andere_körperliche_Gegenstände:
+                        case ArtGegenstand.AndKoerperlGegenstaende:
                             EFAndKoerperlGegenstaendeBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(zusammengefassteGegenstaendeInfos,
                                     gegenstand.Verfuegung, (EFAndKoerperlGegenstaendeDaten)gegenstand.Gegenstand,
                                     currentWorkContext.IdVorgang, idPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Lasten:
+                        case ArtGegenstand.Lasten:
                             EFLastenBerechnung
                                 .AddiereRelevanteInfosInZusammengefassteGegenstaende(zusammengefassteGegenstaendeInfos,
                                     gegenstand.Verfuegung, (EFLastenDaten)gegenstand.Gegenstand,

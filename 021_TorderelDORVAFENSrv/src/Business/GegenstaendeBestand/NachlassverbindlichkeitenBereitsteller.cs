@@ -24,6 +24,7 @@ using Torderel.DORVAFEN.Srv.Interface.IData.Nachlass;
 using Torderel.Framework.WorkItemModel;
 
 using JetBrains.Annotations;
+using ArtGegenstand = Torderel.DORVAFEN.Basis.Globals.ArtGegenstand;
 
 namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
 {
@@ -70,7 +71,7 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
         [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]
         internal void GetPersoenlicheAndereVermaechtnisseInput([NotNull] List<IEFCommonData> nachlassverbindlichkeitenListe, [NotNull] IPersoenlicheAndVermaechtnisse persoenlicheAndVermaechtnisse, int idPerson)
         {
-            // Only A800NachlassAndereVermaechtnisse items are used; every other kind falls through
+            // Only Vermaechtnisse items are used; every other kind falls through
             // the switch, so the output collects the contributions of all such bequests for
             // idPerson.
             foreach (var item in nachlassverbindlichkeitenListe)
@@ -79,7 +80,7 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                 {
                     switch (item.ArtGegenstand)
                     {
-                        case Globals.ArtGegenstand.A800NachlassAndereVermaechtnisse:
+                        case ArtGegenstand.Vermaechtnisse:
                             EFAndVermaechtnisseBerechnung.GetPersoenlicheAndVermaechtnisse((EFAndVermaechtnisseDaten)item, persoenlicheAndVermaechtnisse, idPerson);
                             break;
                     }
@@ -104,7 +105,7 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                 {
                     switch (item.ArtGegenstand)
                     {
-                        case Globals.ArtGegenstand.A610NachlassAuflagen:
+                        case ArtGegenstand.Auflagen:
                             EFAuflagenBerechnung.GetPersoenlicheAuflagen((EFAuflagenDaten)item, persoenlicheAuflagen, idPerson);
                             break;
                     }
@@ -141,25 +142,25 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                 {
                     switch (item.ArtGegenstand)
                     {
-                        case Globals.ArtGegenstand.A610NachlassAuflagen:
+                        case ArtGegenstand.Auflagen:
                             EFAuflagenBerechnung.GetPersoenlicheAuflagen((EFAuflagenDaten)item, nachlassverbindlichkeitenInput, workContext.IdPerson);
                             break;
 
-                        case Globals.ArtGegenstand.A170NachlassPflichtteile:
+                        case ArtGegenstand.Pflichtteile:
                             // The input is cast to IPersoenlichePflichtteile; if it does not
                             // implement that interface, the InvalidCastException is caught below
                             // and only this item is lost.
                             EFPflichtteileBerechnung.GetPersoenlichePflichtteile((EFPflichtteileDaten)item, (IPersoenlichePflichtteile)nachlassverbindlichkeitenInput, workContext.IdPerson);
                             break;
 
-                        case Globals.ArtGegenstand.A800NachlassAndereVermaechtnisse:
+                        case ArtGegenstand.Vermaechtnisse:
                             EFAndVermaechtnisseBerechnung.GetPersoenlicheAndVermaechtnisse((EFAndVermaechtnisseDaten)item, nachlassverbindlichkeitenInput, workContext.IdPerson);
                             break;
 
                         // Estate costs and undefined items add nothing to the per-person input and
                         // are passed over.
-                        case Globals.ArtGegenstand.Undefiniert:
-                        case Globals.ArtGegenstand.A300NachlassErbfallkosten:
+                        case ArtGegenstand.Undefined:
+                        case ArtGegenstand.Erbfallkosten:
                             break;
 
                         // Any other kind becomes an exception that the catch below traces, so an

@@ -20,6 +20,7 @@ using Torderel.DORVAFEN.Srv.EFSonstigeErwerbeErbSt;
 using Torderel.DORVAFEN.Srv.EFVersicherungenRenten;
 using Torderel.DORVAFEN.VorgangAllgemein;
 using Torderel.Framework.WorkItemModel;
+using ArtGegenstand = Torderel.DORVAFEN.Basis.Globals.ArtGegenstand;
 
 namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
 {
@@ -47,22 +48,22 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                 {
                     switch (item.ArtGegenstand)
                     {
-                        case Globals.ArtGegenstand.A700PersZuwendBelastVersicherung:
+                        case ArtGegenstand.VersicherungenRenten:
                             EFVersicherungenRentenBerechnung.GetPersoenlicheVersicherung((EFVersicherungenRentenDaten) item, (IPersoenlicheVersicherung) persZuwendBelastInput, workContext.IdPerson);
                             break;
 
-                        case Globals.ArtGegenstand.A260PersZuwendBelastDetailsOrdinary:
+                        case ArtGegenstand.ErbSonstigerErwerb:
                             // This case passes no person id, and it needs the input to implement
                             // IErbStDetailsEinzelerfassungInput; an invalid cast is caught below
                             // and only this item is skipped.
                             EFSonstigeErwerbeErbStBerechnung.GetErbStDetailsInput((EFSonstigeErwerbeErbStDaten) item, (IErbStDetailsEinzelerfassungInput) persZuwendBelastInput);
                             break;
 
-                        case Globals.ArtGegenstand.A270PersBelastBesitz:
+                        case ArtGegenstand.BesAufwendungen:
                             EFBesAufwendungenBerechnung.GetPersZuwendBelastInput((EFBesAufwendungenDaten) item, persZuwendBelastInput, workContext.IdPerson);
                             break;
 
-                        case Globals.ArtGegenstand.Undefiniert:
+                        case ArtGegenstand.Undefined:
                             break;
 
                         default:
