@@ -20,8 +20,8 @@ using Torderel.DORVAFEN.Srv.EFMehrfacheErwerbe;
 
 namespace Torderel.DORVAFEN.Srv.Business.EFMehrfacheErwerbe
 {
-    [Service(typeof(IEFMehrfacheErwerbeBusinessObjects))]
-    public sealed class EFMehrfacheErwerbeBusinessObjects : WorkItem, IEFAuswertungInfoProvider, IEFMehrfacheErwerbeBusinessObjects
+    [Service(typeof(Srv.EFMehrfacheErwerbe.IEFMehrfacheErwerbeBusinessObjects))]
+    public sealed class EFMehrfacheErwerbeBusinessObjects : WorkItem, IEFAuswertungInfoProvider, Srv.EFMehrfacheErwerbe.IEFMehrfacheErwerbeBusinessObjects
     {
         /// <summary>
         /// This object feeds the plan header properties below; it is readonly, so the instance
