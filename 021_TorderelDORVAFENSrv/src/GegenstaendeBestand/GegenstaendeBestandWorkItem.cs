@@ -722,6 +722,87 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
             ////Mehrfacherwerbe einlesen..................... also keine Neue Klasse hier mit dem Ergebnis....sondern eine Input Klasse wird direkt gefüllt
             this.MehrfacherwerbBereitsteller.FillListe(currentWorkContext, erbStInput.MehrfacheErwerbeListe);
         }
+
+        /// <summary>
+        /// Quick gift tax estimate: the case, person and asset values come from the entered
+        /// values instead of a stored case. The table of entered values is returned.
+        /// </summary>
+        public System.Collections.Hashtable FillSchenkStInputAusSchnellrechner(SchenkStInput schenkStInput, int mandantNummer, string mandantName, string wertEingaben, string notiz)
+        {
+            Guard.ArgumentNotNull(schenkStInput, "schenkStInput");
+            var inputHash = WertEingabenToHash(wertEingaben);
+            FillAllgemeineInfosAusWertEingaben(schenkStInput, mandantNummer, mandantName, notiz, inputHash);
+            FillPersonBerechnungsInfoAusWertEingaben(schenkStInput, inputHash);
+            FillGegenstandsInfosAusWertEingaben(schenkStInput, inputHash);
+            return inputHash;
+        }
+
+        /// <summary>
+        /// Quick inheritance tax estimate: case and heir come from the entered values; the estate
+        /// itself goes into the net value input (FillReinwertInputAusVorabrechner).
+        /// </summary>
+        public System.Collections.Hashtable FillErbStInputAusVorabrechner(ErbStInput erbStInput, int mandantNummer, string mandantName, string wertEingaben, string notiz)
+        {
+            Guard.ArgumentNotNull(erbStInput, "erbStInput");
+            var inputHash = WertEingabenToHash(wertEingaben);
+            FillAllgemeineInfosAusWertEingaben(erbStInput, mandantNummer, mandantName, notiz, inputHash);
+            FillPersonBerechnungsInfoAusWertEingaben(erbStInput, inputHash);
+            return inputHash;
+        }
+
+        /// <summary>
+        /// Quick estimate of the net estate value: every value entered under the name of an asset
+        /// or debt slot of the input becomes that slot's amount.
+        /// </summary>
+        public System.Collections.Hashtable FillReinwertInputAusVorabrechner(ReinwertInput reinwertInput, string wertEingaben)
+        {
+            Guard.ArgumentNotNull(reinwertInput, "reinwertInput");
+            var inputHash = WertEingabenToHash(wertEingaben);
+            reinwertInput.VorgangStichtag = DateTime.Now.FromDbString((string)inputHash[Business.EFAuswertungKeys.KEY_STICHTAG]);
+            FillGegenstandsInfosAusWertEingaben(reinwertInput, inputHash);
+            return inputHash;
+        }
+
+        private static System.Collections.Hashtable WertEingabenToHash(string wertEingaben)
+        {
+            var inputHash = new System.Collections.Hashtable();
+            inputHash.AddFromStringKeyGatterValueGatter(wertEingaben);
+            return inputHash;
+        }
+
+        private static void FillAllgemeineInfosAusWertEingaben(Torderel.DORVAFEN.VorgangAllgemein.IPlanfallVorgangAllgemeinDaten input, int mandantNummer, string mandantName, string notiz, System.Collections.Hashtable inputHash)
+        {
+            input.MandantNummer = mandantNummer;
+            input.MandantnameLang = mandantName;
+            input.PlanfallBezeichnung = notiz;
+            input.VorgangStichtag = DateTime.Now.FromDbString((string)inputHash[Business.EFAuswertungKeys.KEY_STICHTAG]);
+        }
+
+        /// <summary>
+        /// Tax class and relationship are entered as the numbers of their enums, the share of the
+        /// estate as numerator and denominator (1/1 when not entered), the birth date as a DB date.
+        /// </summary>
+        private static void FillPersonBerechnungsInfoAusWertEingaben(IPersonBerechnungsInfo input, System.Collections.Hashtable inputHash)
+        {
+            input.StKl = (Steuerklasse)inputHash.GetIntAt(Business.EFAuswertungKeys.KEY_ARTBEZIEHUNG);
+            input.StKlIntern = (SteuerklasseInternFuerPersFb)inputHash.GetIntAt(Business.EFAuswertungKeys.KEY_ARTBEZIEHUNG_INTERN);
+            input.BeziehungZuAnkerperson = (BeziehungZuAnkerperson)inputHash.GetIntAt(Business.EFAuswertungKeys.ERWERBER_BEZIEHUNG);
+            input.ErbquoteZaehler = inputHash.ContainsKey("ErbQuotZaehler") ? inputHash.GetIntAt("ErbQuotZaehler") : 1;
+            input.ErbquoteNenner = inputHash.ContainsKey("ErbQuotNenner") ? inputHash.GetIntAt("ErbQuotNenner") : 1;
+            input.GeburtsdatumErwerber = DateTime.Now.FromDbString((string)inputHash[Business.EFAuswertungKeys.KEY_ERW_GEBDAT]);
+        }
+
+        private static void FillGegenstandsInfosAusWertEingaben(object gegenstandsInfos, System.Collections.Hashtable inputHash)
+        {
+            foreach (var property in gegenstandsInfos.GetType().GetProperties())
+            {
+                var gegenstand = property.PropertyType == typeof(VerteilterGegenstand) ? (VerteilterGegenstand)property.GetValue(gegenstandsInfos, null) : null;
+                if (gegenstand != null && !string.IsNullOrEmpty(gegenstand.Name) && inputHash.ContainsKey(gegenstand.Name))
+                {
+                    gegenstand.Gesamt = inputHash.GetDecimalAt(gegenstand.Name);
+                }
+            }
+        }
         
         /// <summary>
         /// Uses the stored context. It refreshes the persons and the anchor person, then adds one
