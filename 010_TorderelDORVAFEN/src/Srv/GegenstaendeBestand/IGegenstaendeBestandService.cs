@@ -33,12 +33,5 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
         void FillNachlassanalyseInput(NachlassanalyseInput nachlassanalyseInput);
         void FillBelastungsvergleichInput(BelastungsvergleichInput belastungsvergleichInput);
         void FillBeg13abVorgangPlanfallAllgemeinInfo(IPlanfallVorgangAllgemeinDaten vorgangPlanfallAllgemeinInfo);
-        /// <summary>
-        /// The quick estimates fill their inputs from the values the host entered ('#'-separated
-        /// key/value text) instead of a stored case, and return those values as a table.
-        /// </summary>
-        System.Collections.Hashtable FillSchenkStInputAusSchnellrechner(SchenkStInput schenkStInput, int mandantNummer, string mandantName, string wertEingaben, string notiz);
-        System.Collections.Hashtable FillErbStInputAusVorabrechner(ErbStInput erbStInput, int mandantNummer, string mandantName, string wertEingaben, string notiz);
-        System.Collections.Hashtable FillReinwertInputAusVorabrechner(ReinwertInput reinwertInput, string wertEingaben);
     }
 }
