@@ -6,6 +6,7 @@
  */
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
+using Torderel.Framework.ServiceModel;
 using Torderel.Framework.WorkItemModel;
 
 namespace Torderel.DORVAFEN.Srv.Business

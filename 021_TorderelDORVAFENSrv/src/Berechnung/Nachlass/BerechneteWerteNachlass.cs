@@ -15,6 +15,7 @@ using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using Torderel.DORVAFEN.Srv.Data;
+using Torderel.DORVAFEN.Srv.NachErbStdErg.NachlassKomp;
 using Torderel.Framework.Diagnostics;
 
 

@@ -12,6 +12,7 @@ using System;
 using System.Globalization;
 using System.Collections;
 using Torderel.DORVAFEN.Srv.Data;
+using Torderel.DORVAFEN.Srv.NachErbStdErg.PersZuwendBelastKomp;
 using Torderel.Framework.Diagnostics;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.PersZuwendBelast
