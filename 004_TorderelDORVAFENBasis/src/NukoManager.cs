@@ -6,6 +6,7 @@
  * from two role checks combined under the application's default policy.
  */
 using Torderel.Framework;
+using Torderel.Framework.Diagnostics;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
@@ -15,7 +16,6 @@ namespace Torderel.DORVAFEN.Basis
     using System.Threading;
     using Torderel.Framework.Security;
     using Torderel.Framework.Security.Authorization;
-    using Torderel.Framework.Security.DataObjectLocking;
 
     /// <summary>
 	/// Implementierung des NukoManager

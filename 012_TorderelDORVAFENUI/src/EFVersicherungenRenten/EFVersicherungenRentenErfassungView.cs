@@ -10,13 +10,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Torderel.DORVAFEN.Basis.BKM;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.Interface.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.Windows.FrameworkControl.Accessors;
-using Torderel.Framework.Windows.FrameworkControl.Containers;
 using Torderel.Framework.Windows.Forms;
 
 namespace Torderel.DORVAFEN.UI.EFVersicherungenRenten

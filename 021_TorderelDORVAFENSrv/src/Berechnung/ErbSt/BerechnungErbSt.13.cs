@@ -9,14 +9,12 @@
  */
 using System.Runtime.InteropServices;
 using Torderel.Framework.Diagnostics;
-using Torderel.DORVAFEN.Basis.Interface.Geschuetzt;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.Srv.Common;
 using System.Diagnostics.CodeAnalysis;
  
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {
-    [Guid("74D79CAA-6ED0-4BEF-AC85-8A376D235581")]
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     public sealed partial class BerechnungErbSt : IBerechnungErbSt
     {

@@ -11,7 +11,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.Srv.Berechnung.Nachlass;
 using Torderel.DORVAFEN.Srv.Berechnung.Reinwert;
 using Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe;
@@ -149,6 +148,15 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 			// Also reached only after the display step has stored its flag and notes in the same
 			// instance.
 			return erbStWerteKlasse;
+		}
+
+		/// <summary>
+		/// Die Ergebnisse der letzten Berechnung als Schlüssel-Wert-Folge "key;value;"; liest das
+		/// eine Ergebnisobjekt dieser Berechnung, das Start füllt.
+		/// </summary>
+		public string MinimalResultAsMap()
+		{
+			return BerechneteWerteErbSt.MinimalResultAsMap;
 		}
 
 	#region UeberschriftenUndStandardzeilenGenerieren

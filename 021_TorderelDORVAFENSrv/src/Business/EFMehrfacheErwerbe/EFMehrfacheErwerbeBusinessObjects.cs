@@ -17,11 +17,12 @@ using Torderel.Framework.WorkItemModel;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Torderel.DORVAFEN.Srv.EFMehrfacheErwerbe;
+using IEFMehrfacheErwerbeBusinessObjects = Torderel.DORVAFEN.Srv.EFMehrfacheErwerbe.IEFMehrfacheErwerbeBusinessObjects;
 
 namespace Torderel.DORVAFEN.Srv.Business.EFMehrfacheErwerbe
 {
-    [Service(typeof(IEFMehrfacheErwerbeBusinessObjects))]
-    public sealed class EFMehrfacheErwerbeBusinessObjects : WorkItem, IEFAuswertungInfoProvider, IEFMehrfacheErwerbeBusinessObjects
+    [Service(typeof(Srv.EFMehrfacheErwerbe.IEFMehrfacheErwerbeBusinessObjects))]
+    public sealed class EFMehrfacheErwerbeBusinessObjects : WorkItem, IEFAuswertungInfoProvider, Srv.EFMehrfacheErwerbe.IEFMehrfacheErwerbeBusinessObjects
     {
         /// <summary>
         /// This object feeds the plan header properties below; it is readonly, so the instance
