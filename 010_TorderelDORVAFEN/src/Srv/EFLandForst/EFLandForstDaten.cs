@@ -242,10 +242,21 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 			// example from GetAnteilEigentuemerAsString(1, 1).
 			AnteilEigentuemerZaehler = 1;
 			AnteilEigentuemerNenner = 1;
+			schuldenListe = new BindingList<EFLandForstSchuldenZeile>();
 		}
 		#endregion
 
 		#region Public methods
+
+		/// <summary>
+		/// The debt lines of the holding, created once with the record like those of the other
+		/// asset kinds, so every call returns the same list.
+		/// </summary>
+		private readonly BindingList<EFLandForstSchuldenZeile> schuldenListe;
+		public BindingList<EFLandForstSchuldenZeile> GetSchuldenListe()
+		{
+			return schuldenListe;
+		}
 
 		/// <summary>
 		/// Erstellt 1:1 Kopie des EFLandForstDaten
