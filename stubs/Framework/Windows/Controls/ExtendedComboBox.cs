@@ -1,0 +1,235 @@
+// Stand-in for the framework's extended controls (Torderel.Framework.Windows.Controls): the choice
+// field of the entry screens. It wraps a WinForms ComboBox (InnerControl) with a caption. Its items
+// come from DataSource, or, when the view sets none, from the data element of the property its
+// SelectedValue is bound to, read through the owner work item's data element manager.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Torderel.Framework.Windows.Controls
+{
+    /// <summary>A captioned combo box.</summary>
+    public class ExtendedComboBox : CaptionedControl
+    {
+        /// <summary>Whether the text part can be edited.</summary>
+        public enum ExtendedComboBoxStyle
+        {
+            DropDown,
+            DropDownList
+        }
+
+        private readonly ComboBox inner = new ComboBox();
+        private ExtendedComboBoxStyle dropDownStyle = ExtendedComboBoxStyle.DropDown;
+        private bool valueListFromBinding;
+        private object pendingValue;
+        private bool hasPendingValue;
+        private string nullValueText;
+
+        public ExtendedComboBox()
+        {
+            inner.SelectedIndexChanged += (s, e) => OnSelectedItemChanged(e);
+            inner.SelectedValueChanged += (s, e) => OnSelectedValueChanged(e);
+            inner.DrawItem += InnerDrawItem;
+            AddEditControl(inner);
+            DataBindings.CollectionChanged += (s, e) => FillFromBinding();
+            Size = new Size(150, inner.PreferredHeight);
+        }
+
+        /// <summary>Raised when another item is selected.</summary>
+        public event EventHandler SelectedItemChanged;
+
+        /// <summary>Raised when SelectedValue changes (also drives the SelectedValue binding).</summary>
+        public event EventHandler SelectedValueChanged;
+
+        /// <summary>The ComboBox the field wraps.</summary>
+        [Browsable(false)]
+        public ComboBox InnerControl
+        {
+            get { return inner; }
+        }
+
+        protected override Control EditControl
+        {
+            get { return inner; }
+        }
+
+        [DefaultValue(ExtendedComboBoxStyle.DropDown)]
+        public ExtendedComboBoxStyle DropDownStyle
+        {
+            get { return dropDownStyle; }
+            set
+            {
+                dropDownStyle = value;
+                inner.DropDownStyle = value == ExtendedComboBoxStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+            }
+        }
+
+        [AttributeProvider(typeof(IListSource))]
+        public object DataSource
+        {
+            get { return inner.DataSource; }
+            set
+            {
+                valueListFromBinding = false;
+                inner.DataSource = value;
+                ApplyPendingValue();
+            }
+        }
+
+        public string DisplayMember
+        {
+            get { return inner.DisplayMember; }
+            set { inner.DisplayMember = value; }
+        }
+
+        public string ValueMember
+        {
+            get { return inner.ValueMember; }
+            set { inner.ValueMember = value; }
+        }
+
+        [Bindable(true)]
+        [Browsable(false)]
+        public object SelectedValue
+        {
+            get { return inner.DataSource == null ? inner.SelectedItem : inner.SelectedValue; }
+            set
+            {
+                if (inner.DataSource == null && inner.Items.Count == 0)
+                {
+                    // No items yet: the value is selected once they arrive.
+                    pendingValue = value;
+                    hasPendingValue = true;
+                    return;
+                }
+
+                SelectValue(value);
+            }
+        }
+
+        [Browsable(false)]
+        public int SelectedIndex
+        {
+            get { return inner.SelectedIndex; }
+            set { inner.SelectedIndex = value; }
+        }
+
+        [Browsable(false)]
+        public ComboBox.ObjectCollection Items
+        {
+            get { return inner.Items; }
+        }
+
+        public int MaxLength
+        {
+            get { return inner.MaxLength; }
+            set { inner.MaxLength = value; }
+        }
+
+        /// <summary>The text shown while no item is selected.</summary>
+        public string NullValueText
+        {
+            get { return nullValueText; }
+            set
+            {
+                nullValueText = value;
+                inner.DrawMode = string.IsNullOrEmpty(value) ? DrawMode.Normal : DrawMode.OwnerDrawFixed;
+            }
+        }
+
+        public override string Text
+        {
+            get { return inner.Text; }
+            set { inner.Text = value; }
+        }
+
+        protected virtual void OnSelectedItemChanged(EventArgs e)
+        {
+            SelectedItemChanged?.Invoke(this, e);
+        }
+
+        protected virtual void OnSelectedValueChanged(EventArgs e)
+        {
+            SelectedValueChanged?.Invoke(this, e);
+        }
+
+        protected override void OnOwnerWorkItemChanged()
+        {
+            FillFromBinding();
+        }
+
+        private void FillFromBinding()
+        {
+            if (inner.DataSource != null && !valueListFromBinding)
+            {
+                return;
+            }
+
+            IList<ValueItem> items = ReadDataelementValues("SelectedValue", 0);
+            if (items.Count == 0)
+            {
+                return;
+            }
+
+            object current = SelectedValue;
+            bool hadValue = inner.DataSource != null;
+            var list = new List<ValueItem>(items);
+            if (!string.IsNullOrEmpty(nullValueText) && !list.Exists(i => i.Value == null))
+            {
+                list.Insert(0, new ValueItem(null, nullValueText));
+            }
+
+            inner.DisplayMember = "Text";
+            inner.ValueMember = "Value";
+            inner.DataSource = list;
+            valueListFromBinding = true;
+            if (hadValue && !hasPendingValue)
+            {
+                SelectValue(current);
+            }
+
+            ApplyPendingValue();
+        }
+
+        private void ApplyPendingValue()
+        {
+            if (hasPendingValue && inner.DataSource != null)
+            {
+                hasPendingValue = false;
+                SelectValue(pendingValue);
+            }
+        }
+
+        private void SelectValue(object value)
+        {
+            if (value == null || value == DBNull.Value)
+            {
+                inner.SelectedIndex = -1;
+                return;
+            }
+
+            if (inner.DataSource == null)
+            {
+                inner.SelectedIndex = inner.Items.IndexOf(value);
+                return;
+            }
+
+            inner.SelectedValue = value;
+        }
+
+        private void InnerDrawItem(object sender, DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            string text = e.Index >= 0 ? inner.GetItemText(inner.Items[e.Index]) : nullValueText;
+            TextRenderer.DrawText(e.Graphics, text, e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+            e.DrawFocusRectangle();
+        }
+    }
+
+    /// <summary>A plain combo box used as a cell editor in grids.</summary>
+    public class ExtendedGridComboBox : ComboBox
+    {
+    }
+}
