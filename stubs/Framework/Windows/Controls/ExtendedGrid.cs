@@ -181,7 +181,7 @@ namespace Torderel.Framework.Windows.Controls
 
         public bool PrintTorderelIcon { get; set; }
 
-        /// <summary>Whether the user changed the column layout since the settings were loaded.</summary>
+        /// <summary>Whether the layout differs from the saved settings (kept as set; LoadSettings clears it).</summary>
         public bool GridSettingsChanged { get; set; }
 
         /// <summary>The layout the grid starts with when no settings were saved.</summary>
@@ -444,7 +444,7 @@ namespace Torderel.Framework.Windows.Controls
                 throw new ArgumentNullException("grid");
             }
 
-            var settings = new GridSettings();
+            var settings = new GridSettings { IsDirty = true };
             foreach (GridColumn column in grid.columns.Where(c => !c.ExcludeFromSettingsDialog))
             {
                 settings.Columns.Add(new GridColumnSettings

@@ -5,6 +5,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.Xml.Serialization;
+using Torderel.Framework.SettingsModel;
 
 namespace Torderel.Framework.Windows.Controls
 {
@@ -221,7 +223,7 @@ namespace Torderel.Framework.Windows.Controls
 
     /// <summary>The layout of a grid's columns, as the settings manager stores it.</summary>
     [Serializable]
-    public class GridSettings
+    public class GridSettings : ISettings
     {
         public GridSettings()
         {
@@ -229,6 +231,15 @@ namespace Torderel.Framework.Windows.Controls
         }
 
         public List<GridColumnSettings> Columns { get; set; }
+
+        /// <summary>Whether the layout changed since it was read or written.</summary>
+        [XmlIgnore]
+        public bool IsDirty { get; set; }
+
+        /// <summary>The layout is complete as it stands; nothing to prepare.</summary>
+        public void PrepareSaving()
+        {
+        }
     }
 
     /// <summary>The layout of one column.</summary>
