@@ -31,6 +31,9 @@ namespace Torderel.Framework.Windows.Controls
         private readonly Dictionary<string, ContextMenuStrip> contextMenus = new Dictionary<string, ContextMenuStrip>();
         private bool showNoDataPrompt;
         private int quiet;
+        private bool raising;
+        private List<object> lastSelection = new List<object>();
+        private object lastCurrent;
         private string noDataPrompt;
 
         public ExtendedGrid()
@@ -708,26 +711,22 @@ namespace Torderel.Framework.Windows.Controls
         }
 
         /// <summary>
-        /// Runs a rebuild of the rows without the selection events it causes on the way; one pair is
-        /// raised afterwards when the selected objects differ from those before.
+        /// Runs a change of the rows or of the selection without the selection events it causes on
+        /// the way; the events are raised once afterwards when the selected objects differ.
         /// </summary>
-        private void Quietly(Action rebuild)
+        private void Quietly(Action change)
         {
-            List<object> before = SelectedItems();
             quiet++;
             try
             {
-                rebuild();
+                change();
             }
             finally
             {
                 quiet--;
             }
 
-            if (quiet == 0 && !before.SequenceEqual(SelectedItems()))
-            {
-                ViewSelectionChanged(this, EventArgs.Empty);
-            }
+            ViewSelectionChanged(this, EventArgs.Empty);
         }
 
         private List<object> SelectedItems()
@@ -735,15 +734,62 @@ namespace Torderel.Framework.Windows.Controls
             return view.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index).Select(r => r.DataBoundItem).ToList();
         }
 
+        /// <summary>
+        /// A new selection first goes to the SelectionChanging handlers; if one cancels, the old
+        /// selection comes back and SelectionChanged is not raised. Changes the handlers make
+        /// themselves raise no events of their own.
+        /// </summary>
         private void ViewSelectionChanged(object sender, EventArgs e)
         {
-            if (quiet > 0)
+            if (quiet > 0 || raising || SelectedItems().SequenceEqual(lastSelection))
             {
                 return;
             }
 
-            SelectionChanging?.Invoke(this, new SelectionChangingEventArgs());
-            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(Selection));
+            raising = true;
+            try
+            {
+                var changing = new SelectionChangingEventArgs(Selection);
+                SelectionChanging?.Invoke(this, changing);
+                if (changing.Cancel)
+                {
+                    RestoreSelection();
+                    return;
+                }
+
+                lastSelection = SelectedItems();
+                SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(Selection));
+                lastSelection = SelectedItems();
+                lastCurrent = view.CurrentRow == null ? null : view.CurrentRow.DataBoundItem;
+            }
+            finally
+            {
+                raising = false;
+            }
+        }
+
+        private void RestoreSelection()
+        {
+            quiet++;
+            try
+            {
+                DataGridViewRow current = view.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ReferenceEquals(r.DataBoundItem, lastCurrent));
+                DataGridViewCell cell = current == null ? null : current.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                if (cell != null)
+                {
+                    view.CurrentCell = cell;
+                }
+
+                view.ClearSelection();
+                foreach (DataGridViewRow row in view.Rows)
+                {
+                    row.Selected = lastSelection.Any(item => ReferenceEquals(item, row.DataBoundItem));
+                }
+            }
+            finally
+            {
+                quiet--;
+            }
         }
 
         private void ViewPaint(object sender, PaintEventArgs e)

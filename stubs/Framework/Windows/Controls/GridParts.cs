@@ -205,9 +205,16 @@ namespace Torderel.Framework.Windows.Controls
         public IList<GridRow> Rows { get; private set; }
     }
 
-    /// <summary>Raised when the grid's selection is about to change.</summary>
-    public class SelectionChangingEventArgs : EventArgs
+    /// <summary>Raised when the grid's selection is about to change; Cancel keeps the old selection.</summary>
+    public class SelectionChangingEventArgs : CancelEventArgs
     {
+        public SelectionChangingEventArgs(GridSelection newSelection)
+        {
+            NewSelection = newSelection;
+        }
+
+        /// <summary>The selection the grid is about to take.</summary>
+        public GridSelection NewSelection { get; private set; }
     }
 
     /// <summary>Raised when the grid's selection has changed.</summary>
