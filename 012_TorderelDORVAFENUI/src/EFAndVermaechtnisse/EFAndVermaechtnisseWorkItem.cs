@@ -30,7 +30,7 @@ using Torderel.Framework.WorkItemModel;
 namespace Torderel.DORVAFEN.UI.EFAndVermaechtnisse
 {
     [SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses")]
-    [WorkItem("DORVAFEN.Workflow.EFVersicherungenRenten")]
+    [WorkItem("DORVAFEN.Workflow.EFAndVermaechtnisse")]
     [UsedImplicitly]
     internal sealed class EFAndVermaechtnisseWorkItem : EFBasisWorkItem, IEFAllgemeinHandler
     {
