@@ -24,6 +24,14 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
 	/// </summary>
 	public sealed class EFAndKoerperlGegenstaendeErfassungController : DORVAFENEinzelerfassungController, IEFCommonData
 	{
+		/// <summary>
+		/// Art des Gegenstandes des gebundenen Datensatzes.
+		/// </summary>
+		public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+		{
+			get { return this.MaskenDaten.ArtGegenstand; }
+		}
+
         #region P R I V A T E   F I E L D S
         /// <summary>
         /// Filled on the first read of ValidationService and reused after that; null until then.

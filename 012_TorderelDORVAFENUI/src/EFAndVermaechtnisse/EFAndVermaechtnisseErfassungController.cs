@@ -25,6 +25,14 @@ namespace Torderel.DORVAFEN.UI.EFAndVermaechtnisse
     public sealed class EFAndVermaechtnisseErfassungController : DORVAFENEinzelerfassungController, IEFAndVermaechtnisseErfassungMaskenDaten
     {
         /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
+        /// <summary>
         /// Resolved from WorkItem.Services on the first access of ValidationService and reused
         /// afterwards.
         /// </summary>

@@ -20,6 +20,14 @@ namespace Torderel.DORVAFEN.UI.EFAnfangsvermoegen
 
 	public sealed class EFAnfangsvermoegenErfassungController : DORVAFENEinzelerfassungController, IEFCommonData, IEFAnfangsvermoegenErfassungController
 	{
+		/// <summary>
+		/// Art des Gegenstandes des gebundenen Datensatzes.
+		/// </summary>
+		public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+		{
+			get { return this.MaskenDaten.ArtGegenstand; }
+		}
+
 		private IEFAnfangsvermoegenValidation validationService;
 
 		/// <summary>

@@ -45,6 +45,14 @@ namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
 	/// </summary>
 	public sealed class EFBesAufwendungenErfassungController : DORVAFENEinzelerfassungController, IEFCommonData, IEFBesAufwendungenErfassungController
 	{
+		/// <summary>
+		/// Art des Gegenstandes des gebundenen Datensatzes.
+		/// </summary>
+		public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+		{
+			get { return this.MaskenDaten.ArtGegenstand; }
+		}
+
 		#region Methods and Operators
 
 		/// <summary>

@@ -20,6 +20,14 @@ namespace Torderel.DORVAFEN.UI.EFEdelmetalle
 	/// </summary>
 	public sealed class EFEdelmetalleErfassungController : DORVAFENEinzelerfassungController, IEFCommonData
 	{
+		/// <summary>
+		/// Art des Gegenstandes des gebundenen Datensatzes.
+		/// </summary>
+		public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+		{
+			get { return this.MaskenDaten.ArtGegenstand; }
+		}
+
 
         #region Properties 
         /// <summary>

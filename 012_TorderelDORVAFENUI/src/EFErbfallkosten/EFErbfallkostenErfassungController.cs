@@ -17,6 +17,14 @@ namespace Torderel.DORVAFEN.UI.EFErbfallkosten {
     /// </summary>
     public sealed class EFErbfallkostenErfassungController : DORVAFENEinzelerfassungController, IEFCommonData, IEFErbfallkostenErfassungController {
         /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
+        /// <summary>
         /// Cached validation service, resolved on first use by ValidationService.
         /// </summary>
         private IEFErbfallkostenValidation validationService;

@@ -24,6 +24,14 @@ namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten
         IEFGegenlVerbindlichkeitenErfassungMaskenDaten, IEFCommonData
     {
         /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
+        /// <summary>
         /// Stays null until ValidationService is first read.
         /// </summary>
         private IEFGegenlVerbindlichkeitenValidation validationService;

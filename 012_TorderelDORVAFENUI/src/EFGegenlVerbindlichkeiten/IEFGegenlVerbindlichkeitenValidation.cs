@@ -2,7 +2,6 @@
  * Contract of the validation service for counter-performance and liability entries: the check of the whole record and the
  * error texts of its fields that the entry controller and the work item ask for.
  */
-using System;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFGegenlVerbindlichkeiten;
 

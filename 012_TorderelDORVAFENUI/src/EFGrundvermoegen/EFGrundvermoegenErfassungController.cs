@@ -28,6 +28,14 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
     /// </summary>
     public sealed class EFGrundvermoegenErfassungController : DORVAFENEinzelerfassungController, IEFGrundvermoegenErfassungMaskenDaten
     {
+        /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
         #region Variablen und Properties        
 
         /// <summary>

@@ -19,6 +19,14 @@ namespace Torderel.DORVAFEN.UI.EFHausrat
 
     public sealed class EFHausratErfassungController : DORVAFENEinzelerfassungController, IEFCommonData
     {
+        /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
         private IEFHausratValidation validationService;
 
         public IEFHausratErfassungMaskenDaten MaskenDaten

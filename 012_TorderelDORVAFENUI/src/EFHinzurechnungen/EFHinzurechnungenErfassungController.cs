@@ -25,6 +25,14 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
     public sealed class EFHinzurechnungenErfassungController : DORVAFENEinzelerfassungController, IEFCommonData, IEFHinzurechnungenErfassungController
     {
         /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
+        /// <summary>
         /// Both services are cached after the first lookup through their properties.
         /// </summary>
         private IEFHinzurechnungenValidation validationService;

@@ -24,6 +24,14 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
    /// </summary>
    public sealed partial class EFKapitalforderungenErfassungController : DORVAFENEinzelerfassungController, IEFKapitalforderungenErfassungMaskenDaten
    {
+     /// <summary>
+     /// Art des Gegenstandes des gebundenen Datensatzes.
+     /// </summary>
+     public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+     {
+       get { return this.MaskenDaten.ArtGegenstand; }
+     }
+
       //--------------------------------------------------------------------
       // Membervariablen
       private IEFKapitalforderungenValidation validationService;
@@ -38,7 +46,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
          // Returns null when the key is empty or holds another type, and then every delegating
          // property throws NullReferenceException; the parent must have stored the entry before
          // the screen binds.
-         get { return ((WorkItem)WorkItem).Parent.State[StateParams.EFKapitalforderungenErfassungMaskenDaten] as IEFKapitalforderungenErfassungMaskenDaten; }
+         get { return ((WorkItem)WorkItem).Parent.State[Globals.StateKeys.EFKapitalforderungenErfassungMaskenDaten] as IEFKapitalforderungenErfassungMaskenDaten; }
       }
 
       /// <summary>

@@ -31,7 +31,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
       /// Ereignis für den initialen Start einer Tasks
       /// z.B. aus Wiedervorlage
       /// </summary>
-      [EventPublication(EventTopicNames.StartEinzelerfassung, PublicationScope.Global)]
+      [EventPublication(Globals.EventTopics.StartEinzelerfassung, PublicationScope.Global)]
       public event EventHandler<EFWorkContextEventArgs> StarteTask;
 
       /// <summary>
@@ -39,7 +39,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
       /// removed; neither argument is read.
       /// </summary>
       [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]
-      [EventSubscription(EventTopicNames.GegenstandNeu, ThreadOption.UserInterface)]
+      [EventSubscription(Globals.EventTopics.GegenstandNeu, ThreadOption.UserInterface)]
       public void OnGegenstandNeu(object sender, EventArgs e)
       {
          try
@@ -64,7 +64,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
       /// Ereignis für die Veränderung des aktuell in der Einzelerfassung
       ///  angezeigten Gegenstand
       /// </summary>
-      [EventPublication(EventTopicNames.GegenstandSelektieren, PublicationScope.Global)]
+      [EventPublication(Globals.EventTopics.GegenstandSelektieren, PublicationScope.Global)]
       public event EventHandler<DataEventArgs<IEFCommonData>> GegenstandSelektieren;
 
       /// <summary>
@@ -81,7 +81,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
       }
 
       [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]
-      [EventSubscription(EventTopicNames.GegenstandBearbeiten, ThreadOption.UserInterface)]
+      [EventSubscription(Globals.EventTopics.GegenstandBearbeiten, ThreadOption.UserInterface)]
       public void OnGegenstandBearbeiten(object sender, DataEventArgs<IEFCommonData> e)
       {
          try
@@ -89,7 +89,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
             // The State entry is replaced before the refresh events go out, because the entry
             // controller reads its MaskenDaten from State on every property access; a null e
             // throws here and ends up in the catch block.
-            State[StateParams.EFKapitalforderungenErfassungMaskenDaten] = e.Data;
+            State[Globals.StateKeys.EFKapitalforderungenErfassungMaskenDaten] = e.Data;
 
             FireRefreshEinzelerfassungMaskenDaten();
 
@@ -102,7 +102,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
       }
 
       [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]
-      [EventSubscription(EventTopicNames.GegenstandDuplizieren, ThreadOption.UserInterface)]
+      [EventSubscription(Globals.EventTopics.GegenstandDuplizieren, ThreadOption.UserInterface)]
       public void OnGegenstandDuplizieren(object sender, DataEventArgs<IEFCommonData> e)
       {
          try
@@ -134,7 +134,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
       }
 
       [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]
-      [EventSubscription(EventTopicNames.GegenstandLoeschen, ThreadOption.UserInterface)]
+      [EventSubscription(Globals.EventTopics.GegenstandLoeschen, ThreadOption.UserInterface)]
       public void OnGegenstandLoeschen(object sender, DataEventArgs<GegenstandLoeschenEventArgs> e)
       {
          try
@@ -182,7 +182,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
          }
       }
 
-      [EventPublication(EventTopicNames.RefreshEinzelerfassungMaskenDaten, PublicationScope.Global)]
+      [EventPublication(Globals.EventTopics.RefreshEinzelerfassungMaskenDaten, PublicationScope.Global)]
       public event EventHandler RefreshMaskenDaten;
 
       /// <summary>
@@ -196,7 +196,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
          }
       }
 
-      [EventPublication(EventTopicNames.RefreshBindingLists, PublicationScope.Global)]
+      [EventPublication(Globals.EventTopics.RefreshBindingLists, PublicationScope.Global)]
       public event EventHandler RefreshBindingLists;
 
       /// <summary>
@@ -211,7 +211,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
       }
 
       [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]
-      [EventSubscription(EventTopicNames.GegenstandSpeichern, ThreadOption.UserInterface)]
+      [EventSubscription(Globals.EventTopics.GegenstandSpeichern, ThreadOption.UserInterface)]
       public void OnGegenstandSpeichern(object sender, DataEventArgs<IEFCommonData> e)
       {
          try

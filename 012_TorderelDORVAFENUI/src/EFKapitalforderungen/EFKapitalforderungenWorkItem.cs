@@ -90,7 +90,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
       /// startContext must not be null; StartContext and DORVAFENTask are set before Run() because
       /// OnRunStarted and LoadData read them once the run starts.
       /// </summary>
-      public void Run(WorkContextKeys startContext, Globals.DORVAFENDialogTask task)
+      public void Run(WorkContextKeys startContext, DORVAFENDialogTask task)
       {
          Guard.ArgumentNotNull(startContext, "startContext");
 
@@ -146,7 +146,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
          TheObjects.Gegenstaende.Clear();
 
          // Gegenstände laden
-         BindingList<object> gegenstandsListe = dataHandler.FillGegenstandsListe(StartContext);
+         BindingList<object> gegenstandsListe = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.Einzelerfassung);
 
          EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
 
@@ -161,10 +161,10 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
 
          // ShowEFDialogKapitalforderungen reads the wrapper back from this key and hands it to the
          // dialog.
-         State[StateParams.EFKapitalforderungenListeMaskenDaten] = EFAllgemeinListenHuelle;
+         State[Globals.StateKeys.EFKapitalforderungenListeMaskenDaten] = EFAllgemeinListenHuelle;
 
          // Einen leeren Gegenstand im State speichern.
-         State[StateParams.EFLeererGegenstand] = dataHandler.LeererGegenstand();
+         State[Globals.StateKeys.EFLeererGegenstand] = dataHandler.LeererGegenstand();
       }
 
       /// <summary>
@@ -179,12 +179,12 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
          EFAllgemeinWorkItem efallgemeinWorkItem = WorkItems.AddNew<EFAllgemeinWorkItem>("DORVAFEN.Workflow.EFAllgemein");
 
          // Vorbelegen mit Defaultwerten
-         State[StateParams.EFKapitalforderungenErfassungMaskenDaten] = new EFKapitalforderungenDaten();
+         State[Globals.StateKeys.EFKapitalforderungenErfassungMaskenDaten] = new EFKapitalforderungenDaten();
 
          // Form anzeigen und Daten einsammeln
-         IEFAllgemeinMaskenDaten maskenDaten = State[StateParams.EFKapitalforderungenListeMaskenDaten] as IEFAllgemeinMaskenDaten;
+         IEFAllgemeinMaskenDaten maskenDaten = State[Globals.StateKeys.EFKapitalforderungenListeMaskenDaten] as IEFAllgemeinMaskenDaten;
 
-         efallgemeinWorkItem.LadeEinzelerfassung(maskenDaten, EFArtenDefinitionen.EFKapitalforderungen_GegenstandsArtBezeichnung, EFViewTypeDefinitions.EFKapitalforderungenErfassungView, "");
+         efallgemeinWorkItem.LadeEinzelerfassung(maskenDaten, Globals.DialogTitle.EFKapitalforderungen, Globals.TypeCatalogKeys.EFKapitalforderungenErfassungView, "");
 
          // The work item terminates as soon as LadeEinzelerfassung returns.
          Terminate();

@@ -23,6 +23,14 @@ namespace Torderel.DORVAFEN.UI.EFKostenGebuehren
         IEFKostenGebuehrenErfassungMaskenDaten,
         IEFCommonData
     {
+        /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
         #region Felder und Properties
 
         private IEFKostenGebuehrenValidation validationService;

@@ -2,7 +2,6 @@
  * Contract of the validation service for gift costs and fees entries: the check of the whole record and the
  * error texts of its fields that the entry controller and the work item ask for.
  */
-using System;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFKostenGebuehren;
 

@@ -21,6 +21,14 @@ namespace Torderel.DORVAFEN.UI.EFLasten
     /// </summary>
     public sealed class EFLastenErfassungController : DORVAFENEinzelerfassungController, IEFLastenErfassungMaskenDaten, IEFCommonData
     {
+        /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
         #region Public Properties
 
         /// <summary>

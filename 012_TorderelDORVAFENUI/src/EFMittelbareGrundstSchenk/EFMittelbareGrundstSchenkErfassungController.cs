@@ -24,6 +24,14 @@ namespace Torderel.DORVAFEN.UI.EFMittelbareGrundstSchenk
     public sealed class EFMittelbareGrundstSchenkErfassungController : DORVAFENEinzelerfassungController, IEFMittelbareGrundstSchenkErfassungMaskenDaten, IEFCommonData
     {
         /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
+        /// <summary>
         /// Backing cache for ValidationService; it stays null until the property is first read.
         /// </summary>
         private IEFMittelbareGrundstSchenkValidation validationService;

@@ -24,6 +24,14 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
   /// </summary>
   public sealed class EFNotierteAnteileErfassungController : DORVAFENEinzelerfassungController, IEFNotierteAnteileErfassungMaskenDaten, IEFCommonData
   {
+    /// <summary>
+    /// Art des Gegenstandes des gebundenen Datensatzes.
+    /// </summary>
+    public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+    {
+      get { return this.MaskenDaten.ArtGegenstand; }
+    }
+
     #region Internal Services/Classes
 
     /// <summary>

@@ -232,7 +232,7 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
 			// Clears the business object list so repeated loads do not duplicate items.
 			TheObjects.Gegenstaende.Clear();
 
-			BindingList<IEFCommonData> gegenstaende =
+			BindingList<object> gegenstaende =
 				dataHandler.FillGegenstandsListe(StartContext,
 					Lesezweck.EINZELERFASSUNG);
 

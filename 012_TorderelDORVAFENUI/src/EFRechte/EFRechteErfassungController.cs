@@ -19,6 +19,14 @@ namespace Torderel.DORVAFEN.UI.EFRechte
 {
     public sealed class EFRechteErfassungController : DORVAFENEinzelerfassungController, IEFCommonData
     {
+        /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
         private IEFRechteValidation validationService;
 
         /// <summary>

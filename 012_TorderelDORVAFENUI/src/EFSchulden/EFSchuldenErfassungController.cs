@@ -17,6 +17,14 @@ namespace Torderel.DORVAFEN.UI.EFSchulden
 
    public sealed class EFSchuldenErfassungController : DORVAFENEinzelerfassungController, IEFSchuldenErfassungMaskenDaten
    {
+     /// <summary>
+     /// Art des Gegenstandes des gebundenen Datensatzes.
+     /// </summary>
+     public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+     {
+       get { return this.MaskenDaten.ArtGegenstand; }
+     }
+
       #region Service
 
       private IEFSchuldenValidation validationService;
@@ -41,7 +49,7 @@ namespace Torderel.DORVAFEN.UI.EFSchulden
          // Looked up again on every access, so the properties follow the parent state when it
          // switches to another record. The entry must hold an IEFSchuldenErfassungMaskenDaten
          // before any property is used.
-         get { return this.WorkItem.Parent.State[AppStateIds.EFSchuldenErfassungMaskenDaten] as IEFSchuldenErfassungMaskenDaten; }
+         get { return this.WorkItem.Parent.State[Globals.StateKeys.EFSchuldenErfassungMaskenDaten] as IEFSchuldenErfassungMaskenDaten; }
       }
 
 

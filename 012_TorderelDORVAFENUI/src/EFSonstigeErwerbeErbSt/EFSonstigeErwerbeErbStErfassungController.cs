@@ -16,6 +16,14 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
 {
     public sealed class EFSonstigeErwerbeErbStErfassungController : DORVAFENEinzelerfassungController, IEFSonstigeErwerbeErbStErfassungMaskenDaten, IEFCommonData
     {
+        /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
         private IEFSonstigeErwerbeErbStValidation validationService;
 
         #region Konstruktoren

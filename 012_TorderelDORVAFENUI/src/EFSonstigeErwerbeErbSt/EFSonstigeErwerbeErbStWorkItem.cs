@@ -166,9 +166,9 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
             this.EFAllgemeinListenHuelle.GegenstandsListe.Add(tmp);
          }
 
-         this.State[AppStateIds.EFSonstigeErwerbeErbStListeMaskenDaten] = this.EFAllgemeinListenHuelle;
+         this.State[Globals.StateKeys.EFSonstigeErwerbeErbStListeMaskenDaten] = this.EFAllgemeinListenHuelle;
          // Stores the handler's empty item for views that need a blank template.
-         this.State[AppStateIds.EFLeererGegenstand] = this.dataHandler.LeererGegenstand();
+         this.State[Globals.StateKeys.EFLeererGegenstand] = this.dataHandler.LeererGegenstand();
       }
       #endregion Start
 
@@ -177,19 +177,19 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
          // Creates the general single-entry work item as a child, then passes it the list, the
          // caption and the entry view id.
          EFAllgemeinWorkItem workitemEFAllgemein =
-            this.WorkItems.AddNew<EFAllgemeinWorkItem>(WorkItemId.EFAllgemein);
+            this.WorkItems.AddNew<EFAllgemeinWorkItem>(Globals.WorkItemKeys.EFAllgemein);
 
          // Seeds the entry state with a blank record, so the entry view has data before any item
          // is selected.
-         this.State[AppStateIds.EFSonstigeErwerbeErbStErfassungMaskenDaten] = new EFSonstigeErwerbeErbStDaten();
+         this.State[Globals.StateKeys.EFSonstigeErwerbeErbStErfassungMaskenDaten] = new EFSonstigeErwerbeErbStDaten();
 
          // The as-cast yields null if the state entry is missing or is not a list wrapper.
-         IEFAllgemeinMaskenDaten listenDaten = this.State[AppStateIds.EFSonstigeErwerbeErbStListeMaskenDaten] as IEFAllgemeinMaskenDaten;
+         IEFAllgemeinMaskenDaten listenDaten = this.State[Globals.StateKeys.EFSonstigeErwerbeErbStListeMaskenDaten] as IEFAllgemeinMaskenDaten;
 
          workitemEFAllgemein.LadeEinzelerfassung(
             listenDaten,
             "Sonstige Erwerbe (außer begünstigte Nießbrauchsrechte an Personengesellschaften)",
-            ViewId.EFSonstigeErwerbeErbStErfassungView,
+            Globals.TypeCatalogKeys.EFSonstigeErwerbeErbStErfassungView,
             String.Empty);
 
          // This work item terminates right after handing over the entry screen.
@@ -267,7 +267,7 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
          }
          catch (Exception ex)
          {
-            DORVAFENExceptionHandler.TraceAndShowException(ex, TraceCategory.DORVAFENWorkflow);
+            DORVAFENExceptionHandler.TraceAndShowException(ex, Globals.TraceCategories.Workflow);
          }
       }
 
@@ -301,13 +301,13 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
          {
             // The selected record becomes the entry state. The mask data is refreshed before the
             // binding lists so that the controllers read the new record.
-            this.State[AppStateIds.EFSonstigeErwerbeErbStErfassungMaskenDaten] = e.Data;
+            this.State[Globals.StateKeys.EFSonstigeErwerbeErbStErfassungMaskenDaten] = e.Data;
             this.FireRefreshEinzelerfassungMaskenDaten();
             this.FireRefreshBindingLists();
          }
          catch (Exception ex)
          {
-            DORVAFENExceptionHandler.TraceAndShowException(ex, TraceCategory.DORVAFENWorkflow);
+            DORVAFENExceptionHandler.TraceAndShowException(ex, Globals.TraceCategories.Workflow);
          }
       }
 
@@ -341,7 +341,7 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
          }
          catch (Exception ex)
          {
-            DORVAFENExceptionHandler.TraceAndShowException(ex, TraceCategory.DORVAFENWorkflow);
+            DORVAFENExceptionHandler.TraceAndShowException(ex, Globals.TraceCategories.Workflow);
          }
       }
 
@@ -387,7 +387,7 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
          }
          catch (Exception ex)
          {
-            DORVAFENExceptionHandler.TraceAndShowException(ex, TraceCategory.DORVAFENWorkflow);
+            DORVAFENExceptionHandler.TraceAndShowException(ex, Globals.TraceCategories.Workflow);
          }
       }
 
@@ -440,7 +440,7 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
 		  }
 		  catch (Exception ex)
 		  {
-				DORVAFENExceptionHandler.TraceAndShowException(ex, TraceCategory.DORVAFENWorkflow);
+				DORVAFENExceptionHandler.TraceAndShowException(ex, Globals.TraceCategories.Workflow);
          }
       }
       #endregion EventSubscription

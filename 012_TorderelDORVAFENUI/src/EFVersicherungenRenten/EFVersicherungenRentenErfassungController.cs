@@ -25,6 +25,14 @@ namespace Torderel.DORVAFEN.UI.EFVersicherungenRenten
     public sealed class EFVersicherungenRentenErfassungController : DORVAFENEinzelerfassungController, IEFCommonData, IEFVersicherungenRentenErfassungController
     {
         /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
+        /// <summary>
         /// ValidationService als Lazy-Assignment 
         /// </summary>
         private IEFVersicherungenRentenValidation validationService;

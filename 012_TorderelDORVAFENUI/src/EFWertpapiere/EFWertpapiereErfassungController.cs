@@ -28,6 +28,14 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere {
     /// Hauptklasse zu WorkItem EFWertpapiere
     /// </summary>
     public sealed class EFWertpapiereErfassungController : DORVAFENEinzelerfassungController, IEFWertpapiereErfassungMaskenDaten, IEFCommonData {
+        /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
 
         #region fields
 

@@ -44,6 +44,11 @@ namespace Torderel.DORVAFEN.UI.Business
         /// Übersicht Checklisten.
         /// </summary>
         UebersichtChecklisten = 7,
+
+        /// <summary>
+        /// Berechnungen der Erbquoten.
+        /// </summary>
+        BerechnungenErbquoten = 8,
     }
 
     /// <summary>
