@@ -10,7 +10,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Basis.Definitions;
-using Torderel.DORVAFEN.Interface.UI.Beg13ab;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;

@@ -10,7 +10,6 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Torderel.DORVAFEN.UI.Interfaces;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.Windows.Controls;
@@ -18,7 +17,6 @@ using Torderel.Framework.Windows.Forms;
 using Torderel.Framework.EventModel;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.Interface;
 using Torderel.Framework;
 
 namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH

@@ -10,13 +10,10 @@ using System.Windows.Forms;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.ResourceModel;
 using Torderel.Framework.Utility;
 using Torderel.Framework.Windows.Forms;
 using Torderel.Framework.Windows.Controls;
-using Torderel.DORVAFEN.UI.Identifiers;
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.ERR.Shell.Threading;
 
 namespace Torderel.DORVAFEN.UI.EFAndVermaechtnisse
 {

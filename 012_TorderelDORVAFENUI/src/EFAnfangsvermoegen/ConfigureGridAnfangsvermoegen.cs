@@ -9,7 +9,6 @@ namespace Torderel.DORVAFEN.UI.EFAnfangsvermoegen
 	using Torderel.DORVAFEN.Basis.Definitions;
 	using Torderel.DORVAFEN.EFAllgemein;
 	using Torderel.DORVAFEN.EFAnfangsvermoegen;
-	using Torderel.DORVAFEN.Srv.Interface.Common.DORVAFENInterface2;
 	using Torderel.Framework.EventModel;
 	using Torderel.Framework.Windows.Controls;
 

@@ -18,7 +18,6 @@ using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFAnfangsvermoegen;
 using Torderel.DORVAFEN.Srv;
 using Torderel.DORVAFEN.Srv.Business;
-using Torderel.DORVAFEN.Srv.Definitions;
 using Torderel.DORVAFEN.Srv.EFAnfangsvermoegen;
 using Torderel.DORVAFEN.UI.EFAllgemein;
 using Torderel.DORVAFEN.UI.Properties;

@@ -14,29 +14,15 @@ using Torderel.Framework;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.Localization;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.ResourceModel;
 using Torderel.Framework.WorkItemModel;
-using Torderel.Framework.ViewStates;
-using Torderel.Framework.State;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.PresentationModel.ViewModel;
 using Torderel.Framework.Windows.Forms;
 
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.DORVAFEN.UI.AllgemeineController;
-using Torderel.DORVAFEN.UI.Definitions;
-using Torderel.DORVAFEN.UI.Interface.Buttons;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFBesAufwendungen;
-using Torderel.DORVAFEN.Basis.Interface;
-using Torderel.DORVAFEN.UI.Interface;
-using Torderel.DORVAFEN.UI.Interface.UIControllers;
-using Torderel.DORVAFEN.UI.Interface.Views;
 using Torderel.DORVAFEN.UI.EFAndVermaechtnisse;
-using Torderel.DORVAFEN.Basis.Interface.Controls;
-using Torderel.ERR.Shell.Threading;
 
 namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
 {

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Torderel.DORVAFEN.UI.Definitions;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.Windows.Forms;
 

@@ -16,19 +16,13 @@ using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.ViewStates;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Framework.Windows.Forms;
 
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.DORVAFEN.UI.AllgemeineController;
-using Torderel.DORVAFEN.UI.Interface.View;
-using Torderel.DORVAFEN.UI.Definitions;
-using Torderel.DORVAFEN.UI.Identifiers;
 
 using Torderel.DORVAFEN.UI.EFAndVermaechtnisse;
 using Torderel.DORVAFEN.Srv.Interface;
-using Torderel.ERR.Shell.Threading;
 
 namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
 {

@@ -21,7 +21,6 @@ namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
   using Torderel.DORVAFEN.Basis.Definitions;
   using Torderel.DORVAFEN.Basis.Globals;
   using Torderel.DORVAFEN.EFAllgemein;
-  using Torderel.DORVAFEN.EFAuswertung;
   using Torderel.DORVAFEN.EFBesAufwendungen;
   using Torderel.DORVAFEN.Srv.Business;
   using Torderel.DORVAFEN.Srv.EFBesAufwendungen;

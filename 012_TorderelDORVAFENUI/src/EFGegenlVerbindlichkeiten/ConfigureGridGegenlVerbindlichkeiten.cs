@@ -5,7 +5,6 @@
  * name, so these names must match the properties of the bound data.
  */
 using Torderel.Framework.Windows.Controls;
-using Torderel.DORVAFEN.Eigentum;
 using Torderel.DORVAFEN.EFAllgemein;
 
 namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten

@@ -28,10 +28,8 @@ namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten
     using Torderel.DORVAFEN.EFAllgemein;
     using Torderel.DORVAFEN.EFGegenlVerbindlichkeiten;
     using Torderel.DORVAFEN.Srv.Business;
-    using Torderel.DORVAFEN.Srv.Interface.ObjectBuilder;
     using Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten;
     using IEFGegenlVerbindlichkeitenBusinessObjects = Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten.IEFGegenlVerbindlichkeitenBusinessObjects;
-    using Torderel.DORVAFEN.UI.Common;
     using Torderel.DORVAFEN.UI.EFAllgemein;
     using Torderel.DORVAFEN.UI.Properties;
 

@@ -9,7 +9,6 @@
  */
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFGrundvermoegen;
-using Torderel.DORVAFEN.UI.Basis.Base;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
@@ -18,7 +17,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.EFAllgemein;
-using Torderel.Framework.Messaging;
 
 
 namespace Torderel.DORVAFEN.UI.EFGrundvermoegen

@@ -32,7 +32,6 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 
 	using Torderel.DORVAFEN.Resources;
 	using Torderel.DORVAFEN.EFAllgemein;
-	using Torderel.DORVAFEN.EFAuswertung;
 
 	#endregion Using Directives
 

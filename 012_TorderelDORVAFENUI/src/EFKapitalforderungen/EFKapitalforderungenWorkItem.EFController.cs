@@ -6,8 +6,6 @@
  * handler catches all exceptions and shows them through DORVAFENExceptionHandler, so failures never
  * propagate back to the publisher.
  */
-using Torderel.DORVAFEN.EFVermoegen;
-using Torderel.DORVAFEN.Srv.EFVermoegen;
 using Torderel.DORVAFEN.UI.EFAllgemein;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;

@@ -7,9 +7,7 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.EFAllgemein;
-using Torderel.DORVAFEN.EFVermoegen;
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.DORVAFEN.UI.EFVermoegen;
 using System;
 
 namespace Torderel.DORVAFEN.UI.EFKapitalforderungen

@@ -10,9 +10,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Torderel.DORVAFEN.UI.Interface;
-using Torderel.DORVAFEN.UI.Interface.Constants;
-using Torderel.DORVAFEN.UI.Interface.ErfassungLasten;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;

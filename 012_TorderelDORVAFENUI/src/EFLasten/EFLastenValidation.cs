@@ -6,7 +6,6 @@ using System.Collections;
 using System.Text;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Data.EFLasten;
-using Torderel.DORVAFEN.Srv.Context;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PlugInModel;
 

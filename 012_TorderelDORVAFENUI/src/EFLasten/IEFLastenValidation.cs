@@ -4,7 +4,6 @@
  */
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Data.EFLasten;
-using Torderel.DORVAFEN.Srv.Context;
 
 namespace Torderel.DORVAFEN.UI.EFLasten
 {

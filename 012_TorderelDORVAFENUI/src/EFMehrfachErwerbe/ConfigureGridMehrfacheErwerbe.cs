@@ -15,9 +15,7 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.EFAllgemein;
-using Torderel.DORVAFEN.Srv.EFMehrfachErwerbe;
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.DORVAFEN.UI.Interfaces.Misc;
 using Torderel.DORVAFEN.UI.Properties;
 using System.Diagnostics.CodeAnalysis;
 

@@ -11,7 +11,6 @@ using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFMehrfacheErwerbe;
 using Torderel.DORVAFEN.Srv.Business;
-using Torderel.DORVAFEN.Srv.EFAllgemein;
 using Torderel.DORVAFEN.UI.Properties;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.ObjectBuilder;

@@ -12,7 +12,6 @@ using System.ComponentModel;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFNotierteAnteile;
-using Torderel.DORVAFEN.EFVermoegensart;
 using Torderel.DORVAFEN.Srv.EFNotierteAnteile;
 using Torderel.Framework.Dataelements;
 

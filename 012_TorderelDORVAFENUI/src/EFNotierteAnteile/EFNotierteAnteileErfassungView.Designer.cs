@@ -472,7 +472,7 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
             // 
             // bindingSourceEFNotierteAnteileErfassung
             // 
-            this.bindingSourceEFNotierteAnteileErfassung.DataSource = typeof(Torderel.DORVAFEN.EFNotierteAnteile.EFNotierteAnteileErfassungController);
+            this.bindingSourceEFNotierteAnteileErfassung.DataSource = typeof(Torderel.DORVAFEN.UI.EFNotierteAnteile.EFNotierteAnteileErfassungController);
             // 
             // txtSteuerwert
             // 

@@ -17,7 +17,6 @@ using Torderel.Framework.Windows.Controls;
 using Torderel.Framework.Windows.Forms;
 using Torderel.DORVAFEN.UI.EFPflichtteile;
 using System;
-using Torderel.Eif;
 using Torderel.DORVAFEN.UI.Properties;
 
 namespace Torderel.DORVAFEN.UI.EFPflichtteile

@@ -9,12 +9,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Torderel.DORVAFEN.UI.EFHelpers;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.Windows.Forms;
-using Torderel.Framework.Windows.Forms.DataBinding;
 
 namespace Torderel.DORVAFEN.UI.EFRechte
 {

@@ -9,9 +9,6 @@
  using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Torderel.DORVAFEN.UI.Erfassung;
-using Torderel.DORVAFEN.UI.Framework;
-using Torderel.DORVAFEN.UI.SharedFeatures;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;

@@ -6,8 +6,6 @@
  */
 using Torderel.Framework.Windows.Controls;
 using System.Diagnostics.CodeAnalysis;
-using Torderel.DORVAFEN.Interfaces;
-using Torderel.DORVAFEN.Common;
 
 namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen
 {

@@ -10,12 +10,9 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.DORVAFEN.Common;
 using Torderel.Framework.Windows.Controls;
-using Torderel.DORVAFEN.Interfaces;
 using Torderel.DORVAFEN.EFAllgemein;
 using System.Diagnostics.CodeAnalysis;
-using Torderel.DORVAFEN.EFVerbindlichkeiten;
 using Torderel.Framework.Dataelements;
 using Torderel.DORVAFEN.EFVerpflAusWiederkLeistungen;
 

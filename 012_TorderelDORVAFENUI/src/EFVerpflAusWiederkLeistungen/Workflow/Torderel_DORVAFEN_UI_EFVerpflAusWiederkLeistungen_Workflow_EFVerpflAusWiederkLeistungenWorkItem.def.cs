@@ -19,10 +19,7 @@ using Torderel.ConfigDB.Interfaces;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.i18n;
-using Torderel.Framework.Interface;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.OfficeApi;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.WorkItemModel;
@@ -33,13 +30,8 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.EFAllgemein;
-using Torderel.DORVAFEN.EFWertpapier;
-using Torderel.DORVAFEN.EFWertpapierpaket;
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.DORVAFEN.UI.EFWertpapier;
-using Torderel.DORVAFEN.UI.EFWertpapierpaket;
 using Torderel.DORVAFEN.UI.Properties;
-using Torderel.DORVAFEN.UI.Smart;
 
 
 namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen.Workflow {
@@ -48,7 +40,7 @@ namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen.Workflow {
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses")]
     [global::Torderel.Framework.WorkItemModel.WorkItemAttribute("DORVAFEN.Workflow.EFVerpflAusWiederkLeistungen")]
     [global::Torderel.DORVAFEN.UI.Properties.UsedImplicitlyAttribute()]
-    internal sealed class EFVerpflAusWiederkLeistungenWorkItem : Torderel.DORVAFEN.UI.EFAllgemein.EFBasisWorkItem, Torderel.DORVAFEN.UI.EFAllgemein.IEFAllgemeinHandler {
+    internal sealed class EFVerpflAusWiederkLeistungenWorkItem : Torderel.DORVAFEN.UI.EFAllgemein.EFBasisWorkItem, Torderel.DORVAFEN.UI.IEFAllgemeinHandler {
         
         #region EntryObject
         #region Fields
