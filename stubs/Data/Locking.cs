@@ -109,9 +109,9 @@ namespace Torderel.Framework.Data
 
             internal LockingConstraints Constraints { get; }
 
-            public string UserName { get; } = Environment.UserName;
+            public string UserName { get; } = System.Environment.UserName;
 
-            public string WorkStationName { get; } = Environment.MachineName;
+            public string WorkStationName { get; } = System.Environment.MachineName;
         }
 
         private sealed class LockingResult : ILockingResult
