@@ -64,12 +64,19 @@ namespace Torderel.Framework.ActionModel
       foreach (var action in actions.Values.ToList()) action.Update(Status(action.Key));
     }
 
+    /// <summary>Raised with the action keys of a context after it has been activated.</summary>
+    internal event Action<IEnumerable<string>> ContextActivated;
+
     [EventSubscription("topic://IActionManager/ActivateActionContext", ThreadOption.Publisher)]
     public void OnActivateActionContext(object sender, ActionContextEventArgs e)
     {
       if (e == null || e.ActionContext == null) return;
       activeContexts.Remove(e.ActionContext);
       activeContexts.Insert(0, e.ActionContext);
+      var handler = ContextActivated;
+      if (handler != null)
+        handler(e.ActionContext.GetType().GetMethods(Methods).SelectMany(m => m.GetCustomAttributes(typeof(ActionTargetAttribute), true).Cast<ActionTargetAttribute>()).Select(a => a.ActionKey).Distinct().ToList());
+      QueryStatus();
     }
 
     [EventSubscription("topic://IActionManager/DeactivateActionContext", ThreadOption.Publisher)]

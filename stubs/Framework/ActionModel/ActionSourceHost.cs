@@ -24,6 +24,10 @@ namespace Torderel.Framework.ActionModel
     IActionSource GetActionSource(string key);
   }
 
+  /// <summary>
+  /// The shell's host also shows a menu item for every [ActionTarget] of an action context when the
+  /// context is activated.
+  /// </summary>
   public class ActionSourceHost : IActionSourceHost
   {
     private readonly WorkItem workItem;
@@ -35,6 +39,13 @@ namespace Torderel.Framework.ActionModel
     {
       this.workItem = workItem;
       this.menu = menu;
+      var manager = workItem.Services.Get<IActionManager>() as ActionManager;
+      if (manager != null)
+        manager.ContextActivated += keys =>
+        {
+          foreach (var key in keys)
+            if (GetActionSource(key) == null) AddNewActionSource(key);
+        };
     }
 
     public bool IsActive
@@ -117,6 +128,7 @@ namespace Torderel.Framework.ActionModel
         var current = Action;
         item.Enabled = host.IsActive && current != null && current.Enabled;
         item.Checked = current != null && current.Checked;
+        item.Visible = current == null || current.Visible;
       }
     }
   }

@@ -45,7 +45,8 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       Size = new Size(1024, 740);
       StartPosition = FormStartPosition.CenterScreen;
       MenuStrip = new MenuStrip { Name = "ShellMenu" };
-      ToolStrip = new ToolStrip { Name = "ShellToolBar" };
+      ToolStrip = new ToolStrip { Name = "ShellToolBar", Visible = false };
+      ToolStrip.ItemAdded += (s, e) => ToolStrip.Visible = true;
       StatusStrip = new StatusStrip { Name = "ShellStatusBar" };
       var content = new Panel { Dock = DockStyle.Fill, Name = "ShellContent" };
       banner = new Label { Dock = DockStyle.Top, Name = "ShellBanner", Visible = false, Height = 28, Font = new Font(Font.FontFamily, 12f, FontStyle.Bold), TextAlign = ContentAlignment.MiddleLeft };
