@@ -8,9 +8,7 @@
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.Framework.ApplicationModel;
-using Torderel.Framework.ComponentModel;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.ExtensionPointModel;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.Security;
 using System;

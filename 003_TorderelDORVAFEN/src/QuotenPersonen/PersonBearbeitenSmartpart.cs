@@ -17,12 +17,10 @@ using Torderel.Framework;
 using Torderel.Framework.ActionModel;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.MicroKernel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.StateModel;
-using Torderel.Framework.Windows.SmartParts;
 
 namespace Torderel.DORVAFEN.QuotenPersonen
 {

@@ -25,7 +25,6 @@ using Torderel.Framework.StateModel;
 using Torderel.Framework.Windows.Controls;
 using Torderel.Framework.Windows.Controls.ExtenderProviders;
 using Torderel.Framework.Windows.Forms;
-using Torderel.Framework.MicroKernel.ConfigDB;
 
 
 namespace Torderel.DORVAFEN.QuotenPersonen

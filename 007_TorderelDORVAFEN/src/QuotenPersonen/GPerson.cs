@@ -24,7 +24,6 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Presentation;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.Interface;
 
 #endregion
 

@@ -5,7 +5,6 @@
 using System.Windows.Forms;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.Interface;
 
 namespace Torderel.DORVAFEN.QuotenPersonen
 {

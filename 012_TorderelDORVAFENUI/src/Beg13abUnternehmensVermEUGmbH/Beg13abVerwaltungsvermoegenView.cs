@@ -18,7 +18,6 @@ using Torderel.Framework.Windows.Forms;
 using Torderel.Framework.EventModel;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.Interface;
 using Torderel.Framework;
 
 namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH

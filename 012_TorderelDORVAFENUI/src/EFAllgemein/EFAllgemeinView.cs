@@ -19,7 +19,6 @@ namespace Torderel.DORVAFEN.UI.EFAllgemein
 	using Torderel.DORVAFEN.Basis;
 	using Torderel.DORVAFEN.Basis.Definitions;
 	using Torderel.DORVAFEN.EFAllgemein;
-	using Torderel.Framework.Collections;
 	using Torderel.Framework.Diagnostics;
 	using Torderel.Framework.EventModel;
 	using Torderel.Framework.Messages;
@@ -28,7 +27,6 @@ namespace Torderel.DORVAFEN.UI.EFAllgemein
 	using Torderel.Framework.PresentationModel.CommandBars;
 	using Torderel.Framework.PresentationModel.Help;
 	using Torderel.Framework.PresentationModel.SmartParts;
-	using Torderel.Framework.PresentationModel.UILayout;
 	using Torderel.Framework.SettingsModel;
 	using Torderel.Framework.StateModel;
 	using Torderel.Framework.Windows.Controls;

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.ResourceModel;
 using Torderel.Framework.Utility;
 using Torderel.Framework.Windows.Forms;
 using Torderel.Framework.Windows.Controls;

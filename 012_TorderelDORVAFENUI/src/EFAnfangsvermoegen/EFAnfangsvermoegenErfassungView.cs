@@ -17,7 +17,6 @@ using Torderel.DORVAFEN.UI.Interface.BusinessLogic;
 using Torderel.DORVAFEN.UI.Interface.Constants;
 using Torderel.Framework;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.Interface.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.Windows.Forms;

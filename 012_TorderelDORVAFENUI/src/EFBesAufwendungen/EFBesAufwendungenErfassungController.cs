@@ -14,14 +14,9 @@ using Torderel.Framework;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.Localization;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.ResourceModel;
 using Torderel.Framework.WorkItemModel;
-using Torderel.Framework.ViewStates;
-using Torderel.Framework.State;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.PresentationModel.ViewModel;
 using Torderel.Framework.Windows.Forms;
 
 using Torderel.DORVAFEN.UI.EFAllgemein;

@@ -16,7 +16,6 @@ using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.ViewStates;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Framework.Windows.Forms;
 

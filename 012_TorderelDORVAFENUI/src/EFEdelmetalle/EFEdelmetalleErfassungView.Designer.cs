@@ -7,7 +7,6 @@ namespace Torderel.DORVAFEN.UI.EFEdelmetalle
 	using Torderel.DORVAFEN.UI;
 	using Torderel.Framework.ObjectBuilder;
 	using Torderel.Framework.PresentationModel.SmartParts;
-	using Torderel.Framework.PresentationModel.ViewModel;
 	using Torderel.Framework.Windows.Controls;
 	using Torderel.Framework.Windows.Controls.ExtenderProviders;
 	using Torderel.Framework.Windows.Forms;

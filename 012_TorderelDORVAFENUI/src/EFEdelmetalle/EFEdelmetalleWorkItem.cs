@@ -15,7 +15,6 @@ using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.UI.EFAllgemein;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.NavigationModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.WorkItemModel;

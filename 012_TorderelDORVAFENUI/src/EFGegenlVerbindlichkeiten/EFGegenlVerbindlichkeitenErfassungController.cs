@@ -8,7 +8,6 @@
  */
 using System.ComponentModel;
 using System.Collections.Generic;
-using Torderel.Framework.ApplicationBlocks.EventAggregation;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.WorkItemModel;
 using Torderel.DORVAFEN.EFAllgemein;

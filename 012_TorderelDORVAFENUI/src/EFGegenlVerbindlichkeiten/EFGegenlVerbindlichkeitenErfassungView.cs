@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.PresentationModel.WorkItems;
 using Torderel.Framework.Windows.Forms;
 
 namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten

@@ -18,7 +18,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.EFAllgemein;
-using Torderel.Framework.Messaging;
 
 
 namespace Torderel.DORVAFEN.UI.EFGrundvermoegen

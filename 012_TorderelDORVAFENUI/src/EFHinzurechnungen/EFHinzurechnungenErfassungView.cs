@@ -14,7 +14,6 @@ using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.Windows.Forms;
-using Torderel.Framework.Core;
 using Torderel.Framework.Windows.Controls;
 
 namespace Torderel.DORVAFEN.UI.EFHinzurechnungen

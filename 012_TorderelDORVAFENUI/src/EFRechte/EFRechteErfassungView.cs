@@ -14,7 +14,6 @@ using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.Windows.Forms;
-using Torderel.Framework.Windows.Forms.DataBinding;
 
 namespace Torderel.DORVAFEN.UI.EFRechte
 {

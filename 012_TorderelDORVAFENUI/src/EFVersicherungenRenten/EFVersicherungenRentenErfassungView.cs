@@ -11,7 +11,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.Interface.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.Windows.Forms;

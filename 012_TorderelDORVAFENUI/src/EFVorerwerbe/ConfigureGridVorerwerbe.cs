@@ -8,8 +8,6 @@
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.Windows.Controls;
 using Torderel.Framework.WorkItemModel;
-using Torderel.Framework.MicroKernel.Services;
-using Torderel.Framework.MicroKernel;
 using Torderel.DORVAFEN.EFVorerwerbe;
 
 namespace Torderel.DORVAFEN.UI.EFVorerwerbe

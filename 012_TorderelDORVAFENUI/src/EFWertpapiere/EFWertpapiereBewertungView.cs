@@ -12,7 +12,6 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.EventModel;
-using Torderel.Framework.Service;
 using Torderel.Framework.Windows.Forms;
 
 namespace Torderel.DORVAFEN.UI.EFWertpapiere

@@ -25,7 +25,6 @@ using Torderel.Framework.ServiceModel;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.Exceptions;
 
 namespace Torderel.DORVAFEN.EFKostenGebuehren
 {

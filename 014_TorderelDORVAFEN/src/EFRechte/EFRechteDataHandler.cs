@@ -22,9 +22,6 @@ namespace Torderel.DORVAFEN.EFRechte
     using Torderel.DORVAFEN.Basis.Definitions;
 
     using Torderel.Framework.Diagnostics;
-    using Torderel.Framework.ExceptionHandling;
-    using Torderel.Framework.Workflows.ControlPlugin;
-    using Torderel.Framework.TracingDataCollector;
     using Torderel.DORVAFEN.Data;
     using Torderel.DORVAFEN.EFAllgemein;
     using Torderel.DORVAFEN.Srv.Data;

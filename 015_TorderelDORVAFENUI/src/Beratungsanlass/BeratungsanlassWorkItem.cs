@@ -11,7 +11,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.ServiceModel;
-using Torderel.Framework.Collections;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.SmartParts;

@@ -18,7 +18,6 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Presentation;
 using Torderel.DORVAFEN.UI.Beratungsanlass;
 using Torderel.Framework;
-using Torderel.Framework.Collections;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;

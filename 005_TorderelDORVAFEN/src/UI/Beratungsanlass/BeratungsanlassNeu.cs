@@ -1,4 +1,3 @@
-using Torderel.Framework.Collections;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.SmartParts;

@@ -7,7 +7,6 @@
 using System;
 using System.Windows.Forms;
 using Torderel.DORVAFEN.Srv.Interface.CommonServices;
-using Torderel.Framework.Navigation.SmartParts;
 
 namespace Torderel.DORVAFEN.UI.Workflow
 {

@@ -22,14 +22,11 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
     using Torderel.DORVAFEN.ValidationResults;
     using Torderel.Framework.Data;
     using Torderel.Framework.Data.DataObjects;
-    using Torderel.Framework.Date;
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.ObjectBuilder;
     using Torderel.Framework.PlugInModel;
-    using Torderel.Framework.ServiceDiagnostics;
     using Torderel.Framework.ServiceModel;
     using Torderel.Framework.Validation;
-    using Torderel.Framework.Xml;
     using System.Linq;
     using Torderel.DORVAFEN;
     using Torderel.DORVAFEN.Definitions.Abbild;

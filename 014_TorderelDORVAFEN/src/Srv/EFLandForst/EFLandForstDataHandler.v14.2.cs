@@ -24,7 +24,6 @@ using Torderel.Framework.ServiceModel;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.Exceptions;
 
 namespace Torderel.DORVAFEN.Srv.EFLandForst
 {

@@ -16,7 +16,6 @@ using Torderel.Framework.ServiceModel;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.Exceptions;
 
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;

@@ -18,8 +18,6 @@ using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.Basis;
 using Torderel.Framework.PresentationModel;
 using Torderel.DORVAFEN.Basis.Definitions;
-using Torderel.Framework.SecurityModel;
-using Torderel.Framework.Exceptions;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFZahlungsmittel;

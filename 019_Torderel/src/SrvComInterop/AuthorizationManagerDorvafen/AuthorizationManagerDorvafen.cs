@@ -11,7 +11,6 @@ using Torderel.DORVAFEN.Srv.Interop.SOLVERIAServices;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Security;
 using Torderel.Framework.Security.Authorization;
-using Torderel.Framework.Security.DataObjectLocking;
 
 
 namespace SrvComInterop.AuthorizationManagerDorvafen

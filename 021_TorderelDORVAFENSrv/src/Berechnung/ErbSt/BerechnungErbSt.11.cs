@@ -10,7 +10,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.MicroKernel.Attributes;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {

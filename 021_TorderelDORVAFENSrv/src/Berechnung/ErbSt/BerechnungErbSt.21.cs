@@ -10,7 +10,6 @@
  */
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {
-  using global::Torderel.Framework.MicroKernel;
   using ModulClients = Torderel.DORVAFEN.Srv.Interface.ModulClients;
   using SrvBusiness = Torderel.DORVAFEN.Srv.Business;
 

@@ -24,7 +24,6 @@ using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.ServiceModel;
-using Torderel.Framework.UICommands;
 
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;

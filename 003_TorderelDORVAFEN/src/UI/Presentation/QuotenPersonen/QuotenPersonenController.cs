@@ -26,15 +26,12 @@ using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.CommandBars;
-using Torderel.Framework.PresentationModel.CommandBars.Hosts;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.PresentationModel.UserInterfaceServices;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.StateModel;
 using Torderel.Framework.Validation;
 using Torderel.Framework.WorkItemModel;
 using Torderel.Framework.Windows.Forms;
-using Torderel.Framework.PresentationModel.StandardCommandRouters;
 
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Interfaces;

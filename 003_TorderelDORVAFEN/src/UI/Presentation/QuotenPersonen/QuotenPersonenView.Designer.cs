@@ -1,6 +1,5 @@
 using Torderel.DORVAFEN.UI.Presentation.Properties;
 using System.Windows.Forms;
-using Torderel.Framework.PresentationModel.Localization;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.Windows.Controls;
 using Torderel.Framework.Windows.Forms;

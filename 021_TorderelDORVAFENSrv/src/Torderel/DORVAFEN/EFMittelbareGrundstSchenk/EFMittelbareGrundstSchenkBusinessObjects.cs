@@ -19,8 +19,6 @@ using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk;
 using Torderel.DORVAFEN.Srv.Interface.Services;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.MicroParts.Interface.Services;
-using Torderel.Framework.MicroKernel.Interface.Services;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.WorkItemModel;

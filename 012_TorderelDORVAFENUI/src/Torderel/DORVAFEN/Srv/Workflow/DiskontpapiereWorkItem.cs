@@ -16,7 +16,6 @@ using Torderel.DORVAFEN.EFWertpapiere;
 using Torderel.DORVAFEN.Srv.Business.Helper;
 using Torderel.DORVAFEN.UI.Properties;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.Logging;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.WorkItemModel;

@@ -12,7 +12,6 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Srv.Interop;
 using Torderel.DORVAFEN.UI.Properties;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.Logging;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.ServiceModel;
 using Torderel.Framework.WorkItemModel;

@@ -34,7 +34,6 @@ namespace Torderel.DORVAFEN.Srv.Interop
     using Torderel.Framework.ConfigurationModel;
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.Diagnostics.RealTimeTracing;
-    using Torderel.Framework.ModuleInitialization;
     using Torderel.Framework.PlugInModel;
     using Torderel.Framework.PresentationModel;
     using Torderel.Framework.Security;

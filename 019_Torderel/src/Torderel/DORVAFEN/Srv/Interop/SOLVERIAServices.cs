@@ -6,7 +6,6 @@
  * lookup.
  */
 using Torderel.ConfigDB;
-using Torderel.Framework.Collections;
 using Torderel.Framework.PresentationModel.Skinning;
 using Torderel.Framework.Security;
 using Torderel.Framework.Security.Authorization;
