@@ -52,7 +52,9 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       banner = new Label { Dock = DockStyle.Top, Name = "ShellBanner", Visible = false, Height = 28, Font = new Font(Font.FontFamily, 12f, FontStyle.Bold), TextAlign = ContentAlignment.MiddleLeft };
       ToolWindowPanel = new Panel { Dock = DockStyle.Right, Width = 280, Name = ToolWindowHostName };
       Controls.Add(content);
-      Controls.Add(new Splitter { Dock = DockStyle.Right });
+      var splitter = new Splitter { Dock = DockStyle.Right, Visible = false };
+      ToolWindowPanel.VisibleChanged += (s, e) => splitter.Visible = ToolWindowPanel.Visible;
+      Controls.Add(splitter);
       Controls.Add(ToolWindowPanel);
       Controls.Add(banner);
       Controls.Add(StatusStrip);
