@@ -119,6 +119,7 @@ namespace Torderel.ConfigDB
         }
     }
 
+    [Torderel.Framework.PlugInModel.Service(typeof(IConfigDBManager))]
     public class ConfigDBManager : IConfigDBManager
     {
         internal const string SettingName = "Torderel.ConfigDB";

@@ -1,9 +1,10 @@
 // Stand-in for the framework's environment manager (Torderel.Framework.Environment): the installed
-// components of this machine by component key. The maker's installation registry is not here; the
-// one component this machine has is the running program, found under the key of its entry assembly
-// ([assembly: Guid] or name) and under the keys the program asks for in Components.
-using System.Collections.Generic;
+// components of this machine by component key, as the configuration database registers them
+// (name, version, program folder, and the active directory of the component's "Config" data
+// category as its configuration folder).
+using Torderel.ConfigDB;
 using Torderel.Framework.PlugInModel;
+using Torderel.Framework.WorkItemModel;
 
 namespace Torderel.Framework.Environment
 {
@@ -28,12 +29,50 @@ namespace Torderel.Framework.Environment
   [Service(typeof(IEnvironmentManager))]
   public class EnvironmentManager : IEnvironmentManager
   {
-    private readonly Dictionary<string, IComponent> components = new Dictionary<string, IComponent>();
+    private readonly WorkItem workItem;
+
+    public EnvironmentManager(WorkItem workItem)
+    {
+      this.workItem = workItem;
+    }
 
     public IComponent GetComponent(string componentKey)
     {
-      IComponent component;
-      return componentKey != null && components.TryGetValue(componentKey, out component) ? component : null;
+      var manager = workItem.Services.Get<IConfigDBManager>();
+      var component = manager == null || componentKey == null ? null : manager.ConfigDB.GetComponent(componentKey);
+      return component == null ? null : new InstalledComponent(component);
+    }
+
+    private sealed class InstalledComponent : IComponent
+    {
+      private readonly IConfigComponent component;
+
+      public InstalledComponent(IConfigComponent component)
+      {
+        this.component = component;
+      }
+
+      public string Name { get { return component.ProductName; } }
+
+      public string CompVersion { get { return component.CompVersion; } }
+
+      public string ProgPath { get { return component.ProgPath; } }
+
+      public string ConfigPath
+      {
+        get
+        {
+          try
+          {
+            var directory = component.GetDataCategory("Config").GetActiveDirectory();
+            return directory == null ? null : directory.Path;
+          }
+          catch (ConfigException)
+          {
+            return null;
+          }
+        }
+      }
     }
   }
 }
