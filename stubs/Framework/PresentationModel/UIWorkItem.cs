@@ -92,6 +92,12 @@ namespace Torderel.Framework.PresentationModel
           T value;
           if (w is UIWorkItem ui && key != null && select(ui).entries.TryGetValue(key, out value)) return value;
         }
+        // A tool window of the shell is a workspace of the root work item, made when first asked for.
+        if (typeof(T) == typeof(IWorkspace) && owner.RootWorkItem != null)
+        {
+          var toolWindow = ToolWindows.ToolWindowWorkspace.ForKey(owner, key) as T;
+          if (toolWindow != null) return select(owner.RootWorkItem).Add(toolWindow, key);
+        }
         return null;
       }
 

@@ -2,11 +2,15 @@
 // panes beside the shell's content (host > zones > groups > windows). The shell has one host,
 // "ShellToolWindowHost", docked at its right side with one zone and one group; a tool window is
 // added with a key, a caption and its control, and the host is shown while a window is visible.
+// A workspace key naming a tool window ("….ToolWindow.Caption") is a tool window of the shell that
+// shows its smart parts (see UIWorkItem.Workspaces).
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Torderel.Framework.PlugInModel;
+using Torderel.Framework.PresentationModel.SmartParts;
+using Torderel.Framework.PresentationModel.Workspaces;
 using Torderel.Framework.WorkItemModel;
 
 namespace Torderel.Framework.PresentationModel.ToolWindows
@@ -51,6 +55,29 @@ namespace Torderel.Framework.PresentationModel.ToolWindows
 
     /// <summary>Makes a container (the shell's side panel) the host of that key.</summary>
     IToolWindowHost AddHost(string key, Control container);
+  }
+
+  /// <summary>A tool window as workspace: its smart parts fill the tool window.</summary>
+  public class ToolWindowWorkspace : DeckWorkspace
+  {
+    public ToolWindowWorkspace(IToolWindowHost host, string key)
+      : this(host, key, new Panel()) { }
+
+    private ToolWindowWorkspace(IToolWindowHost host, string key, Panel panel) : base(panel)
+    {
+      ToolWindow = host.AddToolWindow(key, key.Substring(key.LastIndexOf('.') + 1), panel);
+    }
+
+    public IToolWindow ToolWindow { get; private set; }
+
+    /// <summary>The workspace for a key that names a tool window, added to the shell's host; else null.</summary>
+    internal static IWorkspace ForKey(UIWorkItem workItem, string key)
+    {
+      if (key == null || key.IndexOf(".ToolWindow.", StringComparison.Ordinal) < 0) return null;
+      var manager = workItem.Services.Get<IToolWindowManager>();
+      var host = manager == null ? null : manager.Hosts.FirstOrDefault();
+      return host == null ? null : new ToolWindowWorkspace(host, key);
+    }
   }
 
   [Service(typeof(IToolWindowManager))]
