@@ -11,10 +11,7 @@ namespace Torderel.Framework.ActionModel
   {
     public ActionContextAttribute(string name)
     {
-      Name = name;
     }
-
-    public string Name { get; private set; }
   }
 
   [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]

@@ -6,9 +6,6 @@ namespace Torderel.Framework.ConfigurationModel
   {
     public XmlConfigProfile(string fileName)
     {
-      FileName = fileName;
     }
-
-    public string FileName { get; private set; }
   }
 }

@@ -72,7 +72,5 @@ namespace Torderel.Framework.EventModel
     }
 
     public TData Data { get; private set; }
-
-    public override string ToString() { return Data == null ? string.Empty : Data.ToString(); }
   }
 }

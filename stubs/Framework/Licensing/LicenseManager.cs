@@ -12,24 +12,18 @@ namespace Torderel.Framework.Licensing
     public FeatureKey(string componentId, string feature)
     {
       ComponentId = componentId;
-      Feature = feature;
     }
 
     public string ComponentId { get; private set; }
-
-    public string Feature { get; private set; }
   }
 
   /// <summary>Why a licence was refused.</summary>
   public class ErrorInfo
   {
-    public ErrorInfo(int code, string message)
+    public ErrorInfo(string message)
     {
-      Code = code;
       Message = message;
     }
-
-    public int Code { get; private set; }
 
     public string Message { get; private set; }
 
@@ -61,7 +55,7 @@ namespace Torderel.Framework.Licensing
     public IRunLicense Allocate(FeatureKey featureKey)
     {
       if (featureKey == null) throw new ArgumentNullException("featureKey");
-      return new RefusedLicense(new ErrorInfo(1, "Für '" + featureKey.ComponentId + "' ist keine Lizenz vorhanden."));
+      return new RefusedLicense(new ErrorInfo("Für '" + featureKey.ComponentId + "' ist keine Lizenz vorhanden."));
     }
 
     private sealed class RefusedLicense : IRunLicense

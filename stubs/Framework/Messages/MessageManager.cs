@@ -26,8 +26,6 @@ namespace Torderel.Framework.Messages
 
   public interface IMessageObject
   {
-    string MessageId { get; }
-
     string Title { get; set; }
 
     string Text { get; set; }
@@ -102,12 +100,9 @@ namespace Torderel.Framework.Messages
     {
       public MessageObject(string messageId)
       {
-        MessageId = messageId;
         Text = messageId;
         Title = Application.ProductName;
       }
-
-      public string MessageId { get; private set; }
 
       public string Title { get; set; }
 

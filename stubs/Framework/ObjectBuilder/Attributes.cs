@@ -9,10 +9,9 @@ namespace Torderel.Framework.ObjectBuilder
   public enum NotPresentBehavior
   {
     CreateNew,
-    ReturnNull,
     ThrowException,
-    // Further names the program's views use; they leave the member unset like ReturnNull, except
-    // ThrowsException which throws like ThrowException.
+    // Further names the program's views use; they leave the member unset, except ThrowsException,
+    // which throws like ThrowException.
     Ignore,
     DoNothing,
     NotSet,
@@ -41,11 +40,8 @@ namespace Torderel.Framework.ObjectBuilder
     public DependencyResolutionLocatorKey(Type type, string id)
     {
       Type = type;
-      ID = id;
     }
 
     public Type Type { get; private set; }
-
-    public string ID { get; private set; }
   }
 }

@@ -81,13 +81,6 @@ namespace Torderel.Framework.ServiceModel
       BuildUpService(service);
     }
 
-    public TService AddNew<TService, TRegisterAs>() where TService : TRegisterAs
-    {
-      var service = (TService)Builder.Create(owner, typeof(TService));
-      Add(typeof(TRegisterAs), service);
-      return service;
-    }
-
     /// <summary>Registers a service that is built at its first lookup.</summary>
     public void AddOnDemand(Type serviceImplementation, Type registerAs)
     {

@@ -20,25 +20,15 @@ namespace Torderel.Framework.StateModel
       }
       set
       {
-        object old;
-        lock (values)
-        {
-          values.TryGetValue(key, out old);
-          values[key] = value;
-        }
+        lock (values) values[key] = value;
         var handler = StateChanged;
-        if (handler != null) handler(this, new StateChangedEventArgs(key, old, value));
+        if (handler != null) handler(this, new StateChangedEventArgs(key, value));
       }
     }
 
     public bool Contains(string key)
     {
       lock (values) return values.ContainsKey(key);
-    }
-
-    public void Remove(string key)
-    {
-      lock (values) values.Remove(key);
     }
   }
 }

@@ -33,16 +33,13 @@ namespace Torderel.Framework.StateModel
 
   public class StateChangedEventArgs : EventArgs
   {
-    public StateChangedEventArgs(string key, object oldValue, object newValue)
+    public StateChangedEventArgs(string key, object newValue)
     {
       Key = key;
-      OldValue = oldValue;
       NewValue = newValue;
     }
 
     public string Key { get; private set; }
-
-    public object OldValue { get; private set; }
 
     public object NewValue { get; private set; }
   }

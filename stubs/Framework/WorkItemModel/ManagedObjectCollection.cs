@@ -18,10 +18,6 @@ namespace Torderel.Framework.WorkItemModel
       this.owner = owner;
     }
 
-    public int Count { get { lock (entries) return entries.Count; } }
-
-    public TItem this[string id] { get { return Get(id); } }
-
     internal IEnumerable<TItem> Values
     {
       get { lock (entries) return entries.Select(e => e.Value).ToList(); }
@@ -86,23 +82,7 @@ namespace Torderel.Framework.WorkItemModel
       return default(TItem);
     }
 
-    public TSearch Get<TSearch>(string id) where TSearch : TItem
-    {
-      var item = Get(id);
-      return item is TSearch ? (TSearch)(object)item : default(TSearch);
-    }
-
-    public ICollection<TSearch> FindByType<TSearch>()
-    {
-      return Values.OfType<TSearch>().ToList();
-    }
-
-    public bool Contains(string id)
-    {
-      lock (entries) return entries.Any(e => e.Key == id);
-    }
-
-    public bool ContainsObject(TItem item)
+    internal bool ContainsObject(TItem item)
     {
       lock (entries) return entries.Any(e => ReferenceEquals(e.Value, item));
     }

@@ -33,11 +33,6 @@ namespace Torderel.Framework.WorkItemModel
       state.StateChanged += OnStateEntryChanged;
     }
 
-    public event EventHandler Activated;
-    public event EventHandler Deactivated;
-    public event EventHandler RunStarted;
-    public event EventHandler Terminated;
-
     public string ID { get; private set; }
 
     public WorkItem Parent { get { return parent; } }
@@ -97,8 +92,6 @@ namespace Torderel.Framework.WorkItemModel
     {
       ThrowIfTerminated();
       OnRunStarted();
-      var handler = RunStarted;
-      if (handler != null) handler(this, EventArgs.Empty);
     }
 
     public void Activate()
@@ -113,8 +106,6 @@ namespace Torderel.Framework.WorkItemModel
       }
       Status = WorkItemStatus.Active;
       OnActivated();
-      var handler = Activated;
-      if (handler != null) handler(this, EventArgs.Empty);
     }
 
     public void Deactivate()
@@ -122,8 +113,6 @@ namespace Torderel.Framework.WorkItemModel
       if (Status != WorkItemStatus.Active) return;
       Status = WorkItemStatus.Inactive;
       OnDeactivated();
-      var handler = Deactivated;
-      if (handler != null) handler(this, EventArgs.Empty);
     }
 
     public void Terminate()
@@ -147,8 +136,6 @@ namespace Torderel.Framework.WorkItemModel
         parent.workItems.Remove(this);
       }
       OnTerminated();
-      var handler = Terminated;
-      if (handler != null) handler(this, EventArgs.Empty);
     }
 
     public void Dispose()

@@ -15,13 +15,10 @@ namespace Torderel.Framework.WorkItemModel
 
     public WorkItemAttribute(Type registerAs)
     {
-      RegisterAs = registerAs;
       Key = registerAs.FullName;
     }
 
     public string Key { get; private set; }
-
-    public Type RegisterAs { get; private set; }
 
     /// <summary>Only one instance of the work item is created in the application.</summary>
     public bool GlobalSingleton { get; set; }

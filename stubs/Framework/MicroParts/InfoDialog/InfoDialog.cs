@@ -10,13 +10,7 @@ namespace Torderel.Framework.MicroParts.InfoDialog
   {
     public InfoDialogColumnHeaderData(string text, int width)
     {
-      Text = text;
-      Width = width;
     }
-
-    public string Text { get; private set; }
-
-    public int Width { get; private set; }
   }
 
   public interface IInfoDialogData

@@ -13,10 +13,7 @@ namespace Torderel.Framework.PresentationModel.Help
   {
     public HelpObjectInfo(object parent)
     {
-      Parent = parent;
     }
-
-    public object Parent { get; private set; }
   }
 
   public interface IHelpLink

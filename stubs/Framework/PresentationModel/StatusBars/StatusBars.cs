@@ -19,8 +19,6 @@ namespace Torderel.Framework.PresentationModel.StatusBars
 
   public interface IStatusBarHost
   {
-    string Key { get; }
-
     IStatusBarPanelTemplate GetPanelTemplate(string key);
 
     /// <summary>Shows the panels in the status bar of the window.</summary>

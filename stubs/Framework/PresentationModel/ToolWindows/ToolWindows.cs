@@ -19,8 +19,6 @@ namespace Torderel.Framework.PresentationModel.ToolWindows
   {
     string Key { get; }
 
-    string Text { get; set; }
-
     bool Visible { get; set; }
 
     bool Pinned { get; set; }
@@ -65,10 +63,8 @@ namespace Torderel.Framework.PresentationModel.ToolWindows
 
     private ToolWindowWorkspace(IToolWindowHost host, string key, Panel panel) : base(panel)
     {
-      ToolWindow = host.AddToolWindow(key, key.Substring(key.LastIndexOf('.') + 1), panel);
+      host.AddToolWindow(key, key.Substring(key.LastIndexOf('.') + 1), panel);
     }
-
-    public IToolWindow ToolWindow { get; private set; }
 
     /// <summary>The workspace for a key that names a tool window, added to the shell's host; else null.</summary>
     internal static IWorkspace ForKey(UIWorkItem workItem, string key)
@@ -165,12 +161,6 @@ namespace Torderel.Framework.PresentationModel.ToolWindows
       public string Key { get; private set; }
 
       public TabPage Page { get; private set; }
-
-      public string Text
-      {
-        get { return Page.Text; }
-        set { Page.Text = value; }
-      }
 
       public bool Visible
       {

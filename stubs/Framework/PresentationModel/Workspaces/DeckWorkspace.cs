@@ -30,11 +30,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       control.BringToFront();
     }
 
-    protected override void OnHide(ISmartPart part, Control control)
-    {
-      if (control != null) control.Hide();
-    }
-
     protected override void OnClose(ISmartPart part, Control control)
     {
       if (control != null) container.Controls.Remove(control);

@@ -62,11 +62,8 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       Controls.Add(MenuStrip);
       MainMenuStrip = MenuStrip;
       deck = new DeckWorkspace(content);
-      deck.SmartPartActivated += (s, e) => RaiseSmartPartActivated(e);
       ActionSourceHost = new ActionSourceHost(rootWorkItem, MenuStrip, ToolStrip);
     }
-
-    public event EventHandler<WorkspaceEventArgs> SmartPartActivated;
 
     public event EventHandler<WorkspaceCancelEventArgs> SmartPartClosing
     {
@@ -111,8 +108,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
 
     public System.Collections.Generic.ICollection<ISmartPart> SmartParts { get { return deck.SmartParts; } }
 
-    public ISmartPart ActiveSmartPart { get { return deck.ActiveSmartPart; } }
-
     bool ISmartPart.IsAdapter { get { return false; } }
 
     object ISmartPart.PlatformObject { get { return this; } }
@@ -122,8 +117,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
     public void Show(object smartPart, ISmartPartInfo smartPartInfo) { deck.Show(smartPart, smartPartInfo); }
 
     public void Activate(object smartPart) { deck.Activate(smartPart); }
-
-    public void Hide(object smartPart) { deck.Hide(smartPart); }
 
     public void Close(object smartPart) { deck.Close(smartPart); }
 
@@ -166,12 +159,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
     {
       base.OnFormClosed(e);
       Publish(ClosedTopic);
-    }
-
-    private void RaiseSmartPartActivated(WorkspaceEventArgs e)
-    {
-      var handler = SmartPartActivated;
-      if (handler != null) handler(this, e);
     }
 
     private void Publish(string topic)

@@ -79,12 +79,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       if (windows.TryGetValue(part, out form)) form.Activate();
     }
 
-    protected override void OnHide(ISmartPart part, Control control)
-    {
-      Form form;
-      if (windows.TryGetValue(part, out form)) form.Hide();
-    }
-
     protected override void OnClose(ISmartPart part, Control control)
     {
       Form form;

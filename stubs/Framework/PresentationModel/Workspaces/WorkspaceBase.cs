@@ -13,13 +13,10 @@ namespace Torderel.Framework.PresentationModel.Workspaces
   {
     private readonly List<ISmartPart> smartParts = new List<ISmartPart>();
 
-    public event EventHandler<WorkspaceEventArgs> SmartPartActivated;
     public event EventHandler<WorkspaceCancelEventArgs> SmartPartClosing;
     public event EventHandler<WorkspaceEventArgs> SmartPartClosed;
 
     public ICollection<ISmartPart> SmartParts { get { return smartParts.ToList(); } }
-
-    public ISmartPart ActiveSmartPart { get; private set; }
 
     public void Show(object smartPart)
     {
@@ -43,8 +40,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       {
         OnActivate(part, ControlOf(part));
       }
-      // A modal window is closed again when OnShow returns.
-      if (smartParts.Contains(part)) SetActive(part);
     }
 
     public void Activate(object smartPart)
@@ -52,13 +47,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       var part = Find(smartPart);
       if (part == null) throw new ArgumentException("The smart part is not shown in this workspace.");
       OnActivate(part, ControlOf(part));
-      SetActive(part);
-    }
-
-    public void Hide(object smartPart)
-    {
-      var part = Find(smartPart);
-      if (part != null) OnHide(part, ControlOf(part));
     }
 
     public void Close(object smartPart)
@@ -88,16 +76,8 @@ namespace Torderel.Framework.PresentationModel.Workspaces
     protected void CloseInternal(ISmartPart part)
     {
       if (!smartParts.Remove(part)) return;
-      if (ActiveSmartPart == part) ActiveSmartPart = smartParts.LastOrDefault();
       OnClose(part, ControlOf(part));
       var handler = SmartPartClosed;
-      if (handler != null) handler(this, new WorkspaceEventArgs(part.PlatformObject));
-    }
-
-    protected void SetActive(ISmartPart part)
-    {
-      ActiveSmartPart = part;
-      var handler = SmartPartActivated;
       if (handler != null) handler(this, new WorkspaceEventArgs(part.PlatformObject));
     }
 
@@ -114,8 +94,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
     protected abstract void OnShow(ISmartPart part, Control control, ISmartPartInfo info);
 
     protected abstract void OnActivate(ISmartPart part, Control control);
-
-    protected abstract void OnHide(ISmartPart part, Control control);
 
     protected abstract void OnClose(ISmartPart part, Control control);
   }

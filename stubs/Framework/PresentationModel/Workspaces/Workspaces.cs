@@ -34,14 +34,11 @@ namespace Torderel.Framework.PresentationModel.Workspaces
 
   public interface IWorkspace
   {
-    event EventHandler<WorkspaceEventArgs> SmartPartActivated;
     event EventHandler<WorkspaceCancelEventArgs> SmartPartClosing;
     event EventHandler<WorkspaceEventArgs> SmartPartClosed;
 
     /// <summary>The smart parts shown in the workspace.</summary>
     ICollection<ISmartPart> SmartParts { get; }
-
-    ISmartPart ActiveSmartPart { get; }
 
     /// <summary>Shows a smart part (an ISmartPart or a control), with its own or the given info.</summary>
     void Show(object smartPart);
@@ -49,8 +46,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
     void Show(object smartPart, ISmartPartInfo smartPartInfo);
 
     void Activate(object smartPart);
-
-    void Hide(object smartPart);
 
     void Close(object smartPart);
   }

@@ -13,7 +13,6 @@ namespace Torderel.Framework.Security.Authorization
   public enum AuthorizationState
   {
     Deny,
-    Allow,
   }
 
   public enum AuthorizationEntryDataType
@@ -77,8 +76,6 @@ namespace Torderel.Framework.Security.Authorization
       Role = role;
       Elements = elements.ToList();
     }
-
-    public override string ToString() { return Role + "#" + string.Join("#", Elements); }
   }
 
   /// <summary>A consultant's client: role, consultant number and client number.</summary>
@@ -119,15 +116,11 @@ namespace Torderel.Framework.Security.Authorization
   /// <summary>What a right is asked for: a component, a resource and optionally a record.</summary>
   public class ResourceInfo
   {
-    public string ComponentId { get; set; }
-
     public Uri ResourceIdentifier { get; set; }
-
-    public DescriptorBase Descriptor { get; set; }
 
     public static ResourceInfo CreateResourceInfoForApplicationRequest(string componentId)
     {
-      return new ResourceInfo { ComponentId = componentId, ResourceIdentifier = NukoHelper.GenerateResourceUriFromRole(string.Empty, componentId) };
+      return new ResourceInfo { ResourceIdentifier = NukoHelper.GenerateResourceUriFromRole(string.Empty, componentId) };
     }
 
     public static ResourceInfo CreateResourceInfoForOrdinalResourceRequest(string componentId, Uri resource, DescriptorBase descriptor)
@@ -137,7 +130,7 @@ namespace Torderel.Framework.Security.Authorization
 
     public static ResourceInfo CreateResourceInfoForOrdinalResourceRequest(string componentId, Uri resource, DescriptorBase descriptor, object context)
     {
-      return new ResourceInfo { ComponentId = componentId, ResourceIdentifier = resource, Descriptor = descriptor };
+      return new ResourceInfo { ResourceIdentifier = resource };
     }
   }
 

@@ -21,12 +21,6 @@ namespace Torderel.Framework.Windows.Forms
       deck = new DeckWorkspace(this);
     }
 
-    public event EventHandler<WorkspaceEventArgs> SmartPartActivated
-    {
-      add { deck.SmartPartActivated += value; }
-      remove { deck.SmartPartActivated -= value; }
-    }
-
     public event EventHandler<WorkspaceCancelEventArgs> SmartPartClosing
     {
       add { deck.SmartPartClosing += value; }
@@ -51,16 +45,11 @@ namespace Torderel.Framework.Windows.Forms
     [Browsable(false)]
     public ICollection<ISmartPart> SmartParts { get { return deck.SmartParts; } }
 
-    [Browsable(false)]
-    public ISmartPart ActiveSmartPart { get { return deck.ActiveSmartPart; } }
-
     public void Show(object smartPart) { deck.Show(smartPart); }
 
     public void Show(object smartPart, ISmartPartInfo smartPartInfo) { deck.Show(smartPart, smartPartInfo); }
 
     public void Activate(object smartPart) { deck.Activate(smartPart); }
-
-    public void Hide(object smartPart) { deck.Hide(smartPart); }
 
     public void Close(object smartPart) { deck.Close(smartPart); }
   }
