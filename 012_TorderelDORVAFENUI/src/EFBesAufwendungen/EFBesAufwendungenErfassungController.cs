@@ -30,12 +30,10 @@ using Torderel.DORVAFEN.UI.Definitions;
 using Torderel.DORVAFEN.UI.Interface.Buttons;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFBesAufwendungen;
-using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.UI.Interface;
 using Torderel.DORVAFEN.UI.Interface.UIControllers;
 using Torderel.DORVAFEN.UI.Interface.Views;
 using Torderel.DORVAFEN.UI.EFAndVermaechtnisse;
-using Torderel.DORVAFEN.Basis.Interface.Controls;
 using Torderel.ERR.Shell.Threading;
 
 namespace Torderel.DORVAFEN.UI.EFBesAufwendungen

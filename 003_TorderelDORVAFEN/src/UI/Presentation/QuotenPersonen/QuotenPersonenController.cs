@@ -37,7 +37,6 @@ using Torderel.Framework.Windows.Forms;
 using Torderel.Framework.PresentationModel.StandardCommandRouters;
 
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.Interfaces;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.QuotenPersonen;
 
