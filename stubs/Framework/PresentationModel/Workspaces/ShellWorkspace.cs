@@ -45,13 +45,16 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       Size = new Size(1024, 740);
       StartPosition = FormStartPosition.CenterScreen;
       MenuStrip = new MenuStrip { Name = "ShellMenu" };
-      ToolStrip = new ToolStrip { Name = "ShellToolBar" };
+      ToolStrip = new ToolStrip { Name = "ShellToolBar", Visible = false };
+      ToolStrip.ItemAdded += (s, e) => ToolStrip.Visible = true;
       StatusStrip = new StatusStrip { Name = "ShellStatusBar" };
       var content = new Panel { Dock = DockStyle.Fill, Name = "ShellContent" };
       banner = new Label { Dock = DockStyle.Top, Name = "ShellBanner", Visible = false, Height = 28, Font = new Font(Font.FontFamily, 12f, FontStyle.Bold), TextAlign = ContentAlignment.MiddleLeft };
       ToolWindowPanel = new Panel { Dock = DockStyle.Right, Width = 280, Name = ToolWindowHostName };
       Controls.Add(content);
-      Controls.Add(new Splitter { Dock = DockStyle.Right });
+      var splitter = new Splitter { Dock = DockStyle.Right, Visible = false };
+      ToolWindowPanel.VisibleChanged += (s, e) => splitter.Visible = ToolWindowPanel.Visible;
+      Controls.Add(splitter);
       Controls.Add(ToolWindowPanel);
       Controls.Add(banner);
       Controls.Add(StatusStrip);
