@@ -1,11 +1,7 @@
-// Stand-in for the framework's data upgrade tool (Torderel.Framework.Data, IDimitra) and its reader of
-// the database version (DbVersionAccessor). The upgrade tool is an outside program with its own upgrade
-// steps, which are not here: this stand-in can upgrade nothing and says so, so that a database older
+// Stand-in for the framework's data upgrade tool (Torderel.Framework.Data, IDimitra). The upgrade tool
+// is an outside program with its own upgrade steps, which are not here: this stand-in can upgrade nothing and says so, so that a database older
 // than the program wants stops the start (the program's own check stays in force).
 using System;
-using System.Data;
-using System.Data.SqlClient;
-using System.Globalization;
 
 namespace Torderel.Framework.Data
 {
@@ -79,41 +75,6 @@ namespace Torderel.Framework.Data
             return string.Compare(ConditionString, CompareVersion, StringComparison.OrdinalIgnoreCase) >= 0
                 ? DimitraErrorCode.None
                 : DimitraErrorCode.UpgradeNotAvailable;
-        }
-    }
-
-    /// <summary>Reads the version of the program's database.</summary>
-    public static class DbVersionAccessor
-    {
-        /// <summary>The highest version in the VERSION table as "ERBEX.mmmm.nnnn.rrrr", or null without one.</summary>
-        public static string SelectVersion(SqlConnection connection)
-        {
-            bool wasClosed = connection.State == ConnectionState.Closed;
-            if (wasClosed)
-            {
-                connection.Open();
-            }
-            try
-            {
-                using (var command = connection.CreateCommand())
-                {
-                    command.CommandText = "SELECT Major, Minor, Revision FROM TORDEREL.VERSION ORDER BY Major DESC, Minor DESC, Revision DESC";
-                    using (var reader = command.ExecuteReader())
-                    {
-                        return reader.Read()
-                            ? string.Format(CultureInfo.InvariantCulture, "ERBEX.{0:0000}.{1:0000}.{2:0000}",
-                                Convert.ToInt32(reader[0]), Convert.ToInt32(reader[1]), Convert.ToInt32(reader[2]))
-                            : null;
-                    }
-                }
-            }
-            finally
-            {
-                if (wasClosed)
-                {
-                    connection.Close();
-                }
-            }
         }
     }
 }
