@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using Torderel.Framework.PlugInModel;
 
 namespace Torderel.Framework.Data
 {
@@ -31,6 +32,7 @@ namespace Torderel.Framework.Data
         void Remove(string key);
     }
 
+    [Service(typeof(IConnectionManager))]
     public class ConnectionManager : IConnectionManager
     {
         private readonly Dictionary<string, TorderelSqlConnection> connections = new Dictionary<string, TorderelSqlConnection>();

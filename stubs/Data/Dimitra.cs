@@ -2,6 +2,7 @@
 // is an outside program with its own upgrade steps, which are not here: this stand-in can upgrade nothing and says so, so that a database older
 // than the program wants stops the start (the program's own check stays in force).
 using System;
+using Torderel.Framework.PlugInModel;
 
 namespace Torderel.Framework.Data
 {
@@ -44,6 +45,7 @@ namespace Torderel.Framework.Data
         DimitraErrorCode ExecuteWithLogFileViewer();
     }
 
+    [Service(typeof(IDimitra))]
     public class Dimitra : IDimitra
     {
         public string Caption { get; set; }

@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Torderel.Framework.PlugInModel;
 
 namespace Torderel.Framework.Data
 {
@@ -58,6 +59,7 @@ namespace Torderel.Framework.Data
         void Reconnect();
     }
 
+    [Service(typeof(ILockingManager<ITorderelSqlConnection>))]
     public class LockingManager : ILockingManager<ITorderelSqlConnection>
     {
         private readonly List<HeldLock> locks = new List<HeldLock>();

@@ -12,6 +12,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using Mono.Data.Sqlite;
+using Torderel.Framework.PlugInModel;
 
 namespace Torderel.Framework.Data.DataObjects
 {
@@ -33,6 +34,7 @@ namespace Torderel.Framework.Data.DataObjects
         void Update(IDataObjectList data, SPId insert, SPId update, SPId delete);
     }
 
+    [Service(typeof(IDataObjectDataAdapter))]
     public class DataObjectDataAdapter : IDataObjectDataAdapter
     {
         private static readonly string[] Operations = { "_Select", "_Insert", "_Update", "_Delete" };

@@ -1,10 +1,13 @@
 // Stand-in for the framework's data object contexts (Torderel.Framework.Data.DataObjects): a context
 // names the connection (key of the connection manager) that the data adapter reads and writes
-// through; the context manager service hands out one context per creator name.
+// through, and the work item whose services the data access classes use; the context manager
+// service of a work item hands out one context per creator name and connection.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Mono.Data.Sqlite;
+using Torderel.Framework.PlugInModel;
+using Torderel.Framework.WorkItemModel;
 
 namespace Torderel.Framework.Data.DataObjects
 {
@@ -13,6 +16,8 @@ namespace Torderel.Framework.Data.DataObjects
         string Name { get; }
 
         string ConnectionKey { get; }
+
+        WorkItem WorkItem { get; }
     }
 
     /// <summary>Where a context takes its data object types from.</summary>
@@ -51,14 +56,17 @@ namespace Torderel.Framework.Data.DataObjects
         IDataObjectsContext GetContext(string key);
     }
 
+    [Service(typeof(IDataObjectsContextManager))]
     public class DataObjectsContextManager : IDataObjectsContextManager
     {
         private readonly IConnectionManager connectionManager;
+        private readonly WorkItem workItem;
         private readonly Dictionary<string, DataObjectsContext> contexts = new Dictionary<string, DataObjectsContext>();
 
-        public DataObjectsContextManager(IConnectionManager connectionManager)
+        public DataObjectsContextManager(IConnectionManager connectionManager, WorkItem workItem)
         {
             this.connectionManager = connectionManager;
+            this.workItem = workItem;
         }
 
         public IDataObjectsContext GetContext(ContextCreator creator)
@@ -68,7 +76,7 @@ namespace Torderel.Framework.Data.DataObjects
                 string key = creator.Name + "|" + creator.ConnectionKey;
                 if (!contexts.TryGetValue(key, out var context))
                 {
-                    context = new DataObjectsContext(creator.Name, creator.ConnectionKey, connectionManager);
+                    context = new DataObjectsContext(creator.Name, creator.ConnectionKey, connectionManager, workItem);
                     contexts.Add(key, context);
                     contexts[creator.Name] = context;
                 }
@@ -89,16 +97,19 @@ namespace Torderel.Framework.Data.DataObjects
     {
         private readonly IConnectionManager connectionManager;
 
-        internal DataObjectsContext(string name, string connectionKey, IConnectionManager connectionManager)
+        internal DataObjectsContext(string name, string connectionKey, IConnectionManager connectionManager, WorkItem workItem)
         {
             Name = name;
             ConnectionKey = connectionKey;
             this.connectionManager = connectionManager;
+            WorkItem = workItem;
         }
 
         public string Name { get; }
 
         public string ConnectionKey { get; }
+
+        public WorkItem WorkItem { get; }
 
         /// <summary>Opens the database file of the context's connection (attached as TORDEREL).</summary>
         internal SqliteConnection OpenDatabase()

@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using Torderel.Framework.PlugInModel;
 
 namespace Torderel.Framework.Dataelements
 {
@@ -151,6 +152,7 @@ namespace Torderel.Framework.Dataelements
         IProjectInventory GetProjectInventory(string key);
     }
 
+    [Service(typeof(IDataelementManager))]
     public class DataelementManager : IDataelementManager
     {
         private readonly Dictionary<string, IProjectInventory> inventories = new Dictionary<string, IProjectInventory>();
