@@ -14,6 +14,7 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using Torderel.Framework.PlugInModel;
 
 namespace Torderel.ConfigDB
 {
@@ -119,6 +120,7 @@ namespace Torderel.ConfigDB
         }
     }
 
+    [Service(typeof(IConfigDBManager))]
     public class ConfigDBManager : IConfigDBManager
     {
         internal const string SettingName = "Torderel.ConfigDB";

@@ -2,6 +2,7 @@
 // (Torderel.ConfigDB.Interfaces): the TAN with which the maker's hotline identifies a support
 // session. There is no hotline here: the window says so.
 using System.Windows.Forms;
+using Torderel.Framework.PlugInModel;
 
 namespace Torderel.ConfigDB.Interfaces
 {
@@ -11,6 +12,7 @@ namespace Torderel.ConfigDB.Interfaces
         void ShowTan();
     }
 
+    [Service(typeof(IServiceTan))]
     public class ServiceTan : IServiceTan
     {
         public void ShowTan()

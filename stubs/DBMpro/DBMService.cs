@@ -12,9 +12,11 @@ using System.Linq;
 using System.Security;
 using Torderel.DBMpro.Interface.MultiStreams;
 using Torderel.DBMpro.Interface.Utils;
+using Torderel.Framework.PlugInModel;
 
 namespace Torderel.DBMpro.Interface
 {
+    [Service(typeof(IDBMService))]
     public class DBMService : IDBMService
     {
         private static readonly Dictionary<Guid, KeyValuePair<IMsReader, MultiImportingDataSvc>> openTransmissions =

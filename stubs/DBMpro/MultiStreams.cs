@@ -14,6 +14,7 @@ using System.Runtime.Serialization;
 using System.Security;
 using System.Security.Cryptography;
 using System.Text;
+using Torderel.Framework.PlugInModel;
 
 namespace Torderel.DBMpro.Interface.MultiStreams
 {
@@ -66,6 +67,7 @@ namespace Torderel.DBMpro.Interface.MultiStreams
     }
 
     /// <summary>The multistreams: reads and writes the format described at the top of this file.</summary>
+    [Service(typeof(IDBMMultiStreaming))]
     public class DBMMultiStreaming : IDBMMultiStreaming
     {
         public SecStatus QueryMultiStreamProperties(Stream stream)

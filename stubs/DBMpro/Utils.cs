@@ -3,6 +3,7 @@
 using System.IO;
 using Torderel.DBMpro.Interface.Custom;
 using Torderel.DBMpro.Interface.MultiStreams;
+using Torderel.Framework.PlugInModel;
 
 namespace Torderel.DBMpro.Interface.Utils
 {
@@ -12,6 +13,7 @@ namespace Torderel.DBMpro.Interface.Utils
         MultiImportingDataSvc CreateMultiImportingDataSvc(string scenarioStep, string topic, IWritableStreams producerEnd);
     }
 
+    [Service(typeof(IDBMUtils))]
     public class DBMUtils : IDBMUtils
     {
         public MultiImportingDataSvc CreateMultiImportingDataSvc(string scenarioStep, string topic, IWritableStreams producerEnd)

@@ -4,6 +4,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Torderel.Framework.PlugInModel;
 
 namespace Torderel.Serviceanwendungen.Kontakt
 {
@@ -13,6 +14,7 @@ namespace Torderel.Serviceanwendungen.Kontakt
         void CreateServiceContact(IDictionary<string, string> info);
     }
 
+    [Service(typeof(IKontaktAnlage))]
     public class KontaktAnlage : IKontaktAnlage
     {
         public void CreateServiceContact(IDictionary<string, string> info)
