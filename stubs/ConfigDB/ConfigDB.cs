@@ -14,6 +14,7 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using Torderel.Framework.PlugInModel;
 
 namespace Torderel.ConfigDB
 {
@@ -119,7 +120,7 @@ namespace Torderel.ConfigDB
         }
     }
 
-    [Torderel.Framework.PlugInModel.Service(typeof(IConfigDBManager))]
+    [Service(typeof(IConfigDBManager))]
     public class ConfigDBManager : IConfigDBManager
     {
         internal const string SettingName = "Torderel.ConfigDB";
