@@ -8,11 +8,13 @@
  * checks rely on, and copies are made through DORVAFENObjectComparer.
  */
 using System;
+using System.ComponentModel;
 using Torderel.Framework.Dataelements;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.EFAllgemein;
+using Torderel.DORVAFEN.Ertragswertverfahren;
 
 namespace Torderel.DORVAFEN.EFBetriebsvermoegen
 {
@@ -242,6 +244,26 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
             IsBeguenstNach13a = true;
             ArtLandBetrieb = ArtLand.Inland;
             ArtHoeheDesVerwaltVerm = ArtHoeheDesVerwaltVermoegens.Nein;
+            schuldenListe = new BindingList<EFBetriebsvermoegenSchuldenZeile>();
+        }
+
+        /// <summary>
+        /// The debt lines of the share, created once with the object like those of the other
+        /// asset kinds, so every call returns the same list.
+        /// </summary>
+        private readonly BindingList<EFBetriebsvermoegenSchuldenZeile> schuldenListe;
+        public BindingList<EFBetriebsvermoegenSchuldenZeile> GetSchuldenListe()
+        {
+            return schuldenListe;
+        }
+
+        /// <summary>
+        /// The input of the earnings-value form that belongs to this share.
+        /// </summary>
+        private IEFErtragswertMaskenDaten bewertungMaskenDaten;
+        public void SetBewertungMaskenDaten(IEFErtragswertMaskenDaten bewertungMaskenDaten)
+        {
+            this.bewertungMaskenDaten = bewertungMaskenDaten;
         }
 
         /// <summary>
