@@ -15,7 +15,6 @@ namespace Torderel.DORVAFEN.Srv.EFKostenGebuehren
   using Torderel.DORVAFEN.Basis.Globals;
   using Torderel.DORVAFEN.EFKostenGebuehren;
   using Torderel.DORVAFEN.Srv;
-  using Torderel.DORVAFEN.Srv.Basis;
   using Torderel.DORVAFEN.Srv.Berechnung.SchenkSt;
   using Torderel.DORVAFEN.Srv.Business;
   using Torderel.DORVAFEN.Srv.Data;

@@ -19,7 +19,6 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
   using Torderel.DORVAFEN.Basis.Definitions;
   using Torderel.DORVAFEN.Basis.Globals;
   using Torderel.DORVAFEN.Srv;
-  using Torderel.DORVAFEN.Srv.Basis;
   using Torderel.DORVAFEN.Srv.Berechnung.SchenkSt;
   using Torderel.DORVAFEN.Srv.Business;
   using Torderel.DORVAFEN.Srv.Data;

@@ -156,7 +156,7 @@ namespace Torderel.DORVAFEN.Srv.Zugewinn
             if (this.CheckIfZugewinndatenOk())
             {
                 {
-                    resultDerZugewinnberechnung.ResultDbaVermZugewinn = this.ErmittleDbaVermZugewinn(this.ReinwertInput.BegDBAAuslLufSw.AbzueglichVzgdSat, this.ReinwertInput.BegDBAAuslGrundSw.AbzueglichVzgdSat, this.ReinwertInput.BegDBAAuslBetriebSw.AbzueglichVzgdSat, this.ReinwertInput.BegDBAEuewrGrundSw.AbzueglichVzgdSat, this.ReinwertInput.BegDBAEuewrBetriebSw.AbzueglichVzgdSat, this.ReinwertInput.BegDBAEuewrLufSw.AbzueglichVzgdSat);
+                    resultDerZugewinnberechnung.ResultDbaVermZugewinn = ErmittleDbaVermZugewinn(this.ReinwertInput.BegDBAAuslLufSw.AbzueglichVzgdSat, this.ReinwertInput.BegDBAAuslGrundSw.AbzueglichVzgdSat, this.ReinwertInput.BegDBAAuslBetriebSw.AbzueglichVzgdSat, this.ReinwertInput.BegDBAEuewrGrundSw.AbzueglichVzgdSat, this.ReinwertInput.BegDBAEuewrBetriebSw.AbzueglichVzgdSat, this.ReinwertInput.BegDBAEuewrLufSw.AbzueglichVzgdSat);
                     resultDerZugewinnberechnung.Grundverm100Sw = this.ReinwertInput.InlGrund100Sw.AbzueglichVzgdSat;
                     // grundverm100SW. Wir berücksichtigen hier nur Grundvermoegen ohne aufstehende Gebäude, da Gebäude auch einzeln abgefragt und erfasst werden. (WorkItem 51117)
                     resultDerZugewinnberechnung.InlGrundSw = this.ReinwertInput.InlGrundSw.AbzueglichVzgdSat;

@@ -13,7 +13,6 @@ using Torderel.DORVAFEN.Basis.Diagnostics;
 using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.MicroKernel.Attributes;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {

@@ -11,7 +11,6 @@ using System.Runtime.InteropServices;
 using Torderel.Framework.Diagnostics;
 using Torderel.DORVAFEN.Basis.Interface.Geschuetzt;
 using Torderel.DORVAFEN.Srv.Business;
-using Torderel.DORVAFEN.Srv.Common;
 using System.Diagnostics.CodeAnalysis;
  
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt

@@ -13,9 +13,6 @@
 #pragma warning disable 1591
 using System;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.Contracts;
-using Torderel.Framework.Core;
-using Torderel.Framework.MicroKernel;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.Basis.Definitions;

@@ -15,7 +15,6 @@ using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.Framework.Diagnostics;
-using Torderel.Framework.MicroKernel;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {

@@ -10,9 +10,7 @@
  */
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {
-  using global::Torderel.Framework.MicroKernel;
   using BasisIF = Torderel.DORVAFEN.Basis.Interface;
-  using ModulClients = Torderel.DORVAFEN.Srv.Interface.ModulClients;
   using SrvBusiness = Torderel.DORVAFEN.Srv.Business;
 
   public sealed partial class BerechnungErbSt : SrvBusiness.IBerechnungErbSt

@@ -11,13 +11,9 @@
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {
   using Torderel.DORVAFEN.Srv.Business;
-  using Torderel.DORVAFEN.Srv.Common.Codelist;
-  using Torderel.DORVAFEN.Srv.Common.Datalog;
   using Torderel.DORVAFEN.Srv.Data;
-  using Torderel.DORVAFEN.Srv.Data.Faelle.PrsGes.ErbSt;
   using Torderel.DORVAFEN.Srv.Interface;
   using Torderel.Framework.Diagnostics;
-  using Torderel.Product.Attributes;
   using System;
   using System.Diagnostics.CodeAnalysis;
   using System.Runtime.InteropServices;

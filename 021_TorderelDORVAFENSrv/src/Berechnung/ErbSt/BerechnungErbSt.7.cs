@@ -13,8 +13,6 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
     using System;
     using System.Diagnostics.CodeAnalysis;
     using Torderel.DORVAFEN.Srv.Business;
-    using Torderel.DORVAFEN.Srv.Interface.Definitions;
-    using Torderel.DORVAFEN.Srv.Interface.Definitions.BerechnungErbSt;
     using Torderel.Framework.Diagnostics;
 
     /// <summary>

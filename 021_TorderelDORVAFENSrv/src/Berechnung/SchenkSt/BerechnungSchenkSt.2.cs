@@ -99,8 +99,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
 
             // Builds BegVermRw from the eight category results, the relief-eligible EU/EEA real
             // estate, the partnership usufruct share and the raw Bis20 parts of each category. The
-            // option, clause and third-party flags are applied, and an unset UebertragDritte
-            // counts as false. BegVermRw.BegVermRw is the figure that gates the 13a block, the
+            // option and clause flags and the third-party transfer are applied, and an unset UebertragDritte
+            // counts as 0. BegVermRw.BegVermRw is the figure that gates the 13a block, the
             // hints and the appendix explanation further down.
             BerechneteWerte.BegVermRw = GetBegVermRw(
                 wertDesErwerb.BegInlLuFRW,
@@ -126,7 +126,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
                 SchenkStGegenstaende.Beg13aEuewrNoAntVerwaltVermBis20Sw.Gesamtwert,
                 SchenkStGegenstaende.IsOptionsantrag13a100Prozent,
                 wertDesErwerb.IsDKlausel,
-                SchenkStGegenstaende.UebertragDritte ?? false);
+                SchenkStGegenstaende.UebertragDritte ?? 0m);
             // Sets the threshold base for the 13c tests: all Bis20 and Gr20BisKleiner90 parts of
             // every category, plus domestic and EU/EEA real estate, minus
             // SummeVorwegabschlaegeFuerAntrag13c. For example, parts totalling 30,000,000 less
@@ -181,8 +181,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
             }
 
             // Computes the gift amount from the indirect-gift value, the capped costs, the 13d
-            // real estate and the tax values of every asset category. Unset third-party 13d counts
-            // as false. Its result feeds the report lines that follow, the net market value, the
+            // real estate and the tax values of every asset category. Unset third-party 13d transfer counts
+            // as 0. Its result feeds the report lines that follow, the net market value, the
             // allowances, WertErwerb and every split. GesamtwertDesVermoegens.UebrVermSw is read
             // from BerechneteWerte and is not assigned in this method.
             BerechneteWerte.Zuwendung = BerechnungZuwendung(
@@ -191,7 +191,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
                 SchenkStGegenstaende.KostenSchenker,
                 SchenkStGegenstaende.Beg13dInlGrundSw.Gesamtwert,
                 SchenkStGegenstaende.Beg13dEuewrGrundSw.Gesamtwert,
-                SchenkStGegenstaende.UebertragDritte13D ?? false,
+                SchenkStGegenstaende.UebertragDritte13D ?? 0m,
                 SchenkStGegenstaende.StBKostenSchenker,
                 SchenkStGegenstaende.InlLufSw.Gesamtwert,
                 SchenkStGegenstaende.AuslLufSw.Gesamtwert,
@@ -216,8 +216,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
             // have to follow BerechnungZuwendung.
             BerechneteWerte.Verschonungsabschlag13DErlaeterungToHash(BerechneteWerte.Zuwendung.Verschonungsabschlag13d.Faktor13d, BerechneteWerte.Zuwendung.Verschonungsabschlag13d.PBeg13dVermNachAnwendung13dSw, BerechneteWerte.Zuwendung.Verschonungsabschlag13d.PVerschonungsabschlag13dSw);
             // The total-value line takes BegVermRw both before and after the third-party
-            // deduction, with both third-party flags reduced to false when unset.
-            BerechneteWerte.AddSchStGesamtwertDerZuwendungToHash(BerechneteWerte.GesamtwertDesVermoegens.GesamtwertVermSw, BerechneteWerte.BegVermRw.BegVermRw, SchenkStGegenstaende.UebertragDritte ?? false, BerechneteWerte.BegVermRw.BegVermRWNachAbzugUebertragDritte, BerechneteWerte.Zuwendung.VermietetesGrundvermoegenInlUndEuewr, SchenkStGegenstaende.UebertragDritte13D ?? false, BerechneteWerte.Zuwendung.Verschonungsabschlag13d.PBeg13dGrundSummeRwSw);
+            // deduction, with both third-party transfers counted as 0 when unset.
+            BerechneteWerte.AddSchStGesamtwertDerZuwendungToHash(BerechneteWerte.GesamtwertDesVermoegens.GesamtwertVermSw, BerechneteWerte.BegVermRw.BegVermRw, SchenkStGegenstaende.UebertragDritte ?? 0m, BerechneteWerte.BegVermRw.BegVermRWNachAbzugUebertragDritte, BerechneteWerte.Zuwendung.VermietetesGrundvermoegenInlUndEuewr, SchenkStGegenstaende.UebertragDritte13D ?? 0m, BerechneteWerte.Zuwendung.Verschonungsabschlag13d.PBeg13dGrundSummeRwSw);
             BerechneteWerte.AbzugsfKostenToHash(BerechneteWerte.Zuwendung.AbzugsfKosten);
             BerechneteWerte.AddZuwendungToHash(BerechneteWerte.Zuwendung.Zuwendung);
             BerechneteWerte.AddToHash("SWFreigebigeZuw", BerechneteWerte.Zuwendung.SwFreigebigeZuw);
@@ -326,7 +326,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
                                                   SchenkStGegenstaende.AnspruchFreibetrag,
                                                   BerechneteWerte.Zuwendung.SwFreigebigeZuw,
                                                   wertDesErwerb.IsDKlausel,
-                                                  SchenkStGegenstaende.UebertragDritte ?? false,
+                                                  SchenkStGegenstaende.UebertragDritte ?? 0m,
                                                   BerechneteWerte.SummeDerVorwegabschlaege,
                                                   SchenkStGegenstaende.IsAntrag28a);
 

@@ -16,7 +16,6 @@ using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe;
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.Framework.MicroKernel.Types;
 using static Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe.BerechnungVorerwerbe;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt

@@ -8,7 +8,6 @@
  * store, so those must already be computed.
  */
 using System;
-using Torderel.DORVAFEN.Services.Transfer;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.Framework.Diagnostics;
 

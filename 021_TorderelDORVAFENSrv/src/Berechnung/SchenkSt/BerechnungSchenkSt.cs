@@ -13,7 +13,6 @@ using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.DORVAFEN.Srv.Interface.Berechnung.SchenkSt;
 using Torderel.Framework.Diagnostics;
 
 namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt

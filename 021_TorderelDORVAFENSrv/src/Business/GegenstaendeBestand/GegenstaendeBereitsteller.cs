@@ -23,7 +23,6 @@ using Torderel.DORVAFEN.EFEdelmetalle;
 using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFHausrat;
 using Torderel.DORVAFEN.EFKapitalforderungen;
-using Torderel.DORVAFEN.EFLandForst;
 using Torderel.DORVAFEN.EFLasten;
 using Torderel.DORVAFEN.EFNiNoAnt;
 using Torderel.DORVAFEN.EFNotierteAnteile;
@@ -247,6 +246,17 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
             // Checks every entry regardless of person or kind and returns true as soon as one has
             // a Teilungsanordnung disposition; an empty collection gives false.
             return gegenstaendeMitVerfuegungInfos.Any(gegenstandMitVerfuegungInfo => gegenstandMitVerfuegungInfo.Verfuegung.ArtVerfuegung == ArtGegenstandVerfuegung.Teilungsanordnung);
+        }
+
+        /// <summary>
+        /// Befüllt das Input-Objekt des ganzen Nachlasses: ohne Person zählen alle Begünstigten
+        /// und der nicht verfügte Rest (Erwerber -1).
+        /// </summary>
+        internal void FillWithRelevantInfoAusVerfuegbarenGegenstaenden(WorkContextKeys currentWorkContext,
+            Collection<GegenstandMitVerfuegungInfo> gegenstaende,
+            IZusammengefassteGegenstandsInfos zusammengefassteGegenstaendeInfos)
+        {
+            FillWithRelevantInfoAusVerfuegbarenGegenstaenden(currentWorkContext, gegenstaende, zusammengefassteGegenstaendeInfos, -1);
         }
 
         /// <summary>

@@ -129,6 +129,14 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
             }
         }
 
+        /// <summary>
+        /// The person is the one of the work context.
+        /// </summary>
+        internal void FillWithRelevantInfoAusNachlassverbindlichkeiten(WorkContextKeys workContext, List<IEFCommonData> nachlassverbindlichkeitenListe, IPersoenlicheNachlassverbindlichkeitenInfos nachlassverbindlichkeitenInput)
+        {
+            FillWithRelevantInfoAusNachlassverbindlichkeiten(workContext, nachlassverbindlichkeitenListe, nachlassverbindlichkeitenInput, workContext.IdPerson);
+        }
+
         [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]
         [SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParameters", MessageId = "idPerson")]
         [SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]

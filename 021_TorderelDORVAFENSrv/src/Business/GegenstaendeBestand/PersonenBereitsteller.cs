@@ -23,6 +23,7 @@ using Torderel.DORVAFEN.Srv.PlanfallVorgang;
 using Torderel.DORVAFEN.VorgangAllgemein;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.WorkItemModel;
+using Definitions = Torderel.DORVAFEN.Basis.Definitions;
 
 namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
 {

@@ -18,8 +18,6 @@ using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.DORVAFEN.Srv.Global;
-using Torderel.DORVAFEN.Srv.Interface.Data;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.WorkItemModel;
@@ -187,7 +185,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
             // People in an unregistered partnership get no relationship, tax class or share
             // values, so those keys are missing from their row.
-            if (person.BeziehungSteuerklasse.BeziehungExtern != Beziehung.LebensgemeinschaftNichteingetragen)
+            if (person.BeziehungSteuerklasse.BeziehungExtern != BeziehungZuAnkerperson.Partner)
             {
                 string personPersonenKreisMeaning = ehelper.GetSingleValueEnumerationMeaningValue(30057, ((short)(person.BeziehungSteuerklasse.BeziehungExtern)).ToString());
                 zeilenDaten.Add("BEZ_ZU_EIGNTUE", personPersonenKreisMeaning);
