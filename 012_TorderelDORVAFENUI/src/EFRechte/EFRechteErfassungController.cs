@@ -7,11 +7,9 @@
  */
 using System;
 using System.ComponentModel;
-using Torderel.DORVAFEN.Basis.Messages;
 using Torderel.DORVAFEN.EFRechte;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.Framework.Windows.Controls.CommonHelper;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;

@@ -11,7 +11,6 @@
  */
 using System;
 
-using Torderel.Framework.Data.QueryObjects;
 using Torderel.Framework.Diagnostics;
 
 using Torderel.DORVAFEN.Basis.Definitions;
@@ -19,19 +18,9 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.Srv.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFSchulden;
-using Torderel.DORVAFEN.Enumerationen;
-using Torderel.DORVAFEN.Konstanten;
-using Torderel.DORVAFEN.Srv.ConfigDLL;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.EFSchulden;
-using Torderel.DORVAFEN.Srv.Integration.ModellAbstrakt;
-using Torderel.DORVAFEN.Wert;
-using Torderel.Framework.Allgemein;
-using Torderel.DORVAFEN.Srv.Integration.ModellSpeziell;
-using Torderel.DORVAFEN.Srv.Vorgang;
 using Torderel.DORVAFEN.Srv.Berechnung;
-using Torderel.DORVAFEN.Srv.Schenkung;
-using Torderel.DORVAFEN.Srv.Integration.Fachmodul.Schenkung;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
@@ -57,7 +46,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             {
                 // Domestic land: the treaty flag is cleared on the copy, so the percentage from
                 // SteuerbefreitMit is the only reduction applied in this branch.
-                case ArtLand.INL: //Inlandsgrundstueck
+                case ArtLand.Inland: //Inlandsgrundstueck
                     {
                         // Steuerbefreigung üDBA zählt nicht für Inlandsgrundstücke
                         ggstKopie.IsSteuerbefreitDBA = false;
@@ -107,7 +96,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
                         }
                         break;
                     }
-                case ArtLand.EUEWR:
+                case ArtLand.EUEWRLand:
                     {
                         // Für EUEWR gilt üDBA uneingeschränkt
                         // Daher FallWert-Kennzeichnung auf neutral setzen
@@ -153,7 +142,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
                         }
                         break;
                     }
-                case ArtLand.AUSLAND_STEUERPFLICHTIG:
+                case ArtLand.Ausland:
                     {
                         // Für Ausland gilt üDBA uneingeschränkt
                         // Daher FallWert-Kennzeichnung auf neutral setzen
@@ -209,7 +198,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
                 // Domestic land debt: the treaty flag is cleared on the parent itself, and amounts
                 // are rounded to whole units by DecimalEnhancements.CommercialRound instead of
                 // Math.Round.
-                case ArtLand.INL: //Inlandsgrundstueck
+                case ArtLand.Inland: //Inlandsgrundstueck
                     {
                         // Steuerbefreigung üDBA zählt nicht für Inlandsgrundstücke
                         ggst.IsSteuerbefreitDBA = false;
@@ -243,7 +232,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
                         }
                         break;
                     }
-                case ArtLand.EUEWR:
+                case ArtLand.EUEWRLand:
                     {
                         // Für EUEWR gilt üDBA uneingeschränkt
                         // Daher FallWert-Kennzeichnung auf neutral setzen
@@ -285,7 +274,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
                         }
                         break;
                     }
-                case ArtLand.AUSLAND_STEUERPFLICHTIG:
+                case ArtLand.Ausland:
                     {
                         // Für Ausland gilt üDBA uneingeschränkt
                         // Daher FallWert-Kennzeichnung auf neutral setzen
@@ -397,7 +386,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
         {
             // Only EU/EEA land proceeds; this guard lets the public method call all three helpers
             // unconditionally.
-            if (ggst.ArtLageGrund != ArtLand.EUEWR)
+            if (ggst.ArtLageGrund != ArtLand.EUEWRLand)
             {
                 return;
             }
@@ -418,7 +407,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             EFGrundDaten ggst,
             int idVorgang, int idErwerber)
         {
-            if (ggst.ArtLageGrund != ArtLand.AUSLAND_STEUERPFLICHTIG)
+            if (ggst.ArtLageGrund != ArtLand.Ausland)
             {
                 return;
             }
@@ -436,7 +425,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             EFGrundDaten ggst,
             int idVorgang, int idErwerber)
         {
-            if (ggst.ArtLageGrund != ArtLand.INL)
+            if (ggst.ArtLageGrund != ArtLand.Inland)
             {
                 return;
             }
@@ -473,17 +462,17 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             {
                 // Each helper repeats the type check with as, so when called directly it returns
                 // silently on a mismatch instead of throwing.
-                case ArtLand.INL:
+                case ArtLand.Inland:
                 {
                     GetSchuldInland(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                     break;
                 }
-                case ArtLand.EUEWR:
+                case ArtLand.EUEWRLand:
                 {
                     GetSchuldEUEWR(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                     break;
                 }
-                case ArtLand.AUSLAND_STEUERPFLICHTIG:
+                case ArtLand.Ausland:
                 {
                     GetSchuldAusland(gegenstaendeInfos, verfuegung, ggst, idVorgang, idErwerber);
                     break;
@@ -506,7 +495,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             // InvalidCastException even when the parent would be skipped.
             var schuld = (EFGrundvermoegenSchuldenZeile) ggst.Schuldzeile;
 
-            if(parentGgstGrund == null || parentGgstGrund.ArtLageGrund != ArtLand.INL)
+            if(parentGgstGrund == null || parentGgstGrund.ArtLageGrund != ArtLand.Inland)
             {
                 return;
             }
@@ -533,7 +522,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             EFGrundDaten parentGgstGrund = ggst.ParentGegenstand as EFGrundDaten;
             var schuld = (EFGrundvermoegenSchuldenZeile) ggst.Schuldzeile;
 
-            if (parentGgstGrund == null || parentGgstGrund.ArtLageGrund != ArtLand.EUEWR)
+            if (parentGgstGrund == null || parentGgstGrund.ArtLageGrund != ArtLand.EUEWRLand)
             {
                 return;
             }
@@ -559,7 +548,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
             EFGrundDaten parentGgstGrund = ggst.ParentGegenstand as EFGrundDaten;
             var schuld = (EFGrundvermoegenSchuldenZeile) ggst.Schuldzeile;
 
-            if (parentGgstGrund == null || parentGgstGrund.ArtLageGrund != ArtLand.AUSLAND_STEUERPFLICHTIG)
+            if (parentGgstGrund == null || parentGgstGrund.ArtLageGrund != ArtLand.Ausland)
             {
                 return;
             }

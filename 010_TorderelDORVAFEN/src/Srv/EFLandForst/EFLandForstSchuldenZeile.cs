@@ -5,11 +5,8 @@
  */
 using System;
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.Exceptions;
 using Torderel.DORVAFEN.Basis.Globals;
-using Torderel.DORVAFEN.Basis.Properties;
 using Torderel.DORVAFEN.EFAllgemein;
-using Torderel.DORVAFEN.Localization;
 
 namespace Torderel.DORVAFEN.Srv.EFLandForst
 {
@@ -34,7 +31,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
         /// Reports EFBetriebsvermoegenSchuld, the same tag as EFBetriebsvermoegenSchuldenZeile, so
         /// the tag alone does not tell the two lines apart.
         /// </summary>
-        public ArtGegenstand ArtGegenstand => ArtGegenstand.EFBetriebsvermoegenSchuld;
+        public ArtGegenstand ArtGegenstand => ArtGegenstand.Schuld;
 
         public string Bezeichnung { get; set; }
 

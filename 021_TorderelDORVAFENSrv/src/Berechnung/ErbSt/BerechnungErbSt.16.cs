@@ -14,7 +14,6 @@
 using System;
 using Torderel.Framework.Diagnostics;
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.Interface;
 using Torderel.DORVAFEN.Basis.Definitions;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Srv.Berechnung.Reinwert;

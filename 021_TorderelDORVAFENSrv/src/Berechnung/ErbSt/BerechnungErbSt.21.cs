@@ -10,7 +10,6 @@
  */
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {
-  using BasisIF = Torderel.DORVAFEN.Basis.Interface;
   using SrvBusiness = Torderel.DORVAFEN.Srv.Business;
 
   public sealed partial class BerechnungErbSt : SrvBusiness.IBerechnungErbSt

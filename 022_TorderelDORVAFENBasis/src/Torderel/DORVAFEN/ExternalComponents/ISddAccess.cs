@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
+using Torderel.DORVAFEN.SddCaller;
 
 namespace Torderel.DORVAFEN.ExternalComponents
 {
@@ -28,7 +29,9 @@ namespace Torderel.DORVAFEN.ExternalComponents
 		/// <summary>
 		/// Mandanttyp beNatuerlichePersonTypBetrieb
 		/// </summary>
-		Betrieb = 3
+		Betrieb = 3,
+		// Names the other parts use for the members above.
+		ClientData = Betrieb,
 	};
 
 	/// <summary>
