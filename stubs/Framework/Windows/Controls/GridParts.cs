@@ -5,6 +5,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.Xml.Serialization;
+using Torderel.Framework.SettingsModel;
 
 namespace Torderel.Framework.Windows.Controls
 {
@@ -203,9 +205,16 @@ namespace Torderel.Framework.Windows.Controls
         public IList<GridRow> Rows { get; private set; }
     }
 
-    /// <summary>Raised when the grid's selection is about to change.</summary>
-    public class SelectionChangingEventArgs : EventArgs
+    /// <summary>Raised when the grid's selection is about to change; Cancel keeps the old selection.</summary>
+    public class SelectionChangingEventArgs : CancelEventArgs
     {
+        public SelectionChangingEventArgs(GridSelection newSelection)
+        {
+            NewSelection = newSelection;
+        }
+
+        /// <summary>The selection the grid is about to take.</summary>
+        public GridSelection NewSelection { get; private set; }
     }
 
     /// <summary>Raised when the grid's selection has changed.</summary>
@@ -221,7 +230,7 @@ namespace Torderel.Framework.Windows.Controls
 
     /// <summary>The layout of a grid's columns, as the settings manager stores it.</summary>
     [Serializable]
-    public class GridSettings
+    public class GridSettings : ISettings
     {
         public GridSettings()
         {
@@ -229,6 +238,15 @@ namespace Torderel.Framework.Windows.Controls
         }
 
         public List<GridColumnSettings> Columns { get; set; }
+
+        /// <summary>Whether the layout changed since it was read or written.</summary>
+        [XmlIgnore]
+        public bool IsDirty { get; set; }
+
+        /// <summary>The layout is complete as it stands; nothing to prepare.</summary>
+        public void PrepareSaving()
+        {
+        }
     }
 
     /// <summary>The layout of one column.</summary>
