@@ -13,7 +13,6 @@ namespace Torderel.DORVAFEN.Data
 	/// Die Pflege erfolgt über einen Designer, daher sollten keine händischen Anpassungen in dieser Datei vorgenommen werden!
 	/// Der Konstruktor und die SP-Felder stehen nach außen nicht zur Verfügung.
     /// </remarks>
-    [System.CodeDom.Compiler.GeneratedCode("SOLVERIA Cockpit", "2.2")]
     public partial class SPInfoProvider
     {
 				internal SPId GetAngabenBeratungsanlassBySddMandantGuid { get; private set; }

@@ -7,7 +7,6 @@ namespace Torderel.DORVAFEN.Data {
 	/// <summary>
 	///Stored Procedure Information Provider
 	///</summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("SOLVERIA Cockpit", "2.2")]
 	public partial class SPInfoProvider {
 		
 		/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Torderel.DORVAFEN.Srv.Interface.TransportData;
 
 namespace Torderel.DORVAFEN.Srv.Data.TransportData
 {

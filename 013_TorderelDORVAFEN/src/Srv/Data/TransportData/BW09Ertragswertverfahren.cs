@@ -1,4 +1,3 @@
-using Torderel.DORVAFEN.Srv.Interface.TransportData;
 
 namespace Torderel.DORVAFEN.Srv.Data.TransportData
 {

@@ -8,7 +8,6 @@
  */
 using System;
 using Torderel.DORVAFEN.Data;
-using Torderel.DORVAFEN.Srv.Interface.TransportData;
 using Torderel.Framework.Diagnostics;
 
 namespace Torderel.DORVAFEN.Srv.Data.TransportData

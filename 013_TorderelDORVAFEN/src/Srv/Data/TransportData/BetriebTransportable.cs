@@ -7,7 +7,6 @@
  * assignment there to be carried over.
  */
 using Torderel.DORVAFEN.Data;
-using Torderel.DORVAFEN.Srv.Interface.TransportData;
 using Torderel.Framework.Diagnostics;
 
 namespace Torderel.DORVAFEN.Srv.Data.TransportData

@@ -18,7 +18,7 @@ namespace Torderel.DORVAFEN.Srv.Data.TransportData
     /// giving 0.4, must handle a null or zero total itself. Flaeche is a whole-number int while Brw
     /// is decimal, so multiplying 500 square metres by 180.50 gives 90250.00.
     /// </summary>
-    public sealed class GrundBewert : Torderel.DORVAFEN.Srv.Interface.TransportData.IGrundBewertTransportable
+    public sealed class GrundBewert : IGrundBewertTransportable
     {
 
         /// <summary>

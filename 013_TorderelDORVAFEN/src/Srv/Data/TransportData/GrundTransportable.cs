@@ -8,7 +8,6 @@
  * defaults nor enforces the maximum lengths.
  */
 using System;
-using Torderel.DORVAFEN.Srv.Interface.TransportData;
 
 namespace Torderel.DORVAFEN.Srv.Data.TransportData
 {
