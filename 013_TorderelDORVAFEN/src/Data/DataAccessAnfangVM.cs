@@ -115,7 +115,7 @@ namespace Torderel.DORVAFEN.Data
 		///<param name="IdVermoegen">Parameter für where-clause.</param>
 		///<param name="IdGgst">Parameter für where-clause.</param>
 		/// <returns>IMappedDataObjectList&lt;IAnfangVM&gt;</returns>
-		public IMappedDataObjectList<IAnfangVM> GetFilteredMappedAnfangVMList(Int32? IdMandant, Int32? IdVermoegen, Int32? IdGgst)
+		public IMappedDataObjectList<IAnfangVM> GetFilteredMappedAnfangVMList(Int32? IdMandant, Int32? IdVermoegen, Int32? IdGgst = null)
 		{
 			object param_IdMandant = IdMandant.HasValue ? (object)IdMandant : DBNull.Value;
 			object param_IdVermoegen = IdVermoegen.HasValue ? (object)IdVermoegen : DBNull.Value;

@@ -11,7 +11,6 @@
 namespace Torderel.DORVAFEN.Data
 {
 	using Torderel.Framework.Data.DataObjects;
-	using Torderel.Framework.Globalization;
     using Torderel.Framework.WorkItemModel;
 
     /// <summary>

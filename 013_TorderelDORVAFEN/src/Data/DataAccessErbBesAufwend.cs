@@ -74,7 +74,7 @@ namespace Torderel.DORVAFEN.Data
         /// Holt eine Liste von ErbBesAufwend über die Datenbankabfrage ERBBESAUFWENDSELECT.
         /// </para>
 		/// </summary>
-		public IMappedDataObjectList<IErbBesAufwend> GetFilteredMappedErbBesAufwendList(Int32? IdMandant, Int32? IdVermoegen, Int32? IdGgst)
+		public IMappedDataObjectList<IErbBesAufwend> GetFilteredMappedErbBesAufwendList(Int32? IdMandant, Int32? IdVermoegen, Int32? IdGgst = null)
 		{
 			object pIdMandant = IdMandant != null ? (object)IdMandant : System.DBNull.Value;
 			object pIdVermoegen = IdVermoegen != null ? (object)IdVermoegen : System.DBNull.Value;

@@ -105,7 +105,7 @@ namespace Torderel.DORVAFEN.Data
 		/// <param name="IdVermoegen">IdVermoegen</param>
 		/// <param name="IdGgst">IdGgst</param>
 		/// <returns></returns>
-        public IMappedDataObjectList<IErbSonstErwerb> GetFilteredMappedErbSonstErwerbList(int? IdMandant, int? IdVermoegen, int? IdGgst)
+        public IMappedDataObjectList<IErbSonstErwerb> GetFilteredMappedErbSonstErwerbList(int? IdMandant, int? IdVermoegen, int? IdGgst = null)
 		{
 			object O_IdMandant; 
 			if ((IdMandant.HasValue))

@@ -3,9 +3,6 @@ using System.Data;
 
 using Torderel.Framework.WorkItemModel;
 using Torderel.Framework.Data.DataObjects;
-using Torderel.Framework.SystemModel;
-using Torderel.Framework.Util;
-using Torderel.Framework.Util.Common;
 
 
 using System.CodeDom.Compiler;

@@ -84,7 +84,7 @@ namespace Torderel.DORVAFEN.Data
     
     /// <summary>Liefert KapWertBewert über Stored Procedures mit selektiven Parametern</summary>
     /// <returns>Datenbestand der Stored Procedure in einem IDataObjectList mit den passenden Objekttypen aus der Infrastruktur</returns>
-    public IMappedDataObjectList<IKapWertBewert> GetFilteredMappedKapWertBewertList(int? IdVermoegen, int? IdMandant, int? IdBewert)
+    public IMappedDataObjectList<IKapWertBewert> GetFilteredMappedKapWertBewertList(int? IdVermoegen, int? IdMandant, int? IdBewert = null)
     {
       object oIdVermoegen;
       object oIdMandant;

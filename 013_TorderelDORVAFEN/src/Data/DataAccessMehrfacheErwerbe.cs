@@ -84,7 +84,7 @@ namespace Torderel.DORVAFEN.Data
     
     /// <summary>Liefert MehrfacheErwerbe über Stored Procedures mit selektiven Parametern</summary>
     /// <returns>Datenbestand der Stored Procedure in einem IDataObjectList mit den passenden Objekttypen aus der Infrastruktur</returns>
-    public IMappedDataObjectList<IMehrfacheErwerbe> GetFilteredMappedMehrfacheErwerbeList(int? IdMandant, int? IdVermoegen, int? IdGgst)
+    public IMappedDataObjectList<IMehrfacheErwerbe> GetFilteredMappedMehrfacheErwerbeList(int? IdMandant, int? IdVermoegen, int? IdGgst = null)
     {
       object oIdMandant;
       object oIdVermoegen;

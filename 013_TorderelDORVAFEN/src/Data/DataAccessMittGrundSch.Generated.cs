@@ -1,10 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Data;
-using Torderel.DORVAFEN.Common.Baservices.DataSets;
 using Torderel.Framework.Data.DataObjects;
 using Torderel.Framework.WorkItemModel;
-using Torderel.DORVAFEN.Baservices.Interface;
 
 
 namespace Torderel.DORVAFEN.Data
@@ -102,7 +100,7 @@ namespace Torderel.DORVAFEN.Data
         /// <param name="IdMandant"></param>
         /// <param name="IdVermoegen"></param>
         /// <param name="IdGgst"></param>
-        public IMappedDataObjectList<IMittGrundSch> GetFilteredMappedMittGrundSchList(int? IdMandant, int? IdVermoegen, int? IdGgst)
+        public IMappedDataObjectList<IMittGrundSch> GetFilteredMappedMittGrundSchList(int? IdMandant, int? IdVermoegen, int? IdGgst = null)
         {
             object paramIdMandant = IdMandant;
             if (null == IdMandant)

@@ -1,10 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Data;
-using Torderel.DORVAFEN.Common.Baservices.DataSets;
 using Torderel.Framework.Data.DataObjects;
 using Torderel.Framework.WorkItemModel;
-using Torderel.DORVAFEN.Baservices.Interface;
 
 
 namespace Torderel.DORVAFEN.Data

@@ -1,10 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Data;
-using Torderel.DORVAFEN.Common.Baservices.DataSets;
 using Torderel.Framework.Data.DataObjects;
 using Torderel.Framework.WorkItemModel;
-using Torderel.DORVAFEN.Baservices.Interface;
 
 
 namespace Torderel.DORVAFEN.Data
@@ -105,7 +103,7 @@ namespace Torderel.DORVAFEN.Data
         /// <param name="IdPlanfall"></param>
         /// <param name="IdVorgang"></param>
         /// <param name="IdPerson"></param>
-        public IMappedDataObjectList<IPersonenBeziehungen> GetFilteredMappedPersonenBeziehungenList(int? IdMandant, int? IdPlanfall, int? IdVorgang, int? IdPerson)
+        public IMappedDataObjectList<IPersonenBeziehungen> GetFilteredMappedPersonenBeziehungenList(int? IdMandant, int? IdPlanfall, int? IdVorgang = null, int? IdPerson = null)
         {
             object paramIdMandant = IdMandant;
             if (null == IdMandant)

@@ -1,10 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Data;
-using Torderel.DORVAFEN.Common.Baservices.DataSets;
 using Torderel.Framework.Data.DataObjects;
 using Torderel.Framework.WorkItemModel;
-using Torderel.DORVAFEN.Baservices.Interface;
 
 
 namespace Torderel.DORVAFEN.Data
@@ -99,7 +97,7 @@ namespace Torderel.DORVAFEN.Data
         /// </summary>
         /// <param name="IdMandant"></param>
         /// <param name="IdPlanFall"></param>
-        public IMappedDataObjectList<IPlanFall> GetFilteredMappedPlanFallList(int? IdMandant, int? IdPlanFall)
+        public IMappedDataObjectList<IPlanFall> GetFilteredMappedPlanFallList(int? IdMandant, int? IdPlanFall = null)
         {
             object paramIdMandant = IdMandant;
             if (null == IdMandant)

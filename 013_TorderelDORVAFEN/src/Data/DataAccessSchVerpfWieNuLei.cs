@@ -4,7 +4,6 @@ namespace Torderel.DORVAFEN.Data {
     using System.ComponentModel;
     using System.CodeDom.Compiler;
     using Torderel.Framework;
-    using Torderel.Framework.Utils;
     using Torderel.Framework.Data.DataObjects;
     using Torderel.Framework.WorkItemModel;
 
@@ -81,7 +80,7 @@ namespace Torderel.DORVAFEN.Data {
 		/// Retrieve a filtered list of objects.
 		/// </summary>
 		/// <returns>Returns a <see cref="IMappedDataObjectList{ISchVerpfWieNuLei}" /> containing selected objects.</returns>
-		public IMappedDataObjectList<ISchVerpfWieNuLei> GetFilteredMappedSchVerpfWieNuLeiList(Int32? IdMandant, Int32? IdVermoegen, Int32? IdGgst) {
+		public IMappedDataObjectList<ISchVerpfWieNuLei> GetFilteredMappedSchVerpfWieNuLeiList(Int32? IdMandant, Int32? IdVermoegen, Int32? IdGgst = null) {
 			object oIdMandant = IdMandant.HasValue ? (object)IdMandant : DBNull.Value;
 			object oIdVermoegen = IdVermoegen.HasValue ? (object)IdVermoegen : DBNull.Value;
 			object oIdGgst = IdGgst.HasValue ? (object)IdGgst : DBNull.Value;

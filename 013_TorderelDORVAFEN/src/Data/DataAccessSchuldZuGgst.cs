@@ -87,7 +87,7 @@ namespace Torderel.DORVAFEN.Data
         /// <param name="IdGgst"> IdGgst; </param>
         /// <param name="IdSchuld"> IdSchuld; </param>
         /// <returns>ISchuldZuGgst</returns>
-        public IMappedDataObjectList<ISchuldZuGgst> GetFilteredMappedSchuldZuGgstList(int? IdMandant, int? IdVermoegen, Int16? ArtGgst, int? IdGgst, int? IdSchuld)
+        public IMappedDataObjectList<ISchuldZuGgst> GetFilteredMappedSchuldZuGgstList(int? IdMandant, int? IdVermoegen, Int16? ArtGgst, int? IdGgst, int? IdSchuld = null)
         {
             object oIdMandant = (IdMandant.HasValue) ? (object) IdMandant : DBNull.Value;
             object oIdVermoegen = (IdVermoegen.HasValue) ? (object) IdVermoegen : DBNull.Value;
@@ -181,7 +181,7 @@ namespace Torderel.DORVAFEN.Data
         /// <param name="IdVermoegen"> IdVermoegen; </param>
         /// <param name="IdGgst"> IdGgst; </param>
         /// <returns>ISchulden</returns>
-        public IMappedDataObjectList<ISchulden> GetFilteredMappedSchuldenList(int? IdMandant, int? IdVermoegen, int? IdGgst)
+        public IMappedDataObjectList<ISchulden> GetFilteredMappedSchuldenList(int? IdMandant, int? IdVermoegen, int? IdGgst = null)
         {
             object oIdMandant = (IdMandant.HasValue) ? (object) IdMandant : DBNull.Value;
             object oIdVermoegen = (IdVermoegen.HasValue) ? (object) IdVermoegen : DBNull.Value;
@@ -273,7 +273,7 @@ namespace Torderel.DORVAFEN.Data
         /// <param name="IdVermoegen"> IdVermoegen; </param>
         /// <param name="IdGgst"> IdGgst; </param>
         /// <returns>ISchSonstErwerb</returns>
-        public IMappedDataObjectList<ISchSonstErwerb> GetFilteredMappedSchSonstErwerbList(int? IdMandant, int? IdVermoegen, int? IdGgst)
+        public IMappedDataObjectList<ISchSonstErwerb> GetFilteredMappedSchSonstErwerbList(int? IdMandant, int? IdVermoegen, int? IdGgst = null)
         {
             object oIdMandant = (IdMandant.HasValue) ? (object) IdMandant : DBNull.Value;
             object oIdVermoegen = (IdVermoegen.HasValue) ? (object) IdVermoegen : DBNull.Value;
@@ -829,7 +829,7 @@ namespace Torderel.DORVAFEN.Data
         /// <param name="IdVermoegen"> IdVermoegen; </param>
         /// <param name="IdGgst"> IdGgst; </param>
         /// <returns>IRechte</returns>
-        public IMappedDataObjectList<IRechte> GetFilteredMappedRechteList(int? IdMandant, int? IdVermoegen, int? IdGgst)
+        public IMappedDataObjectList<IRechte> GetFilteredMappedRechteList(int? IdMandant, int? IdVermoegen, int? IdGgst = null)
         {
             object oIdMandant = (IdMandant.HasValue) ? (object) IdMandant : DBNull.Value;
             object oIdVermoegen = (IdVermoegen.HasValue) ? (object) IdVermoegen : DBNull.Value;

@@ -4,7 +4,6 @@ namespace Torderel.DORVAFEN.Data {
     using System.ComponentModel;
     using System.CodeDom.Compiler;
     using Torderel.Framework;
-    using Torderel.Framework.Utils;
     using Torderel.Framework.Data.DataObjects;
     using Torderel.Framework.WorkItemModel;
 

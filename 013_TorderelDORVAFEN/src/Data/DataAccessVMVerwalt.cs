@@ -4,7 +4,6 @@ namespace Torderel.DORVAFEN.Data {
     using System.ComponentModel;
     using System.CodeDom.Compiler;
     using Torderel.Framework;
-    using Torderel.Framework.Utils;
     using Torderel.Framework.Data.DataObjects;
     using Torderel.Framework.WorkItemModel;
 
@@ -84,7 +83,7 @@ namespace Torderel.DORVAFEN.Data {
 		/// Retrieve a filtered list of objects.
 		/// </summary>
 		/// <returns>Returns a <see cref="IMappedDataObjectList{IVMVerwalt}" /> containing selected objects.</returns>
-		public IMappedDataObjectList<IVMVerwalt> GetFilteredMappedVMVerwaltList(Int32? IdMandant, Int32? IdPlanFall, Int32? IdVorgang, Int32? IdVermoegen, Int32? IdEigentuemer) {
+		public IMappedDataObjectList<IVMVerwalt> GetFilteredMappedVMVerwaltList(Int32? IdMandant, Int32? IdPlanFall = null, Int32? IdVorgang = null, Int32? IdVermoegen = null, Int32? IdEigentuemer = null) {
 			object oIdMandant = IdMandant.HasValue ? (object)IdMandant : DBNull.Value;
 			object oIdPlanFall = IdPlanFall.HasValue ? (object)IdPlanFall : DBNull.Value;
 			object oIdVorgang = IdVorgang.HasValue ? (object)IdVorgang : DBNull.Value;

@@ -107,7 +107,7 @@ namespace Torderel.DORVAFEN.Data
         /// Gibt die Liste der VMZuordnung-Objekte zurück.
         /// </summary>
         /// <returns></returns>
-        public IMappedDataObjectList<IVMZuordnung> GetFilteredMappedVMZuordnungList( System.Nullable<int> IdMandant, System.Nullable<int> IdPlanfall, System.Nullable<int> IdVorgang, System.Nullable<int> IdVermoegen, System.Nullable<short> ArtGgst, System.Nullable<int> IdGegenstand, System.Nullable<int> IdZuordnung )
+        public IMappedDataObjectList<IVMZuordnung> GetFilteredMappedVMZuordnungList( System.Nullable<int> IdMandant, System.Nullable<int> IdPlanfall = null, System.Nullable<int> IdVorgang = null, System.Nullable<int> IdVermoegen = null, System.Nullable<short> ArtGgst = null, System.Nullable<int> IdGegenstand = null, System.Nullable<int> IdZuordnung = null)
         {
             object oIdMandant = ( IdMandant == null ) ? (object)System.DBNull.Value : IdMandant;
             object oIdPlanfall = ( IdPlanfall == null ) ? (object)System.DBNull.Value : IdPlanfall;

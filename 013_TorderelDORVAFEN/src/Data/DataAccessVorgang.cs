@@ -108,7 +108,7 @@ namespace Torderel.DORVAFEN.Data
         /// Gibt die Liste der Vorgang-Objekte zurück.
         /// </summary>
         /// <returns></returns>
-        public IMappedDataObjectList<IVorgang> GetFilteredMappedVorgangList( System.Nullable<int> IdMandant, System.Nullable<int> IdPlanFall, System.Nullable<int> IdVorgang )
+        public IMappedDataObjectList<IVorgang> GetFilteredMappedVorgangList( System.Nullable<int> IdMandant, System.Nullable<int> IdPlanFall, System.Nullable<int> IdVorgang = null)
         {
             object oIdMandant = ( IdMandant == null ) ? (object)System.DBNull.Value : IdMandant;
             object oIdPlanFall = ( IdPlanFall == null ) ? (object)System.DBNull.Value : IdPlanFall;

@@ -4,7 +4,6 @@ namespace Torderel.DORVAFEN.Data
     using System.CodeDom.Compiler;
     using System.Data;
     using Torderel.Framework.Data.DataObjects;
-    using Torderel.Framework.SystemHelper;
     #region "Table Objects"
     /// <summary>
     /// Realization of a data access object for the table GrundBRWKorr

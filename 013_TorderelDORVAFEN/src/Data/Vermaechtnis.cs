@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using Torderel.Framework.Data.DataObjects;
 using Torderel.Framework.Extenders;
 using Torderel.Framework.Data;
-using Torderel.Framework.ExceptionHandling;
 namespace Torderel.DORVAFEN.Data
 {
 	#region Object Vermaechtnis

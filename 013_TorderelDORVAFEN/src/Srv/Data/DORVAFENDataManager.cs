@@ -61,9 +61,9 @@ namespace Torderel.DORVAFEN.Srv.Data
             Torderel.DORVAFEN.Data.MandantLeistungen.RegisterCreators();
             Torderel.DORVAFEN.Data.Beratungsanlass.RegisterCreators();
             Personen.RegisterCreators();
-            PersAnkerBezieh.RegisterCreators();
-            PersonEigensch.RegisterCreators();
-            VMVerwalt.RegisterCreators();
+            Torderel.DORVAFEN.Data.PersAnkerBezieh.RegisterCreators();
+            Torderel.DORVAFEN.Data.PersonEigensch.RegisterCreators();
+            Torderel.DORVAFEN.Data.VMVerwalt.RegisterCreators();
             MandantVerwaltInfo.RegisterCreators();
             PlanFall.RegisterCreators();
             Vorgang.RegisterCreators();

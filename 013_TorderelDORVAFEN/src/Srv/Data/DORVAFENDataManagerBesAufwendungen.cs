@@ -19,7 +19,6 @@ using Torderel.Framework.Diagnostics;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
-using Torderel.Framework.Transactions;
 #region Using von @prompt_services.methods.using@
 using System.Data.SqlClient;
 #endregion

@@ -16,7 +16,6 @@ using Torderel.DORVAFEN.EFGegenlVerbindlichkeiten;
 using Torderel.DORVAFEN.Srv.Interface;
 using Torderel.Framework.Data;
 using Torderel.Framework.Data.DataObjects;
-using Torderel.Framework.Data.DbHelper;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;

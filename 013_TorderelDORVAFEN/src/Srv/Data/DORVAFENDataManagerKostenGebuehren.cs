@@ -19,7 +19,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Torderel.DORVAFEN.Srv.Interface;
 using Torderel.Framework.Data.DataObjects;
-using Torderel.Framework.Data.DbHelper;
 
 namespace Torderel.DORVAFEN.Srv.Data
 {

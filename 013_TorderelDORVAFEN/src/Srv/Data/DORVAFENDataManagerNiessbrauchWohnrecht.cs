@@ -26,7 +26,6 @@ namespace Torderel.DORVAFEN.Srv.Data
 {
     using Torderel.DORVAFEN.Srv.Interface;
     using Torderel.Framework.Data.DataObjects;
-    using Torderel.Framework.Data.DbHelper;
 
     /// <summary>
     /// Stellt Funktionen zum Lesen von Daten des zu importierenden interfaces zur Verfügung.

@@ -9,7 +9,6 @@
 using System.Collections.Generic;
 using System.Globalization;
 using Torderel.Framework.Data;
-using Torderel.Framework.Data.Command;
 using Torderel.Framework.Data.DataObjects;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;

@@ -15,7 +15,6 @@ using Torderel.DORVAFEN.Srv.Data.SqlQueryInfo;
 using System.Collections.Generic;
 using System.Linq;
 using Torderel.Framework.Diagnostics;
-using Torderel.DORVAFEN.EFVerfuegungen;
 using Torderel.DORVAFEN.Basis.Definitions;
 using System.Data.SqlClient;
 

@@ -12,27 +12,16 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using Torderel.DORVAFEN.Basis;
-    using Torderel.DORVAFEN.CommonServices;
-    using Torderel.DORVAFEN.CommonServices.DORVAFENContext;
     using Torderel.DORVAFEN.Data;
-    using Torderel.DORVAFEN.EFLandForst;
-    using Torderel.DORVAFEN.SharedConstants;
-    using Torderel.DORVAFEN.Var;
-    using Torderel.DORVAFEN.Var.EinnahmeUeberschuss;
-    using Torderel.DORVAFEN.ValidationResults;
     using Torderel.Framework.Data;
     using Torderel.Framework.Data.DataObjects;
-    using Torderel.Framework.Date;
     using Torderel.Framework.Diagnostics;
     using Torderel.Framework.ObjectBuilder;
     using Torderel.Framework.PlugInModel;
-    using Torderel.Framework.ServiceDiagnostics;
     using Torderel.Framework.ServiceModel;
     using Torderel.Framework.Validation;
-    using Torderel.Framework.Xml;
     using System.Linq;
     using Torderel.DORVAFEN;
-    using Torderel.DORVAFEN.Definitions.Abbild;
     using Torderel.DORVAFEN.Basis.Definitions;
 
     /// <summary>
