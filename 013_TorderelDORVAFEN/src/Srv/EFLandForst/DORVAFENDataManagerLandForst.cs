@@ -12,14 +12,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using Torderel.DORVAFEN.Basis;
-    using Torderel.DORVAFEN.CommonServices;
-    using Torderel.DORVAFEN.CommonServices.DORVAFENContext;
     using Torderel.DORVAFEN.Data;
-    using Torderel.DORVAFEN.EFLandForst;
-    using Torderel.DORVAFEN.SharedConstants;
-    using Torderel.DORVAFEN.Var;
-    using Torderel.DORVAFEN.Var.EinnahmeUeberschuss;
-    using Torderel.DORVAFEN.ValidationResults;
     using Torderel.Framework.Data;
     using Torderel.Framework.Data.DataObjects;
     using Torderel.Framework.Diagnostics;
@@ -29,7 +22,6 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
     using Torderel.Framework.Validation;
     using System.Linq;
     using Torderel.DORVAFEN;
-    using Torderel.DORVAFEN.Definitions.Abbild;
     using Torderel.DORVAFEN.Basis.Definitions;
 
     /// <summary>
