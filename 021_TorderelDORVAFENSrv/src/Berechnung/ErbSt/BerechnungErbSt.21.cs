@@ -10,7 +10,6 @@
  */
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {
-  using ModulClients = Torderel.DORVAFEN.Srv.Interface.ModulClients;
   using SrvBusiness = Torderel.DORVAFEN.Srv.Business;
 
   public sealed partial class BerechnungErbSt : SrvBusiness.IBerechnungErbSt

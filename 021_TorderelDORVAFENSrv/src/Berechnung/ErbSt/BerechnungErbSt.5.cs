@@ -11,19 +11,14 @@
 namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 {
   using Torderel.DORVAFEN.Srv.Business;
-  using Torderel.DORVAFEN.Srv.Common.Codelist;
-  using Torderel.DORVAFEN.Srv.Common.Datalog;
   using Torderel.DORVAFEN.Srv.Data;
-  using Torderel.DORVAFEN.Srv.Data.Faelle.PrsGes.ErbSt;
   using Torderel.DORVAFEN.Srv.Interface;
   using Torderel.Framework.Diagnostics;
-  using Torderel.Product.Attributes;
   using System;
   using System.Diagnostics.CodeAnalysis;
   using System.Runtime.InteropServices;
   using System.Xml.Serialization;
 
-  [Guid("74D79CAA-6ED0-4BEF-AC85-8A376D235581")]
   [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
   public sealed partial class BerechnungErbSt : IBerechnungErbSt
   {

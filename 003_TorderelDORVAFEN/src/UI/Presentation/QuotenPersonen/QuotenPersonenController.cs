@@ -34,7 +34,6 @@ using Torderel.Framework.WorkItemModel;
 using Torderel.Framework.Windows.Forms;
 
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.Basis.Interfaces;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.QuotenPersonen;
 
