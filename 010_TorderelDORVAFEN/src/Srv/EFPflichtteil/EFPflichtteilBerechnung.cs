@@ -32,7 +32,7 @@ namespace Torderel.DORVAFEN.Srv.EFPflichtteil
             reinwertInput.PflichtteilSw = reinwertInput.PflichtteilSw.GetValueOrDefault() + ggst.Steuerwert.GetValueOrDefault();
         }
 
-        public static void GetPersoenlichePflichtteile(EFPflichtteilDaten ggst, IPersoenlichePflichtteile persoenlichePflichtteile, int idPerson)
+        public static void GetPersoenlichePflichtteile(EFPflichtteilDaten ggst, Torderel.DORVAFEN.EFPflichtteile.IPersoenlichePflichtteile persoenlichePflichtteile, int idPerson)
         {
             Guard.ArgumentNotNull(ggst, nameof(ggst));
             Guard.ArgumentNotNull(persoenlichePflichtteile, nameof(persoenlichePflichtteile));
