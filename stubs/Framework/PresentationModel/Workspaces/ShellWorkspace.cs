@@ -45,13 +45,16 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       Size = new Size(1024, 740);
       StartPosition = FormStartPosition.CenterScreen;
       MenuStrip = new MenuStrip { Name = "ShellMenu" };
-      ToolStrip = new ToolStrip { Name = "ShellToolBar" };
+      ToolStrip = new ToolStrip { Name = "ShellToolBar", Visible = false };
+      ToolStrip.ItemAdded += (s, e) => ToolStrip.Visible = true;
       StatusStrip = new StatusStrip { Name = "ShellStatusBar" };
       var content = new Panel { Dock = DockStyle.Fill, Name = "ShellContent" };
       banner = new Label { Dock = DockStyle.Top, Name = "ShellBanner", Visible = false, Height = 28, Font = new Font(Font.FontFamily, 12f, FontStyle.Bold), TextAlign = ContentAlignment.MiddleLeft };
       ToolWindowPanel = new Panel { Dock = DockStyle.Right, Width = 280, Name = ToolWindowHostName };
       Controls.Add(content);
-      Controls.Add(new Splitter { Dock = DockStyle.Right });
+      var splitter = new Splitter { Dock = DockStyle.Right, Visible = false };
+      ToolWindowPanel.VisibleChanged += (s, e) => splitter.Visible = ToolWindowPanel.Visible;
+      Controls.Add(splitter);
       Controls.Add(ToolWindowPanel);
       Controls.Add(banner);
       Controls.Add(StatusStrip);
@@ -59,11 +62,8 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       Controls.Add(MenuStrip);
       MainMenuStrip = MenuStrip;
       deck = new DeckWorkspace(content);
-      deck.SmartPartActivated += (s, e) => RaiseSmartPartActivated(e);
       ActionSourceHost = new ActionSourceHost(rootWorkItem, MenuStrip, ToolStrip);
     }
-
-    public event EventHandler<WorkspaceEventArgs> SmartPartActivated;
 
     public event EventHandler<WorkspaceCancelEventArgs> SmartPartClosing
     {
@@ -108,8 +108,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
 
     public System.Collections.Generic.ICollection<ISmartPart> SmartParts { get { return deck.SmartParts; } }
 
-    public ISmartPart ActiveSmartPart { get { return deck.ActiveSmartPart; } }
-
     bool ISmartPart.IsAdapter { get { return false; } }
 
     object ISmartPart.PlatformObject { get { return this; } }
@@ -119,8 +117,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
     public void Show(object smartPart, ISmartPartInfo smartPartInfo) { deck.Show(smartPart, smartPartInfo); }
 
     public void Activate(object smartPart) { deck.Activate(smartPart); }
-
-    public void Hide(object smartPart) { deck.Hide(smartPart); }
 
     public void Close(object smartPart) { deck.Close(smartPart); }
 
@@ -163,12 +159,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
     {
       base.OnFormClosed(e);
       Publish(ClosedTopic);
-    }
-
-    private void RaiseSmartPartActivated(WorkspaceEventArgs e)
-    {
-      var handler = SmartPartActivated;
-      if (handler != null) handler(this, e);
     }
 
     private void Publish(string topic)
