@@ -2,7 +2,9 @@
  * Base of the controllers behind the single-entry (EF*) screens. It gives each controller its work
  * item (through the framework controller), the PropertyChanged notification that the screen's
  * bindings listen to, and the global EnableListButtons event by which a changed description asks
- * the general entry screen to re-check its list buttons.
+ * the general entry screen to re-check its list buttons. When the work item puts another record
+ * into its State and publishes RefreshEinzelerfassungMaskenDaten, the controller tells its
+ * bindings that all its properties changed, so the screen shows that record.
  */
 using System;
 using System.ComponentModel;
@@ -39,6 +41,17 @@ namespace Torderel.DORVAFEN.UI
             {
                 handler(this, new PropertyChangedEventArgs(propertyName));
             }
+        }
+
+        /// <summary>
+        /// Rereads all bound properties after the work item changed the record in its State.
+        /// </summary>
+        /// <param name="sender">The sender.</param>
+        /// <param name="e">The event data.</param>
+        [EventSubscription(EventTopics.RefreshEinzelerfassungMaskenDaten, ThreadOption.UserInterface)]
+        public void OnRefreshEinzelerfassungMaskenDaten(object sender, EventArgs e)
+        {
+            this.OnPropertyChanged(string.Empty);
         }
 
         /// <summary>

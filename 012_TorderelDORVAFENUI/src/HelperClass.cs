@@ -1,8 +1,11 @@
 /*
  * Helpers shared by the single-entry screens: hiding a column of the overview grid for good (also
  * from the grid's settings dialog), handing the screen's work item to every framework control of a
- * dialog, and placing the error provider's icon for every control of a dialog.
+ * dialog, and placing the error provider's icon for every control of a dialog. The entry views
+ * that have no designer code build their fields with the last three helpers: a captioned field
+ * bound to a property of the view's binding source, stacked one per row in a table.
  */
+using System.Drawing;
 using System.Windows.Forms;
 using Torderel.DORVAFEN.Basis;
 using Torderel.Framework.PresentationModel;
@@ -62,6 +65,40 @@ namespace Torderel.DORVAFEN.UI
                     SetErrorProviderForControlsInDialog(control.Controls, errorProvider);
                 }
             }
+        }
+
+        /// <summary>
+        /// Erzeugt ein Textfeld mit Beschriftung, gebunden an eine Eigenschaft der Bindungsquelle.
+        /// </summary>
+        internal static ExtendedTextBox Textfeld(string beschriftung, BindingSource quelle, string eigenschaft, string format = null)
+        {
+            var feld = new ExtendedTextBox { Caption = beschriftung, CaptionAlign = CaptionAlignment.Left, Size = new Size(420, 20), Name = "txt" + eigenschaft };
+            feld.DataBindings.Add(new Binding("Text", quelle, eigenschaft, true, DataSourceUpdateMode.OnPropertyChanged, null, format));
+            return feld;
+        }
+
+        /// <summary>
+        /// Erzeugt eine Auswahlliste mit Beschriftung, deren Werte das Datenelement der gebundenen Eigenschaft liefert.
+        /// </summary>
+        internal static ExtendedComboBox Auswahlfeld(string beschriftung, BindingSource quelle, string eigenschaft)
+        {
+            var feld = new ExtendedComboBox { Caption = beschriftung, CaptionAlign = CaptionAlignment.Left, Size = new Size(420, 21), Name = "cb" + eigenschaft };
+            feld.DropDownStyle = ExtendedComboBox.ExtendedComboBoxStyle.DropDownList;
+            feld.DataBindings.Add(new Binding("SelectedValue", quelle, eigenschaft, true, DataSourceUpdateMode.OnPropertyChanged));
+            return feld;
+        }
+
+        /// <summary>
+        /// Stellt die Felder untereinander in eine Tabelle, die die ganze Ansicht füllt.
+        /// </summary>
+        internal static ExtendedTableLayoutPanel Feldtabelle(params Control[] felder)
+        {
+            var tabelle = new ExtendedTableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 1, RowCount = felder.Length + 1, AutoScroll = true, Padding = new Padding(8) };
+            foreach (Control feld in felder)
+            {
+                tabelle.Controls.Add(feld);
+            }
+            return tabelle;
         }
     }
 }
