@@ -13,6 +13,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
     using Basis;
     using Basis.Definitions;
     using Data;
+    using Framework.ComponentModel;
     using Framework.Diagnostics;
     using Srv.Data.TransportData;
     using System;
