@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Torderel.Sdd.BusinessCore.Interfaces.DataObjects;
-using Torderel.Sdd.BusinessCore.Interfaces.Validation;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;

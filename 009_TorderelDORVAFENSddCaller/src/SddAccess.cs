@@ -11,13 +11,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
+using Torderel.Framework.PlugInModel;
 using Torderel.Sdd.Data.ClientInterfaces;
 using Torderel.Sdd.Data.ClientPlugIn;
 using Torderel.Sdd.UI.ClientInterfaces;
 
 namespace Torderel.DORVAFEN.SddCaller {
-    public class SddAccess {
-        IWindowPresentationService windowPresentationService;
+    [Service(typeof(Torderel.DORVAFEN.ExternalComponents.ISddAccess))]
+    public class SddAccess : Torderel.DORVAFEN.ExternalComponents.ISddAccess {
+        IWindowPresentationService windowPresentationService = (IWindowPresentationService)new Torderel.Sdd.Ui.ClientAccessPoint.ServiceProvider().GetService(typeof(IWindowPresentationService));
 
         /// <summary>
         /// Shows a single-select addressee browser and returns the first selected Guid. It returns
@@ -57,6 +59,115 @@ namespace Torderel.DORVAFEN.SddCaller {
             /// Browsingtyp für Kommunikationspartner.
             /// </summary>
             public const string Addressee = @"BrowsingType://Torderel.Sdd.Ui.Browsing/Addressee";
+
+            /// <summary>
+            /// Browsingtyp für Mandanten.
+            /// </summary>
+            public const string Clients = @"BrowsingType://Torderel.Sdd.Ui.Browsing/Clients";
+        }
+
+        /// <summary>
+        /// The addressee picked in the address browsing (its Guid), read from the master data; the
+        /// birth date is also given as a date. Empty when the master data holds no such person.
+        /// </summary>
+        public IList<ISddAdressat> GetExistingSddAdressatenFromBrowsing(Guid sddMandantId) {
+            var adressaten = new List<ISddAdressat>();
+            var sddAdressat = ReadAdressat(sddMandantId);
+            if (sddAdressat.Nachname != null || sddAdressat.Vorname != null) {
+                DateTime geburtsdatum;
+                if (DateTime.TryParse(sddAdressat.GeburtsdatumText, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out geburtsdatum)) {
+                    sddAdressat.Geburtsdatum = geburtsdatum;
+                }
+                adressaten.Add(sddAdressat);
+            }
+            return adressaten;
+        }
+
+        public IList<ISddAdressat> GetSddMandantFromMdtNr(int mandantNr) {
+            return ReadMandanten("Nummer", "String", mandantNr.ToString(System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        public IList<ISddAdressat> GetSddMandantFromMandantname(string mandantname) {
+            return ReadMandanten("Name", "String", mandantname);
+        }
+
+        public IList<ISddAdressat> GetMandantnummerFromMandant(Guid mandantId) {
+            return ReadMandanten("MandantID", "Guid", mandantId.ToString());
+        }
+
+        /// <summary>
+        /// The addressee of the client: its natural person, with the client's Guid and number.
+        /// </summary>
+        public IList<ISddAdressat> GetSddAdressatenFromMandant(Guid mandantId) {
+            var adressaten = new List<ISddAdressat>();
+            foreach (var mandant in GetMandantnummerFromMandant(mandantId).Where(m => m.NatuerlichePersonId != Guid.Empty)) {
+                foreach (var sddAdressat in GetExistingSddAdressatenFromBrowsing(mandant.NatuerlichePersonId)) {
+                    sddAdressat.MdtGuid = mandant.MdtGuid;
+                    sddAdressat.MdtNummer = mandant.MdtNummer;
+                    adressaten.Add(sddAdressat);
+                }
+            }
+            return adressaten;
+        }
+
+        public Torderel.DORVAFEN.ExternalComponents.TorderelMandantTyp GetMandantTyp(Guid mandantId) {
+            return MandantTyp(GetMandantnummerFromMandant(mandantId));
+        }
+
+        public Torderel.DORVAFEN.ExternalComponents.TorderelMandantTyp GetMandantTyp(int mandantNr) {
+            return MandantTyp(GetSddMandantFromMdtNr(mandantNr));
+        }
+
+        /// <summary>
+        /// A client with a natural person is one; the master data tells nothing more of the others.
+        /// </summary>
+        private static Torderel.DORVAFEN.ExternalComponents.TorderelMandantTyp MandantTyp(IList<ISddAdressat> mandanten) {
+            return mandanten.Any(m => m.Type == SddAdressatType.Person) ? Torderel.DORVAFEN.ExternalComponents.TorderelMandantTyp.NatuerlichePerson : Torderel.DORVAFEN.ExternalComponents.TorderelMandantTyp.KeineAngabe;
+        }
+
+        /// <summary>
+        /// Opens the master data's client browsing.
+        /// </summary>
+        public void ShowSdd() {
+            windowPresentationService.ShowBrowsing(new BrowsingInfo() {
+                BrowsingType = BrowsingTypes.Clients,
+                Multiselect = false,
+                Identifier = Guid.NewGuid(),
+                ShowDetails = true
+            });
+        }
+
+        /// <summary>
+        /// Reads the clients whose field equals the value, one entry each: the client's Guid,
+        /// number and name (as Nachname), and its natural person, which makes it of type Person.
+        /// </summary>
+        private static IList<ISddAdressat> ReadMandanten(string field, string literalType, string value) {
+            string filterExpression = string.Format(System.Globalization.CultureInfo.InvariantCulture,
+                @"<FilterExpression><ComparisonExpression operator=""Equals""><LeftOperand><Field name=""{0}""/></LeftOperand><RightOperand><Literal type=""{1}"" value=""{2}""/></RightOperand></ComparisonExpression></FilterExpression>",
+                field, literalType, System.Security.SecurityElement.Escape(value));
+            Request request = Proxy.Instance.RequestHelper.CreateDataObjectCollectionAccessReadRequest(SddAccessGlobals.ElementNameMandant, SddAccessGlobals.DATA_CONTRACT_SDD_BROWSE, SddAccessGlobals.DATA_ENVIRONMENT, filterExpression);
+            var mandanten = new List<ISddAdressat>();
+            using (Response response = Proxy.Instance.RequestHandler.Execute(request)) {
+                if (!response.HasData) {
+                    return mandanten;
+                }
+                using (XmlReader reader = response.CreateReader()) {
+                    XmlDocument xDoc = new XmlDocument();
+                    xDoc.Load(reader);
+                    foreach (XmlElement node in xDoc.GetElementsByTagName(SddAccessGlobals.ElementNameMandant)) {
+                        Guid natuerlichePersonId;
+                        Guid.TryParse(node["NatuerlichePersonID"] == null ? null : node["NatuerlichePersonID"].InnerText, out natuerlichePersonId);
+                        mandanten.Add(new SddAdressat {
+                            MdtGuid = Guid.Parse(node.GetAttribute("ID")),
+                            MdtNummer = node["Nummer"] == null ? null : node["Nummer"].InnerText,
+                            Nachname = node["Name"] == null ? null : node["Name"].InnerText,
+                            NatuerlichePersonId = natuerlichePersonId,
+                            Type = natuerlichePersonId != Guid.Empty ? SddAdressatType.Person : SddAdressatType.Unternehmen
+                        });
+                    }
+                }
+            }
+            return mandanten;
         }
 
         public static ISddAdressat GetSddAdressatInfo(Guid adressatId) {

@@ -7,7 +7,7 @@
  */
 using Torderel.DBMpro.Interface;
 using Torderel.DBMpro.Interface.MultiStreams;
-using Torderel.DbmIntegration.Server.Interface.Diagnostics;
+using Torderel.Dorvafen.Dbm.Client.Interop.Interface;
 using Torderel.DbmIntegration.Server.Interface.Operations;
 using Torderel.Dorvafen.Dbm.Client.Interop.Interface.Operations;
 using Torderel.Dorvafen.Dbm.Client.Interop.Interface.Operations.ComInteropTypes;

@@ -7,7 +7,7 @@
  */
 using System;
 using System.Diagnostics.CodeAnalysis;
-using Torderel.DORVAFEN.Srv.Interop.SOLVERIAServices;
+using Torderel.DORVAFEN.Srv.Interop;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Security;
 using Torderel.Framework.Security.Authorization;
@@ -62,7 +62,7 @@ namespace SrvComInterop.AuthorizationManagerDorvafen
 
             // Adds this component's rights, version "5.0", to the current principal with full
             // application scope. The launch and client checks rely on these rights being loaded.
-            SecurityManager.ExtendPrincipal(this.componentId, String.Empty, componentVersion,
+            SOLVERIAServices.SecurityManager.ExtendPrincipal(this.componentId, String.Empty, componentVersion,
               AuthorizationEntryScope.ApplicationFull);
         }
 
@@ -80,7 +80,7 @@ namespace SrvComInterop.AuthorizationManagerDorvafen
                 // A launch check needs only the component identifier, not a particular record.
                 var resourceInfo = ResourceInfo.CreateResourceInfoForApplicationRequest(this.componentId);
 
-                bool isLaunchAllowed = AuthorizationService.IsAllowed(resourceInfo);
+                bool isLaunchAllowed = SOLVERIAServices.AuthorizationService.IsAllowed(resourceInfo);
                 Tracer.SetMethodReturnValue(methodTrace, "IsApplicationLaunchAllowed: " + isLaunchAllowed);
                 return isLaunchAllowed;
             }
@@ -106,7 +106,7 @@ namespace SrvComInterop.AuthorizationManagerDorvafen
                 Uri nukoResource = NukoHelper.GenerateResourceUriFromRole(nukoDescriptor.Role, this.componentId);
                 var resourceInfo = ResourceInfo.CreateResourceInfoForOrdinalResourceRequest(this.componentId, nukoResource, nukoDescriptor);
 
-                bool isAllowed = AuthorizationService.IsAllowed(resourceInfo);
+                bool isAllowed = SOLVERIAServices.AuthorizationService.IsAllowed(resourceInfo);
                 Tracer.SetMethodReturnValue(methodTrace, "IsClientAllowed: " + isAllowed);
 
                 return isAllowed;

@@ -27,8 +27,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
     using Torderel.DORVAFEN.Beg13abUnternehmensVermEUGmbH;
     using Torderel.DORVAFEN.Srv.Business;
     using Torderel.DORVAFEN.Srv.Business.Helper;
-    using Torderel.DORVAFEN.Srv.Interop.Helper;
-    using Torderel.DORVAFEN.Srv.SrvComInterop.AuthorizationManagerDorvafen;
+    using SrvComInterop.AuthorizationManagerDorvafen;
     using Torderel.DORVAFEN.Srv.Workflow;
     using Torderel.Framework.ApplicationModel;
     using Torderel.Framework.ConfigurationModel;

@@ -287,6 +287,16 @@ namespace Torderel.Dorvafen.Dbm.Client.Interop.Interface
             /// The Start OpCode
             /// </summary>
             public static readonly OPCode Start = Create(4);
+
+            /// <summary>
+            /// The CreateStoresOp OpCode (the store strategy builds its service-bus operation)
+            /// </summary>
+            public static readonly OPCode CreateStoresOp = Create(5);
+
+            /// <summary>
+            /// The CreateRestoresOp OpCode (the restore strategy builds its service-bus operation)
+            /// </summary>
+            public static readonly OPCode CreateRestoresOp = Create(6);
             #endregion
 
             #region methods
