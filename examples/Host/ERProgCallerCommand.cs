@@ -3,6 +3,7 @@
 //   ERProgCaller <IdMandantIntern> <IdPlanfall> <IsSzenario> <IdEigentuemer> [seconds to let it run]
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Threading;
 using TORDEREL.ERBEX.ERProgCaller;
 
@@ -29,7 +30,7 @@ namespace HostExample
             Console.WriteLine("persons program: process " + processId + " " + Process.GetProcessById(processId).ProcessName);
             Thread.Sleep(TimeSpan.FromSeconds(args.Length > 4 ? int.Parse(args[4]) : 10));
             caller.CloseProcess(processId);
-            Console.WriteLine("closed: " + (caller.ProcessMightHaveChangedData() == 0));
+            Console.WriteLine("persons program closed: " + Process.GetProcesses().All(p => p.Id != processId));
             return 0;
         }
     }
