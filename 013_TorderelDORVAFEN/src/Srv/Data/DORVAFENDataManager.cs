@@ -67,6 +67,21 @@ namespace Torderel.DORVAFEN.Srv.Data
             MandantVerwaltInfo.RegisterCreators();
             PlanFall.RegisterCreators();
             Vorgang.RegisterCreators();
+            Torderel.DORVAFEN.Data.PersonenBeziehungen.RegisterCreators();
+            Torderel.DORVAFEN.Data.Einstellungen.RegisterCreators();
+            Torderel.DORVAFEN.Data.MetaTabs.RegisterCreators();
+            Torderel.DORVAFEN.Data.KapWertBewert.RegisterCreators();
+            Torderel.DORVAFEN.Data.VMZuordnung.RegisterCreators();
+            Torderel.DORVAFEN.Data.ErbBesAufwend.RegisterCreators();
+            Torderel.DORVAFEN.Data.SchenkDetails.RegisterCreators();
+            Torderel.DORVAFEN.Data.ErbStDetail.RegisterCreators();
+            Torderel.DORVAFEN.Data.Zugewinn.RegisterCreators();
+            Torderel.DORVAFEN.Data.BW09AllgUndAufteilung.RegisterCreators();
+            Torderel.DORVAFEN.Data.BW09ErtragswertJahresdaten.RegisterCreators();
+            Torderel.DORVAFEN.Data.BW09Ertragswertverfahren.RegisterCreators();
+            Torderel.DORVAFEN.Data.Diskont.RegisterCreators();
+            Torderel.DORVAFEN.Data.SchNiessbrauch.RegisterCreators();
+            Torderel.DORVAFEN.Data.BegUnternehmensvermoegen.RegisterCreators();
         }
 
         /// <summary>

@@ -1,0 +1,139 @@
+// Data managers of part 013 (DORVAFENDataManager and its per-area managers), taken from the services
+// the program registers, on a data folder made from the table schema D_ER_GES.sql.
+using System;
+using System.IO;
+using System.Linq;
+using Mono.Data.Sqlite;
+using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.Data;
+using Torderel.DORVAFEN.EFHausrat;
+using Torderel.DORVAFEN.EFVorerwerbe;
+using Torderel.DORVAFEN.Srv.Data;
+using Torderel.Framework.ApplicationModel;
+using Torderel.Framework.WorkItemModel;
+using Xunit;
+
+namespace Torderel.DORVAFEN.Tests
+{
+    public sealed class DataManagerTests : IDisposable
+    {
+        private const int Mandant = 7;
+        private readonly string dataPath = Path.Combine(Path.GetTempPath(), "dorvafen-" + Guid.NewGuid().ToString("N"));
+        private readonly DataApplication application = new DataApplication();
+
+        public DataManagerTests()
+        {
+            Directory.CreateDirectory(dataPath);
+            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(dataPath, "D_ER_GES.MDF")))
+            using (var command = connection.CreateCommand())
+            {
+                connection.Open();
+                command.CommandText = File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "D_ER_GES.sql", SearchOption.AllDirectories)[0]);
+                command.ExecuteNonQuery();
+            }
+            application.Init();
+        }
+
+        public void Dispose()
+        {
+            application.Terminate();
+            SqliteConnection.ClearAllPools();
+            try { Directory.Delete(dataPath, true); } catch (IOException) { }
+        }
+
+        private T Manager<T>() where T : ISqlCommandHandler
+        {
+            var manager = application.RootWorkItem.Services.Get<T>();
+            manager.InitConnection(dataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+            return manager;
+        }
+
+        [Fact]
+        public void HausratIsWrittenChangedAndDeleted()
+        {
+            var hausrat = Manager<IERXDataManagerHausrat>();
+            var sofa = hausrat.WriteHausrat(new EFHausratDaten { Bezeichnung = "Sofa", Steuerwert = 1000m, Verkehrswert = 1200m }, Mandant, 3);
+
+            var gelesen = hausrat.ReadHausrat(Mandant, 3).Single();
+            Assert.Equal(new object[] { "Sofa", 1000m, 1200m, (short)100 }, new object[] { gelesen.Bezeich, gelesen.StWert, gelesen.VKWert, gelesen.Waehrung });
+
+            sofa.Bezeichnung = "Sofa und Sessel";
+            sofa.Steuerwert = 1500m;
+            hausrat.WriteHausrat(sofa, Mandant, 3);
+            gelesen = hausrat.ReadHausrat(Mandant, 3, sofa.IdGegenstand);
+            Assert.Equal("Sofa und Sessel", gelesen.Bezeich);
+            Assert.Equal(1500m, gelesen.StWert);
+            Assert.Single(hausrat.ReadHausrat(Mandant, 3));
+
+            hausrat.DeleteHausrat(Mandant, 3, sofa.IdGegenstand);
+            Assert.Empty(hausrat.ReadHausrat(Mandant, 3));
+        }
+
+        [Fact]
+        public void NewHausratGetsTheNextRecordIdAndTheNextItemIdOfItsAssets()
+        {
+            var hausrat = Manager<IERXDataManagerHausrat>();
+            var erster = hausrat.WriteHausrat(new EFHausratDaten { Bezeichnung = "Tisch" }, Mandant, 3);
+            var andereVermoegen = hausrat.WriteHausrat(new EFHausratDaten { Bezeichnung = "Schrank" }, Mandant, 4);
+            var zweiter = hausrat.WriteHausrat(new EFHausratDaten { Bezeichnung = "Stuhl" }, Mandant, 3);
+
+            Assert.Equal(new[] { erster.IdRecSet + 1, erster.IdRecSet + 2 }, new[] { andereVermoegen.IdRecSet, zweiter.IdRecSet });
+            Assert.Equal(new[] { 1, 2 }, hausrat.ReadHausrat(Mandant, 3).Select(h => h.IdGgst).OrderBy(i => i));
+            Assert.Equal(1, andereVermoegen.IdGegenstand);
+        }
+
+        [Fact]
+        public void DeletingAPersonRemovesItsPropertiesAndPriorGifts()
+        {
+            var daten = Manager<IERXDataManager>();
+            var vorerwerbe = Manager<IERXDataManagerVorerwerbe>();
+            foreach (int person in new[] { 1, 2 })
+            {
+                var neu = daten.CreateInstance<IPersonen>();
+                neu.IdMandant = Mandant;
+                neu.IdThePerson = person;
+                neu.Name = "Person " + person;
+                neu.IsMaennlich = (short)Geschlecht.weiblich;
+                daten.WritePerson(neu);
+                var eigenschaften = daten.CreateInstance<IPersonEigensch>();
+                eigenschaften.IdMandant = Mandant;
+                eigenschaften.IdPlanFall = 1;
+                eigenschaften.IdVorgang = 1;
+                eigenschaften.IdPerson = person;
+                eigenschaften.ArtFamilienStand = (short)Familienstand.Ledig;
+                eigenschaften.IsLebend = 1;
+                eigenschaften.IsInlaender = 1;
+                daten.WritePersonEigenschaften(eigenschaften);
+                daten.CreateVermoegenVerwaltEintragVorerwerbZuPerson(Mandant, 1, person, "20200101", Rechtstand.Vorerwerb);
+                int idVermoegen = daten.GetIdVermoegen(Mandant, 1, -1, person, ArtVermoegensEigentuemer.ERXVOT_Person);
+                vorerwerbe.WriteVorerwerbe(new EFVorerwerbeDaten { Bezeichnung = "Schenkung", ZeitpunktZuwendung = new DateTime(2020, 1, 1) }, Mandant, idVermoegen);
+            }
+            int vermoegenPerson2 = daten.GetIdVermoegen(Mandant, 1, -1, 2, ArtVermoegensEigentuemer.ERXVOT_Person);
+
+            // The persons program deletes a person in this order (PersonenDatenHandler.DeletePerson).
+            daten.DeletePersonInEigenschaften(Mandant, 2);
+            daten.DeletePersonInAnkerBeziehung(Mandant, 2);
+            daten.DeletePersonInPersonenBeziehung(Mandant, 2);
+            daten.DeletePersonVorerwerbe(Mandant, 2);
+            daten.DeletePersonKapwertBeguenstigte(Mandant, 2);
+            daten.DeleteEinzelerfassungenZuPerson(Mandant, 2);
+            daten.DeleteGegenstandszuordnungZuPerson(Mandant, 2);
+            daten.DeleteDetailErfassungZuPerson(Mandant, 2);
+            daten.DeletePerson(Mandant, 2);
+
+            Assert.Equal(new[] { 1 }, daten.ReadPersonen(Mandant).Select(p => p.IdThePerson));
+            Assert.Null(daten.ReadPersonEigenschaften(Mandant, 1, 1, 2));
+            Assert.NotNull(daten.ReadPersonEigenschaften(Mandant, 1, 1, 1));
+            Assert.Equal(-1, daten.GetIdVermoegen(Mandant, 1, -1, 2, ArtVermoegensEigentuemer.ERXVOT_Person));
+            Assert.Empty(vorerwerbe.ReadVorerwerbe(Mandant, vermoegenPerson2));
+            Assert.Single(vorerwerbe.ReadVorerwerbe(Mandant, daten.GetIdVermoegen(Mandant, 1, -1, 1, ArtVermoegensEigentuemer.ERXVOT_Person)));
+        }
+
+        private sealed class DataApplication : Application<WorkItem>
+        {
+            protected override void Start()
+            {
+            }
+        }
+    }
+}
