@@ -97,7 +97,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// GetPerson returns null for an id the container does not hold, so either end can stay
         /// null here; CheckAndClean later removes such relations.
         /// </summary>
-        public FamilienRelation(int idP1, int idP2, ArtFamilienBeziehung artFamilienBeziehung, PersonenContainer thePersons)
+        public FamilienRelation(int idP1, int idP2, ArtFamilienBeziehung artFamilienBeziehung, IPersonenContainer thePersons)
         {
             if (thePersons == null)
                 throw new ArgumentNullException("thePersons");
