@@ -924,13 +924,13 @@ namespace Torderel.DORVAFEN.QuotenPersonen
          if (this.IsEigentuemer)
          {
             this.FamilienstandErrorText =
-               PersonAngabenValidation.CheckFamilienstand((Familienstand)this.Familienstand);
+               FamilienstandGueterstandValidation.CheckFamilienstand((Familienstand)this.Familienstand);
             this.FamilienstandSeitErrorText =
-               PersonAngabenValidation.CheckFamilienstandSeit((Familienstand)this.Familienstand, this.FamilienstandSeit);
+               FamilienstandGueterstandValidation.CheckFamilienstandSeit((Familienstand)this.Familienstand, this.FamilienstandSeit);
             this.GueterstandErrorText =
-               PersonAngabenValidation.CheckGueterstand((Familienstand)this.Familienstand, (Gueterstand)this.Gueterstand);
+               FamilienstandGueterstandValidation.CheckGueterstand((Familienstand)this.Familienstand, (Gueterstand)this.Gueterstand);
             this.GueterstandSeitErrorText =
-               PersonAngabenValidation.CheckGueterstandSeit(
+               FamilienstandGueterstandValidation.CheckGueterstandSeit(
                   (Familienstand)this.Familienstand, (Gueterstand)this.Gueterstand, this.GueterstandSeit);
          }
       }

@@ -20,7 +20,6 @@ using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.SimpleDataModel;
 using Torderel.Framework.StateModel;
 using Torderel.Framework.Windows.Controls;
 using Torderel.Framework.Windows.Controls.ExtenderProviders;

@@ -96,5 +96,17 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         [SuppressMessage("Microsoft.Naming", "CA1709:IdentifiersShouldBeCasedCorrectly", MessageId = "GRANNY", Justification = "correct format")]
         [SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores", Justification = "Interface naming!")]
         INDIRECT_GRANNY = 10,
+
+        // The links offered by a person tile's context menu for a person created straight from it.
+        GatteVater = 11,
+        GatteMutter = 12,
+        GatteOdTochter = 13,
+        GatteOdSohn = 14,
+        KindVater = 15,
+        KindMutter = 16,
+        SiblingsVater = 17,
+        SiblingsMutter = 18,
+        ParentVaterVater = 19,
+        ParentVaterMutter = 20,
     }
 }

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.Framework.Diagnostics;
-using Torderel.DORVAFEN.UI.Interface.Controls;
 
 namespace Torderel.DORVAFEN.QuotenPersonen
 {

@@ -401,7 +401,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         private void PaintBeziehung(Graphics g, float textDistanceLeft)
         {
             var styles = FontStyle.Regular;
-            if (QuotenPerson.BeziehungSteuerklasse.BeziehungExtern == BeziehungExtern.Erblasser)
+            if (QuotenPerson.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Erblasser)
             {
                 styles = FontStyle.Bold;
             }
@@ -431,7 +431,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             float fontsize = 13.5f;
             var styles = FontStyle.Regular;
 
-            if (QuotenPerson.BeziehungSteuerklasse.BeziehungExtern == BeziehungExtern.Erblasser)
+            if (QuotenPerson.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Erblasser)
             {
                 styles = FontStyle.Regular;
             }

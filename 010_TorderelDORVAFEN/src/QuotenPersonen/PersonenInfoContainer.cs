@@ -1868,7 +1868,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				{
 					// Each IsChildOF relation adds one parent to its child, Person1. Two recorded
 					// parents give 2.
-					relation.Person1.AnzElternteile = relation.Person1.AnzElternteile + 1;
+					relation.Person1.AnzElternteile += 1;
 				}
 			}
 		}

@@ -20,7 +20,6 @@ namespace Torderel.DORVAFEN.QuotenPersonen
   using System.Windows.Forms;
   using Torderel.DORVAFEN.Basis;
   using Torderel.DORVAFEN.Basis.Definitions;
-  using Torderel.DORVAFEN.QuotenPersonen.Properties;
   using Torderel.DORVAFEN.Srv.Data;
   using Torderel.DORVAFEN.Srv.Interface;
   using Torderel.Framework.PlugInModel;
@@ -197,14 +196,14 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         quotenPerson.Familienstand = (Familienstand)personEigenschaftenInDb.ArtFamilienStand;
         // Dates are stored as strings; UpdateEigenschaften writes them as yyyyMMdd or null, and
         // FromDbString converts them back.
-        quotenPerson.FamilienstandSeit = personEigenschaftenInDb.FamStandAB.FromDbString();
+        quotenPerson.FamilienstandSeit = quotenPerson.FamilienstandSeit.FromDbString(personEigenschaftenInDb.FamStandAB);
         // The stored Gueterstand may be null; the property then keeps its default.
         if (personEigenschaftenInDb.ArtGueterstand.HasValue)
         {
           quotenPerson.Gueterstand = (Gueterstand)personEigenschaftenInDb.ArtGueterstand.Value;
         }
 
-        quotenPerson.GueterstandSeit = personEigenschaftenInDb.GueterstandAB.FromDbString();
+        quotenPerson.GueterstandSeit = quotenPerson.GueterstandSeit.FromDbString(personEigenschaftenInDb.GueterstandAB);
         // The flags are stored as Int16, and only exactly 1 counts as true.
         quotenPerson.IsLebend = (personEigenschaftenInDb.IsLebend == 1);
         quotenPerson.IsInlaender = (personEigenschaftenInDb.IsInlaender == 1);

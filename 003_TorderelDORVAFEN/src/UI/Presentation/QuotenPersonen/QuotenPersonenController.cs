@@ -38,11 +38,8 @@ using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.QuotenPersonen;
 
 using Torderel.DORVAFEN.UI.Business;
-using Torderel.DORVAFEN.UI.Business.Services;
 
 using Torderel.DORVAFEN.UI.Presentation;
-using Torderel.DORVAFEN.UI.Presentation.Messages;
-using Torderel.DORVAFEN.UI.Interface;
 
 #endregion Using Directives
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.QuotenPersonen;
-using Torderel.DORVAFEN.UI.Presentation.ActionClasses;
 using Torderel.Framework.ActionModel;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.Messages;
