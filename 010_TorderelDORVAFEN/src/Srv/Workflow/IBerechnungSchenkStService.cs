@@ -1,0 +1,13 @@
+/*
+ * The calculation service for the gift tax of one acquirer, as the host entry and the work items
+ * look it up; it adds nothing to IERXBerechnungService.
+ */
+using System.Diagnostics.CodeAnalysis;
+
+namespace Torderel.DORVAFEN.Srv.Workflow
+{
+    [SuppressMessage("Microsoft.Design", "CA1040:AvoidEmptyInterfaces")]
+    public interface IBerechnungSchenkStService : IERXBerechnungService
+    {
+    }
+}
