@@ -50,7 +50,7 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
             {
                 // The output file goes into the user's temporary working directory, with the name
                 // that FileNameCreator builds for this item kind.
-                string htmlOutputName = Path.Combine(this.applicationContext.UserTempWorkingDirectory, FileNameCreator.CreateEFOutputFileName(Globals.ArtGegenstand.EFAndKoerperlGegenstaende, false));
+                string htmlOutputName = Path.Combine(this.applicationContext.UserTempWorkingDirectory, FileNameCreator.CreateEFOutputFileName(Basis.Globals.ArtGegenstand.EFAndKoerperlGegenstaende, false));
                 // The template path is relative and not rooted in any directory.
                 string htmlFileName = Path.Combine("Vorlagen", "VLAndKoerperlGegenstaende.htm");
                 // The as-cast yields null when the passed object does not implement

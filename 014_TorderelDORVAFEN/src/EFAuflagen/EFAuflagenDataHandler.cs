@@ -146,11 +146,11 @@ namespace Torderel.DORVAFEN.EFAuflagen
                 // beneficiary and the burdened person follow the same mapping.
                 if (auflage.IdBerecht == -2 && auflage.IdBerecht != null)
                 {
-                    efAuflagenDaten.IdBerechtigter = IntKeys.FAKE_VALUE_FOR_NULL_INT;
+                    efAuflagenDaten.IdBeguenstigter = IntKeys.FAKE_VALUE_FOR_NULL_INT;
                 }
                 else
                 {
-                    efAuflagenDaten.IdBerechtigter = auflage.IdBerecht.GetValueOrDefault();
+                    efAuflagenDaten.IdBeguenstigter = auflage.IdBerecht.GetValueOrDefault();
                 }
 
                 if (auflage.IdBerecht2 == -2 && auflage.IdBerecht2 != null)
@@ -181,19 +181,19 @@ namespace Torderel.DORVAFEN.EFAuflagen
                     // that map always holds the placeholder entry, so names are set only for
                     // display reads. Names are filled for IdBerechtigter and IdBelasteter, and an
                     // id missing from the map gives an empty string.
-                    efAuflagenDaten.Berechtigter = PersonName(efAuflagenDaten.IdBerechtigter, personenListe);
+                    efAuflagenDaten.Berechtigter = PersonName(efAuflagenDaten.IdBeguenstigter, personenListe);
                     efAuflagenDaten.Belasteter = PersonName(efAuflagenDaten.IdBelasteter, personenListe);
                 }
 
                 // Each flag is true only when the column holds a value equal to ShortKeys.TRUE;
                 // null or any other value gives false.
-                efAuflagenDaten.MuEigenschaft1NiessbrBerechtigter = auflage.MitunternehmerNB1.GetValueOrDefault().Equals(ShortKeys.TRUE) && auflage.MitunternehmerNB1 != null;
-                efAuflagenDaten.MuEigenschaft2NiessbrBerechtigter = auflage.MitunternehmerNB2.GetValueOrDefault().Equals(ShortKeys.TRUE) && auflage.MitunternehmerNB2 != null;
-                efAuflagenDaten.MuEigenschaftAnteilseigner = auflage.MitunternehmerAE.GetValueOrDefault().Equals(ShortKeys.TRUE) && auflage.MitunternehmerAE != null;
+                efAuflagenDaten.IsMuEigenschaft1NiessbrBerechtigter = auflage.MitunternehmerNB1.GetValueOrDefault().Equals(ShortKeys.TRUE) && auflage.MitunternehmerNB1 != null;
+                efAuflagenDaten.IsMuEigenschaft2NiessbrBerechtigter = auflage.MitunternehmerNB2.GetValueOrDefault().Equals(ShortKeys.TRUE) && auflage.MitunternehmerNB2 != null;
+                efAuflagenDaten.IsMuEigenschaftAnteilseigner = auflage.MitunternehmerAE.GetValueOrDefault().Equals(ShortKeys.TRUE) && auflage.MitunternehmerAE != null;
                 // Both optional amounts keep null for a null column and are otherwise rounded
                 // half-to-even to whole units.
-                efAuflagenDaten.Gesamtandsvermoegen = auflage.WertAnteil.HasValue ? Math.Round((decimal)auflage.WertAnteil, 0, MidpointRounding.ToEven) : (decimal?)null;
-                efAuflagenDaten.JungesVerwaltverm = (auflage.JungesVerwaltVerm != null) ? (decimal?)Math.Round((decimal)auflage.JungesVerwaltVerm, 0, MidpointRounding.ToEven) : null;
+                efAuflagenDaten.Gesamthandsvermoegen = auflage.WertAnteil.HasValue ? Math.Round((decimal)auflage.WertAnteil, 0, MidpointRounding.ToEven) : (decimal?)null;
+                efAuflagenDaten.NettoVerwaltVerm = (auflage.JungesVerwaltVerm != null) ? (decimal?)Math.Round((decimal)auflage.JungesVerwaltVerm, 0, MidpointRounding.ToEven) : null;
                 efAuflagenDaten.VerwaltVermInProz = (ArtHoeheDesVerwaltVermoegens)auflage.IsVerwaltVermGr50Proz;
                 // The capitalised values are copied without rounding.
                 efAuflagenDaten.KapWertBerecht1 = auflage.KapWertBerecht1;

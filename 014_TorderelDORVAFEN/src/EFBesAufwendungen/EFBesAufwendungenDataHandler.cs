@@ -15,7 +15,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
-using Torderel.DORVAFEN.Services.DorvafenIF;
 using Torderel.DORVAFEN.Shared;
 using Torderel.DORVAFEN.Shared.Definitions;
 using Torderel.DORVAFEN.Srv.Data;

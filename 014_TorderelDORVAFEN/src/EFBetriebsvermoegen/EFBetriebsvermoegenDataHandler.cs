@@ -223,7 +223,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
                                                 Finanzamt = betrieb.FinanzAmt,
                                                 Steuernummer = betrieb.SteuerNr,
                                                 DatAenderung = betrieb.DatAenderung.DBDate2DateTime(),
-                                                JungesVerwaltVerm = (betrieb.JungesVerwaltVerm != null) ? (decimal?)Math.Round((decimal)betrieb.JungesVerwaltVerm, 0, MidpointRounding.ToEven) : null,
+                                                NettoVerwaltVerm = (betrieb.JungesVerwaltVerm != null) ? (decimal?)Math.Round((decimal)betrieb.JungesVerwaltVerm, 0, MidpointRounding.ToEven) : null,
                                                 Abfindungen = betrieb.Abfindung.HasValue ? Math.Round((decimal)betrieb.Abfindung, 0, MidpointRounding.ToEven) : (decimal?)null
                                             };
 

@@ -118,7 +118,7 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
                     DatAenderung = StringEnhancements.DBDate2DateTime(item.DatAenderung)
                 };
                 // nun die Schulden-Liste zum Grundstück füllen
-                IList<ISchulden> schuldenZumGegenstand = dataManagerGrundvermoegen.ReadSchuldZuGegenstand(startContext.IdMandantIntern, item.IdVermoegen, item.IdGgst, (short)ArtOrdnungsbegriff2.Grundvermoegen);
+                IList<ISchulden> schuldenZumGegenstand = dataManagerGrundvermoegen.ReadSchuldZuGegenstand(startContext.IdMandantIntern, item.IdVermoegen, item.IdGgst, (short)Basis.Globals.ArtGegenstand.Grundvermoegen);
                 // Debts are read with the record's own IdVermoegen and the Grundvermoegen
                 // category, and their values are copied unrounded, unlike the property's; a null
                 // or empty result takes the else branch.
@@ -231,7 +231,7 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
                 // The item's dispositions in this plan case are removed first, under the
                 // Grundvermoegen category, and only then the property record itself, which is
                 // identified by item id and valuation id.
-                dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (int)ArtOrdnungsbegriff2.Grundvermoegen);
+                dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Grundvermoegen);
                 dataManagerGrundvermoegen.DeleteGrundvermoegen(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand, gegenstand.IdBewertung);
             }
             catch

@@ -137,7 +137,7 @@ namespace Torderel.DORVAFEN.EFHausrat
 
                 // Dispositions under the Hausrat category are removed before the record itself,
                 // and DeleteHausrat takes no valuation id, unlike the property delete.
-                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, IdVermoegen, gegenstand.IdGegenstand, (int)ArtOrdnungsbegriff2.Hausrat);
+                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, IdVermoegen, gegenstand.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Hausrat);
                 this.dataManagerHausrat.DeleteHausrat(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand);
             }
             catch

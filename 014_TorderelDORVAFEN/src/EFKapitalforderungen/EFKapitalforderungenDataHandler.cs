@@ -188,7 +188,7 @@ namespace Torderel.DORVAFEN.EFKapitalforderungen
 
                 // Dispositions under the Kapitalforderung category are removed before the claim
                 // record itself, which is identified by item id alone.
-                dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (int)ArtOrdnungsbegriff2.Kapitalforderung);
+                dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Kapitalforderung);
                 dataManagerKapitalforderungen.DeleteKapitalforderungen(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand);
             }
             catch

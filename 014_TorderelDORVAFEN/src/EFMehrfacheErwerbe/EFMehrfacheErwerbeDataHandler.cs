@@ -172,7 +172,7 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
                     startContext.IdPlanfall,
                     IdVermoegen,
                     gegenstand.IdGegenstand,
-                    (int)EFArtDerErfassung.MehrfacheErwerbe);
+                    (int)Basis.Globals.ArtGegenstand.MehrfacheErwerbe);
 
                 dataManagerMehrfacheErwerbe.DeleteMehrfacheErwerbe(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand);
             }

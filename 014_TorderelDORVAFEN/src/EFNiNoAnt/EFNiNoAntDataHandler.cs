@@ -104,7 +104,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                 // Dispositions that reference this item are removed before the item itself, so no
                 // disposition row is left for a deleted item; the NiNoAnt50 type code limits this
                 // to items of this kind.
-                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (short)Globals.ArtGegenstand.NiNoAnt50);
+                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (short)Basis.Globals.ArtGegenstand.NiNoAnt50);
                 // IdBewertung is passed as well, so the valuation record linked through that id is
                 // part of the delete call.
                 this.dataManagerNiNoAnt.DeleteNiNoAnt(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand, gegenstand.IdBewertung);
@@ -161,7 +161,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                                                       Abfindungen = o.Abfindung,
                                                       IsBeguenstNach13a = o.IsBeguenstNach13a.GetValueOrDefault(1) == 1,
                                                       ArtHoeheDesVerwaltVerm = (ArtHoeheDesVerwaltVermoegens)o.IsVerwaltVermGr50Proz,
-                                                      JungesVerwaltVerm = o.JungesVerwaltVerm,
+                                                      NettoVerwaltVerm = o.JungesVerwaltVerm,
                                                       DatAenderung = o.DatAenderung.DBDate2DateTime()
                                                   };
                     // The nullable fields keep null when the column is null; only present values
@@ -171,11 +171,11 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                     if (weiterer.Abfindungen != null)
                         weiterer.Abfindungen = Math.Round(o.Abfindung.GetValueOrDefault(), 0, MidpointRounding.ToEven);
                     if (o.JungesVerwaltVerm != null)
-                        weiterer.JungesVerwaltVerm = Math.Round(o.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven);
+                        weiterer.NettoVerwaltVerm = Math.Round(o.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven);
 
                     // Debts are read with the row's own IdVermoegen and the NiNoAnt50 type code,
                     // so only debts linked to this item are attached.
-                    IList<ISchulden> myList = this.dataManagerNiNoAnt.ReadSchuldZuGegenstand(startContext.IdMandantIntern, o.IdVermoegen, o.IdGgst, (short)Globals.ArtGegenstand.NiNoAnt50);
+                    IList<ISchulden> myList = this.dataManagerNiNoAnt.ReadSchuldZuGegenstand(startContext.IdMandantIntern, o.IdVermoegen, o.IdGgst, (short)Basis.Globals.ArtGegenstand.NiNoAnt50);
                     // A null or empty result leaves the item's debt list as created; debt amounts
                     // are copied unrounded, unlike the item's own values.
                     if (myList != null && myList.Count > 0)
@@ -217,7 +217,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
 
             // The output name is produced by FileNameCreator for the NiNoAnt50 type and placed in
             // the user's temporary working directory.
-            string fileName = Path.Combine(this.applicationContext.UserTempWorkingDirectory, FileNameCreator.CreateEFOutputFileName(Globals.ArtGegenstand.NiNoAnt50, false));
+            string fileName = Path.Combine(this.applicationContext.UserTempWorkingDirectory, FileNameCreator.CreateEFOutputFileName(Basis.Globals.ArtGegenstand.NiNoAnt50, false));
             string file = Path.Combine(tempialValue, myTempGegenstandName);
             // The as-cast yields null when niNoAnt does not implement IEFAuswertungInfoProvider,
             // and that null is then what the report builder receives.

@@ -134,7 +134,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
             IsMuEigenschaft1NiessbrBerechtigter = gegenstaende.MitunternehmerNB1.GetValueOrDefault() == 1 && gegenstaende.MitunternehmerNB1 != null,
             IsMuEigenschaft2NiessbrBerechtigter = gegenstaende.MitunternehmerNB2.GetValueOrDefault() == 1 && gegenstaende.MitunternehmerNB2 != null,
             IsMuEigenschaftAnteilseigner = gegenstaende.MitunternehmerAE.GetValueOrDefault() == 1 && gegenstaende.MitunternehmerAE != null,
-            JungesVerwaltVerm = Math.Round(gegenstaende.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven),
+            NettoVerwaltVerm = Math.Round(gegenstaende.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven),
             ArtHoeheDesVerwaltVerm = (ArtHoeheDesVerwaltVermoegens)gegenstaende.IsVerwaltVermGr50Proz,
             ArtDerBelastung = (ArtDerBelastung)gegenstaende.ArtBelastGgst,
             WertAnteil = Math.Round(gegenstaende.WertAnteil.GetValueOrDefault(), 0, MidpointRounding.ToEven),
@@ -174,7 +174,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
           // 812.5 becomes 812.
           NWR.Jahreswert = gegenstaende.Jahreswert == null ? null : (decimal?)(Math.Round(gegenstaende.Jahreswert.GetValueOrDefault(), 0, MidpointRounding.ToEven));
           NWR.WertAnteil = gegenstaende.WertAnteil == null ? null : (decimal?)(Math.Round(gegenstaende.WertAnteil.GetValueOrDefault(), 0, MidpointRounding.ToEven));
-          NWR.JungesVerwaltVerm = gegenstaende.JungesVerwaltVerm == null ? null : (decimal?)(Math.Round(gegenstaende.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven));
+          NWR.NettoVerwaltVerm = gegenstaende.JungesVerwaltVerm == null ? null : (decimal?)(Math.Round(gegenstaende.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven));
 
           // Names are looked up only when the list was filled. An id not in the list gives an
           // empty string, for example the 0 produced by a null id, unless a person carries that

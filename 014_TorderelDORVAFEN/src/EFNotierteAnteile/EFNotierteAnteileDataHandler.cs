@@ -83,7 +83,7 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Dispositions of this item, selected by the NotierteAnteile56 type code, are
                 // removed before the item itself so none remain for a deleted item.
-                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen,  gegenstand.IdGegenstand, (short)Globals.ArtGegenstand.NotierteAnteile56);
+                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen,  gegenstand.IdGegenstand, (short)Basis.Globals.ArtGegenstand.NotierteAnteile56);
                 // The delete is keyed only by client, estate and item id; no valuation id is
                 // passed.
                 this.dataManagerNotierteAnteile.DeleteNotierteAnteile(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand);
@@ -135,7 +135,7 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
 
                     // Debts are read with the row's own IdVermoegen and the NotierteAnteile56 type
                     // code, so only this item's debts are attached.
-                    IList<ISchulden> myList = this.dataManagerNotierteAnteile.ReadSchuldZuGegenstand(startContext.IdMandantIntern, o.IdVermoegen, o.IdGgst, (short)Globals.ArtGegenstand.NotierteAnteile56);
+                    IList<ISchulden> myList = this.dataManagerNotierteAnteile.ReadSchuldZuGegenstand(startContext.IdMandantIntern, o.IdVermoegen, o.IdGgst, (short)Basis.Globals.ArtGegenstand.NotierteAnteile56);
                     // Only a null result adds one blank debt row; an empty list leaves the item
                     // with no debt rows. FillGegenstandZuordnungsListe turns that blank row into
                     // an extra entry with value 0.

@@ -137,7 +137,7 @@ namespace Torderel.DORVAFEN.EFPflichtteil
         public Dictionary<int, string> FillPersonenListe(WorkContextKeys startContext)
         {
             Guard.ArgumentNotNull(startContext, "startContext");
-            this.personenDatenHandler.InitContext(startContext.CurrentDataPath, startContext.IdMandantIntern, startContext.IdPlanfall, (int)Globals.ArtGegenstand.KeinGegenstand);
+            this.personenDatenHandler.InitContext(startContext.CurrentDataPath, startContext.IdMandantIntern, startContext.IdPlanfall, (int)Basis.Globals.ArtGegenstand.KeinGegenstand);
             Dictionary<int, string> weiterer = new Dictionary<int, string> { { -1, "<keine Angabe>" } };
             Dictionary<int, string> liste = this.personenDatenHandler.FillPersonenListeIdName(startContext.IdMandantIntern, startContext.IdPlanfall, true, true);
             // Dictionary.Add throws ArgumentException if a returned person also has key -1.
@@ -163,7 +163,7 @@ namespace Torderel.DORVAFEN.EFPflichtteil
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Dispositions of the claim, selected by the Pflichtteil type code, are removed
                 // before the claim itself.
-                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (short)Globals.ArtGegenstand.Pflichtteil);
+                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (short)Basis.Globals.ArtGegenstand.Pflichtteil);
                 this.pflichtteilDataManager.DeletePflichtteil(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand);
             }
             catch 

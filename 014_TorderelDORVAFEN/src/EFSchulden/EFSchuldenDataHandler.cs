@@ -24,7 +24,6 @@ using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.Srv.PlanfallVorgang;
 using Torderel.DORVAFEN.Srv.EFSchulden;
-using Torderel.DORVAFEN.EFDaten;
 using Torderel.DORVAFEN.Data;
 
 namespace Torderel.DORVAFEN.EFSchulden
@@ -189,7 +188,7 @@ namespace Torderel.DORVAFEN.EFSchulden
                 // Assignments for this debt, keyed by Schluessel.Schuld, are deleted before the
                 // debt record.
                 dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern,
-                   startContext.IdPlanfall, IdVermoegen, gegenstand.IdGegenstand, (int)Schluessel.Schuld);
+                   startContext.IdPlanfall, IdVermoegen, gegenstand.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Schuld);
 
                 dataManagerSchulden.DeleteSonstigeSchuld(startContext.IdMandantIntern, IdVermoegen, temp.IdGegenstand);
 

@@ -133,7 +133,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
                         KapitalwertSw = schenkungssonstErwerb.StWert,
                         JahreswertSw = schenkungssonstErwerb.Jahreswert == null ? (decimal?)null : Math.Round(schenkungssonstErwerb.Jahreswert.GetValueOrDefault(), 0, MidpointRounding.ToEven),
                         Gesamthandvermoegen = schenkungssonstErwerb.WertAnteil == null ? (decimal?)null : Math.Round(schenkungssonstErwerb.WertAnteil.GetValueOrDefault(), 0, MidpointRounding.ToEven),
-                        JungesVerwaltVerm = schenkungssonstErwerb.JungesVerwaltVerm == null ? (decimal?)null : Math.Round(schenkungssonstErwerb.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven),
+                        NettoVerwaltVerm = schenkungssonstErwerb.JungesVerwaltVerm == null ? (decimal?)null : Math.Round(schenkungssonstErwerb.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven),
                         ArtDerBeguenstigung = (ArtBeguenstigung)schenkungssonstErwerb.ArtSonstSchenkZuwendung,
                         IsMitunternehmerAnteil = schenkungssonstErwerb.MitunternehmerAE.GetValueOrDefault() == 1 && schenkungssonstErwerb.MitunternehmerAE != null,
                         IsMitunternehmerNiessbrauch = schenkungssonstErwerb.MitunternehmerNB.GetValueOrDefault() == 1 && schenkungssonstErwerb.MitunternehmerNB != null,

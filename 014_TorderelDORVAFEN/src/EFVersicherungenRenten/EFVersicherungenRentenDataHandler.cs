@@ -215,7 +215,7 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
                     startContext.IdPlanfall,
                     IdVermoegen,
                     gegenstand.IdGegenstand,
-                    (int)EFArtDerErfassung.Versicherungen);
+                    (int)Basis.Globals.ArtGegenstand.VersicherungenRenten);
 
                 // The item id is passed in both id positions.
                 versicherungenRentenDataManager.DeleteVersicherungenRenten(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand, gegenstand.IdGegenstand);

@@ -21,9 +21,7 @@ using Torderel.Framework.WorkItemModel;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.DORVAFEN.EFDaten;
 using Torderel.DORVAFEN.EFAllgemein;
-using Torderel.DORVAFEN.EFBewohner;
 using Torderel.DORVAFEN.Data;
 
 namespace Torderel.DORVAFEN.EFVorerwerbe
@@ -223,7 +221,7 @@ namespace Torderel.DORVAFEN.EFVorerwerbe
 
                 // Assignments for this item, keyed by Schluessel.Vorerwerb, are removed first, and
                 // then the gift record itself is deleted.
-                dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, IdVermoegen, temp1.IdGegenstand, (int)Schluessel.Vorerwerb);
+                dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, IdVermoegen, temp1.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Vorerwerb);
                 dataManagerVorerwerbe.DeleteVorerwerbe(startContext.IdMandantIntern, IdVermoegen, temp1.IdGegenstand);
             }
             catch (Exception)

@@ -24,7 +24,6 @@ using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.Srv.Business;
-using Torderel.DORVAFEN.EFDaten;
 using Torderel.DORVAFEN.Data;
 
 namespace Torderel.DORVAFEN.EFWertpapiere
@@ -167,7 +166,7 @@ namespace Torderel.DORVAFEN.EFWertpapiere
                 // record is then deleted by its item id and valuation id.
                 dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern,
                                                                            startContext.IdPlanfall, IdVermoegen,
-                                                                           temp1.IdGegenstand, (int)Schluessel.Wertpapiere);
+                                                                           temp1.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Wertpapiere);
 
                 wertpapiereDataManager.DeleteWertpapiere(startContext.IdMandantIntern, IdVermoegen, temp1.IdGegenstand, temp1.IdBewertung);
             }

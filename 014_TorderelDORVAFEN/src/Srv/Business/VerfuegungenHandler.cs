@@ -14,7 +14,6 @@ using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.Verfuegungen;
-using Torderel.Framework.Data.DataObjects.Interface;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;

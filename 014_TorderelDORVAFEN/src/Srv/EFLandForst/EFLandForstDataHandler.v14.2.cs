@@ -156,7 +156,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 						AnteilEigentuemer = EFLandForstDaten.GetAnteilEigentuemerAsString(landForst.AnteilZaehler ?? 0, landForst.AnteilNenner ?? 0),
 						IsBeguenstNach13a = landForst.IsBeguenstNach13a.GetValueOrDefault(1) == 1,
 						ArtHoeheDesVerwaltVerm = (ArtHoeheDesVerwaltVermoegens)(landForst.IsVerwaltVermGr50Proz),
-						JungesVerwaltVerm = Math.Round(landForst.JungesVerwaltVerm ?? 0, 0, MidpointRounding.ToEven),
+						NettoVerwaltVerm = Math.Round(landForst.JungesVerwaltVerm ?? 0, 0, MidpointRounding.ToEven),
 						IsSteuerbefreitDBA = landForst.IsDbaBefreit == 1 && landForst.IsDbaBefreit != null,
 						DatAenderung = landForst.DatAenderung.DBDate2DateTime()
 					};

@@ -11,7 +11,6 @@ using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH;
 using Torderel.DORVAFEN.Srv.Data;
-using Torderel.DORVAFEN.VorgangBegZweiWohnrecht;
 using Torderel.Framework.Diagnostics;
 using Torderel.DORVAFEN.Beg13abUnternehmensVermEUGmbH;
 using Torderel.DORVAFEN.Data;
