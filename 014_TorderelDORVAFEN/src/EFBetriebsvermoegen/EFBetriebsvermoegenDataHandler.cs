@@ -145,6 +145,22 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
             }
         }
 
+
+        /// <summary>
+        /// One stored entry of the case by its item id, mapped as the list read maps it; null when the
+        /// case holds no entry with that id.
+        /// </summary>
+        public EFBetriebDaten ReadGegenstand(WorkContextKeys startContext, int idGegenstand)
+        {
+            foreach (EFBetriebDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.Datenerfassung))
+            {
+                if (gegenstand.IdGegenstand == idGegenstand)
+                {
+                    return gegenstand;
+                }
+            }
+            return null;
+        }
         /// <summary>
         /// Creates a new entry on every call, so the debt list and the mask data are never shared
         /// between blank entries.
@@ -210,6 +226,8 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
                                                 IdRecSet = betrieb.IdRecSet,
                                                 IdGegenstand = betrieb.IdGgst,
                                                 IdBewertung = betrieb.IdBewert,
+                                                IdBegUnternehmensvermoegen = betrieb.IdBegUnternehmensvermoegen,
+                                                ArtGesellschaftsform = (ArtUnternehmen)betrieb.ArtGesellschaftsForm.GetValueOrDefault(),
                                                 Bezeichnung = betrieb.Bezeich,
                                                 ArtLandBetrieb = (ArtLand)betrieb.IsAusland.GetValueOrDefault(),
                                                 Steuerwert = Math.Round(betrieb.StWert, 0, MidpointRounding.ToEven),

@@ -72,7 +72,7 @@ namespace Torderel.DORVAFEN.EFKapitalforderungen
                                                                     ArtVermoegensEigentuemer.eine_Person_ist_Eigentuemer);
 
             // alle Kapitalforderungs-Gegenstände lesen
-            IList<IForderung> listForderungen = dataManager.ReadKapitalforderungen(startContext.IdMandantIntern, IdVermoegen);
+            IList<IForderung> listForderungen = dataManagerKapitalforderungen.ReadKapitalforderungen(startContext.IdMandantIntern, IdVermoegen);
 
             if (listForderungen.Count == 0)
             {

@@ -126,6 +126,22 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
             return newGegenstand;
         }
 
+
+        /// <summary>
+        /// One stored entry of the case by its item id, mapped as the list read maps it; null when the
+        /// case holds no entry with that id.
+        /// </summary>
+        public EFNiNoAntDaten ReadGegenstand(WorkContextKeys startContext, int idGegenstand)
+        {
+            foreach (EFNiNoAntDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.Datenerfassung))
+            {
+                if (gegenstand.IdGegenstand == idGegenstand)
+                {
+                    return gegenstand;
+                }
+            }
+            return null;
+        }
         public BindingList<object> FillGegenstandsListe(WorkContextKeys startContext, Lesezweck lesezweck)
         {
             Guard.ArgumentNotNull(startContext, "startContext");
@@ -153,6 +169,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                                                       IdRecSet = o.IdRecSet,
                                                       IdGegenstand = o.IdGgst,
                                                       IdBewertung = o.IdBewert,
+                                                      IdBegUnternehmensvermoegen = o.IdBegUnternehmensvermoegen,
                                                       Bezeichnung = o.Bezeich,
                                                       Ausgabeort = (ArtLand)o.IsAusland.GetValueOrDefault(),
                                                       Steuerwert = Math.Round(o.StWert, 0, MidpointRounding.ToEven),

@@ -125,8 +125,8 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
           {
             IdRecSet = gegenstaende.IdRecSet,
             IdGegenstand = gegenstaende.IdGgst,
-            IdBeguenstigter = gegenstaende.IdBeguenst,
-            IdBerechtigter2 = gegenstaende.IdBerecht2,
+            IdBeguenstigter = gegenstaende.IdBeguenst.GetValueOrDefault(),
+            IdBerechtigter2 = gegenstaende.IdBerecht2.GetValueOrDefault(),
             Bezeichnung = gegenstaende.Bezeich,
             Steuerwert = Math.Round(gegenstaende.StWert, 0, MidpointRounding.ToEven),
             Verkehrswert = Math.Round(gegenstaende.VKWert, 0, MidpointRounding.ToEven),
@@ -182,8 +182,8 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
           if (personenListe.Count > 0)
           {
             // Personennamen für die ID finden
-            NWR.Berechtigter = PersonName(NWR.IdBeguenstigter.GetValueOrDefault(), personenListe);
-            NWR.ZweiterBerechtigter = PersonName(NWR.IdBerechtigter2.GetValueOrDefault(), personenListe);
+            NWR.Berechtigter = PersonName(NWR.IdBeguenstigter, personenListe);
+            NWR.ZweiterBerechtigter = PersonName(NWR.IdBerechtigter2, personenListe);
           }
           resultList.Add(NWR);
         }

@@ -94,6 +94,22 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
             }
         }
 
+
+        /// <summary>
+        /// One stored entry of the case by its item id, mapped as the list read maps it; null when the
+        /// case holds no entry with that id.
+        /// </summary>
+        public EFNotierteAnteileDaten ReadGegenstand(WorkContextKeys startContext, int idGegenstand)
+        {
+            foreach (EFNotierteAnteileDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.Datenerfassung))
+            {
+                if (gegenstand.IdGegenstand == idGegenstand)
+                {
+                    return gegenstand;
+                }
+            }
+            return null;
+        }
         public BindingList<object> FillGegenstandsListe(WorkContextKeys startContext, Lesezweck lesezweck)
         {
             Guard.ArgumentNotNull(startContext, "startContext");
@@ -121,6 +137,7 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
                                                   {
                                                       IdRecSet = o.IdRecSet,
                                                       IdGegenstand = o.IdGgst,
+                                                      IdBegUnternehmensvermoegen = o.IdBegUnternehmensvermoegen,
                                                       Bezeichnung = o.Bezeich,
                                                       ArtLandNotierteAnteile = (ArtLand)o.IsAusland.GetValueOrDefault(),
                                                       Steuerwert = Math.Round(o.StWert, 0, MidpointRounding.ToEven),

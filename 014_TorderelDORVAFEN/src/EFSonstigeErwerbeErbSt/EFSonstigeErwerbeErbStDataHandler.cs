@@ -106,7 +106,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbeErbSt
                         IdRecSet = erbesonstErwerb.IdRecSet,
                         IdGegenstand = erbesonstErwerb.IdGgst,
                         Bezeichnung = erbesonstErwerb.Bezeich,
-                        SteuerwertSw = Math.Round(erbesonstErwerb.StWert, 0, MidpointRounding.ToEven),
+                        Steuerwert = Math.Round(erbesonstErwerb.StWert, 0, MidpointRounding.ToEven),
                         DatAenderung = erbesonstErwerb.DatAenderung.DBDate2DateTime()
                     };
                     _ret.Add(gegenstandSonstigerErwerbErb);

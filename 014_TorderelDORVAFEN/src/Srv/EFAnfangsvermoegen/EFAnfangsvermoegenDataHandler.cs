@@ -115,6 +115,29 @@ namespace Torderel.DORVAFEN.Srv.EFAnfangsvermoegen
             EFAnfangsvermoegenDaten leererGegenstand = new EFAnfangsvermoegenDaten();
             return leererGegenstand;
         }
+
+        /// <summary>Stores an initial asset of the context's person, under the same asset id the read uses.</summary>
+        public EFAnfangsvermoegenDaten WriteGegenstand(WorkContextKeys startContext, EFAnfangsvermoegenDaten gegenstand)
+        {
+            Guard.ArgumentNotNull(startContext, "startContext");
+            dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+            int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Hinterbliebener);
+            return this.dataManagerAnfangsvermoegen.WriteAnfangsvermoegen(gegenstand, startContext.IdMandantIntern, idVermoegen);
+        }
+
+        /// <summary>Deletes an initial asset of the context's person; a row never stored (both ids -1) is left alone.</summary>
+        public void DeleteGegenstand(WorkContextKeys startContext, EFAnfangsvermoegenDaten gegenstand)
+        {
+            Guard.ArgumentNotNull(startContext, "startContext");
+            Guard.ArgumentNotNull(gegenstand, "gegenstand");
+            if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
+            {
+                return;
+            }
+            dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+            int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Hinterbliebener);
+            this.dataManagerAnfangsvermoegen.DeleteAnfangsvermoegen(startContext.IdMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+        }
 		#endregion
     }
 }

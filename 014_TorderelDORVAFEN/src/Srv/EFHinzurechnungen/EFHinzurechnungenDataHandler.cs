@@ -98,7 +98,7 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
                     Bezeichnung = item.Bezeich,
                     WertBeiZurechnung = Math.Round(item.StWert, 0, MidpointRounding.AwayFromZero),
                     Datum = StringEnhancements.DBDate2DateTime(item.Datum),
-                    Preisindex = item.PreisIndex,
+                    PreisIndex = item.PreisIndex,
                     Notiz = item.Notiz,
                     Waehrung = (int)item.Waehrung,
                     DatAenderung = StringEnhancements.DBDate2DateTime(item.DatAenderung),
@@ -113,6 +113,41 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
             }
 
             return geslistGegenstaende;
+        }
+
+        /// <summary>
+        /// The read purpose does not change the list.
+        /// </summary>
+        public BindingList<object> FillGegenstandsListe(WorkContextKeys startContext, int idPerson, Lesezweck lesezweck)
+        {
+            return this.FillGegenstandsListe(startContext, idPerson);
+        }
+
+        /// <summary>
+        /// Stores an addition of the context's person, under the same asset set the read selects.
+        /// </summary>
+        public EFHinzurechnungenDaten WriteGegenstand(WorkContextKeys startContext, EFHinzurechnungenDaten gegenstand)
+        {
+            Guard.ArgumentNotNull(startContext, "startContext");
+            dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+            int idVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Einzelerfassung_Zugewinnausgleich);
+            return dataManagerHinzurechnungen.WriteHinzurechnungen(gegenstand, startContext.IdMandantIntern, idVermoegen);
+        }
+
+        /// <summary>
+        /// Deletes an addition of the context's person; a row never stored (both ids -1) is left alone.
+        /// </summary>
+        public void DeleteGegenstand(WorkContextKeys startContext, EFHinzurechnungenDaten gegenstand)
+        {
+            Guard.ArgumentNotNull(startContext, "startContext");
+            Guard.ArgumentNotNull(gegenstand, "gegenstand");
+            if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
+            {
+                return;
+            }
+            dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+            int idVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Einzelerfassung_Zugewinnausgleich);
+            dataManagerHinzurechnungen.DeleteHinzurechnungen(startContext.IdMandantIntern, idVermoegen, gegenstand.IdGegenstand);
         }
     }
 }

@@ -140,6 +140,8 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 					{
 						IdRecSet = landForst.IdRecSet,
 						IdGegenstand = landForst.IdGgst,
+						IdBegUnternehmensvermoegen = landForst.IdBegUnternehmensvermoegen,
+						ArtGesellschaftsform = (ArtUnternehmen)landForst.ArtGesellschaftsForm.GetValueOrDefault(),
 						Bezeichnung = landForst.Bezeich,
 						ArtLand = (ArtLand)(landForst.IsAusland ?? 0),
 						StrasseHsnr = landForst.Strasse,
@@ -191,6 +193,22 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 			return result;
 		}
 
+
+		/// <summary>
+		/// One stored entry of the case by its item id, mapped as the list read maps it; null when the
+		/// case holds no entry with that id.
+		/// </summary>
+		public EFLandForstDaten ReadGegenstand(WorkContextKeys startContext, int idGegenstand)
+		{
+		    foreach (EFLandForstDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.Datenerfassung))
+		    {
+		        if (gegenstand.IdGegenstand == idGegenstand)
+		        {
+		            return gegenstand;
+		        }
+		    }
+		    return null;
+		}
 		/// <summary>
 		/// It is used to fill new row in the grid.
 		/// </summary>

@@ -227,5 +227,10 @@ namespace Torderel.DORVAFEN.Srv.PlanfallVorgang
                 return new VorgangTransportable(vorgang[0]);
             return null;
         }
+
+        public void UpdateVorgangErbverteilungsverfahren(int mandantIntern, int currentIdPlanfall, Erbverteilungsverfahren erbverteilungsverfahren)
+        {
+            dataManager.UpdateVorgangErbverteilungsverfahren(mandantIntern, currentIdPlanfall, erbverteilungsverfahren);
+        }
     }
 }
