@@ -13,9 +13,7 @@ using Torderel.Framework.EventModel;
 using Torderel.Framework.Utility;
 using Torderel.Framework.Windows.Forms;
 using Torderel.Framework.Windows.Controls;
-using Torderel.DORVAFEN.UI.Identifiers;
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.ERR.Shell.Threading;
 
 namespace Torderel.DORVAFEN.UI.EFAndVermaechtnisse
 {
