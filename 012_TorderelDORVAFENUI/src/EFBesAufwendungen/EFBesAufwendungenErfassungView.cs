@@ -20,14 +20,9 @@ using Torderel.Framework.WorkItemModel;
 using Torderel.Framework.Windows.Forms;
 
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.DORVAFEN.UI.AllgemeineController;
-using Torderel.DORVAFEN.UI.Interface.View;
-using Torderel.DORVAFEN.UI.Definitions;
-using Torderel.DORVAFEN.UI.Identifiers;
 
 using Torderel.DORVAFEN.UI.EFAndVermaechtnisse;
 using Torderel.DORVAFEN.Srv.Interface;
-using Torderel.ERR.Shell.Threading;
 
 namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
 {

@@ -9,7 +9,6 @@
  */
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFGrundvermoegen;
-using Torderel.DORVAFEN.UI.Basis.Base;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
@@ -27,6 +26,14 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
     /// </summary>
     public sealed class EFGrundvermoegenErfassungController : DORVAFENEinzelerfassungController, IEFGrundvermoegenErfassungMaskenDaten
     {
+        /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
         #region Variablen und Properties        
 
         /// <summary>

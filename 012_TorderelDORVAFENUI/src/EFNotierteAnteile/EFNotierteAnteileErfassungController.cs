@@ -12,7 +12,6 @@ using System.ComponentModel;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFNotierteAnteile;
-using Torderel.DORVAFEN.EFVermoegensart;
 using Torderel.DORVAFEN.Srv.EFNotierteAnteile;
 using Torderel.Framework.Dataelements;
 
@@ -24,6 +23,14 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
   /// </summary>
   public sealed class EFNotierteAnteileErfassungController : DORVAFENEinzelerfassungController, IEFNotierteAnteileErfassungMaskenDaten, IEFCommonData
   {
+    /// <summary>
+    /// Art des Gegenstandes des gebundenen Datensatzes.
+    /// </summary>
+    public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+    {
+      get { return this.MaskenDaten.ArtGegenstand; }
+    }
+
     #region Internal Services/Classes
 
     /// <summary>

@@ -104,7 +104,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                 // Dispositions that reference this item are removed before the item itself, so no
                 // disposition row is left for a deleted item; the NiNoAnt50 type code limits this
                 // to items of this kind.
-                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (short)Globals.ArtGegenstand.NiNoAnt50);
+                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (short)Basis.Globals.ArtGegenstand.NiNoAnt50);
                 // IdBewertung is passed as well, so the valuation record linked through that id is
                 // part of the delete call.
                 this.dataManagerNiNoAnt.DeleteNiNoAnt(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand, gegenstand.IdBewertung);
@@ -126,6 +126,22 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
             return newGegenstand;
         }
 
+
+        /// <summary>
+        /// One stored entry of the case by its item id, mapped as the list read maps it; null when the
+        /// case holds no entry with that id.
+        /// </summary>
+        public EFNiNoAntDaten ReadGegenstand(WorkContextKeys startContext, int idGegenstand)
+        {
+            foreach (EFNiNoAntDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.Datenerfassung))
+            {
+                if (gegenstand.IdGegenstand == idGegenstand)
+                {
+                    return gegenstand;
+                }
+            }
+            return null;
+        }
         public BindingList<object> FillGegenstandsListe(WorkContextKeys startContext, Lesezweck lesezweck)
         {
             Guard.ArgumentNotNull(startContext, "startContext");
@@ -153,6 +169,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                                                       IdRecSet = o.IdRecSet,
                                                       IdGegenstand = o.IdGgst,
                                                       IdBewertung = o.IdBewert,
+                                                      IdBegUnternehmensvermoegen = o.IdBegUnternehmensvermoegen,
                                                       Bezeichnung = o.Bezeich,
                                                       Ausgabeort = (ArtLand)o.IsAusland.GetValueOrDefault(),
                                                       Steuerwert = Math.Round(o.StWert, 0, MidpointRounding.ToEven),
@@ -161,7 +178,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                                                       Abfindungen = o.Abfindung,
                                                       IsBeguenstNach13a = o.IsBeguenstNach13a.GetValueOrDefault(1) == 1,
                                                       ArtHoeheDesVerwaltVerm = (ArtHoeheDesVerwaltVermoegens)o.IsVerwaltVermGr50Proz,
-                                                      JungesVerwaltVerm = o.JungesVerwaltVerm,
+                                                      NettoVerwaltVerm = o.JungesVerwaltVerm,
                                                       DatAenderung = o.DatAenderung.DBDate2DateTime()
                                                   };
                     // The nullable fields keep null when the column is null; only present values
@@ -171,11 +188,11 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                     if (weiterer.Abfindungen != null)
                         weiterer.Abfindungen = Math.Round(o.Abfindung.GetValueOrDefault(), 0, MidpointRounding.ToEven);
                     if (o.JungesVerwaltVerm != null)
-                        weiterer.JungesVerwaltVerm = Math.Round(o.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven);
+                        weiterer.NettoVerwaltVerm = Math.Round(o.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven);
 
                     // Debts are read with the row's own IdVermoegen and the NiNoAnt50 type code,
                     // so only debts linked to this item are attached.
-                    IList<ISchulden> myList = this.dataManagerNiNoAnt.ReadSchuldZuGegenstand(startContext.IdMandantIntern, o.IdVermoegen, o.IdGgst, (short)Globals.ArtGegenstand.NiNoAnt50);
+                    IList<ISchulden> myList = this.dataManagerNiNoAnt.ReadSchuldZuGegenstand(startContext.IdMandantIntern, o.IdVermoegen, o.IdGgst, (short)Basis.Globals.ArtGegenstand.NiNoAnt50);
                     // A null or empty result leaves the item's debt list as created; debt amounts
                     // are copied unrounded, unlike the item's own values.
                     if (myList != null && myList.Count > 0)
@@ -217,7 +234,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
 
             // The output name is produced by FileNameCreator for the NiNoAnt50 type and placed in
             // the user's temporary working directory.
-            string fileName = Path.Combine(this.applicationContext.UserTempWorkingDirectory, FileNameCreator.CreateEFOutputFileName(Globals.ArtGegenstand.NiNoAnt50, false));
+            string fileName = Path.Combine(this.applicationContext.UserTempWorkingDirectory, FileNameCreator.CreateEFOutputFileName(Basis.Globals.ArtGegenstand.NiNoAnt50, false));
             string file = Path.Combine(tempialValue, myTempGegenstandName);
             // The as-cast yields null when niNoAnt does not implement IEFAuswertungInfoProvider,
             // and that null is then what the report builder receives.
