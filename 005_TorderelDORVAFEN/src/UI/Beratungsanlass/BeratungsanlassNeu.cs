@@ -28,6 +28,11 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
         /// Abbrechen.
         /// </summary>
         ButtonCancel = 3,
+
+        /// <summary>
+        /// OK: the view's OK button, which saves (the same control as ButtonSave).
+        /// </summary>
+        OkayButton = ButtonSave,
     }
 
     /// <summary>
@@ -35,6 +40,11 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
     /// </summary>
     public enum BeratungsanlassResult
     {
+        /// <summary>
+        /// Noch kein Ergebnis (start value of the communication data).
+        /// </summary>
+        None = -1,
+
         /// <summary>
         /// Ok.
         /// </summary>

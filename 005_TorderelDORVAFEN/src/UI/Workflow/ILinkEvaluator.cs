@@ -6,7 +6,6 @@
  */
 using System;
 using System.Windows.Forms;
-using Torderel.DORVAFEN.Srv.Interface.CommonServices;
 
 namespace Torderel.DORVAFEN.UI.Workflow
 {
