@@ -5,6 +5,7 @@
  * that have no designer code build their fields with the last three helpers: a captioned field
  * bound to a property of the view's binding source, stacked one per row in a table.
  */
+using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using Torderel.DORVAFEN.Basis;
@@ -51,16 +52,21 @@ namespace Torderel.DORVAFEN.UI
         }
 
         /// <summary>
-        /// Setzt die Position des ErrorProviders für alle Controls des Dialogs, auch der verschachtelten.
+        /// Setzt die Position des ErrorProviders für alle Eingabe-Controls des Dialogs, auch der verschachtelten.
         /// </summary>
         /// <param name="controls">Controls des Dialogs</param>
         /// <param name="errorProvider">ErrorProvider des Dialogs</param>
         internal static void SetErrorProviderForControlsInDialog(Control.ControlCollection controls, ErrorProvider errorProvider)
         {
-            foreach (Control control in controls)
+            // The error provider puts its icon beside the control into the same parent, so the
+            // collection is copied first. Only the input fields carry errors.
+            foreach (Control control in new ArrayList(controls))
             {
-                errorProvider.SetIconAlignment(control, ErrorIconAlignment.MiddleLeft);
-                if (control.HasChildren)
+                if (control is IExtendedSolveriaContext || control is TextBoxBase || control is ComboBox)
+                {
+                    errorProvider.SetIconAlignment(control, ErrorIconAlignment.MiddleLeft);
+                }
+                else if (control.HasChildren)
                 {
                     SetErrorProviderForControlsInDialog(control.Controls, errorProvider);
                 }

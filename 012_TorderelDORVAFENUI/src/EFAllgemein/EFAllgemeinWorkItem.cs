@@ -56,6 +56,8 @@ namespace Torderel.DORVAFEN.UI.EFAllgemein
         protected override void OnInitialized()
         {
             base.OnInitialized();
+            // The view takes its controller from this work item ([Dependency] that throws when absent).
+            this.Items.AddNew<EFAllgemeinController>();
         }
 
         protected override void OnRunStarted()

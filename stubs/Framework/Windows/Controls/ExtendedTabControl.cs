@@ -38,14 +38,15 @@ namespace Torderel.Framework.Windows.Controls
             get { return smartPart; }
             set
             {
-                var old = smartPart as Control;
+                var old = smartPart as Control ?? (smartPart != null ? smartPart.PlatformObject as Control : null);
                 if (old != null && old.Parent == Page)
                 {
                     Page.Controls.Remove(old);
                 }
 
                 smartPart = value;
-                var control = value as Control;
+                // A smart part from the smart part manager is an adapter around the view control.
+                var control = value as Control ?? (value != null ? value.PlatformObject as Control : null);
                 if (control != null)
                 {
                     control.Dock = DockStyle.Fill;
