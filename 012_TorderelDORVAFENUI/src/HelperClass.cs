@@ -90,7 +90,7 @@ namespace Torderel.DORVAFEN.UI
         {
             var feld = new ExtendedComboBox { Caption = beschriftung, CaptionAlign = CaptionAlignment.Left, Size = new Size(420, 21), Name = "cb" + eigenschaft };
             feld.DropDownStyle = ExtendedComboBox.ExtendedComboBoxStyle.DropDownList;
-            feld.DataBindings.Add(new Binding("SelectedValue", quelle, eigenschaft, true, DataSourceUpdateMode.OnPropertyChanged));
+            feld.DataBindings.Add(new Binding("SelectedValue", quelle, eigenschaft, true, DataSourceUpdateMode.OnValidation));
             return feld;
         }
 

@@ -2,9 +2,10 @@
 // design). It starts the framework application with the program's services, creates the event
 // dispatcher (the IUIEventSubscriberWorkItem service) and publishes StartEinzelerfassung for the
 // entry screen named on the command line, with a work context on the given data folder.
-//   efscreen <ArtGegenstand, e.g. Hausrat> <DataPath> [IdMandantIntern IdPlanfall IdVorgang IdPerson IdAnkerperson]
+//   efscreen <ArtGegenstand, e.g. Hausrat> <DataPath> [IdMandantIntern IdPlanfall IdVorgang IdPerson IdAnkerperson ArtVorgang]
 using System;
 using Torderel.DORVAFEN.Basis;
+using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.UI.Workflow;
 using Torderel.Framework.ApplicationModel;
@@ -19,7 +20,7 @@ namespace HostExample
         {
             if (args.Length < 2)
             {
-                Console.Error.WriteLine("usage: HostExample efscreen <ArtGegenstand> <DataPath> [IdMandantIntern IdPlanfall IdVorgang IdPerson IdAnkerperson]");
+                Console.Error.WriteLine("usage: HostExample efscreen <ArtGegenstand> <DataPath> [IdMandantIntern IdPlanfall IdVorgang IdPerson IdAnkerperson ArtVorgang]");
                 return 2;
             }
 
@@ -31,6 +32,7 @@ namespace HostExample
                 IdVorgang = Number(args, 4, 0),
                 IdPerson = Number(args, 5, 0),
                 IdAnkerperson = Number(args, 6, 0),
+                ArtVorgang = args.Length > 7 ? (ArtVorgang)Enum.Parse(typeof(ArtVorgang), args[7], true) : ArtVorgang.Erbschaft,
             };
             var start = new EFWorkContextEventArgs
             {
