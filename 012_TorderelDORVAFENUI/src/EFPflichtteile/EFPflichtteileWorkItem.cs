@@ -148,6 +148,8 @@ namespace Torderel.DORVAFEN.UI.EFPflichtteile
          // Creates the child work item that runs the shared single-capture mask for this item
          // type.
          EFAllgemeinWorkItem eFAllgemeinWI = this.WorkItems.AddNew<EFAllgemeinWorkItem>("DORVAFEN.Workflow.EFAllgemein");
+         // The entry view takes its controller from that work item and does not create one.
+         eFAllgemeinWI.Items.AddNew<EFPflichtteileErfassungController>();
          // The mask starts with an empty record until OnGegenstandBearbeiten stores a selected
          // item under this key.
          this.State["DORVAFEN.State.EFPflichtteileErfassungMaskenDaten"] = new EFPflichtteileDaten();

@@ -176,6 +176,8 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere
         {
             // Child work item that hosts the generic list-and-detail screen for this entry type.
             EFAllgemeinWorkItem item = WorkItems.AddNew<EFAllgemeinWorkItem>("DORVAFEN.Workflow.EFAllgemein");
+            // The entry view takes its controller from that work item and does not create one.
+            item.Items.AddNew<EFWertpapiereErfassungController>();
             // The detail mask starts with a blank record until an entry is selected.
             State["DORVAFEN.State.EFWertpapiereErfassungMaskenDaten"] = new EFWertpapiereDaten();
 
