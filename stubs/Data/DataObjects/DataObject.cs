@@ -24,7 +24,6 @@ namespace Torderel.Framework.Data.DataObjects
         {
             this.row = row ?? throw new ArgumentNullException(nameof(row));
             TypeName = typeName;
-            Context = context;
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -32,8 +31,6 @@ namespace Torderel.Framework.Data.DataObjects
         public DataRow DataContainer => row;
 
         public string TypeName { get; }
-
-        public IDataObjectsContext Context { get; }
 
         public object this[int index]
         {

@@ -13,10 +13,7 @@ namespace Torderel.Framework.Data.DataObjects
 {
     public interface IDataObjectsContext
     {
-        string Name { get; }
-
-        string ConnectionKey { get; }
-
+        /// <summary>The work item whose services (the data adapter) the data access classes use.</summary>
         WorkItem WorkItem { get; }
     }
 
@@ -76,7 +73,7 @@ namespace Torderel.Framework.Data.DataObjects
                 string key = creator.Name + "|" + creator.ConnectionKey;
                 if (!contexts.TryGetValue(key, out var context))
                 {
-                    context = new DataObjectsContext(creator.Name, creator.ConnectionKey, connectionManager, workItem);
+                    context = new DataObjectsContext(creator.ConnectionKey, connectionManager, workItem);
                     contexts.Add(key, context);
                     contexts[creator.Name] = context;
                 }
@@ -97,17 +94,14 @@ namespace Torderel.Framework.Data.DataObjects
     {
         private readonly IConnectionManager connectionManager;
 
-        internal DataObjectsContext(string name, string connectionKey, IConnectionManager connectionManager, WorkItem workItem)
+        internal DataObjectsContext(string connectionKey, IConnectionManager connectionManager, WorkItem workItem)
         {
-            Name = name;
             ConnectionKey = connectionKey;
             this.connectionManager = connectionManager;
             WorkItem = workItem;
         }
 
-        public string Name { get; }
-
-        public string ConnectionKey { get; }
+        internal string ConnectionKey { get; }
 
         public WorkItem WorkItem { get; }
 

@@ -11,9 +11,6 @@ namespace Torderel.Framework.Data.DataObjects
         /// <summary>The row holding the object's values.</summary>
         DataRow DataContainer { get; }
 
-        /// <summary>The value of the column at a position (null for a database null).</summary>
-        object this[int index] { get; set; }
-
         /// <summary>The value of the named column (null for a database null).</summary>
         object this[string name] { get; set; }
 

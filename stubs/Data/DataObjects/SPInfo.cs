@@ -11,16 +11,11 @@ namespace Torderel.Framework.Data.DataObjects
     {
         public SPParameterInfo(ParameterDirection direction, string name, SqlDbType dbType)
         {
-            Direction = direction;
             Name = name;
-            DbType = dbType;
         }
 
-        public ParameterDirection Direction { get; }
-
+        /// <summary>The parameter's name: the column it stands for.</summary>
         public string Name { get; }
-
-        public SqlDbType DbType { get; }
     }
 
     /// <summary>A stored procedure: its name ("[Schema].[Name]") and its parameters in call order.</summary>

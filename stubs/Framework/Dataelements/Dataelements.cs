@@ -119,8 +119,6 @@ namespace Torderel.Framework.Dataelements
     public interface IDataelement
     {
         int Id { get; }
-
-        string Name { get; }
     }
 
     /// <summary>One value of an enumeration: its stored (internal) value and its meaning.</summary>
@@ -141,8 +139,6 @@ namespace Torderel.Framework.Dataelements
 
     public interface IProjectInventory
     {
-        string Key { get; }
-
         /// <summary>The data element with that id, as the kind asked for; KeyNotFoundException if there is none.</summary>
         T GetDataelement<T>(int id) where T : class, IDataelement;
     }
@@ -174,12 +170,12 @@ namespace Torderel.Framework.Dataelements
         {
             private Dictionary<int, Dataelement> elements;
 
+            private readonly string key;
+
             internal ProjectInventory(string key)
             {
-                Key = key;
+                this.key = key;
             }
-
-            public string Key { get; }
 
             public T GetDataelement<T>(int id) where T : class, IDataelement
             {
@@ -189,7 +185,7 @@ namespace Torderel.Framework.Dataelements
                 }
                 if (!elements.TryGetValue(id, out var element))
                 {
-                    throw new KeyNotFoundException("The inventory " + Key + " has no data element " + id);
+                    throw new KeyNotFoundException("The inventory " + key + " has no data element " + id);
                 }
                 return element as T ?? throw new InvalidCastException("The data element " + id + " is no " + typeof(T).Name);
             }
@@ -207,7 +203,7 @@ namespace Torderel.Framework.Dataelements
                     {
                         var values = constants.Where(f => f != id).Select(f => (ISingleValue)new SingleValue(
                             Convert.ToString(f.GetRawConstantValue(), CultureInfo.InvariantCulture), f.Name.TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9')));
-                        result[(int)id.GetRawConstantValue()] = new Dataelement((int)id.GetRawConstantValue(), type.Name, values.ToList());
+                        result[(int)id.GetRawConstantValue()] = new Dataelement((int)id.GetRawConstantValue(), values.ToList());
                     }
                 }
                 return result;
@@ -216,16 +212,13 @@ namespace Torderel.Framework.Dataelements
 
         private sealed class Dataelement : ISingleValueEnumerationDataelement
         {
-            internal Dataelement(int id, string name, IList<ISingleValue> singleValues)
+            internal Dataelement(int id, IList<ISingleValue> singleValues)
             {
                 Id = id;
-                Name = name;
                 SingleValues = singleValues;
             }
 
             public int Id { get; }
-
-            public string Name { get; }
 
             public IList<ISingleValue> SingleValues { get; }
 
