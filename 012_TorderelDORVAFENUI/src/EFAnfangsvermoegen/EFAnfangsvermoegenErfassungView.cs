@@ -13,8 +13,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Torderel.DORVAFEN.UI.Interface.BusinessLogic;
-using Torderel.DORVAFEN.UI.Interface.Constants;
 using Torderel.Framework;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;

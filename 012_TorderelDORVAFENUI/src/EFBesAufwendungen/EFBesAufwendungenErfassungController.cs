@@ -20,16 +20,9 @@ using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.Windows.Forms;
 
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.DORVAFEN.UI.AllgemeineController;
-using Torderel.DORVAFEN.UI.Definitions;
-using Torderel.DORVAFEN.UI.Interface.Buttons;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFBesAufwendungen;
-using Torderel.DORVAFEN.UI.Interface;
-using Torderel.DORVAFEN.UI.Interface.UIControllers;
-using Torderel.DORVAFEN.UI.Interface.Views;
 using Torderel.DORVAFEN.UI.EFAndVermaechtnisse;
-using Torderel.ERR.Shell.Threading;
 
 namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
 {
@@ -38,6 +31,14 @@ namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
 	/// </summary>
 	public sealed class EFBesAufwendungenErfassungController : DORVAFENEinzelerfassungController, IEFCommonData, IEFBesAufwendungenErfassungController
 	{
+		/// <summary>
+		/// Art des Gegenstandes des gebundenen Datensatzes.
+		/// </summary>
+		public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+		{
+			get { return this.MaskenDaten.ArtGegenstand; }
+		}
+
 		#region Methods and Operators
 
 		/// <summary>

@@ -9,7 +9,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Torderel.DORVAFEN.UI.EFHelpers;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel.SmartParts;
