@@ -2,6 +2,7 @@
 // shuttle files of an operation for the service bus.
 using System.Collections.Generic;
 using Torderel.Framework.PlugInModel;
+using Torderel.Framework.ServiceBus;
 
 namespace Torderel.DBMpro.Interface
 {
@@ -20,7 +21,7 @@ namespace Torderel.DBMpro.Interface
     }
 
     /// <summary>The shuttle files of an operation.</summary>
-    public class ShuttleFileList
+    public class ShuttleFileList : BusinessObject
     {
         public List<string> Files { get; set; }
     }
