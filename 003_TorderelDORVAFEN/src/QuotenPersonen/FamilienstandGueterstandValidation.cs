@@ -78,10 +78,10 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				// without one.
 				switch (gueterstand)
 				{
-					case Gueterstand.GueterstandEntspricht:
-					case Gueterstand.Zugewinnausgleichgueterstand:
-					case Gueterstand.EingetragenePartnerschaftGleicherZugewinn:
-					case Gueterstand.EingetragenePartnerschaftUnterschZugewinn:
+					case Gueterstand.GesetzlichDDR:
+					case Gueterstand.Zugewinn:
+					case Gueterstand.Guetergemeinschaft:
+					case Gueterstand.NachAuslaendischemRecht:
 					case Gueterstand.Guetertrennung:
 						if (!gueterstandSeit.HasValue)
 						{

@@ -41,15 +41,15 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // Errors are checked before warnings, so a record with both gets ValidatedError.
             if (this.HasErrors(datenSatz))
             {
-                return DORVAFENValidationResult.ValidatedError;
+                return DORVAFENValidationResult.HasErrors;
             }
             else if (HasWarnings(datenSatz))
             {
-                return DORVAFENValidationResult.ValidatedOkWithHints;
+                return DORVAFENValidationResult.HasWarnings;
             }
             else
             {
-                return DORVAFENValidationResult.ValidatedOk;
+                return DORVAFENValidationResult.Valid;
             }
         }
 

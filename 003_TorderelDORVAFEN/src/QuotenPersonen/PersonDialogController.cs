@@ -119,7 +119,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             // Same test as GueterstandEnabled, but null-guarded and compared as int: true only for
             // verheiratet.
-            get { return MaskenDaten != null && ((IPersonFamilienstandMaskenDaten) MaskenDaten).Familienstand == (int) Basis.Definitions.Familienstand.verheiratet; }
+            get { return MaskenDaten != null && ((IPersonFamilienstandMaskenDaten) MaskenDaten).Familienstand == (int) Basis.Definitions.Familienstand.Verheiratet; }
         }
 
         public int Handle { get; set; }
@@ -135,7 +135,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
         public Geschlecht GeschlechtAusgangsPerson
         {
-            get { return MaskenDaten != null ? MaskenDaten.GeschlechtAusgangsPerson : Basis.Definitions.Geschlecht.maennlich; }
+            get { return MaskenDaten != null ? MaskenDaten.GeschlechtAusgangsPerson : Basis.Definitions.Geschlecht.IsMale; }
             set { }
         }
 
@@ -187,7 +187,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             IdGatte = 0;
             GewillkuerteQuoteZaehler = null;
             GewillkuerteQuoteNenner = null;
-            ArtVerzicht = ArtErbverzicht.NichtZugewiesen;
+            ArtVerzicht = ArtErbverzicht.KeinVerzicht;
         }
         #endregion
 
@@ -217,14 +217,14 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             // True only for verheiratet. The value is computed on each read, so the Familienstand
             // setter announces its key whenever the status changes.
-            get { return this.Familienstand == (short) Basis.Definitions.Familienstand.verheiratet; }
+            get { return this.Familienstand == (short) Basis.Definitions.Familienstand.Verheiratet; }
         }
 
         public bool FamilienstandSeitEnabled
         {
             // Enabled for verheiratet and every status whose numeric value is greater, so the
             // ordering of the enum decides which statuses open the date field.
-            get { return this.Familienstand >= (short) Basis.Definitions.Familienstand.verheiratet; }
+            get { return this.Familienstand >= (short) Basis.Definitions.Familienstand.Verheiratet; }
         }
 
         #endregion
@@ -451,7 +451,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 if (IsNeuanlage)
                 {
                     if (IdBeziehungVerwandtschaft == (int) BeziehungVerwandtschaft.kind &&
-                        GeschlechtAusgangsPerson == Basis.Definitions.Geschlecht.maennlich ||
+                        GeschlechtAusgangsPerson == Basis.Definitions.Geschlecht.IsMale ||
                         IdBeziehungVerwandtschaft >= (int) BeziehungVerwandtschaft.spezielleVerwandtschaft)
                     {
                         return false;
@@ -498,7 +498,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                     // Mirror of VaterListeEnabled: for a new child whose origin is weiblich, the
                     // mother slot is filled automatically and the list closes.
                     if (IdBeziehungVerwandtschaft == (int) BeziehungVerwandtschaft.kind &&
-                        GeschlechtAusgangsPerson == Basis.Definitions.Geschlecht.weiblich ||
+                        GeschlechtAusgangsPerson == Basis.Definitions.Geschlecht.IsFemale ||
                         IdBeziehungVerwandtschaft >= (int) BeziehungVerwandtschaft.spezielleVerwandtschaft)
                     {
                         return false;
@@ -697,7 +697,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         [TypeConverter(typeof(DataelementValueTypeConverter))]
         public ArtErbverzicht ArtVerzicht
         {
-            get { return MaskenDaten != null ? MaskenDaten.ArtVerzicht : ArtErbverzicht.NichtZugewiesen; }
+            get { return MaskenDaten != null ? MaskenDaten.ArtVerzicht : ArtErbverzicht.KeinVerzicht; }
             set
             {
                 if (MaskenDaten != null)
@@ -995,7 +995,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 case (int)BeziehungVerwandtschaft.kind:
                     if (IdGatte == IdAusgangsPerson)
                         IdGatte = dbindex;
-                    if (GeschlechtAusgangsPerson == Basis.Definitions.Geschlecht.maennlich)
+                    if (GeschlechtAusgangsPerson == Basis.Definitions.Geschlecht.IsMale)
                     {
                         IdVater = IdAusgangsPerson;
                     }
@@ -1043,19 +1043,19 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                     {
                         // Reached when the origin has no mother id. If both ids are -1 this branch
                         // wins, so weiblich is chosen.
-                        Geschlecht = (short)Basis.Definitions.Geschlecht.weiblich;
+                        Geschlecht = (short)Basis.Definitions.Geschlecht.IsFemale;
                     }
                     else if (AusgangsPersonIdVater == -1)
                     {
-                        Geschlecht = (short)Basis.Definitions.Geschlecht.maennlich;
+                        Geschlecht = (short)Basis.Definitions.Geschlecht.IsMale;
                     }
                     break;
                 case (int)BeziehungVerwandtschaft.ehegatte:
                     // A spouse gets the opposite sex of the origin: a male origin gives weiblich,
                     // any other gives maennlich.
-                    Geschlecht = (short) (GeschlechtAusgangsPerson == Basis.Definitions.Geschlecht.maennlich
-                                              ? Basis.Definitions.Geschlecht.weiblich
-                                              : Basis.Definitions.Geschlecht.maennlich);
+                    Geschlecht = (short) (GeschlechtAusgangsPerson == Basis.Definitions.Geschlecht.IsMale
+                                              ? Basis.Definitions.Geschlecht.IsFemale
+                                              : Basis.Definitions.Geschlecht.IsMale);
                     break;
             }
         }
@@ -1069,7 +1069,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             RefreshErrorMessages();
             var canSave = MaskenDaten.PersonGeburtsdatum != null && !string.IsNullOrEmpty(MaskenDaten.PersonName)
-                && MaskenDaten.Geschlecht > (int) Basis.Definitions.Geschlecht.NichtZugewiesen && AngabenFamilienstandGueterstandOk()
+                && MaskenDaten.Geschlecht > (int) Basis.Definitions.Geschlecht.IsUndefined && AngabenFamilienstandGueterstandOk()
                 && CheckAngabenVerwandtschaftOk() && CheckGewillkuerteQuoteOk() && !CheckPersonDoppelt();
             // The result is also written to the work item state under the input-ok key before it
             // is returned.
@@ -1133,22 +1133,22 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             }
             switch ((Familienstand) Familienstand)
             {
-                case Basis.Definitions.Familienstand.ledig:
+                case Basis.Definitions.Familienstand.Ledig:
                     valid = true;
                     break;
-                case Basis.Definitions.Familienstand.nichtehelicheLebensgemeinschaft:
-                case Basis.Definitions.Familienstand.verwitwet:
+                case Basis.Definitions.Familienstand.Geschieden:
+                case Basis.Definitions.Familienstand.Verwitwet:
                     valid = FamilienstandSeit != null;
                     break;
-                case Basis.Definitions.Familienstand.verheiratet:
+                case Basis.Definitions.Familienstand.Verheiratet:
                     if (FamilienstandSeit != null)
                     {
                         valid = AngabenGueterstandOk();
                     }
                     break;
-                case Basis.Definitions.Familienstand.NichtZugewiesen:
+                case Basis.Definitions.Familienstand.IsUndefined:
                     break;
-                case Basis.Definitions.Familienstand.unbekannt:
+                case Basis.Definitions.Familienstand.IsUnknown:
                     break;
             }
             return valid;
@@ -1163,7 +1163,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             var valid = false;
             var gueterstand = (Gueterstand)Gueterstand;
-            if (gueterstand != Basis.Definitions.Gueterstand.NichtZugewiesen && gueterstand != Basis.Definitions.Gueterstand.unbekannt)
+            if (gueterstand != Basis.Definitions.Gueterstand.IsUndefined && gueterstand != Basis.Definitions.Gueterstand.IsUnknown)
             {
                 valid = GueterstandSeit != null;
             }

@@ -1046,7 +1046,7 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
             DORVAFEN.Basis.Definitions.Gueterstand gueterstand = (DORVAFEN.Basis.Definitions.Gueterstand)this.Gueterstand;
             // Any other Güterstand, including a value outside the enum, is accepted only together
             // with a GueterstandSeit.
-            if (gueterstand != DORVAFEN.Basis.Definitions.Gueterstand.NA && gueterstand != DORVAFEN.Basis.Definitions.Gueterstand.Diskrepanz)
+            if (gueterstand != DORVAFEN.Basis.Definitions.Gueterstand.IsUndefined && gueterstand != DORVAFEN.Basis.Definitions.Gueterstand.IsUnknown)
             {
                 result = this.GueterstandSeit.HasValue;
             }

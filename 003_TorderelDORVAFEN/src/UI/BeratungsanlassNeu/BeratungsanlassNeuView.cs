@@ -439,7 +439,7 @@ namespace Torderel.DORVAFEN.UI.BeratungsanlassNeu
        {
            // Only the OK button can be focused this way; other controls and every focus status are
            // ignored.
-           if (focusControl == BeratungsanlassNeuControl.OkayButton)
+           if (focusControl == BeratungsanlassNeuControl.ButtonSave)
            {
                this.buttonOK.Focus();
            }

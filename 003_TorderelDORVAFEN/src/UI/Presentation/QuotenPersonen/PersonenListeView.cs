@@ -466,7 +466,7 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
 			{
 				// Layout is suspended only in the Person view; the same check guards ResumeLayout
 				// below so the calls stay paired.
-				if (Controller.ArtAnsicht == ArtPersonenAnsicht.Person)
+				if (Controller.ArtAnsicht == ArtPersonenAnsicht.Liste)
 				{
 					SuspendLayout();
 				}
@@ -485,7 +485,7 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
 					}
 				}
 
-				if (Controller.ArtAnsicht == ArtPersonenAnsicht.Person)
+				if (Controller.ArtAnsicht == ArtPersonenAnsicht.Liste)
 				{
 					ResumeLayout();
 				}

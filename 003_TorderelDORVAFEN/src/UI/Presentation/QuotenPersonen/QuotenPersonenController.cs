@@ -65,7 +65,7 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
 		/// <summary>
 		/// Unbekannt marks "not chosen yet"; the ArtAnsicht getter replaces it on first read.
 		/// </summary>
-		private ArtPersonenAnsicht artAnsicht = ArtPersonenAnsicht.Unbekannt;
+		private ArtPersonenAnsicht artAnsicht = ArtPersonenAnsicht.Undefined;
 
 		[SuppressMessage("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
 		private readonly IPersonenValidationService validationService = null;
@@ -195,7 +195,7 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
 
 				// GesetzlicheErbfolge is reported while no mask data exists, and assignments in
 				// that state are dropped.
-				return Erbverteilungsverfahren.GesetzlicheErbfolge;
+				return Erbverteilungsverfahren.Gesetzlich;
 			}
 			set
 			{
@@ -349,11 +349,11 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
 			get
 			{
 				// Muss vor Datenbindung gesetzt werden, daher so !
-				if (artAnsicht == ArtPersonenAnsicht.Unbekannt)
+				if (artAnsicht == ArtPersonenAnsicht.Undefined)
 				{
 					// Assigning through the property rather than the field means the first read
 					// also raises the refresh display event, as a side effect of a getter.
-					ArtAnsicht = ArtPersonenAnsicht.ErblasserRelation;
+					ArtAnsicht = ArtPersonenAnsicht.Grafik;
 				}
 				return artAnsicht;
 			}
@@ -562,7 +562,7 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
 			// check.
 			Guard.ArgumentNotNull(maskenDaten, "maskenDaten");
 			this.maskenDaten = maskenDaten;
-			this.artAnsicht = ArtPersonenAnsicht.Unbekannt;
+			this.artAnsicht = ArtPersonenAnsicht.Undefined;
             this.validationService = validationService;
 		}
 
@@ -678,7 +678,7 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
 			get
 			{
 				// Maennlich is reported while nothing is selected.
-				return IsPersonSelected ? MaskenDaten.PersonInBearbeitung.Geschlecht : Geschlecht.Maennlich;
+				return IsPersonSelected ? MaskenDaten.PersonInBearbeitung.Geschlecht : Geschlecht.IsMale;
 			}
 			set
 			{
@@ -979,7 +979,7 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
 					DbIndexPerson = dbIndexPerson,
 					DirektanlageArt = PersonDirektanlageArt.Undefiniert,
 					DirektanlageText = "direktanlagetext",
-					GenderAllowed = Geschlecht.Undefiniert,
+					GenderAllowed = Geschlecht.IsUndefined,
 					IsNeuanlage = true,
 				};
 

@@ -417,7 +417,7 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
 
             switch (Controller.ArtAnsicht)
             {
-                case ArtPersonenAnsicht.Parentelgrafik:
+                case ArtPersonenAnsicht.Grafik:
                     ShowSmartPart("DORVAFEN.Type.QuotenPersonenParentelPanelView");
                     break;
                 case ArtPersonenAnsicht.Liste:
