@@ -114,7 +114,7 @@ namespace Torderel.DORVAFEN.Basis
     {
       get
       {
-        return TorderelMandantTyp.ClientData;
+        return TorderelMandantTyp.Betrieb;
       }
     }
 

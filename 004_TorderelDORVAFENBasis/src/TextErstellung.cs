@@ -626,12 +626,12 @@ namespace Torderel.DORVAFEN.Basis
                     // decimals.
                     switch (format)
                     {
-                        case TextErstellungVarFormat.valBetragText:
-                        case TextErstellungVarFormat.valZbsExt:
+                        case TextErstellungVarFormat.FormatNoTausenderPLeerNbsp:
+                        case TextErstellungVarFormat.FormatTausenderPunkteLeerNbsp:
                             return "&nbsp";
-                        case TextErstellungVarFormat.valZbbExt:
+                        case TextErstellungVarFormat.FormatTausenderPunkteLeerLeer:
                             return string.Empty;
-                        case TextErstellungVarFormat.valNegQuadrantEcken:
+                        case TextErstellungVarFormat.FormatTausenderPunkteLeerStrich:
                             return "-";
                         default:
                             csVal = "0";
@@ -648,16 +648,16 @@ namespace Torderel.DORVAFEN.Basis
                 // "12" gives "1.234,50" and with "02" gives "1234,50".
                 switch (format)
                 {
-                    case TextErstellungVarFormat.valError:
-                    case TextErstellungVarFormat.valZbbText:
-                    case TextErstellungVarFormat.valZbsExt:
-                    case TextErstellungVarFormat.valZbbExt:
-                    case TextErstellungVarFormat.valNegQuadrantEcken:
+                    case TextErstellungVarFormat.FormatUndefined:
+                    case TextErstellungVarFormat.FormatTausenderPunkte:
+                    case TextErstellungVarFormat.FormatTausenderPunkteLeerNbsp:
+                    case TextErstellungVarFormat.FormatTausenderPunkteLeerLeer:
+                    case TextErstellungVarFormat.FormatTausenderPunkteLeerStrich:
                         toFormatNum = "N" + csNumVarFormat[1];
                         break;
 
-                    case TextErstellungVarFormat.valZbsText:
-                    case TextErstellungVarFormat.valBetragText:
+                    case TextErstellungVarFormat.FormatNoTausenderPunkte:
+                    case TextErstellungVarFormat.FormatNoTausenderPLeerNbsp:
                         toFormatNum = "F" + csNumVarFormat[1];
                         break;
                 }
@@ -750,25 +750,25 @@ namespace Torderel.DORVAFEN.Basis
             switch (c)
             {
                 case '0':
-                    enumFormat = TextErstellungVarFormat.valZbsText;
+                    enumFormat = TextErstellungVarFormat.FormatNoTausenderPunkte;
                     break;
                 case '1':
-                    enumFormat = TextErstellungVarFormat.valZbbText;
+                    enumFormat = TextErstellungVarFormat.FormatTausenderPunkte;
                     break;
                 case '2':
-                    enumFormat = TextErstellungVarFormat.valBetragText;
+                    enumFormat = TextErstellungVarFormat.FormatNoTausenderPLeerNbsp;
                     break;
                 case '3':
-                    enumFormat = TextErstellungVarFormat.valZbsExt;
+                    enumFormat = TextErstellungVarFormat.FormatTausenderPunkteLeerNbsp;
                     break;
                 case '4':
-                    enumFormat = TextErstellungVarFormat.valZbbExt;
+                    enumFormat = TextErstellungVarFormat.FormatTausenderPunkteLeerLeer;
                     break;
                 case '5':
-                    enumFormat = TextErstellungVarFormat.valNegQuadrantEcken;
+                    enumFormat = TextErstellungVarFormat.FormatTausenderPunkteLeerStrich;
                     break;
                 default:
-                    enumFormat = TextErstellungVarFormat.valError;
+                    enumFormat = TextErstellungVarFormat.FormatUndefined;
                     break;
             }
 
