@@ -137,7 +137,7 @@ namespace Torderel.DORVAFEN.Workflow
                     // the plan case kind: Ausgangslage for starting positions and Default for plan
                     // scenarios.
                     maskenDaten.AnzahlAusgangslagen = anzahlElemente;
-                    anzahlElemente = this.dorvafenDataManager.ReadAnzahlPlanfaelle(this.applicationContext.InternalClientNumber, Srv.Data.ArtPlanfall.Default);
+                    anzahlElemente = this.dorvafenDataManager.ReadAnzahlPlanfaelle(this.applicationContext.InternalClientNumber, Srv.Data.ArtPlanfall.Planszenario);
                     maskenDaten.AnzahlPlanszenarien = anzahlElemente;
 
                     // Stores a time stamp in the root work item's state. The same key in this work
