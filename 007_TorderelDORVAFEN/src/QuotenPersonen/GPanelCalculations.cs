@@ -153,9 +153,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       GArrayPersListCollection collectionOfChildren = new GArrayPersListCollection();
       PersonenInfoContainer personInfo = new PersonenInfoContainer(MaskenDaten);
       ArrayList collectionChildren1;
-      personInfo.GetChildren(person1.QuotenPerson.Handle, out collectionChildren1, ErbBedingung.Alle);
+      personInfo.GetChildren(person1.QuotenPerson.Handle, out collectionChildren1, ErbBedingung.KeineBedingung);
       ArrayList collectionChildren2;
-      personInfo.GetChildren(person2.QuotenPerson.Handle, out collectionChildren2, ErbBedingung.Alle);
+      personInfo.GetChildren(person2.QuotenPerson.Handle, out collectionChildren2, ErbBedingung.KeineBedingung);
       foreach (QuotenPerson handle in collectionChildren2)
       {
         if (collectionChildren1.Contains(handle))
@@ -180,7 +180,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       PersonenInfoContainer personInfo = new PersonenInfoContainer(MaskenDaten);
       ArrayList collectionChildren;
       QuotenPerson overCastedChild = person.QuotenPerson;
-      personInfo.GetChildren(overCastedChild.Handle, out collectionChildren, ErbBedingung.Alle);
+      personInfo.GetChildren(overCastedChild.Handle, out collectionChildren, ErbBedingung.KeineBedingung);
       foreach (QuotenPerson handle in collectionChildren)
       {
         IQuotenPerson dummy, otherParent;
@@ -205,7 +205,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       PersonenInfoContainer personInfo = new PersonenInfoContainer(MaskenDaten);
       QuotenPerson debug = person.QuotenPerson;
       ArrayList collectionChildren;
-      personInfo.GetChildren(debug.Handle, out collectionChildren, ErbBedingung.Alle);
+      personInfo.GetChildren(debug.Handle, out collectionChildren, ErbBedingung.KeineBedingung);
       return ConvertCollection(collectionChildren);
     }
 
@@ -360,7 +360,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
     {
       foreach (FamilienRelation relation in new PersonenInfoContainer(MaskenDaten).TheRelations)
       {
-        if (relation.RelationType == ArtFamilienBeziehung.Verheiratet)
+        if (relation.RelationType == ArtFamilienBeziehung.IsMarriedTo)
         {
           if ((relation.Person1 == person1.QuotenPerson && relation.Person2 == person2.QuotenPerson) ||
             (relation.Person1 == person2.QuotenPerson && relation.Person2 == person1.QuotenPerson))
@@ -472,7 +472,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
       foreach (FamilienRelation relation in new PersonenInfoContainer(MaskenDaten).TheRelations)
       {
-        if (relation.RelationType == ArtFamilienBeziehung.Verheiratet)
+        if (relation.RelationType == ArtFamilienBeziehung.IsMarriedTo)
         {
           GPerson person1 = GetGPerson(relation.Person1);
           GPerson person2 = GetGPerson(relation.Person2);
@@ -485,22 +485,22 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             {
               if (arrayPersonen[i] == person1)
               {
-                if (person1.Gender == Geschlecht.maennlich)
+                if (person1.Gender == Geschlecht.IsMale)
                 {
                   posmann = i;
                 }
-                else if (person1.Gender == Geschlecht.weiblich)
+                else if (person1.Gender == Geschlecht.IsFemale)
                 {
                   posfrau = i;
                 }
               }
               if (arrayPersonen[i] == person2)
               {
-                if (person2.Gender == Geschlecht.maennlich)
+                if (person2.Gender == Geschlecht.IsMale)
                 {
                   posmann = i;
                 }
-                else if (person2.Gender == Geschlecht.weiblich)
+                else if (person2.Gender == Geschlecht.IsFemale)
                 {
                   posfrau = i;
                 }
@@ -1260,7 +1260,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
       foreach (FamilienRelation relation in new PersonenInfoContainer(MaskenDaten).TheRelations)
       {
-        if (relation.RelationType == ArtFamilienBeziehung.Kinder)
+        if (relation.RelationType == ArtFamilienBeziehung.IsChildOF)
         {
           foreach (GPerson debug in children)
           {

@@ -101,11 +101,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                     rr.GetEnumerator();
                     foreach (DictionaryEntry d in rr)
                     {
-                        if (d.Key.ToString() == "MannLeb" && QuotenPerson.Geschlecht == Geschlecht.männlich)
+                        if (d.Key.ToString() == "MannLeb" && QuotenPerson.Geschlecht == Geschlecht.IsMale)
                         {
                             m_bmpGeschlecht = (Bitmap)d.Value;
                         }
-                        else if (d.Key.ToString() == "FrauLebt" && QuotenPerson.Geschlecht == Geschlecht.weiblich)
+                        else if (d.Key.ToString() == "FrauLebt" && QuotenPerson.Geschlecht == Geschlecht.IsFemale)
                         {
                             m_bmpGeschlecht = (Bitmap)d.Value;
                         }
@@ -401,13 +401,13 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         private void PaintBeziehung(Graphics g, float textDistanceLeft)
         {
             var styles = FontStyle.Regular;
-            if (QuotenPerson.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Erblasser)
+            if (QuotenPerson.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Self)
             {
                 styles = FontStyle.Bold;
             }
             using (var fontb = new Font(fontnameMSSansSerif, 10.5F, styles, GraphicsUnit.Pixel))
             {
-                string beziehung = new BzgErblasserFormat(QuotenPerson.BeziehungSteuerklasse.BeziehungExtern, DarstellZiel.MaskeKurz).ToString();
+                string beziehung = new BzgErblasserFormat(QuotenPerson.BeziehungSteuerklasse.BeziehungExtern, DarstellZiel.GekuerzteForm).ToString();
                 if (string.IsNullOrEmpty(beziehung.Trim()))
                 {
                     beziehung = "Eigentümer";
@@ -431,7 +431,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             float fontsize = 13.5f;
             var styles = FontStyle.Regular;
 
-            if (QuotenPerson.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Erblasser)
+            if (QuotenPerson.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Self)
             {
                 styles = FontStyle.Regular;
             }
@@ -519,7 +519,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 {
                     geseQuote = string.Format(CultureInfo.CurrentCulture, "Gesetzliche Quote: {0}/{1}", QuotenPerson.GesetzlicheQuote.Zaehler, QuotenPerson.GesetzlicheQuote.Nenner);
                 }
-                if (QuotenPerson.GewillkuerteQuote.Zaehler > 0 && panel.AktuellesErbeinsetzungsverfahren() == Erbverteilungsverfahren.Testament)
+                if (QuotenPerson.GewillkuerteQuote.Zaehler > 0 && panel.AktuellesErbeinsetzungsverfahren() == Erbverteilungsverfahren.Gewillkuert)
                 {
                     geseQuote = string.Format(CultureInfo.CurrentCulture, "Gewillk. Quote: {0}/{1}", QuotenPerson.GewillkuerteQuote.Zaehler, QuotenPerson.GewillkuerteQuote.Nenner);
                 }
@@ -559,27 +559,27 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
                 switch (QuotenPerson.ErbOrdnung)
                 {
-                    case ErbOrdnung.gatte:
+                    case ErbOrdnung.Gatte:
                         ordnung = "Gatte";
                         break;
 
-                    case ErbOrdnung.ordnung1:
+                    case ErbOrdnung.Eins:
                         ordnung = "1. Ordnung";
                         break;
 
-                    case ErbOrdnung.ordnung2:
+                    case ErbOrdnung.Zwei:
                         ordnung = "2. Ordnung";
                         break;
 
-                    case ErbOrdnung.ordnung3:
+                    case ErbOrdnung.Drei:
                         ordnung = "3. Ordnung";
                         break;
 
-                    case ErbOrdnung.ordnung4:
+                    case ErbOrdnung.Vier:
                         ordnung = "4. Ordnung";
                         break;
 
-                    case ErbOrdnung.ordnung5:
+                    case ErbOrdnung.Fuenf:
                         ordnung = "5. Ordnung";
                         break;
 
@@ -619,7 +619,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 {
                     ausgeschlagenstext[0] = "Schlägt aus";
                 }
-                else if (quotenPerson.ArtErbverzicht != ArtErbverzicht.kein)
+                else if (quotenPerson.ArtErbverzicht != ArtErbverzicht.KeinVerzicht)
                 {
                     ausgeschlagenstext[0] = "Erbverzicht";
                 }
