@@ -46,7 +46,7 @@ namespace Torderel.DORVAFEN.Beg13abUnternehmensVermEUGmbH
             {
                 // The amounts matter only when Rechtsform is ArtUnternehmen.PersonenPersGes. Any
                 // other legal form gives false even if SBV amounts are filled in.
-                if (Rechtsform == ArtUnternehmen.PersonenPersGes)
+                if (Rechtsform == ArtUnternehmen.Personengesellschaft)
                 {
                     // Returns at the first strictly positive amount, and null, zero and negative
                     // values are passed over. Example: SchuldenSBV = 500 with everything else null

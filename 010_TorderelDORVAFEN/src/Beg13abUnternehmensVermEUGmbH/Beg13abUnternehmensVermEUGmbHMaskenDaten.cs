@@ -154,7 +154,7 @@ namespace Torderel.DORVAFEN.Beg13abUnternehmensVermEUGmbH
             {
                 // Any Rechtsform other than ArtUnternehmen.PersonenPersGes gives false, whatever
                 // the amounts are.
-                if (Rechtsform == ArtUnternehmen.PersonenPersGes)
+                if (Rechtsform == ArtUnternehmen.Personengesellschaft)
                 {
                     // Stops at the first strictly positive amount, and null, zero and negative
                     // values are passed over. Example: KunstgegenstaendeSBV = 0 and

@@ -43,7 +43,7 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
             {
                 // Returns a constant per class; the debt rows of this item report a kind of their
                 // own.
-                return ArtGegenstand.AndereKoerperlGegenstaende;
+                return ArtGegenstand.AndKoerperlGegenstaende;
             }
         }
 
@@ -120,7 +120,7 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
             // ArtDesGegenstands starts at Nicht and SteuerbefreitMit at the text "0 %", so a new
             // item carries these values instead of empty ones. Steuerwert and Verkehrswert stay
             // null.
-            ArtDesGegenstands = ArtDesGegenstandsPara13.Nicht;
+            ArtDesGegenstands = ArtDesGegenstandsPara13.AndereBeweglicheKoerperlicheGegenstaende;
             SteuerbefreitMit = "0 %";
         }
 
@@ -177,7 +177,7 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
             // The sum is always taken with ArtLand.BrD and two false flags, the same for every
             // item of this kind. An item with no debt rows passes an empty list.
             return EFSchuldenBerechnung.ErmittleSummenZugeordneteSchulden(
-                schuldenListe, ArtLand.BrD, false, false);
+                schuldenListe, ArtLand.Inland, false, false);
         }
     }
 
@@ -196,7 +196,7 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
             {
                 // Returns the same constant on every read, so each debt row reports
                 // AndereKoerperlGegenstaendeSchuld, a kind apart from that of its parent item.
-                return ArtGegenstand.AndereKoerperlGegenstaendeSchuld;
+                return ArtGegenstand.Schuld;
             }
         }
 

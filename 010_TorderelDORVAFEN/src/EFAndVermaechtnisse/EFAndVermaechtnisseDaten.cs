@@ -28,7 +28,7 @@ namespace Torderel.DORVAFEN.EFAndVermaechtnisse
             {
                 // Returns the same constant on every read and has no setter, so each instance
                 // reports AndereVermaechtnisse.
-                return ArtGegenstand.AndereVermaechtnisse;
+                return ArtGegenstand.Vermaechtnisse;
             }
         }
 

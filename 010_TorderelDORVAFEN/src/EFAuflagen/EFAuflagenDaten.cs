@@ -28,7 +28,7 @@ namespace Torderel.DORVAFEN.EFAuflagen
 
 		public ArtGegenstand ArtGegenstand
 		{
-			get { return ArtGegenstand.Auflage; }
+			get { return ArtGegenstand.Auflagen; }
 		}
 
 		public int IdGegenstand { get; set; }

@@ -24,7 +24,7 @@ namespace Torderel.DORVAFEN.EFBesAufwendungen
         /// Always BesondereBetriebsausgaben; the property is get-only and has no backing field, so
         /// the category is neither set nor stored per instance.
         /// </summary>
-        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.BesondereBetriebsausgaben; } }
+        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.BesAufwendungen; } }
 
         /// <summary>
         /// Änderungsdatum

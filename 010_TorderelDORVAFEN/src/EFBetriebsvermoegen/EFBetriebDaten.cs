@@ -40,7 +40,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
         /// <summary>
         /// ArtGegenstand
         /// </summary>
-        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.AnteilAnEinerGesellschaft; } }
+        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.Betrieb; } }
 
         /// <summary>
         /// Id
@@ -97,7 +97,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
         /// <summary>
         /// Art des verwalteten Vermögens über Grenze.
         /// </summary>
-        [Dataelement(30013, "Torderel.DORVAFEN.DEProjectInventory", NullText = "", NullValue = ArtHoeheDesVerwaltVermoegens.Nein, NullValueTypeName = "ArtHoeheDesVerwaltVermoegens")]
+        [Dataelement(30013, "Torderel.DORVAFEN.DEProjectInventory", NullText = "", NullValue = ArtHoeheDesVerwaltVermoegens.Undefined, NullValueTypeName = "ArtHoeheDesVerwaltVermoegens")]
         [System.ComponentModel.TypeConverter(typeof(DataelementValueTypeConverter))]
         public ArtHoeheDesVerwaltVermoegens ArtHoeheDesVerwaltVerm { get; set; }
 
@@ -203,7 +203,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
 
                 // Sehr schlechte Gesellschaft - nichts ist hier begünstigt (§13b-171)
                 if (ArtHoeheDesVerwaltVerm ==
-                    ArtHoeheDesVerwaltVermoegens.VermoegenUeberGrenze)
+                    ArtHoeheDesVerwaltVermoegens.Ab90)
                     return anteilSW;
 
                 // Auslandsgesellschaft - nichts ist hier begünstigt (§13b-173)
@@ -243,7 +243,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
             IdBewertung = -1;
             IsBeguenstNach13a = true;
             ArtLandBetrieb = ArtLand.Inland;
-            ArtHoeheDesVerwaltVerm = ArtHoeheDesVerwaltVermoegens.Nein;
+            ArtHoeheDesVerwaltVerm = ArtHoeheDesVerwaltVermoegens.Undefined;
             schuldenListe = new BindingList<EFBetriebsvermoegenSchuldenZeile>();
         }
 

@@ -23,7 +23,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
             IsDirty = false;
         }
 
-        public ArtGegenstand ArtGegenstand => ArtGegenstand.EFBetriebsvermoegenSchuld;
+        public ArtGegenstand ArtGegenstand => ArtGegenstand.Schuld;
 
         /// <summary>
         /// Returns whatever DORVAFENObjectComparer.CreateCopy yields for the given line; this class adds

@@ -30,7 +30,7 @@ namespace Torderel.DORVAFEN.EFGegenlVerbindlichkeiten
 
 		public ArtGegenstand ArtGegenstand
 		{
-			get { return ArtGegenstand.GegenlVerbindlichkeiten; }
+			get { return ArtGegenstand.SchenkGegenLeistungVerbindlichkeit; }
 		}
 
 		public int IdGegenstand { get; set; }

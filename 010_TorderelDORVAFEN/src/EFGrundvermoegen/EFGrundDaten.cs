@@ -34,7 +34,7 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
 			IdRecSet = -1;
 			IsDirty = false;
 			IdBewertung = -1;
-			ArtLageGrund = ArtLand.Unknown;
+			ArtLageGrund = ArtLand.LandUndefined;
 			AnteilZaehler = 1;
 			AnteilNenner = 1;
 			SteuerbefreitMit = "0 %";
@@ -63,7 +63,7 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
 		/// </summary>
 		public ArtGegenstand ArtGegenstand
 		{
-			get { return ArtGegenstand.Grundvermoegen; }
+			get { return ArtGegenstand.Grund; }
 		}
 
 		public int IdGegenstand { get; set; }

@@ -33,7 +33,7 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
 
 		public ArtGegenstand ArtGegenstand
 		{
-			get { return ArtGegenstand.GrundvermoegenSchulden; }
+			get { return ArtGegenstand.Schuld; }
 		}
 
 		public int IdGegenstand { get; set; }

@@ -24,7 +24,7 @@ namespace Torderel.DORVAFEN.EFHausrat
         /// Returns HausratUndAenlichesVermoegen on every read; there is no setter and no backing
         /// field.
         /// </summary>
-        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.HausratUndAenlichesVermoegen; } }
+        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.Hausrat; } }
 
         /// <summary>
         /// Id

@@ -61,7 +61,7 @@ namespace Torderel.DORVAFEN.EFHinzurechnungen
 
 		public ArtGegenstand ArtGegenstand
 		{
-			get { return ArtGegenstand.Hinzurechnung; }
+			get { return ArtGegenstand.Hinzurechnungen; }
 		}
 
 		public int IdGegenstand { get; set; }

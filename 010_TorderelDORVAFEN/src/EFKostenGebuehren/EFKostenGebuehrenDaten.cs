@@ -25,7 +25,7 @@ namespace Torderel.DORVAFEN.EFKostenGebuehren
         /// Get-only with no backing field, so every instance reports the same category and nothing
         /// can assign a different one.
         /// </summary>
-        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.KostenUndGebuehren; } }
+        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.KostenGebuehren; } }
 
         /// <summary>
         /// Id

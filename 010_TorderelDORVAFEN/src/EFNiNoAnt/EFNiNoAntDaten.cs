@@ -24,7 +24,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
         {
             get
             {
-                return Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.NiNoAnt;
+                return Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.NiNoAntKapitalGesellschaften;
             }
         }
 
@@ -52,7 +52,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
         /// Data-element attribute with KeineAngabe as the null value; the constructor also starts
         /// the property at KeineAngabe.
         /// </summary>
-        [Torderel.Framework.Dataelements.DataelementAttribute(30013, "Torderel.DORVAFEN.DEProjectInventory", NullText = "", NullValue = Torderel.DORVAFEN.Basis.Definitions.ArtHoeheDesVerwaltVermoegens.KeineAngabe, NullValueTypeName = "ArtHoeheDesVerwaltVermoegens")]
+        [Torderel.Framework.Dataelements.DataelementAttribute(30013, "Torderel.DORVAFEN.DEProjectInventory", NullText = "", NullValue = Torderel.DORVAFEN.Basis.Definitions.ArtHoeheDesVerwaltVermoegens.Undefined, NullValueTypeName = "ArtHoeheDesVerwaltVermoegens")]
         [System.ComponentModel.TypeConverter(typeof(Torderel.Framework.Dataelements.DataelementValueTypeConverter))]
         public Torderel.DORVAFEN.Basis.Definitions.ArtHoeheDesVerwaltVermoegens ArtHoeheDesVerwaltVerm { get; set; }
 
@@ -130,8 +130,8 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
             this.IsDirty = false;
             this.IdBewertung = new int?(-1);
             this.IsBeguenstNach13a = true;
-            this.Ausgabeort = Torderel.DORVAFEN.Basis.Definitions.ArtLand.Deutschland;
-            this.ArtHoeheDesVerwaltVerm = Torderel.DORVAFEN.Basis.Definitions.ArtHoeheDesVerwaltVermoegens.KeineAngabe;
+            this.Ausgabeort = Torderel.DORVAFEN.Basis.Definitions.ArtLand.Inland;
+            this.ArtHoeheDesVerwaltVerm = Torderel.DORVAFEN.Basis.Definitions.ArtHoeheDesVerwaltVermoegens.Undefined;
             this.BewertungMaskenDaten = new Torderel.DORVAFEN.NiNoAntErtragswertverfahren.EFNiNoAntErtragswertMaskenDaten();
         }
 
@@ -156,7 +156,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
         {
             Torderel.Framework.Diagnostics.Guard.ArgumentNotNull(gegenstand, "NiNoAnt");
             Torderel.DORVAFEN.Srv.Business.InfoAusZuordGgst infoAusZuordGgst = new Torderel.DORVAFEN.Srv.Business.InfoAusZuordGgst();
-            infoAusZuordGgst.ArtGegenstand = Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.NiNoAnt;
+            infoAusZuordGgst.ArtGegenstand = Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.NiNoAntKapitalGesellschaften;
             infoAusZuordGgst.Bezeichnung = gegenstand.Bezeichnung;
             infoAusZuordGgst.ArtLand = gegenstand.Ausgabeort;
             infoAusZuordGgst.IsBeguenstNach13a = gegenstand.IsBeguenstNach13a;

@@ -13,7 +13,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
 
 		public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
 		{
-			get { return Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.NiNoAntSchuldenZeile; }
+			get { return Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.Schuld; }
 		}
 
 		public int IdGegenstand { get; set; }

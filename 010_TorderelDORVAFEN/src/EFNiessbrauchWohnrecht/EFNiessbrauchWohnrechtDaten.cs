@@ -22,7 +22,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
 
 		public ArtGegenstand ArtGegenstand
 		{
-			get { return ArtGegenstand.Niessbrauch; }
+			get { return ArtGegenstand.SchenkNiessbrauch; }
 		}
 
 		public int IdGegenstand { get; set; }

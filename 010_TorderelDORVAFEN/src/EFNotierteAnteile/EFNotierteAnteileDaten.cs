@@ -45,7 +45,7 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
         /// <summary>
         /// ArtGegenstand
         /// </summary>
-        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.NotierteAnteile; } }
+        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.NoAntKapitalGesellschaften; } }
 
         /// <summary>
         /// Id
@@ -119,7 +119,7 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
         /// <summary>
         /// Art der Höhe des verwendeten Vermögens über Grenze.
         /// </summary>
-        [Dataelement(30013, "Torderel.DORVAFEN.DEProjectInventory", NullText = "", NullValue = ArtHoeheDesVerwaltVermoegens.Nein, NullValueTypeName = "ArtHoeheDesVerwaltVermoegens")]
+        [Dataelement(30013, "Torderel.DORVAFEN.DEProjectInventory", NullText = "", NullValue = ArtHoeheDesVerwaltVermoegens.Undefined, NullValueTypeName = "ArtHoeheDesVerwaltVermoegens")]
         [System.ComponentModel.TypeConverter(typeof(DataelementValueTypeConverter))]
         public ArtHoeheDesVerwaltVermoegens ArtHoeheDesVerwaltVerm { get; set; }
 
@@ -260,7 +260,7 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
         /// Fixed category NotierteAnteileSchulden, computed on each read, so a debt row reports
         /// this category rather than NotierteAnteile.
         /// </summary>
-        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.NotierteAnteileSchulden; } }
+        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.Schuld; } }
 
         /// <summary>
         /// Id

@@ -24,7 +24,7 @@ namespace Torderel.DORVAFEN.EFPflichtteil
             IsDirty = false;
         }
 
-        public ArtGegenstand ArtGegenstand => ArtGegenstand.EFPflichtteil;
+        public ArtGegenstand ArtGegenstand => ArtGegenstand.Pflichtteile;
 
         public static EFPflichtteilDaten CreateCopy(EFPflichtteilDaten value)
         {

@@ -13,7 +13,7 @@ namespace Torderel.DORVAFEN.EFRechte
         {
             get
             {
-                return Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.Recht;
+                return Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.Rechte;
             }
         }
 

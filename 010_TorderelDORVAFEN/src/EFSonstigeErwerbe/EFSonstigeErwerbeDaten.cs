@@ -21,7 +21,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
 
 		public ArtGegenstand ArtGegenstand
 		{
-			get { return ArtGegenstand.SonstErwerbe; }
+			get { return ArtGegenstand.SchenkSonstigerErwerb; }
 		}
 
 		public decimal? KapitalwertSw { get; set; }

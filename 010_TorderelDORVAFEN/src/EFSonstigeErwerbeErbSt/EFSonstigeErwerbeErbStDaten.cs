@@ -18,7 +18,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbeErbSt
 
 		public ArtGegenstand ArtGegenstand
 		{
-			get { return ArtGegenstand.SonstErwerbeErbSt; }
+			get { return ArtGegenstand.ErbSonstigerErwerb; }
 		}
 
 		public decimal? Steuerwert { get; set; }

@@ -37,10 +37,10 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
             // Any other ArtDesAnspruchs value falls through and leaves nachlassInput unchanged.
             switch (ggst.ArtDesAnspruchs)
             {
-                case Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Versicherung:
+                case Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Versicherungen:
                     nachlassInput.VersicherVw = Torderel.DORVAFEN.Srv.Data.VerteilterGegenstand.Zerlegung(nachlassInput.VersicherVw, zuordnung, ggst.Verkehrswert.GetValueOrDefault());
                     break;
-                case Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Rente:
+                case Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Renten:
                     nachlassInput.RentenVw = Torderel.DORVAFEN.Srv.Data.VerteilterGegenstand.Zerlegung(nachlassInput.RentenVw, zuordnung, ggst.Verkehrswert.GetValueOrDefault());
                     break;
             }
@@ -61,7 +61,7 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
             }
             switch (ggst.ArtDesAnspruchs)
             {
-                case Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Versicherung:
+                case Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Versicherungen:
                     // The MitHiBliBez totals take every matching record, while the OhneHiBliBez
                     // totals below only take records with Hinterbliebenenbezuege false. Example:
                     // Verkehrswert 100 with the flag false, then 50 with the flag true, gives
@@ -75,7 +75,7 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
                     }
 
                     break;
-                case Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Rente:
+                case Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Renten:
                     // Same split as the insurance branch, but written into the pension totals.
                     persoenlicheVersicherung.PersoenlicheRenteEinzelerfassungVwMitHiBliBez = persoenlicheVersicherung.PersoenlicheRenteEinzelerfassungVwMitHiBliBez.GetValueOrDefault() + ggst.Verkehrswert.GetValueOrDefault();
                     persoenlicheVersicherung.PersoenlicheRenteEinzelerfassungSwMitHiBliBez = persoenlicheVersicherung.PersoenlicheRenteEinzelerfassungSwMitHiBliBez.GetValueOrDefault() + ggst.Steuerwert.GetValueOrDefault();
@@ -109,13 +109,13 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
             }
             switch (ggst.ArtDesAnspruchs)
             {
-                case Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Versicherung:
+                case Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Versicherungen:
                     // Each Zerlegung result replaces the previous field value; null values enter
                     // as 0.
                     gegenstaendeInfos.VersicherSw = Torderel.DORVAFEN.Srv.Data.VerteilterGegenstand.Zerlegung(gegenstaendeInfos.VersicherSw, zuordnung, ggst.Steuerwert.GetValueOrDefault(), idVorgang, idErwerber);
                     gegenstaendeInfos.VersicherVw = Torderel.DORVAFEN.Srv.Data.VerteilterGegenstand.Zerlegung(gegenstaendeInfos.VersicherVw, zuordnung, ggst.Verkehrswert.GetValueOrDefault(), idVorgang, idErwerber);
                     break;
-                case Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Rente:
+                case Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Renten:
                     gegenstaendeInfos.RentenSw = Torderel.DORVAFEN.Srv.Data.VerteilterGegenstand.Zerlegung(gegenstaendeInfos.RentenSw, zuordnung, ggst.Steuerwert.GetValueOrDefault(), idVorgang, idErwerber);
                     gegenstaendeInfos.RentenVw = Torderel.DORVAFEN.Srv.Data.VerteilterGegenstand.Zerlegung(gegenstaendeInfos.RentenVw, zuordnung, ggst.Verkehrswert.GetValueOrDefault(), idVorgang, idErwerber);
                     break;
@@ -133,7 +133,7 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
         {
             get
             {
-                return Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.VersicherungenUndRenten;
+                return Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.VersicherungenRenten;
             }
         }
 
@@ -183,7 +183,7 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
             this.IdGegenstand = -1;
             this.IdRecSet = -1;
             this.IsDirty = false;
-            this.ArtDesAnspruchs = Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Versicherung;
+            this.ArtDesAnspruchs = Torderel.DORVAFEN.Basis.Definitions.ArtDesAnspruchs.Versicherungen;
             this.Hinterbliebenenbezuege = false;
             this.IdBerechtigter = -1;
         }

@@ -23,7 +23,7 @@ namespace Torderel.DORVAFEN.EFVorerwerbe
 
 		public ArtGegenstand ArtGegenstand
 		{
-			get { return ArtGegenstand.Vorerwerbe; }
+			get { return ArtGegenstand.VorerwerbeErbSchenk; }
 		}
 
 		public string Bezeichnung { get; set; }

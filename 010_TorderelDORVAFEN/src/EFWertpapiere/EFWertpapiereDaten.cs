@@ -100,7 +100,7 @@ namespace Torderel.DORVAFEN.EFWertpapiere
         /// <summary>
         /// Fixed category WertpapiereAuslandsbeteiligungen, computed on each read.
         /// </summary>
-        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.WertpapiereAuslandsbeteiligungen; } }
+        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.SonstigeWertpapiere; } }
 
         /// <summary>
         /// Id
@@ -215,8 +215,8 @@ namespace Torderel.DORVAFEN.EFWertpapiere
             IdGegenstand = -1;
             IdRecSet = -1;
             IdBewertung = -1;
-            ArtLandWertpapiere = ArtLandOhneEUEWR.Deutschland;
-            ArtWertpapiere = ArtWertpapier.Inventargeist;
+            ArtLandWertpapiere = ArtLandOhneEUEWR.Inland;
+            ArtWertpapiere = ArtWertpapier.Diskontpapiere;
             Zaehler = 1;
             Nenner = 1;
 

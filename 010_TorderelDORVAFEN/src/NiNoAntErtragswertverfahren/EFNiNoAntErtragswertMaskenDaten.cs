@@ -387,7 +387,7 @@ namespace Torderel.DORVAFEN.NiNoAntErtragswertverfahren
         /// </summary>
         public EFNiNoAntErtragswertMaskenDaten()
         {
-            this.ArtUnternehmen = Torderel.DORVAFEN.Basis.Definitions.ArtUnternehmen.EinzelUnternehmen;
+            this.ArtUnternehmen = Torderel.DORVAFEN.Basis.Definitions.ArtUnternehmen.Einzelunternehmen;
         }
     }
 }

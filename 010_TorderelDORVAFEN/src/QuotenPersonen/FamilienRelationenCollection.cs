@@ -107,7 +107,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                         RemoveGattenBeziehung(relation.Person2.Handle);
 
                         //Person1 weibliche Person
-                        if ((relation.Person1.Geschlecht == Geschlecht.MAENNLICH) || (relation.Person1.CompareTo(relation.Person2, PersonSortArt.Alter) == -1))
+                        if ((relation.Person1.Geschlecht == Geschlecht.IsMale) || (relation.Person1.CompareTo(relation.Person2, PersonSortArt.Alter) == -1))
                         {
                             IQuotenPerson tmp = relation.Person2;
                             relation.Person2 = relation.Person1;
@@ -229,22 +229,22 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             //Sortieren nach Vater-Mutter oder Mutter-Vater
             //falls Mannn
-            if (parents.Father != null && parents.Father.Geschlecht == Geschlecht.MAENNLICH
-                && parents.Mother != null && ((Geschlecht.WEIBLICH == parents.Mother.Geschlecht) || (Geschlecht.UNBEKANNT == parents.Mother.Geschlecht)))
+            if (parents.Father != null && parents.Father.Geschlecht == Geschlecht.IsMale
+                && parents.Mother != null && ((Geschlecht.IsFemale == parents.Mother.Geschlecht) || (Geschlecht.IsUndefined == parents.Mother.Geschlecht)))
             {
                 IQuotenPerson dummy = parents.Mother;
                 parents.Mother = parents.Father;
                 parents.Father = dummy;
             }
             else
-                if (parents.Father != null && parents.Father.Geschlecht == Geschlecht.MAENNLICH && parents.Mother == null)
+                if (parents.Father != null && parents.Father.Geschlecht == Geschlecht.IsMale && parents.Mother == null)
                 {
                     parents.Mother = parents.Father;
                     parents.Father = null;
                 }
                 else
                 {
-                    if (parents.Mother != null && parents.Mother.Geschlecht == Geschlecht.WEIBLICH && parents.Father == null)
+                    if (parents.Mother != null && parents.Mother.Geschlecht == Geschlecht.IsFemale && parents.Father == null)
                     {
                         parents.Father = parents.Mother;
                         parents.Mother = null;
@@ -374,19 +374,19 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             }
             //sortieren nach Vater-Mutter oder Mutter-Vater
             //falls Mann
-            if (vater != null && vater.Geschlecht == Geschlecht.MAENNLICH
-                && mutter != null && ((Geschlecht.WEIBLICH == mutter.Geschlecht) || (Geschlecht.UNBEKANNT == mutter.Geschlecht)))
+            if (vater != null && vater.Geschlecht == Geschlecht.IsMale
+                && mutter != null && ((Geschlecht.IsFemale == mutter.Geschlecht) || (Geschlecht.IsUndefined == mutter.Geschlecht)))
             {
                 IQuotenPerson dummy = mutter;
                 mutter = vater;
                 vater = dummy;
             }
-            else if (vater != null && vater.Geschlecht == Geschlecht.MAENNLICH && mutter == null)
+            else if (vater != null && vater.Geschlecht == Geschlecht.IsMale && mutter == null)
             {
                 mutter = vater;
                 vater = null;
             }
-            else if (mutter != null && mutter.Geschlecht == Geschlecht.WEIBLICH && vater == null)
+            else if (mutter != null && mutter.Geschlecht == Geschlecht.IsFemale && vater == null)
             {
                 vater = mutter;
                 mutter = null;
@@ -500,12 +500,12 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                     switch (erbBedingung)
                     {
                         // VORVERSTORBEN lists every child, whatever their status.
-                        case ErbBedingung.VORVERSTORBEN:
+                        case ErbBedingung.KeineBedingung:
                             {
                                 kinderListe.Add(theRelation.Person1);
                                 break;
                             }
-                        case ErbBedingung.NACHVERSTORBEN:
+                        case ErbBedingung.Erbteile:
                             {
                                 bool found = false;
                                 // Erblasser überlebt: Da der (Voll-)Verzicht in der Datenbasis nicht geändert
@@ -514,8 +514,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                                 // stattdessen: NICHT weitersuchen!
                                 if (theRelation.Person1.IsLebend && !theRelation.Person1.IsAusschlagung && !theRelation.Person1.IsVollerStammVerzicht())
                                 {
-                                    if (ArtErbverzicht.KEIN_VERZICHT == theRelation.Person1.ArtErbverzicht
-                                        || (ArtErbverzicht.KEIN_VERZICHT != theRelation.Person1.ArtErbverzicht && theRelation.Person1.ErbverzichtAnteil.Lt(1)))
+                                    if (ArtErbverzicht.KeinVerzicht == theRelation.Person1.ArtErbverzicht
+                                        || (ArtErbverzicht.KeinVerzicht != theRelation.Person1.ArtErbverzicht && theRelation.Person1.ErbverzichtAnteil.Lt(1)))
                                     {
                                         found = true;
                                         kinderListe.Add(theRelation.Person1);
@@ -527,14 +527,14 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                                 // a full waiver is excluded here too, so a living full waiver
                                 // never passes its share down.
                                 if (!found && !theRelation.Person1.IsVollerStammVerzicht() &&
-                                        !(theRelation.Person1.IsLebend && !theRelation.Person1.IsAusschlagung && (ArtErbverzicht.KEIN_VERZICHT == theRelation.Person1.ArtErbverzicht || ArtErbverzicht.VOLLVERZICHT == theRelation.Person1.ArtErbverzicht))
+                                        !(theRelation.Person1.IsLebend && !theRelation.Person1.IsAusschlagung && (ArtErbverzicht.KeinVerzicht == theRelation.Person1.ArtErbverzicht || ArtErbverzicht.ErbverzichtGanzerStamm == theRelation.Person1.ArtErbverzicht))
                                         && (ExistsAbkoemmling(theRelation.Person1.Handle, erbBedingung)))
                                 {
                                     kinderListe.Add(theRelation.Person1);
                                 }
                                 break;
                             }
-                        case ErbBedingung.NACHVERWEIGERT:
+                        case ErbBedingung.Pflichtteile:
                             {
                                 bool found = false;
                                 // Listed when alive and not under full waiver for this condition;
@@ -546,7 +546,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                                     kinderListe.Add(theRelation.Person1);
                                 }
                                 if (!found
-                                        && ArtErbverzicht.VOLLVERZICHT != theRelation.Person1.ArtErbverzicht
+                                        && ArtErbverzicht.ErbverzichtGanzerStamm != theRelation.Person1.ArtErbverzicht
                                                 && (ExistsAbkoemmling(theRelation.Person1.Handle, erbBedingung)))
                                 {
                                     kinderListe.Add(theRelation.Person1);
@@ -620,7 +620,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             ArrayList kinderListe;
             // VORVERSTORBEN lists every child regardless of status, so the walk follows all child
             // links.
-            GetChildren(startHandle, out kinderListe, ErbBedingung.VORVERSTORBEN);
+            GetChildren(startHandle, out kinderListe, ErbBedingung.KeineBedingung);
             foreach (QuotenPerson person in kinderListe)
             {
                 if (person.Handle == handleToCheck)
@@ -650,7 +650,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             {
                 if ((ArtFamilienBeziehung.IsChildOF == theRelation.RelationType) && (theRelation.Person2.Handle == handle))
                 {
-                    if (erbBedingung == ErbBedingung.VORVERSTORBEN)
+                    if (erbBedingung == ErbBedingung.KeineBedingung)
                     {
                         return true;
                     }
@@ -658,7 +658,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                     {
                         return true;
                     }
-                    else if ((theRelation.Person1.ArtErbverzicht != ArtErbverzicht.VOLLVERZICHT)
+                    else if ((theRelation.Person1.ArtErbverzicht != ArtErbverzicht.ErbverzichtGanzerStamm)
                         && (ExistsAbkoemmling(theRelation.Person1.Handle, erbBedingung, calls)))
                     {
                         return true;

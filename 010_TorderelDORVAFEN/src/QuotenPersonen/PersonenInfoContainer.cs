@@ -695,7 +695,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			{
 				person.GesetzlicheQuote = new Bruch(0);
 				person.PflichtQuote = new Bruch(0);
-				person.ErbOrdnung = (ErbOrdnung)ErbOrdnung.OrdnungNichtBestimmt;
+				person.ErbOrdnung = (ErbOrdnung)ErbOrdnung.Keine;
 				person.SortEbenenInfo = string.Empty;
 				person.Ebene = QuotenConstants.NoLevel;
 				person.IsPflichtteilsBerechtigt = false;
@@ -737,7 +737,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			{
 				return GetPerson(Erblasser.HandlePerson).Gueterstand;
 			}
-			return Gueterstand.GueterstandNichtBestimmt;
+			return Gueterstand.IsUndefined;
 		}
 
 		/// <summary>
@@ -854,7 +854,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			// Fuenfte and the result is false. welcheErben is not read.
 			foreach (IQuotenPerson person in TheCollection)
 			{
-				if (person.ErbOrdnung == ErbOrdnung.Fuenfte)
+				if (person.ErbOrdnung == ErbOrdnung.Fuenf)
 				{
 					return true;
 				}
@@ -923,7 +923,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			}
 			// A full renunciation for the whole line removes that line, except when renunciations
 			// and disclaimers are meant to be counted.
-			if (erbBedingung != ErbBedingung.AusschlagungenUndErbverzichte && person.IsVollerStammVerzicht())
+			if (erbBedingung != ErbBedingung.KeineBedingung && person.IsVollerStammVerzicht())
 			{
 				return false;
 			}
@@ -1068,7 +1068,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							listeAlle.Add(relation.Person1);
 							// anzAlle counts the qualifying children. It only decides whether this
 							// generation answers the search or the search goes one level down.
-							if (relation.Person1.IsErbend(ErbBedingung.VerzichtUndAusschlagungNichtBetrachten) && relation.Person1.IsAusschlagung == false) anzAlle++;
+							if (relation.Person1.IsErbend(ErbBedingung.Pflichtteile) && relation.Person1.IsAusschlagung == false) anzAlle++;
 						}
 					}
 				}
@@ -1080,7 +1080,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				// ja
 				foreach (IQuotenPerson p in listeAlle)
 				{
-					if (p.IsErbend(ErbBedingung.VerzichtUndAusschlagungNichtBetrachten) && p.IsAusschlagung == false)
+					if (p.IsErbend(ErbBedingung.Pflichtteile) && p.IsAusschlagung == false)
 					{
 						listeGradnaechste.Add(p);
 					}
@@ -1158,7 +1158,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 						if (relation.RelationType == ArtFamilienBeziehung.IsChildOF && relation.Person2.Handle == person.Handle && relation.Person1.IsValid())
 						{
 							listeAlle.Add(relation.Person1);
-							if (relation.Person1.IsErbend(ErbBedingung.VerzichtUndAusschlagungNichtBetrachten) && relation.Person1.IsAusschlagung == false) anzAlle++;
+							if (relation.Person1.IsErbend(ErbBedingung.Pflichtteile) && relation.Person1.IsAusschlagung == false) anzAlle++;
 						}
 					}
 				}
@@ -1170,7 +1170,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				// ja
 				foreach (IQuotenPerson p in listeAlle)
 				{
-					if (p.IsErbend(ErbBedingung.VerzichtUndAusschlagungNichtBetrachten) && p.IsAusschlagung == false)
+					if (p.IsErbend(ErbBedingung.Pflichtteile) && p.IsAusschlagung == false)
 					{
 						listeGradnaechste.Add(p);
 					}
@@ -1204,9 +1204,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			// Root of all descendant sort keys: "ce" for a male Erblasser, "be" otherwise. Each
 			// descendant's key contains its parent's full key, so this root sits inside every
 			// first-order key.
-			person.SortEbenenInfo = person.Geschlecht == Geschlecht.Maennlich ? "ce" : "be";
+			person.SortEbenenInfo = person.Geschlecht == Geschlecht.IsMale ? "ce" : "be";
 			person.Ebene = ordLevel;
-			person.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Erblasser;
+			person.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Self;
 
 			// Anzahl der Eltern einer Person ermitteln
 			InitAnzEltern();
@@ -1227,7 +1227,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				// relative searches, which skip persons whose order is already set.
 				gatte.ErbOrdnung = ErbOrdnung.Gatte;
 				gatte.IsPflichtteilsBerechtigt = true;
-				if (gatte.Geschlecht == Geschlecht.Maennlich)
+				if (gatte.Geschlecht == Geschlecht.IsMale)
 				{
 					gatte.SortEbenenInfo = "cg";
 				}
@@ -1238,17 +1238,17 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				// The spouse shares the Erblasser's level. The sort key is "cg" for a male spouse
 				// and "bg" otherwise.
 				gatte.Ebene = ordLevel;
-				gatte.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Ehegatte;
+				gatte.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Gatte;
 			}
 
 			// Kind
 			this.SetzeOrdnung(
 				person,
-				ErbOrdnung.Erste,
+				ErbOrdnung.Eins,
 				ordLevel - 1,
 				person,
 				"k",
-				BeziehungZuAnkerperson.Erblasser);
+				BeziehungZuAnkerperson.Self);
 
 			// Eltern
 			person.ErbOrdnung = ErbOrdnung.Erblasser;
@@ -1274,7 +1274,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				vevb.IsPflichtteilsBerechtigt = true;
 				vevb.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Vater;
 				// Setze Erbordnung
-				SetzeOrdnung(vevb, ErbOrdnung.Zweite, ordLevelE - 1, person, "z", BeziehungZuAnkerperson.Vater);
+				SetzeOrdnung(vevb, ErbOrdnung.Zwei, ordLevelE - 1, person, "z", BeziehungZuAnkerperson.Vater);
 
 				// Großeltern väterlicherseits
 				ordLevelE = 3;
@@ -1285,20 +1285,20 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				{
 					grossvater.SortEbenenInfo = "vv";
 					grossvater.Ebene = ordLevelE;
-					grossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Großvater;
+					grossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Grossvater;
 
 					// Setze Erbordnung
-					SetzeOrdnung(grossvater, ErbOrdnung.Dritte, ordLevelE - 1, vevb, "z", BeziehungZuAnkerperson.Großvater);
+					SetzeOrdnung(grossvater, ErbOrdnung.Drei, ordLevelE - 1, vevb, "z", BeziehungZuAnkerperson.Grossvater);
 				}
 
 				if (grossmutter != null)
 				{
 					grossmutter.SortEbenenInfo = "vm";
 					grossmutter.Ebene = ordLevelE;
-					grossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Großmutter;
+					grossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Grossmutter;
 
 					// Setze Erbordnung
-					SetzeOrdnung(grossmutter, ErbOrdnung.Dritte, ordLevelE - 1, vevb, "z", BeziehungZuAnkerperson.Großmutter);
+					SetzeOrdnung(grossmutter, ErbOrdnung.Drei, ordLevelE - 1, vevb, "z", BeziehungZuAnkerperson.Grossmutter);
 				}
 
 				// The grandfather's parents are handled after both grandparents have their order,
@@ -1315,7 +1315,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 						urgrossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 
 						// Setze Erbordnung
-						SetzeOrdnung(urgrossvater, ErbOrdnung.Vierte, ordLevelE - 1, grossvater, "z", BeziehungZuAnkerperson.Voreltern);
+						SetzeOrdnung(urgrossvater, ErbOrdnung.Vier, ordLevelE - 1, grossvater, "z", BeziehungZuAnkerperson.Voreltern);
 
 						// Jetzt muss die 5te Ordnung ermittelt werden
 						GetParents(urgrossvater.Handle, out ururgrossvater, out ururgrossmutter);
@@ -1327,7 +1327,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossvater.SortEbenenInfo = "vvvv";
 							ururgrossvater.Ebene = ordLevelE;
 							ururgrossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
-							SetzeOrdnung(ururgrossvater, ErbOrdnung.Fuenfte, ordLevelE - 1, urgrossvater, "z", BeziehungZuAnkerperson.Voreltern);
+							SetzeOrdnung(ururgrossvater, ErbOrdnung.Fuenf, ordLevelE - 1, urgrossvater, "z", BeziehungZuAnkerperson.Voreltern);
 						}
 
 						if (ururgrossmutter != null)
@@ -1335,7 +1335,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossmutter.SortEbenenInfo = "vvvm";
 							ururgrossmutter.Ebene = ordLevelE;
 							ururgrossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
-							SetzeOrdnung(ururgrossmutter, ErbOrdnung.Fuenfte, ordLevelE - 1, urgrossvater, "z", BeziehungZuAnkerperson.Voreltern);
+							SetzeOrdnung(ururgrossmutter, ErbOrdnung.Fuenf, ordLevelE - 1, urgrossvater, "z", BeziehungZuAnkerperson.Voreltern);
 						}
 					}
 
@@ -1348,7 +1348,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 						urgrossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 
 						// Setze Erbordnung
-						SetzeOrdnung(urgrossmutter, ErbOrdnung.Vierte, ordLevelE - 1, grossvater, "z", BeziehungZuAnkerperson.Voreltern);
+						SetzeOrdnung(urgrossmutter, ErbOrdnung.Vier, ordLevelE - 1, grossvater, "z", BeziehungZuAnkerperson.Voreltern);
 
 						// Jetzt muss die 5te Ordnung ermittelt werden
 						GetParents(urgrossmutter.Handle, out ururgrossvater, out ururgrossmutter);
@@ -1358,7 +1358,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossvater.SortEbenenInfo = "vvmv";
 							ururgrossvater.Ebene = ordLevelE;
 							ururgrossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
-							SetzeOrdnung(ururgrossvater, ErbOrdnung.Fuenfte, ordLevelE - 1, urgrossmutter, "z", BeziehungZuAnkerperson.Voreltern);
+							SetzeOrdnung(ururgrossvater, ErbOrdnung.Fuenf, ordLevelE - 1, urgrossmutter, "z", BeziehungZuAnkerperson.Voreltern);
 						}
 
 						if (ururgrossmutter != null)
@@ -1366,7 +1366,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossmutter.SortEbenenInfo = "vvmm";
 							ururgrossmutter.Ebene = ordLevelE;
 							ururgrossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
-							SetzeOrdnung(ururgrossmutter, ErbOrdnung.Fuenfte, ordLevelE - 1, urgrossmutter, "z", BeziehungZuAnkerperson.Voreltern);
+							SetzeOrdnung(ururgrossmutter, ErbOrdnung.Fuenf, ordLevelE - 1, urgrossmutter, "z", BeziehungZuAnkerperson.Voreltern);
 						}
 					}
 				}
@@ -1383,7 +1383,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 						urgrossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 
 						// Setze Erbordnung
-						this.SetzeOrdnung(urgrossvater, ErbOrdnung.Vierte, ordLevelE - 1, grossmutter, "z", BeziehungZuAnkerperson.Voreltern);
+						this.SetzeOrdnung(urgrossvater, ErbOrdnung.Vier, ordLevelE - 1, grossmutter, "z", BeziehungZuAnkerperson.Voreltern);
 
 						// Jetzt muss die 5te Ordnung ermittelt werden
 						this.GetParents(urgrossvater.Handle, out ururgrossvater, out ururgrossmutter);
@@ -1393,7 +1393,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossvater.SortEbenenInfo = "vmvv";
 							ururgrossvater.Ebene = ordLevelE;
 							ururgrossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
-							this.SetzeOrdnung(ururgrossvater, ErbOrdnung.Fuenfte, ordLevelE - 1, urgrossvater, "z", BeziehungZuAnkerperson.Voreltern);
+							this.SetzeOrdnung(ururgrossvater, ErbOrdnung.Fuenf, ordLevelE - 1, urgrossvater, "z", BeziehungZuAnkerperson.Voreltern);
 						}
 
 						if (ururgrossmutter != null)
@@ -1401,7 +1401,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossmutter.SortEbenenInfo = "vmvm";
 							ururgrossmutter.Ebene = ordLevelE;
 							ururgrossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
-							this.SetzeOrdnung(ururgrossmutter, ErbOrdnung.Fuenfte, ordLevelE - 1, urgrossvater, "z", BeziehungZuAnkerperson.Voreltern);
+							this.SetzeOrdnung(ururgrossmutter, ErbOrdnung.Fuenf, ordLevelE - 1, urgrossvater, "z", BeziehungZuAnkerperson.Voreltern);
 						}
 					}
 
@@ -1414,7 +1414,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 						urgrossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 
 						// Setze Erbordnung
-						this.SetzeOrdnung(urgrossmutter, ErbOrdnung.Vierte, ordLevelE - 1, grossmutter, "z", BeziehungZuAnkerperson.Voreltern);
+						this.SetzeOrdnung(urgrossmutter, ErbOrdnung.Vier, ordLevelE - 1, grossmutter, "z", BeziehungZuAnkerperson.Voreltern);
 
 						// Jetzt muss die 5te Ordnung ermittelt werden
 						GetParents(urgrossmutter.Handle, out ururgrossvater, out ururgrossmutter);
@@ -1424,7 +1424,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossvater.SortEbenenInfo = "vmmv";
 							ururgrossvater.Ebene = ordLevelE;
 							ururgrossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
-							this.SetzeOrdnung(ururgrossvater, ErbOrdnung.Fuenfte, ordLevelE - 1, urgrossmutter, "z", BeziehungZuAnkerperson.Voreltern);
+							this.SetzeOrdnung(ururgrossvater, ErbOrdnung.Fuenf, ordLevelE - 1, urgrossmutter, "z", BeziehungZuAnkerperson.Voreltern);
 						}
 
 						if (ururgrossmutter != null)
@@ -1432,7 +1432,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossmutter.SortEbenenInfo = "vmmm";
 							ururgrossmutter.Ebene = ordLevelE;
 							ururgrossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
-							this.SetzeOrdnung(ururgrossmutter, ErbOrdnung.Fuenfte, ordLevelE - 1, urgrossmutter, "z", BeziehungZuAnkerperson.Voreltern);
+							this.SetzeOrdnung(ururgrossmutter, ErbOrdnung.Fuenf, ordLevelE - 1, urgrossmutter, "z", BeziehungZuAnkerperson.Voreltern);
 						}
 					}
 				}
@@ -1451,7 +1451,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				// Setze Erbordnung
 				this.SetzeOrdnung(
 					mevb,
-					ErbOrdnung.Zweite,
+					ErbOrdnung.Zwei,
 					ordLevelE - 1,
 					person,
 					"a",
@@ -1469,12 +1469,12 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				{
 					grossvater.SortEbenenInfo = "mv";
 					grossvater.Ebene = ordLevelE;
-					grossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Großvater;
+					grossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Grossvater;
 
 					// Setze Erbordnung
 					SetzeOrdnung(
 						grossvater,
-						ErbOrdnung.Dritte,
+						ErbOrdnung.Drei,
 						ordLevelE - 1,
 						mevb,
 						"a",
@@ -1485,10 +1485,10 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				{
 					grossmutter.SortEbenenInfo = "mm";
 					grossmutter.Ebene = ordLevelE;
-					grossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Großmutter;
+					grossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Grossmutter;
 
 					// Setze Erbordnung
-					SetzeOrdnung(grossmutter, ErbOrdnung.Dritte, ordLevelE - 1, mevb, "a", BeziehungZuAnkerperson.Mutter);
+					SetzeOrdnung(grossmutter, ErbOrdnung.Drei, ordLevelE - 1, mevb, "a", BeziehungZuAnkerperson.Mutter);
 				}
 
 
@@ -1505,7 +1505,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 						urgrossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 
 						// Setze Erbordnung
-						SetzeOrdnung(urgrossvater, ErbOrdnung.Vierte, ordLevelE - 1, grossvater, "a", BeziehungZuAnkerperson.Voreltern);
+						SetzeOrdnung(urgrossvater, ErbOrdnung.Vier, ordLevelE - 1, grossvater, "a", BeziehungZuAnkerperson.Voreltern);
 
 						// Jetzt muss die 5te Ordnung ermittelt werden
 						GetParents(urgrossvater.Handle, out ururgrossvater, out ururgrossmutter);
@@ -1517,7 +1517,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 							SetzeOrdnung(
 								ururgrossvater,
-								ErbOrdnung.Fuenfte,
+								ErbOrdnung.Fuenf,
 								ordLevelE - 1,
 								urgrossvater,
 								"a",
@@ -1531,7 +1531,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 							SetzeOrdnung(
 								ururgrossmutter,
-								ErbOrdnung.Fuenfte,
+								ErbOrdnung.Fuenf,
 								ordLevelE - 1,
 								urgrossvater,
 								"a",
@@ -1548,7 +1548,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 						urgrossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 
 						// Setze Erbordnung
-						SetzeOrdnung(urgrossmutter, ErbOrdnung.Vierte, ordLevelE - 1, grossvater, "a", BeziehungZuAnkerperson.Voreltern);
+						SetzeOrdnung(urgrossmutter, ErbOrdnung.Vier, ordLevelE - 1, grossvater, "a", BeziehungZuAnkerperson.Voreltern);
 
 						// Jetzt muss die 5te Ordnung ermittelt werden
 						GetParents(urgrossmutter.Handle, out ururgrossvater, out ururgrossmutter);
@@ -1560,7 +1560,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 							SetzeOrdnung(
 								ururgrossvater,
-								ErbOrdnung.Fuenfte,
+								ErbOrdnung.Fuenf,
 								ordLevelE - 1,
 								urgrossmutter,
 								"a",
@@ -1574,7 +1574,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 							SetzeOrdnung(
 								ururgrossmutter,
-								ErbOrdnung.Fuenfte,
+								ErbOrdnung.Fuenf,
 								ordLevelE - 1,
 								urgrossmutter,
 								"a",
@@ -1596,7 +1596,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 						urgrossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 
 						// Setze Erbordnung
-						SetzeOrdnung(urgrossvater, ErbOrdnung.Vierte, ordLevelE - 1, grossmutter, "a", BeziehungZuAnkerperson.Voreltern);
+						SetzeOrdnung(urgrossvater, ErbOrdnung.Vier, ordLevelE - 1, grossmutter, "a", BeziehungZuAnkerperson.Voreltern);
 
 						// Jetzt muss die 5te Ordnung ermittelt werden
 						GetParents(urgrossvater.Handle, out ururgrossvater, out ururgrossmutter);
@@ -1608,7 +1608,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 							SetzeOrdnung(
 								ururgrossvater,
-								ErbOrdnung.Fuenfte,
+								ErbOrdnung.Fuenf,
 								ordLevelE - 1,
 								urgrossvater,
 								"a",
@@ -1622,7 +1622,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossmutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 							SetzeOrdnung(
 								ururgrossmutter,
-								ErbOrdnung.Fuenfte,
+								ErbOrdnung.Fuenf,
 								ordLevelE - 1,
 								urgrossvater,
 								"a",
@@ -1641,7 +1641,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 						// Setze Erbordnung
 						this.SetzeOrdnung(
 							urgrossmutter,
-							ErbOrdnung.Vierte,
+							ErbOrdnung.Vier,
 							ordLevelE - 1,
 							grossmutter,
 							"a",
@@ -1657,7 +1657,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 							ururgrossvater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Voreltern;
 							SetzeOrdnung(
 								ururgrossvater,
-								ErbOrdnung.Fuenfte,
+								ErbOrdnung.Fuenf,
 								ordLevelE - 1,
 								urgrossmutter,
 								"a",
@@ -1672,7 +1672,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
 							SetzeOrdnung(
 								ururgrossmutter,
-								ErbOrdnung.Fuenfte,
+								ErbOrdnung.Fuenf,
 								ordLevelE - 1,
 								urgrossmutter,
 								"a",
@@ -1702,10 +1702,10 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				// Common children already carry Erste, so only the spouse's children without an
 				// order become stepchildren. Their own lines are then labelled by
 				// InitStiefAbkoemmlinge.
-				this.GetChildren(gatte.Handle, out arrGatteKinder, ErbBedingung.AlleErben);
+				this.GetChildren(gatte.Handle, out arrGatteKinder, ErbBedingung.KeineBedingung);
 				foreach (IQuotenPerson person in arrGatteKinder)
 				{
-					if (person.ErbOrdnung == ErbOrdnung.OrdnungNichtBestimmt)
+					if (person.ErbOrdnung == ErbOrdnung.Keine)
 					{
 						person.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Stiefkind;
 						this.InitStiefAbkoemmlinge(person);
@@ -1720,21 +1720,21 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				// when the spouse is a first-order person labelled Kind, or
 				// EhegatteEinesStiefabkömmlings when the spouse's internal relationship is
 				// Stiefabkömmling.
-				if (person.ErbOrdnung == ErbOrdnung.OrdnungNichtBestimmt)
+				if (person.ErbOrdnung == ErbOrdnung.Keine)
 				{
 					IQuotenPerson partnerVonPerson = this.GetGatte(person.Handle);
 					if (partnerVonPerson != null)
 					{
-						if (partnerVonPerson.ErbOrdnung == ErbOrdnung.Erste && partnerVonPerson.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Kind)
+						if (partnerVonPerson.ErbOrdnung == ErbOrdnung.Eins && partnerVonPerson.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Kind)
 						{
 							// Person ist Ehegatte eines Kindes des Erblassers
 							person.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Schwiegerkind;
 						}
 
-						else if (partnerVonPerson.BeziehungSteuerklasse.BeziehungIntern == BeziehungZuAnkerpersonIntern.Stiefabkömmling)
+						else if (partnerVonPerson.BeziehungSteuerklasse.BeziehungIntern == BeziehungZuAnkerpersonIntern.BzgIntKind)
 						{
 							// der Gatte ist Stiefabkömmling 
-							person.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.EhegatteEinesStiefabkömmlings;
+							person.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Schwiegerkind;
 						}
 					}
 				}
@@ -1746,13 +1746,13 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				this.GetParents(gatte.Handle, out vater, out mutter);
 				// Only parents of the spouse still labelled NichtVerwandt are relabelled, so a
 				// parent who is also a relative keeps the label given earlier.
-				if (vater != null && vater.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.NichtVerwandt)
+				if (vater != null && vater.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.None)
 				{
-					vater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Schwiegereltern;
+					vater.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Schwiegervatermutter;
 				}
-				if (mutter != null && mutter.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.NichtVerwandt)
+				if (mutter != null && mutter.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.None)
 				{
-					mutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Schwiegereltern;
+					mutter.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Schwiegervatermutter;
 				}
 			}
 
@@ -1766,12 +1766,12 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				ArrayList aGeschwister = new ArrayList();
 				if (vater != null)
 				{
-					this.GetChildren(vater.Handle, out aGeschwister, ErbBedingung.AlleErben);
+					this.GetChildren(vater.Handle, out aGeschwister, ErbBedingung.KeineBedingung);
 				}
 				if (mutter != null)
 				{
 					ArrayList aMutter = new ArrayList();
-					this.GetChildren(mutter.Handle, out aMutter, ErbBedingung.AlleErben);
+					this.GetChildren(mutter.Handle, out aMutter, ErbBedingung.KeineBedingung);
 					foreach (IQuotenPerson person in aMutter)
 					{
 						aGeschwister.Add(person);
@@ -1782,21 +1782,21 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				{
 					// The Erblasser is among the parents' children and is recognised by its
 					// Erblasser relation.
-					if (person.BeziehungSteuerklasse.BeziehungExtern != BeziehungZuAnkerperson.Erblasser)
+					if (person.BeziehungSteuerklasse.BeziehungExtern != BeziehungZuAnkerperson.Self)
 					{
 						IQuotenPerson gatte2 = this.GetGatte(person.Handle);
 						if (gatte2 != null)
 						{
 							ArrayList stiefKinder = new ArrayList();
-							this.GetChildren(gatte2.Handle, out stiefKinder, ErbBedingung.AlleErben);
+							this.GetChildren(gatte2.Handle, out stiefKinder, ErbBedingung.KeineBedingung);
 							foreach (IQuotenPerson personStief in stiefKinder)
 							{
 								// Among the children of a sibling's spouse, only those without an
 								// order are labelled. The sibling's own children already carry the
 								// second order.
-								if (personStief.ErbOrdnung == ErbOrdnung.OrdnungNichtBestimmt)
+								if (personStief.ErbOrdnung == ErbOrdnung.Keine)
 								{
-									personStief.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.StiefkindEinesGeschwisters;
+									personStief.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Sonstige;
 								}
 							}
 						}
@@ -1816,34 +1816,34 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			if (pStief != null)
 			{
 				ArrayList arrKinder = new ArrayList();
-				this.GetChildren(pStief.Handle, out arrKinder, ErbBedingung.AlleErben);
+				this.GetChildren(pStief.Handle, out arrKinder, ErbBedingung.KeineBedingung);
 				foreach (IQuotenPerson personKind in arrKinder)
 				{
 					// Recorded before the label below is overwritten. The walk continues only from
 					// children that had no known relationship, so it stops at persons already
 					// labelled and does not loop on persons it has already visited.
 					bool bInit =
-						personKind.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.NichtVerwandt ||
-						personKind.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.BeziehungUnbestimmt;
+						personKind.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.None ||
+						personKind.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Undefined;
 					// Trace: a living stepchild makes its child Enkel, and that Enkel makes the
 					// next generation Enkel too. A deceased stepchild makes its child
 					// EnkelMitVorverstorbenemElternteil, and since that label is neither Stiefkind
 					// nor Enkel, every later generation gets it as well.
 					if (pStief.IsLebend)
 					{
-						if (pStief.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Stiefkind || pStief.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Enkel)
+						if (pStief.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Stiefkind || pStief.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.KindVonLebendKind)
 						{
-							personKind.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.Enkel;
+							personKind.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.KindVonLebendKind;
 						}
 						else
 						{
-							personKind.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.EnkelMitVorverstorbenemElternteil;
+							personKind.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.KindVonVerstorbKind;
 						}
 					}
 					else
 					{
 						// Stiefabkömmling verstorben
-						personKind.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.EnkelMitVorverstorbenemElternteil;
+						personKind.BeziehungSteuerklasse.BeziehungExtern = BeziehungZuAnkerperson.KindVonVerstorbKind;
 					}
 
 					if (bInit) this.InitStiefAbkoemmlinge(personKind);
@@ -1900,7 +1900,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				// person wins, and descent through cyclic relations ends.
 				if (
 					relation.RelationType == ArtFamilienBeziehung.IsChildOF &&
-					relation.Person1.ErbOrdnung == ErbOrdnung.OrdnungNichtBestimmt &&
+					relation.Person1.ErbOrdnung == ErbOrdnung.Keine &&
 					relation.Person2 != null &&
 					relation.Person2.Handle == p.Handle &&
 					relation.Person1.Handle != p.Handle &&
@@ -1917,7 +1917,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 					relation.Person1.Ebene = ordLevel;
 
 					// Every first-order descendant is flagged, at any depth.
-					if (ordnung == ErbOrdnung.Erste) relation.Person1.IsPflichtteilsBerechtigt = true;
+					if (ordnung == ErbOrdnung.Eins) relation.Person1.IsPflichtteilsBerechtigt = true;
 
 					StringBuilder sbIndex = new StringBuilder(200);
 					sbIndex.Append(relation.Person1.SortEbenenInfo);
@@ -1975,16 +1975,16 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
 					// Abkömmling eines verstorbenen Elternteils in der 1. Ordnung
 					if (relation.Person2.IsLebend == false &&
-						ordnung == ErbOrdnung.Erste &&
+						ordnung == ErbOrdnung.Eins &&
 						ordLevel < 0)
 					{
 						// Applies only in the first order and below the children's level (ordLevel
 						// < 0). There, a Kind, Stiefkind or Enkel label under a deceased parent
 						// becomes EnkelMitVorverstorbenemElternteil, as for the child of a
 						// deceased son.
-						if (beziehungDesAbkoemmling == BeziehungZuAnkerperson.Kind || beziehungDesAbkoemmling == BeziehungZuAnkerperson.Stiefkind || beziehungDesAbkoemmling == BeziehungZuAnkerperson.Enkel)
+						if (beziehungDesAbkoemmling == BeziehungZuAnkerperson.Kind || beziehungDesAbkoemmling == BeziehungZuAnkerperson.Stiefkind || beziehungDesAbkoemmling == BeziehungZuAnkerperson.KindVonLebendKind)
 						{
-							beziehungDesAbkoemmling = BeziehungZuAnkerperson.EnkelMitVorverstorbenemElternteil;
+							beziehungDesAbkoemmling = BeziehungZuAnkerperson.KindVonVerstorbKind;
 						}
 					}
 
@@ -2026,7 +2026,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 						erg = true;
 						// First-order persons and the parents count as compulsory-share holders
 						// for this flag. Any one match sets it, whatever the loop order.
-						if (p.ErbOrdnung == ErbOrdnung.Erste || p.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Vater || p.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Mutter)
+						if (p.ErbOrdnung == ErbOrdnung.Eins || p.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Vater || p.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Mutter)
 						{
 							mitAusschlagungPflichtteilsBerechtigter = true;
 						}
@@ -2048,7 +2048,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			{
 				// Stops at the first living person with any kind of renunciation.
 				if (
-					p.ArtErbverzicht != ArtErbverzicht.KeinErbverzicht &&
+					p.ArtErbverzicht != ArtErbverzicht.KeinVerzicht &&
 					p.IsLebend)
 				{
 					return true;

@@ -687,7 +687,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             get
             {
-                if (geschlecht == Geschlecht.UnknownOrNotCertain)
+                if (geschlecht == Geschlecht.IsUndefined)
                 {
                     return this.Name;
                 }
@@ -706,7 +706,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             get
             {
-                if (geschlecht == Geschlecht.UnknownOrNotCertain)
+                if (geschlecht == Geschlecht.IsUndefined)
                 {
                     return this.Name;
                 }
@@ -754,7 +754,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             get
             {
-                if (geschlecht == Geschlecht.UnknownOrNotCertain)
+                if (geschlecht == Geschlecht.IsUndefined)
                 {
                     return this.Name;
                 }
@@ -793,7 +793,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             get
             {
-                if (geschlecht == Geschlecht.UnknownOrNotCertain)
+                if (geschlecht == Geschlecht.IsUndefined)
                 {
                     return this.Name;
                 }
@@ -940,7 +940,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             this.name = "-";
             // The same default date is used for SddAbgleichdatum further down.
             this.gebDatum = new System.DateTime(1900, 1, 1);
-            this.geschlecht = Geschlecht.UnknownOrNotCertain;
+            this.geschlecht = Geschlecht.IsUndefined;
             this.isLebend = true;
             this.beziehungStKlasse = new BeziehungSteuerklasse();
             this.gesetzlicheQuote = new Bruch(0, QuotenConstants.VarKeyQuoteGesetzlich);
@@ -954,13 +954,13 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             this.gewillkuerteQuote = new Bruch(0, QuotenConstants.VarKeyQuoteGewillkuert);
             this.gesetzlicheQuoteFuerPflichtteil = new Bruch(0, QuotenConstants.VarKeyQuotePflicht);
             this.isInlaender = true;
-            this.erbOrdnung = ErbOrdnung.Dummy;
+            this.erbOrdnung = ErbOrdnung.Erblasser;
             this.dbIndex = -1;
             this.sortEbenenInfo = string.Empty;
             this.ebene = QuotenConstants.NoLevel;
-            this.familienstand = Familienstand.ledig;
+            this.familienstand = Familienstand.Ledig;
             this.familienstandSeit = null;
-            this.gueterstand = Gueterstand.Unbekannt;
+            this.gueterstand = Gueterstand.IsUnknown;
             this.gueterstandSeit = DateTime.MinValue;
 
             this.hasChanged = false;
@@ -978,68 +978,68 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             switch (beziehung)
             {
-                case BeziehungZuAnkerperson.Ehepartner:
-                    return SteuerklasseInternFuerPersFb.SkEhepartner;
-                case BeziehungZuAnkerperson.GleichgeschlPartner:
-                    return SteuerklasseInternFuerPersFb.SkPartnerEinesLa;
-                case BeziehungZuAnkerperson.LebenspartnerEinerEingetrLebenspartner:
-                    return SteuerklasseInternFuerPersFb.SkPartnerEinesLa;
-                case BeziehungZuAnkerperson.HomoPartnerschaftljPartner:
-                    return SteuerklasseInternFuerPersFb.SkLaUmgtVu;
-                case BeziehungZuAnkerperson.AdoptierteKinderDesEhepartners:
-                    return SteuerklasseInternFuerPersFb.SkKind;
-                case BeziehungZuAnkerperson.EltErbeinEinesKindesE:
-                case BeziehungZuAnkerperson.EltErbeinEinesKindesNE:
-                case BeziehungZuAnkerperson.GrosselternTelnEinesKindesE:
-                case BeziehungZuAnkerperson.GrosselternTeileinesKindesNe:
-                case BeziehungZuAnkerperson.EltGrErb:
+                case BeziehungZuAnkerperson.Gatte:
+                    return SteuerklasseInternFuerPersFb.EhegatteLebenspartner_01;
+                case BeziehungZuAnkerperson.Lebenspartner:
+                    return SteuerklasseInternFuerPersFb.EhegatteLebenspartner_01;
+                case BeziehungZuAnkerperson.KindVonVerstorbKind:
+                    return SteuerklasseInternFuerPersFb.EhegatteLebenspartner_01;
+                case BeziehungZuAnkerperson.Stiefkind:
+                    return SteuerklasseInternFuerPersFb.KinderVorverstorbenerKinder_03;
+                case BeziehungZuAnkerperson.Kind:
+                    return SteuerklasseInternFuerPersFb.Kinder_02;
+                case BeziehungZuAnkerperson.Vater:
+                case BeziehungZuAnkerperson.Mutter:
+                case BeziehungZuAnkerperson.Grossvater:
+                case BeziehungZuAnkerperson.Grossmutter:
+                case BeziehungZuAnkerperson.Voreltern:
                     // Example: EltGrErb with purpose Schenkung gives SkOhneLa, and the same
                     // relationship with any other purpose gives SkMitLa.
-                    if (zweck == Ermittlungszweck.Schenkung)
+                    if (zweck == Ermittlungszweck.Schenkungsteuer)
                     {
-                        return SteuerklasseInternFuerPersFb.SkOhneLa;
+                        return SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05;
                     }
                     else
                     {
-                        return SteuerklasseInternFuerPersFb.SkMitLa;
+                        return SteuerklasseInternFuerPersFb.SonstigePersonenMitSteuerklasseI_04;
                     }
-                case BeziehungZuAnkerperson.KinderErben:
-                    return SteuerklasseInternFuerPersFb.SkOhneLa;
-                case BeziehungZuAnkerperson.EnkelErben:
-                    return SteuerklasseInternFuerPersFb.SkOhneLa;
-                case BeziehungZuAnkerperson.BlkGeschwDesP:
-                    return SteuerklasseInternFuerPersFb.SkSonstige;
-                case BeziehungZuAnkerperson.BlkGeschwDesP_NotstEb:
-                    return SteuerklasseInternFuerPersFb.SkSonstige;
-                case BeziehungZuAnkerperson.NeffNicht_EbDesP:
-                    return SteuerklasseInternFuerPersFb.SkSonstige;
-                case BeziehungZuAnkerperson.AdoptiveltZu_AngenEB:
-                    return SteuerklasseInternFuerPersFb.SkOhneLa;
-                case BeziehungZuAnkerperson.AngenEB_AltAdoptiv:
-                    return SteuerklasseInternFuerPersFb.SkOhneLa;
-                case BeziehungZuAnkerperson.EteilVonMitLANE:
-                    return SteuerklasseInternFuerPersFb.SkOhneLa;
-                case BeziehungZuAnkerperson.EteilVonMitLANE_Alt:
-                    return SteuerklasseInternFuerPersFb.SkOhneLa;
-                case BeziehungZuAnkerperson.NichtErbTekindDesLANE:
-                    return SteuerklasseInternFuerPersFb.SkEhepartner;
-                case BeziehungZuAnkerperson.EltErbEinesKindesLEbDesP:
-                    if (zweck == Ermittlungszweck.Schenkung)
+                case BeziehungZuAnkerperson.BruderSchwester:
+                    return SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05;
+                case BeziehungZuAnkerperson.NeffeNichte:
+                    return SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05;
+                case BeziehungZuAnkerperson.OnkelTante:
+                    return SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06;
+                case BeziehungZuAnkerperson.CousinSine:
+                    return SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06;
+                case BeziehungZuAnkerperson.Entfernt:
+                    return SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06;
+                case BeziehungZuAnkerperson.Stiefvatermutter:
+                    return SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05;
+                case BeziehungZuAnkerperson.AdoptRealParent:
+                    return SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05;
+                case BeziehungZuAnkerperson.Schwiegervatermutter:
+                    return SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05;
+                case BeziehungZuAnkerperson.Exgatte:
+                    return SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05;
+                case BeziehungZuAnkerperson.Self:
+                    return SteuerklasseInternFuerPersFb.EhegatteLebenspartner_01;
+                case BeziehungZuAnkerperson.KindVonLebendKind:
+                    if (zweck == Ermittlungszweck.Schenkungsteuer)
                     {
-                        return SteuerklasseInternFuerPersFb.SkOhneLa;
+                        return SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05;
                     }
                     else
                     {
-                        return SteuerklasseInternFuerPersFb.SkMitLa;
+                        return SteuerklasseInternFuerPersFb.SonstigePersonenMitSteuerklasseI_04;
                     }
-                case BeziehungZuAnkerperson.SchweigerkindErbeinesKindes:
-                    return SteuerklasseInternFuerPersFb.SkOhneLa;
+                case BeziehungZuAnkerperson.Schwiegerkind:
+                    return SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05;
                 case BeziehungZuAnkerperson.Sonstige:
-                    return SteuerklasseInternFuerPersFb.SkSonstige;
+                    return SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06;
                 // A relationship value that is not listed here falls to SkSonstige, and the same
                 // happens in BerechneSteuerklasseFuerSteuer, where it falls to class III.
                 default:
-                    return SteuerklasseInternFuerPersFb.SkSonstige;
+                    return SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06;
             }
         }
 
@@ -1047,40 +1047,40 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             switch (beziehung)
             {
-                case BeziehungZuAnkerperson.Ehepartner:
-                case BeziehungZuAnkerperson.GleichgeschlPartner:
-                case BeziehungZuAnkerperson.LebenspartnerEinerEingetrLebenspartner:
-                case BeziehungZuAnkerperson.HomoPartnerschaftljPartner:
-                case BeziehungZuAnkerperson.AdoptierteKinderDesEhepartners:
+                case BeziehungZuAnkerperson.Gatte:
+                case BeziehungZuAnkerperson.Lebenspartner:
+                case BeziehungZuAnkerperson.KindVonVerstorbKind:
+                case BeziehungZuAnkerperson.Stiefkind:
+                case BeziehungZuAnkerperson.Kind:
                     return Steuerklasse.I;
-                case BeziehungZuAnkerperson.EltErbeinEinesKindesE:
-                case BeziehungZuAnkerperson.EltErbeinEinesKindesNE:
-                case BeziehungZuAnkerperson.GrosselternTelnEinesKindesE:
-                case BeziehungZuAnkerperson.GrosselternTeileinesKindesNe:
-                case BeziehungZuAnkerperson.EltGrErb:
-                case BeziehungZuAnkerperson.EltErbEinesKindesLEbDesP:
+                case BeziehungZuAnkerperson.Vater:
+                case BeziehungZuAnkerperson.Mutter:
+                case BeziehungZuAnkerperson.Grossvater:
+                case BeziehungZuAnkerperson.Grossmutter:
+                case BeziehungZuAnkerperson.Voreltern:
+                case BeziehungZuAnkerperson.KindVonLebendKind:
                     // Example: EltGrErb with Schenkung gives class II, and with any other purpose
                     // class I.
-                    if (zweck == Ermittlungszweck.Schenkung)
+                    if (zweck == Ermittlungszweck.Schenkungsteuer)
                     {
                         return Steuerklasse.II;
                     }
                     return Steuerklasse.I;
-                case BeziehungZuAnkerperson.KinderErben:
-                case BeziehungZuAnkerperson.EnkelErben:
+                case BeziehungZuAnkerperson.BruderSchwester:
+                case BeziehungZuAnkerperson.NeffeNichte:
                     return Steuerklasse.II;
-                case BeziehungZuAnkerperson.BlkGeschwDesP:
-                case BeziehungZuAnkerperson.BlkGeschwDesP_NotstEb:
-                case BeziehungZuAnkerperson.NeffNicht_EbDesP:
+                case BeziehungZuAnkerperson.OnkelTante:
+                case BeziehungZuAnkerperson.CousinSine:
+                case BeziehungZuAnkerperson.Entfernt:
                     return Steuerklasse.III;
-                case BeziehungZuAnkerperson.AdoptiveltZu_AngenEB:
-                case BeziehungZuAnkerperson.AngenEB_AltAdoptiv:
-                case BeziehungZuAnkerperson.EteilVonMitLANE:
-                case BeziehungZuAnkerperson.EteilVonMitLANE_Alt:
+                case BeziehungZuAnkerperson.Stiefvatermutter:
+                case BeziehungZuAnkerperson.AdoptRealParent:
+                case BeziehungZuAnkerperson.Schwiegervatermutter:
+                case BeziehungZuAnkerperson.Exgatte:
                     return Steuerklasse.II;
-                case BeziehungZuAnkerperson.NichtErbTekindDesLANE:
+                case BeziehungZuAnkerperson.Self:
                     return Steuerklasse.III;
-                case BeziehungZuAnkerperson.SchweigerkindErbeinesKindes:
+                case BeziehungZuAnkerperson.Schwiegerkind:
                     return Steuerklasse.II;
                 case BeziehungZuAnkerperson.Sonstige:
                     return Steuerklasse.III;
@@ -1198,17 +1198,17 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // and any other value give an empty string.
             switch (this.ErbOrdnung)
             {
-                case ErbOrdnung.Reserve:
+                case ErbOrdnung.Gatte:
                     return "0";
-                case ErbOrdnung.Partner:
+                case ErbOrdnung.Keine:
                     return "6";
-                case ErbOrdnung.I:
+                case ErbOrdnung.Eins:
                     return "1";
-                case ErbOrdnung.II:
+                case ErbOrdnung.Zwei:
                     return "2";
-                case ErbOrdnung.III:
+                case ErbOrdnung.Drei:
                     return "3";
-                case ErbOrdnung.IV:
+                case ErbOrdnung.Vier:
                     return "4";
                 default:
                     return string.Empty;
@@ -1225,7 +1225,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // at a fraction of 1. Example: TeilVerzicht with 1 gives true; TeilVerzicht with 1/2,
             // or StammVerzicht with 1, gives false.
             if (this.IsLebend == false) { return true; }
-            if ((this.ArtErbverzicht == ArtErbverzicht.TeilVerzicht) &&
+            if ((this.ArtErbverzicht == ArtErbverzicht.ErbverzichtZugunstenAbkoemmlingen) &&
                (this.ErbverzichtAnteil.Equals(1)))
             {
                 return true;
@@ -1241,7 +1241,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             // Only the combination of StammVerzicht with a fraction of exactly 1 counts; a partial
             // fraction or any other kind returns false.
-            if ((this.ArtErbverzicht == ArtErbverzicht.StammVerzicht) &&
+            if ((this.ArtErbverzicht == ArtErbverzicht.ErbverzichtGanzerStamm) &&
                (this.ErbverzichtAnteil.Equals(1)))
             {
                 return true;
@@ -1261,7 +1261,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // checked only in the first case. Any other condition returns false.
             switch (erbBedingung)
             {
-                case ErbBedingung.GesetzlicheErbteile:
+                case ErbBedingung.Erbteile:
                     if (!this.IsAsDead() &&
                         !this.IsVollverzicht(erbBedingung) &&
                         !this.IsAusschlagung)
@@ -1297,7 +1297,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             }
             switch (erbBedingung)
             {
-                case ErbBedingung.GesetzlicheErbteile:
+                case ErbBedingung.Erbteile:
                     // Any kind other than KeinVerzicht settles the case here: a full
                     // StammVerzicht, or a fraction of 1 by a person whose external relationship is
                     // Ehepartner, returns true, and every other combination returns false. With
@@ -1308,8 +1308,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                         // relationship with TeilVerzicht at 1 gives false here, although IsAsDead
                         // is true for it. The second test reads the relationship object, so it
                         // must be set.
-                        if ((this.ErbverzichtAnteil.Equals(1) && (this.ArtErbverzicht == ArtErbverzicht.StammVerzicht)) ||
-                            (this.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Ehepartner && (this.ErbverzichtAnteil.Equals(1))))
+                        if ((this.ErbverzichtAnteil.Equals(1) && (this.ArtErbverzicht == ArtErbverzicht.ErbverzichtGanzerStamm)) ||
+                            (this.BeziehungSteuerklasse.BeziehungExtern == BeziehungZuAnkerperson.Gatte && (this.ErbverzichtAnteil.Equals(1))))
                         {
                             return true;
                         }

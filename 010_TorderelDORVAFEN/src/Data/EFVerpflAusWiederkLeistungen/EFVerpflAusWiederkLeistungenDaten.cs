@@ -16,7 +16,7 @@ namespace Torderel.DORVAFEN.Data.EFVerpflAusWiederkLeistungen
 	{
 		public ArtGegenstand ArtGegenstand
 		{
-			get { return ArtGegenstand.VerpflAusWiederkLeistung; }
+			get { return ArtGegenstand.SchenkVerpflichtungenWiederkehrend; }
 		}
 
 		public int	IdGegenstand { get; set; } 
