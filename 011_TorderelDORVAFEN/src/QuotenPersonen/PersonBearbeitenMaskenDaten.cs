@@ -39,14 +39,14 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// Both start at Undefined; IsGueterstandAngabePflicht reads familienStand directly and is
         /// true only for Verheiratet.
         /// </summary>
-        Familienstand familienStand = Torderel.DORVAFEN.Basis.Definitions.Familienstand.Undefined;
-        Gueterstand gueterstand = Torderel.DORVAFEN.Basis.Definitions.Gueterstand.Undefined;
+        Familienstand familienStand = Torderel.DORVAFEN.Basis.Definitions.Familienstand.IsUndefined;
+        Gueterstand gueterstand = Torderel.DORVAFEN.Basis.Definitions.Gueterstand.IsUndefined;
 
         /// <summary>
         /// Starts at Undefined, so a new object reports the short of Undefined from Geschlecht;
         /// only after ClearInput does it report M.
         /// </summary>
-        Geschlecht geschlecht = Torderel.DORVAFEN.Basis.Definitions.Geschlecht.Undefined;
+        Geschlecht geschlecht = Torderel.DORVAFEN.Basis.Definitions.Geschlecht.IsUndefined;
 
         public PersonBearbeitenMaskenDaten()
         {
@@ -73,7 +73,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             this.IdGatte = 0;
 
             // Unverzicht is also the value ClearInput restores.
-            this.ArtVerzicht = ArtErbverzicht.Unverzicht;
+            this.ArtVerzicht = ArtErbverzicht.KeinVerzicht;
 
             this.SpezielleBeziehungZumEigentuemerListe = new BindingList<DictionaryEntry>();
             // Only the relation id gets -1 here; IdSpezielleBeziehungZumEigentuemer is a plain
@@ -244,7 +244,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             this.PersonGeburtsdatum = null;
             // Goes through the property: M is cast to short and back to Geschlecht, so the field
             // ends at M.
-            this.Geschlecht = (short)Torderel.DORVAFEN.Basis.Definitions.Geschlecht.M;
+            this.Geschlecht = (short)Torderel.DORVAFEN.Basis.Definitions.Geschlecht.IsMale;
             // A cleared person counts as living and without renunciation or compulsory share
             // waiver; IsErbverzicht keeps its value.
             this.IsLebend = true;
@@ -264,7 +264,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             this.PersonenListeGatten.Clear();
             // Unlike the constructor, this sets -1, so the spouse id of a cleared object is -1.
             this.IdGatte = -1;
-            this.ArtVerzicht = ArtErbverzicht.Unverzicht;
+            this.ArtVerzicht = ArtErbverzicht.KeinVerzicht;
         }
 
         #region PersonBasis

@@ -48,14 +48,14 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// Familienstand and Gueterstand properties; IsGueterstandAngabePflicht compares this
         /// marital status field directly with Verheiratet.
         /// </summary>
-        Familienstand familienStand = Torderel.DORVAFEN.Basis.Definitions.Familienstand.Undefined;
-        Gueterstand gueterstand = Torderel.DORVAFEN.Basis.Definitions.Gueterstand.Undefined;
+        Familienstand familienStand = Torderel.DORVAFEN.Basis.Definitions.Familienstand.IsUndefined;
+        Gueterstand gueterstand = Torderel.DORVAFEN.Basis.Definitions.Gueterstand.IsUndefined;
 
         /// <summary>
         /// Starts at M, and ClearInput writes M back into this field directly, so a cleared dialog
         /// shows the male value until the Geschlecht property is set again.
         /// </summary>
-        Geschlecht geschlecht = Torderel.DORVAFEN.Basis.Definitions.Geschlecht.M;
+        Geschlecht geschlecht = Torderel.DORVAFEN.Basis.Definitions.Geschlecht.IsMale;
 
         /// <summary>
         /// Spezielle Beziehungen, ohne Ehe/Lebensgmeinschaft/PartnerschaftRegLp
@@ -85,7 +85,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
             // Unverzicht is also the value ClearInput restores, so a new object and a cleared one
             // agree on the waiver kind.
-            this.ArtVerzicht = ArtErbverzicht.Unverzicht;
+            this.ArtVerzicht = ArtErbverzicht.KeinVerzicht;
 
             // Nothing in this class fills SpezielleBeziehungZumEigentuemerListe or
             // BeziehungVerwandtschaftListe, and ClearInput leaves both untouched.
@@ -313,7 +313,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             this.PersonGeburtsdatum = null;
             // Set through the field, bypassing the short conversion of the Geschlecht property;
             // the result is the same M as in the field initializer.
-            this.geschlecht = Torderel.DORVAFEN.Basis.Definitions.Geschlecht.M;
+            this.geschlecht = Torderel.DORVAFEN.Basis.Definitions.Geschlecht.IsMale;
             this.IdAusgangsPerson = -1;
             // A cleared person counts as living and without renunciation or compulsory share
             // waiver; IsErbverzicht is not touched here.
@@ -338,7 +338,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             this.IdSpezielleBeziehungZumEigentuemer = -1;
             this.IdBeziehungZumEigentuemer = -1;
             this.IdBeziehungVerwandtschaft = (short)0x64;
-            this.ArtVerzicht = ArtErbverzicht.Unverzicht;
+            this.ArtVerzicht = ArtErbverzicht.KeinVerzicht;
 
             this.AusgangsPersonIdVater = -1;
             this.AusgangsPersonIdMutter = -1;
