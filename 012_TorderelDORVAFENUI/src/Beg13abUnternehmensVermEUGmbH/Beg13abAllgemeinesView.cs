@@ -94,7 +94,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
             // Both branches bind ReadOnly to the same controller property and differ only in the
             // formattingEnabled argument, for example false for EinzelUnternehmen and true for
             // other company forms.
-            if (controller.Rechtsform == ArtUnternehmen.EinzelUnternehmen || controller.Rechtsform == ArtUnternehmen.PersonengesEU)
+            if (controller.Rechtsform == ArtUnternehmen.Einzelunternehmen || controller.Rechtsform == ArtUnternehmen.Personengesellschaft)
             {
                 txtGemeinerWertDesBetriebsVerm.DataBindings.Add(new System.Windows.Forms.Binding("ReadOnly", bindingSourceBeg13abAllgemeines, "IsGemeinerWertDesBetriebsVermReadOnly", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             }
@@ -104,7 +104,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
             }
             // The numerator and denominator get formattingEnabled true only for EinzelUnternehmen
             // combined with ArtGegenstand_EU_GmbHAnteil.
-            if (controller.Rechtsform == ArtUnternehmen.EinzelUnternehmen && controller.ArtZuBewertendesUnternehmen == Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.ArtGegenstand_EU_GmbHAnteil)
+            if (controller.Rechtsform == ArtUnternehmen.Einzelunternehmen && controller.ArtZuBewertendesUnternehmen == Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.NiNoAntKapitalGesellschaften)
             {
                 txtAnteilZaehler.DataBindings.Add(new System.Windows.Forms.Binding("ReadOnly", bindingSourceBeg13abAllgemeines, "IsAnteilZaehlerReadOnly", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
                 txtAnteilNenner.DataBindings.Add(new System.Windows.Forms.Binding("ReadOnly", bindingSourceBeg13abAllgemeines, "IsAnteilNennerReadOnly", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
@@ -187,7 +187,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
         {
             // Leaving this field updates its icon only for EinzelUnternehmen or PersonengesEU; for
             // other forms the icon changes only on a refresh topic.
-            if (controller.Rechtsform == ArtUnternehmen.EinzelUnternehmen || controller.Rechtsform == ArtUnternehmen.PersonengesEU)
+            if (controller.Rechtsform == ArtUnternehmen.Einzelunternehmen || controller.Rechtsform == ArtUnternehmen.Personengesellschaft)
             {
                 SetErrorProviderGemeinerWertDesBetriebsVerm(false);
             }
@@ -198,7 +198,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
             // The icon updates only for EinzelUnternehmen together with
             // ArtGegenstand_EU_OffenePersGesVStA; any other combination leaves the icon unchanged
             // when focus leaves the field.
-            if (controller.Rechtsform == ArtUnternehmen.EinzelUnternehmen && controller.ArtZuBewertendesUnternehmen == Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.ArtGegenstand_EU_OffenePersGesVStA)
+            if (controller.Rechtsform == ArtUnternehmen.Einzelunternehmen && controller.ArtZuBewertendesUnternehmen == Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.Betrieb)
             {
                 SetErrorProviderAnteilZaehler(false);
             }
@@ -206,7 +206,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
 
         private void TxtNennerValidated(object sender, EventArgs e)
         {
-            if (controller.Rechtsform == ArtUnternehmen.EinzelUnternehmen && controller.ArtZuBewertendesUnternehmen == Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.ArtGegenstand_EU_OffenePersGesVStA)
+            if (controller.Rechtsform == ArtUnternehmen.Einzelunternehmen && controller.ArtZuBewertendesUnternehmen == Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.Betrieb)
             {
                 SetErrorProviderAnteilNenner(false);
             }

@@ -38,7 +38,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
             switch (inputMaskenDaten.Rechtsform)
             {
                 //KapBegAV
-                case ArtUnternehmen.KapBegAV:
+                case ArtUnternehmen.Einzelunternehmen:
 
                     //Steuerung der Eingabe beim Gesamtbetrag des Gemeinen Wertes des Betriebsvermögens
                     steuerungsdaten.BezeichnungGemeinerWertDesBetriebsvermoegens = "Gemeiner Wert des gesamten Betriebsvermögens:";
@@ -90,7 +90,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
                     break;
 
                 //PersGes
-                case ArtUnternehmen.PersGes:
+                case ArtUnternehmen.Personengesellschaft:
 
                     //Steuerung der Eingabe beim Gesamtbetrag des Gemeinen Wertes des Betriebsvermögens
                     steuerungsdaten.BezeichnungGemeinerWertDesBetriebsvermoegens = "Gemeiner Wert des gesamten Betriebsvermögens (Gesamthandsvermögen):";
@@ -111,7 +111,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
                     steuerungsdaten.IsAnteilZaehlerVisible = true;
 
                     //Einzelanteil-OffenePersG auf ReadOnly setzen
-                    if (inputMaskenDaten.ArtZuBewertendesUnternehmen == ArtGegenstand.EinzelanteilOffenePersGBetrieb)
+                    if (inputMaskenDaten.ArtZuBewertendesUnternehmen == ArtGegenstand.Betrieb)
                     {
                         // A single share in a general partnership locks both fraction fields and
                         // makes them optional; any other valuation subject leaves them editable
@@ -195,7 +195,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
                     break;
 
                 //KapGes
-                case ArtUnternehmen.KapGes:
+                case ArtUnternehmen.Kapitalgesellschaft:
 
                     //Steuerung der Eingabe beim Gesamtbetrag des Gemeinen Wertes des Betriebsvermögens
                     steuerungsdaten.BezeichnungGemeinerWertDesBetriebsvermoegens = "Gemeiner Wert des gesamten Betriebsvermögens:";

@@ -22,7 +22,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
 			Guard.ArgumentNotNull(maskenDaten, "datenSatz");
 
 			if (HasErrors(maskenDaten))
-				return DORVAFENValidationResult.Error;
+				return DORVAFENValidationResult.HasErrors;
 
 			return DORVAFENValidationResult.Valid;
 		}

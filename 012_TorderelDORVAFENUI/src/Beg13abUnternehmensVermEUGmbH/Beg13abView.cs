@@ -159,13 +159,13 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
             // If any one condition holds, the Sonderbetriebsvermögen tab is dropped. For example,
             // with ArtZuBewertendesUnternehmen set to AnteilAnGmbH the dialog shows five tabs, and
             // the smart part stored for Sonderbetriebsvermögen is never assigned.
-            if (this.controller.Rechtsform == ArtUnternehmen.GRoessenabh
+            if (this.controller.Rechtsform == ArtUnternehmen.Einzelunternehmen
                                               ||
                                               this.controller.ArtZuBewertendesUnternehmen
-                                              == ArtGegenstand.AnteilAnGmbH
+                                              == ArtGegenstand.NiNoAntKapitalGesellschaften
                                               ||
                                               this.controller.ArtZuBewertendesUnternehmen ==
-                                              ArtGegenstand.AnteilAnKGOderOHG)
+                                              ArtGegenstand.NoAntKapitalGesellschaften)
             {
                 /* Tab Sonderbetriebsvermögen nicht anzeigen  */
                 this.tc13abUnternehmensVerm.Tabs.RemoveAt(4);

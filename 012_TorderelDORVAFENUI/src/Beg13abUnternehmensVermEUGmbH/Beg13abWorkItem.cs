@@ -278,11 +278,11 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
             {
                 vorbelegungswerte = this.HoleVorbelegungswerteAusLandForst();
             }
-            else if (this.ArtGegenstand == ArtGegenstand.NiNoAnKapGes)
+            else if (this.ArtGegenstand == ArtGegenstand.NiNoAntKapitalGesellschaften)
             {
                 vorbelegungswerte = this.HoleVorbelegungswerteAusNiNoAntKapitalGesellschaften();
             }
-            else if (this.ArtGegenstand == ArtGegenstand.NoAnKapGes)
+            else if (this.ArtGegenstand == ArtGegenstand.NoAntKapitalGesellschaften)
             {
                 vorbelegungswerte = this.HoleVorbelegungswerteAusNoAntKapitalGesellschaften();
             }
@@ -301,7 +301,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
             var daten = this.BetriebsvermoegenDataHandler.ReadGegenstand(this.WorkContext, this.IdGegenstand);
             int? begVermoegen = daten.IdBegUnternehmensvermoegen;
             ArtUnternehmen artRechtsform = daten.ArtGesellschaftsform;
-            if (artRechtsform != ArtUnternehmen.EinzelUnternehmen)
+            if (artRechtsform != ArtUnternehmen.Einzelunternehmen)
             {
                 steuerwert = daten.Steuerwert;
             }
@@ -325,7 +325,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
             int eigentuemerNenner = daten.AnteilEigentuemerNenner;
             ArtUnternehmen artRechtsform = daten.ArtGesellschaftsform;
             ArtLand lage = daten.ArtLand;
-            if (artRechtsform != ArtUnternehmen.EinzelUnternehmen)
+            if (artRechtsform != ArtUnternehmen.Einzelunternehmen)
             {
                 if (wertWohnteil.HasValue && lage == ArtLand.Inland)
                 {
@@ -399,7 +399,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
 
             if (vorbelegungswerte.Steuerwert.HasValue)
             {
-                if (vorbelegungswerte.ArtRechtsform == ArtUnternehmen.Kg)
+                if (vorbelegungswerte.ArtRechtsform == ArtUnternehmen.Kapitalgesellschaft)
                 {
                     this.Beg13abUnternehmensVermEUGmbHMaskenDaten.GemeinerWertDerAnteileAnDerKapGes = vorbelegungswerte.Steuerwert;
                 }
@@ -507,7 +507,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
         [SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode", Justification = "False positive")]
         private bool DataAreValid()
         {
-            return this.Validation.IsValid(this.Beg13abUnternehmensVermEUGmbHMaskenDaten) != DORVAFENValidationResult.Error;
+            return this.Validation.IsValid(this.Beg13abUnternehmensVermEUGmbHMaskenDaten) != DORVAFENValidationResult.HasErrors;
         }
 
         /// <summary>
@@ -751,7 +751,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
             /// </summary>
             public Vorbelegungswerte(decimal? steuerwert, int? idBegVermoegen)
             {
-                this.ArtRechtsform = ArtUnternehmen.Kg;
+                this.ArtRechtsform = ArtUnternehmen.Kapitalgesellschaft;
                 this.Steuerwert = steuerwert;
                 this.IdBegVermoegen = idBegVermoegen;
                 this.AnteilZaehler = 0;

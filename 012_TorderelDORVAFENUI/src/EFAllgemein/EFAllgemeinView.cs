@@ -667,11 +667,11 @@ namespace Torderel.DORVAFEN.UI.EFAllgemein
 			DORVAFENValidationResult validationResult = this.AllgemeinHandlerWorkItem.IsValid(this.AusgewaehlterGegenstand);
 			switch (validationResult)
 			{
-				case DORVAFENValidationResult.Error:
+				case DORVAFENValidationResult.HasErrors:
 					this.MessageService.Show("Torderel.DORVAFEN.Messages.01020");
 					this.FireRefreshErrorMessages();
 					return false;
-				case DORVAFENValidationResult.Warning:
+				case DORVAFENValidationResult.HasWarnings:
 					// A Warning answer other than Yes, No or Cancel falls through the inner switch
 					// and continues like Yes.
 					MessageResult availabilityResult = this.MessageService.Show<MessageResult>(

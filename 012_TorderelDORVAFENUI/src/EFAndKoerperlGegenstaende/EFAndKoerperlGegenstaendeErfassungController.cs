@@ -218,7 +218,7 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
         {
             get
             {
-                return this.ArtDesGegenstands == ArtDesGegenstandsPara13.SteuerBefreit;
+                return this.ArtDesGegenstands == ArtDesGegenstandsPara13.SonstigeGegenstaendeNachPara13Abs1Nr2ff;
             }
         }
         #endregion

@@ -269,7 +269,7 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
         /// </summary>
         private void BtnNeuClick(object sender, EventArgs e)
         {
-            if (ValidatedSchulden() == Basis.Definitions.DORVAFENValidationResult.OK)
+            if (ValidatedSchulden() == Basis.Definitions.DORVAFENValidationResult.Valid)
             {
                 controller.NeueSchuldenZeileEinfuegen();
                 SetSchuldenActiveRow();
@@ -282,7 +282,7 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
         /// </summary>
         private void BtnDuplizierenClick(object sender, EventArgs e)
         {
-            if (ValidatedSchulden() == Basis.Definitions.DORVAFENValidationResult.OK)
+            if (ValidatedSchulden() == Basis.Definitions.DORVAFENValidationResult.Valid)
             {
                 controller.Duplizieren();
                 SetSchuldenActiveRow();
@@ -308,13 +308,13 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
             if (controller.SelectedSchuldenZeile != null)
             {
                 Basis.Definitions.DORVAFENValidationResult validationResult = controller.SchuldenIsValid();
-                if (validationResult == Basis.Definitions.DORVAFENValidationResult.Error)
+                if (validationResult == Basis.Definitions.DORVAFENValidationResult.HasErrors)
                 {
                     SetSchuldenErrorProviderMessages();
-                    return Basis.Definitions.DORVAFENValidationResult.Error;
+                    return Basis.Definitions.DORVAFENValidationResult.HasErrors;
                 }
             }
-            return Basis.Definitions.DORVAFENValidationResult.OK;
+            return Basis.Definitions.DORVAFENValidationResult.Valid;
         }
         #endregion
         #region Schulden - ErrorProvider
@@ -360,7 +360,7 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
         /// </summary>
         private void GridSchuldenSelectionChanging(object sender, Torderel.Framework.Windows.Controls.SelectionChangingEventArgs e)
         {
-            e.Cancel = (ValidatedSchulden() == Basis.Definitions.DORVAFENValidationResult.Error);
+            e.Cancel = (ValidatedSchulden() == Basis.Definitions.DORVAFENValidationResult.HasErrors);
         }
 
         /// <summary>

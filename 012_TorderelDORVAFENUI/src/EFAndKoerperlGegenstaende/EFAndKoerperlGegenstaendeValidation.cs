@@ -41,13 +41,13 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
             bool schBool = SchuldenHasErrors(schuldenZeile);
 
             if (hasErrors || schBool)
-                return DORVAFENValidationResult.Error;
+                return DORVAFENValidationResult.HasErrors;
 
             // This is reached only when HasErrors found no error, so both values are non-null here
             // and the warning compares real numbers; for example, Steuerwert 100 and Verkehrswert
             // 80 gives Warning.
             if (HasWarnings(datenSatz))
-                return DORVAFENValidationResult.Warning;
+                return DORVAFENValidationResult.HasWarnings;
 
             return DORVAFENValidationResult.Valid;
         }
@@ -153,7 +153,7 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
         public DORVAFENValidationResult SchuldenzeileIsValid(EFAndKoerperlGegenstaendeSchuldenZeile datenSatz)
         {
             // Debt rows only ever yield Error or Valid, never Warning.
-            return SchuldenHasErrors(datenSatz) ? DORVAFENValidationResult.Error : DORVAFENValidationResult.Valid;
+            return SchuldenHasErrors(datenSatz) ? DORVAFENValidationResult.HasErrors : DORVAFENValidationResult.Valid;
         }
 
         private bool SchuldenHasErrors(EFAndKoerperlGegenstaendeSchuldenZeile datenSatz)

@@ -145,7 +145,7 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
             LoadData();
             // Only DORVAFENEinzerfassung opens single-item entry; every other task value goes to the
             // evaluation.
-            if (DORVAFENTask == DORVAFENDialogTask.DORVAFENEinzerfassung)
+            if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 ShowEFAndKoerperlGegenstaende();
             }
@@ -213,7 +213,7 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
             // every item twice; the list wrapper is simply replaced by a new one below.
             TheObjects.Gegenstaende.Clear();
 
-            BindingList<object> daten = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.Erfassung);
+            BindingList<object> daten = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
 
             EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
             // Each element of the BindingList<object> is cast to EFAndKoerperlGegenstaendeDaten,
@@ -249,7 +249,7 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
             EventHandler<EFWorkContextEventArgs> handler = StarteTask;
             // The published arguments carry StartContext and request the DORVAFENAuswertung task.
             var contextWithAWP = new EFWorkContextEventArgs
-                                      { WorkContext = StartContext, IdArtEinzelerfassung = ArtGegenstand.Haushaltsverrechnung, IdTask = DORVAFENDialogTask.DORVAFENAuswertung };
+                                      { WorkContext = StartContext, IdArtEinzelerfassung = ArtGegenstand.AndKoerperlGegenstaende, IdTask = DORVAFENDialogTask.ErstelleAuswertung };
             if (handler != null)
                 handler(this, contextWithAWP);
         }
@@ -492,7 +492,7 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
             DORVAFENValidationResult validationResult = ValidationService.IsValid(selectedItem as EFAndKoerperlGegenstaendeDaten, schuldenZeile);
 
             // Im Falle einer Validierung "Error" das Aktualisieren der Schulden-Fehler veranlassen
-            if (validationResult == DORVAFENValidationResult.Error)
+            if (validationResult == DORVAFENValidationResult.HasErrors)
                 FireRefreshSchuldenErrors();
 
             return validationResult;

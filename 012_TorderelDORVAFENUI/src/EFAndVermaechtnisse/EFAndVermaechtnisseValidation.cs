@@ -40,12 +40,12 @@ namespace Torderel.DORVAFEN.UI.EFAndVermaechtnisse
             // is reported only as Invalid.
             if (this.HasErrors(datenSatz))
             {
-                return DORVAFENValidationResult.Invalid;
+                return DORVAFENValidationResult.HasErrors;
             }
 
             if (EFAndVermaechtnisseValidation.HasWarnings(datenSatz))
             {
-                return DORVAFENValidationResult.HasWarning;
+                return DORVAFENValidationResult.HasWarnings;
             }
 
             return DORVAFENValidationResult.Valid;

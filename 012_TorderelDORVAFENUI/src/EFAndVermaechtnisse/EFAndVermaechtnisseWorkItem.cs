@@ -120,7 +120,7 @@ namespace Torderel.DORVAFEN.UI.EFAndVermaechtnisse
             Activate();
             LoadData();
 
-            if (DORVAFENTask == DORVAFENDialogTask.AndereVermoegensbestandteile)
+            if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 ShowEFAndVermaechtnisse();
             }
@@ -186,7 +186,7 @@ namespace Torderel.DORVAFEN.UI.EFAndVermaechtnisse
             // true both OnRunStarted and CreateAndShowEFAuswertungAndVermaechtnisse call this.
             TheObjects.Gegenstaende.Clear();
 
-            var gegenstandsListeFromDB = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.SilentFill);
+            var gegenstandsListeFromDB = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
             // A new wrapper replaces the old one on every load, which is why State is set again
             // below.
             EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
@@ -227,8 +227,8 @@ namespace Torderel.DORVAFEN.UI.EFAndVermaechtnisse
             var startContext = new EFWorkContextEventArgs
             {
                 WorkContext = StartContext,
-                IdArtEinzelerfassung = ArtGegenstand.AndereVermaechtnisse,
-                IdTask = DORVAFENDialogTask.Vermoegensaufstellung
+                IdArtEinzelerfassung = ArtGegenstand.Vermaechtnisse,
+                IdTask = DORVAFENDialogTask.ErstelleAuswertung
             };
 
             if (handler != null)

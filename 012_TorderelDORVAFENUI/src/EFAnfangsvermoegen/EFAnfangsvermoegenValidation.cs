@@ -22,9 +22,9 @@ namespace Torderel.DORVAFEN.UI.EFAnfangsvermoegen
 
 			if (HasErrors(datenSatz))
 			{
-				return DORVAFENValidationResult.validationResultError;
+				return DORVAFENValidationResult.HasErrors;
 			}
-			return DORVAFENValidationResult.validationResultOK;
+			return DORVAFENValidationResult.Valid;
 		}
 
 		public bool HasErrors(EFAnfangsvermoegenDaten datenSatz)

@@ -152,7 +152,7 @@ namespace Torderel.DORVAFEN.UI.EFAnfangsvermoegen
 
             // Only DORVAFENDialogTask.Dialog opens capture. Any other value, for example Document, goes
             // to the evaluation, which reloads the data and terminates.
-            if (DORVAFENTask == DORVAFENDialogTask.Dialog)
+            if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 // Erfassung starten
                 ShowEFAnfangsvermoegenGegenstaende();
@@ -283,8 +283,8 @@ namespace Torderel.DORVAFEN.UI.EFAnfangsvermoegen
             EFWorkContextEventArgs args = new EFWorkContextEventArgs()
             {
                 WorkContext = this.StartContext,
-                IdArtEinzelerfassung = ArtGegenstand.InvestitionEFanfangsvermoegen,
-                IdTask = DORVAFENDialogTask.Document
+                IdArtEinzelerfassung = ArtGegenstand.Anfangsvermoegen,
+                IdTask = DORVAFENDialogTask.ErstelleAuswertung
             };
 
             if (handler != null)

@@ -33,9 +33,9 @@ namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
       Guard.ArgumentNotNull ( datenSatz, "datenSatz" );
 
       if ( HasErrors ( datenSatz ) )
-        return DORVAFENValidationResult.Error;
+        return DORVAFENValidationResult.HasErrors;
 
-      return DORVAFENValidationResult.Ok;
+      return DORVAFENValidationResult.Valid;
     }
     #endregion Public Methods
 

@@ -155,7 +155,7 @@ namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
 
       // Model bzw. Businessobjekte laden
       LoadData ();
-      if ( DORVAFENTask == DORVAFENDialogTask.EFVermoegen )
+      if ( DORVAFENTask == DORVAFENDialogTask.StarteEF )
       {
         ShowEFBesAufwendungen ();
       }
@@ -228,7 +228,7 @@ namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
       // The data handler is cast explicitly to IEFDataManager, so a handler without that interface
       // throws InvalidCastException. No person id is passed, only the context and the purpose
       // Auswertung.
-      var anderAbfrageListe = ( (IEFDataManager)dataHandler ).FillGegenstandsListe ( StartContext, Lesezweck.Auswertung );
+      var anderAbfrageListe = ( (IEFDataManager)dataHandler ).FillGegenstandsListe ( StartContext, Lesezweck.FuerOberflaeche );
 
       EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten ();
       // Each element is cast to EFBesAufwendungenDaten, so an element of another type throws
@@ -270,8 +270,8 @@ namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
       var args = new EFWorkContextEventArgs
       {
         WorkContext = StartContext,
-        IdArtEinzelerfassung = ArtGegenstand.BetrieblicheBVV,
-        IdTask = DORVAFENDialogTask.Auswertung
+        IdArtEinzelerfassung = ArtGegenstand.BesAufwendungen,
+        IdTask = DORVAFENDialogTask.ErstelleAuswertung
       };
 
       if ( handler != null )

@@ -30,12 +30,12 @@ namespace Torderel.DORVAFEN.UI.EFEdelmetalle
             Guard.ArgumentNotNull(datenSatz, "datenSatz");
 
             if (HasErrors(datenSatz))
-                return DORVAFENValidationResult.Rot;
+                return DORVAFENValidationResult.HasErrors;
 
             if (HasWarnings(datenSatz))
-                return DORVAFENValidationResult.Gelb;
+                return DORVAFENValidationResult.HasWarnings;
 
-            return DORVAFENValidationResult.Gruen;
+            return DORVAFENValidationResult.Valid;
         }
 
         /// <summary>

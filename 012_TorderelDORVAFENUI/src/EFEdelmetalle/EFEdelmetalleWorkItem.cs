@@ -123,7 +123,7 @@ namespace Torderel.DORVAFEN.UI.EFEdelmetalle
 			LoadData();
 
 			// Aktion durchführen
-			if (DORVAFENTask == DORVAFENDialogTask.DORVAFEN_TASK_ERFASSUNG)
+			if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
 			{
 				ShowEFEdelmetalle();
 			}
@@ -174,7 +174,7 @@ namespace Torderel.DORVAFEN.UI.EFEdelmetalle
 			TheObjects.InitContext(StartContext.CurrentDataPath, StartContext.IdMandantIntern, StartContext.IdPlanfall);
 			// Clearing first makes repeated loads replace the list instead of appending to it.
 			TheObjects.Gegenstaende.Clear();
-			System.ComponentModel.BindingList<object> bindingList = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.LESEN_ALLES);
+			System.ComponentModel.BindingList<object> bindingList = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
 			EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
 			// The typed loop variable casts each element, so an element that is not
 			// EFEdelmetalleDaten throws InvalidCastException.
@@ -205,8 +205,8 @@ namespace Torderel.DORVAFEN.UI.EFEdelmetalle
 			var eventArgs = new Torderel.DORVAFEN.Basis.EFWorkContextEventArgs
 			{
 				WorkContext = StartContext,
-				IdArtEinzelerfassung = ArtGegenstand.ART_EDELMETALLE,
-				IdTask = DORVAFENDialogTask.DORVAFEN_TASK_AUSWERTUNG
+				IdArtEinzelerfassung = ArtGegenstand.Edelmetalle,
+				IdTask = DORVAFENDialogTask.ErstelleAuswertung
 			};
 			// With no subscribers nothing happens; the event carries the start context, the item
 			// kind ART_EDELMETALLE and the evaluation task.

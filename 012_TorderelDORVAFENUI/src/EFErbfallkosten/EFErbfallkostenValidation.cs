@@ -26,11 +26,11 @@ namespace Torderel.DORVAFEN.UI.EFErbfallkosten {
             Guard.ArgumentNotNull(datenSatz, "datenSatz");
 
             if (HasErrors(datenSatz)) {
-                return DORVAFENValidationResult.Error;
+                return DORVAFENValidationResult.HasErrors;
             }
 
             if (HasWarnings(datenSatz)) {
-                return DORVAFENValidationResult.Warning;
+                return DORVAFENValidationResult.HasWarnings;
             }
             
             return DORVAFENValidationResult.Valid;

@@ -132,7 +132,7 @@ namespace Torderel.DORVAFEN.UI.EFErbfallkosten
             // EFErbfallkostenAuswertung included, falls to the evaluation branch.
             switch (DORVAFENTask)
             {
-                case DORVAFENDialogTask.EFErbfallkostenGegenstaende:
+                case DORVAFENDialogTask.StarteEF:
                     ShowEFErbfallkostenGegenstaende();
 
                     break;
@@ -212,7 +212,7 @@ namespace Torderel.DORVAFEN.UI.EFErbfallkosten
             // The direct cast requires the handler to return a BindingList of object, and the loop
             // casts every element to EFErbfallkostenDaten. Any other type throws an
             // InvalidCastException.
-            BindingList<object> GegenstandsListe = (BindingList<object>)dataHandler.FillGegenstandsListe(StartContext, Lesezweck.Frontend);
+            BindingList<object> GegenstandsListe = (BindingList<object>)dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
             // Each load replaces the wrapper in State with a new one, while
             // TheObjects.Gegenstaende is cleared and refilled in place.
             EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
@@ -246,7 +246,7 @@ namespace Torderel.DORVAFEN.UI.EFErbfallkosten
             {
                 WorkContext = StartContext,
                 IdArtEinzelerfassung = ArtGegenstand.Erbfallkosten,
-                IdTask = DORVAFENDialogTask.EFErbfallkostenAuswertung
+                IdTask = DORVAFENDialogTask.ErstelleAuswertung
             };
             if (handler != null)
             {

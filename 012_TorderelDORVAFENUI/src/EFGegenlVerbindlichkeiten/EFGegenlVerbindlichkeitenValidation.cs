@@ -28,7 +28,7 @@ namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten
                 return DORVAFENValidationResult.HasErrors;
             }
 
-            return DORVAFENValidationResult.NoError;
+            return DORVAFENValidationResult.Valid;
         }
 
         private bool HasErrors(EFGegenlVerbindlichkeitenDaten datenSatz)

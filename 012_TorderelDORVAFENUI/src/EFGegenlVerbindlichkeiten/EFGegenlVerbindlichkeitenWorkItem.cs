@@ -116,7 +116,7 @@ namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten
 
             // Only Erfassung opens the entry screen; every other task value produces the
             // evaluation.
-            if (this.DORVAFENTask == DORVAFENDialogTask.Erfassung)
+            if (this.DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 ShowEFGegenlVerbindlichkeiten();
             }
@@ -145,7 +145,7 @@ namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten
             TheObjects.Gegenstaende.Clear();
 
             BindingList<object> tmpDaten = dataHandler.FillGegenstandsListe(StartContext,
-                Lesezweck.MitGeschaeftsfallarten);
+                Lesezweck.FuerOberflaeche);
 
             EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
             // The foreach cast throws InvalidCastException if the data handler returns any element
@@ -220,8 +220,8 @@ namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten
             EventHandler<EFWorkContextEventArgs> handler = StarteTask;
             EFWorkContextEventArgs e = new EFWorkContextEventArgs();
             e.WorkContext = StartContext;
-            e.IdArtEinzelerfassung = ArtGegenstand.GegenstandKategorieGegenleistungenVerbindlichkeiten;
-            e.IdTask = DORVAFENDialogTask.Auswertung;
+            e.IdArtEinzelerfassung = ArtGegenstand.SchenkGegenLeistungVerbindlichkeit;
+            e.IdTask = DORVAFENDialogTask.ErstelleAuswertung;
             if (handler != null)
             {
                 handler(this, e);

@@ -217,7 +217,7 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
         {
             // For example, Inland gives true, EU_EWR gives true and Ausland gives false; any other
             // enum value also gives false.
-            return ArtLageGrund == ArtLand.Inland || ArtLageGrund == ArtLand.EU_EWR;
+            return ArtLageGrund == ArtLand.Inland || ArtLageGrund == ArtLand.EUEWRLand;
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
         {
             // For example, EU_EWR or Ausland gives true and Inland gives false; this is the only
             // predicate under which the common-value label text is chosen.
-            return ArtLageGrund == ArtLand.EU_EWR || ArtLageGrund == ArtLand.Ausland;
+            return ArtLageGrund == ArtLand.EUEWRLand || ArtLageGrund == ArtLand.Ausland;
         }
 
         /// <summary>

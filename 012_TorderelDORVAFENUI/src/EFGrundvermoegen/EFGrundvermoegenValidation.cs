@@ -27,12 +27,12 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
             Guard.ArgumentNotNull(datenSatz, "datenSatz");
 
             if (this.HasErrors(datenSatz))
-                return DORVAFENValidationResult.ERROR;
+                return DORVAFENValidationResult.HasErrors;
 
             if (this.HasWarnings(datenSatz))
-                return DORVAFENValidationResult.WARNING;
+                return DORVAFENValidationResult.HasWarnings;
 
-            return DORVAFENValidationResult.OK;
+            return DORVAFENValidationResult.Valid;
         }
 
         [SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParameters", MessageId = "showErrorMessage")]

@@ -94,7 +94,7 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
             LoadData();
             // Only ShowEinzelerfassungGegenstand opens the entry view. Every other task value
             // takes the evaluation path.
-            if (DORVAFENTask == DORVAFENDialogTask.ShowEinzelerfassungGegenstand)
+            if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 ShowEFGrundvermoegen();
             }
@@ -116,7 +116,7 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
 
             // The list is fetched through the IEFDataManager view of the data handler, using
             // Lesezweck.Normal.
-            BindingList<object> gegenstaende = ((IEFDataManager)this.dataHandler).FillGegenstandsListe(this.StartContext, Lesezweck.Normal);
+            BindingList<object> gegenstaende = ((IEFDataManager)this.dataHandler).FillGegenstandsListe(this.StartContext, Lesezweck.FuerOberflaeche);
 
             this.EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
 
@@ -188,8 +188,8 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
             EventHandler<EFWorkContextEventArgs> handler = StarteTask;
             EFWorkContextEventArgs e = new EFWorkContextEventArgs();
             e.WorkContext = this.StartContext;
-            e.IdArtEinzelerfassung = ArtGegenstand.Vermögenswerte;
-            e.IdTask = DORVAFENDialogTask.ShowEFAuswertungTask;
+            e.IdArtEinzelerfassung = ArtGegenstand.Grund;
+            e.IdTask = DORVAFENDialogTask.ErstelleAuswertung;
             if (handler != null)
             {
                 handler(this, e);

@@ -34,15 +34,15 @@ namespace Torderel.DORVAFEN.UI.EFHausrat
       // market value returns Error, never Warning.
       if (HasErrors(datenSatz))
       {
-        return DORVAFENValidationResult.Error;
+        return DORVAFENValidationResult.HasErrors;
       }
 
       if (HasWarnings(datenSatz))
       {
-        return DORVAFENValidationResult.Warning;
+        return DORVAFENValidationResult.HasWarnings;
       }
 
-      return DORVAFENValidationResult.Okay;
+      return DORVAFENValidationResult.Valid;
     }
 
     private bool HasErrors(EFHausratDaten datenSatz)

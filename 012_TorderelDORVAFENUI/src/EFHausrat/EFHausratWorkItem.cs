@@ -114,7 +114,7 @@ namespace Torderel.DORVAFEN.UI.EFHausrat
             this.LoadData();
             // Only the single-entry edit task opens the entry screen. Every other task goes
             // straight to the evaluation.
-            if (this.DORVAFENTask == DORVAFENDialogTask.BearbeitenEinzelerfassung)
+            if (this.DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 this.ShowEFHausrat();
             }
@@ -171,7 +171,7 @@ namespace Torderel.DORVAFEN.UI.EFHausrat
             // by contrast, is replaced with a new instance.
             this.TheObjects.Gegenstaende.Clear();
             // Only items read for the active purpose are loaded.
-            var gegenstandsList = this.dataHandler.FillGegenstandsListe(StartContext, Lesezweck.Aktiver);
+            var gegenstandsList = this.dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
             this.EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
             foreach (EFHausratDaten hausratDaten in gegenstandsList)
             {
@@ -196,7 +196,7 @@ namespace Torderel.DORVAFEN.UI.EFHausrat
             // subscriber list.
             var handler = this.StarteTask;
             // Requests the evaluation task for household contents under the same start context.
-            var args = new EFWorkContextEventArgs { WorkContext = this.StartContext, IdArtEinzelerfassung = ArtGegenstand.Hausrat, IdTask = DORVAFENDialogTask.Auswertung };
+            var args = new EFWorkContextEventArgs { WorkContext = this.StartContext, IdArtEinzelerfassung = ArtGegenstand.Hausrat, IdTask = DORVAFENDialogTask.ErstelleAuswertung };
             if (handler != null)
             {
                 handler(this, args);

@@ -31,7 +31,7 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 
             if (HasErrors(datenSatz))
             {
-                return DORVAFENValidationResult.WithRuleViolation;
+                return DORVAFENValidationResult.HasErrors;
             }
             return DORVAFENValidationResult.Valid;
         }

@@ -172,7 +172,7 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 			// Model bzw. Businessobjekte laden
 			LoadData ();
 
-			if ( DORVAFENTask == DORVAFENDialogTask.EFVermoegen )
+			if ( DORVAFENTask == DORVAFENDialogTask.StarteEF )
 			{
 				ShowEFHinzurechnungenGegenstaende ();
 			}
@@ -248,7 +248,7 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 			// The entries are read for the person in StartContext, with the purpose Auswertung.
 			// The foreach below casts every element to EFHinzurechnungenDaten, so an element of
 			// any other type throws InvalidCastException.
-			var anderAbfrageListe = dataHandler.FillGegenstandsListe ( StartContext, StartContext.IdPerson, Lesezweck.Auswertung );
+			var anderAbfrageListe = dataHandler.FillGegenstandsListe ( StartContext, StartContext.IdPerson, Lesezweck.FuerOberflaeche );
 
 			EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten ();
 
@@ -288,8 +288,8 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 			var args = new EFWorkContextEventArgs
 			{
 				WorkContext = StartContext,
-				IdArtEinzelerfassung = ArtGegenstand.Vermoegen,
-				IdTask = DORVAFENDialogTask.Auswertung
+				IdArtEinzelerfassung = ArtGegenstand.Hinzurechnungen,
+				IdTask = DORVAFENDialogTask.ErstelleAuswertung
 			};
 
 			if ( handler != null )

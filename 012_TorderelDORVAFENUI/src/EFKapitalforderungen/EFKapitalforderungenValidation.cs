@@ -28,11 +28,11 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
             Guard.ArgumentNotNull(datenSatz, "datenSatz");
             if (HasErrors(datenSatz))
             {
-                return DORVAFENValidationResult.Error;
+                return DORVAFENValidationResult.HasErrors;
             }
             else
             {
-                return DORVAFENValidationResult.Success;
+                return DORVAFENValidationResult.Valid;
             }
         }
 

@@ -27,8 +27,8 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
          EFWorkContextEventArgs args = new EFWorkContextEventArgs
          {
             WorkContext = StartContext,
-            IdArtEinzelerfassung = DORVAFEN.Basis.Globals.ArtGegenstand.Vermoegen,
-            IdTask = DORVAFENDialogTask.ShowEFAuswertung
+            IdArtEinzelerfassung = DORVAFEN.Basis.Globals.ArtGegenstand.Hinzurechnungen,
+            IdTask = DORVAFENDialogTask.ErstelleAuswertung
          };
 
          if (handler != null)

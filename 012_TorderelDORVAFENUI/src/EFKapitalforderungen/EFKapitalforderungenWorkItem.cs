@@ -118,11 +118,11 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
          // and shows the evaluation.
          switch (DORVAFENTask)
          {
-            case DORVAFEN.Basis.Globals.DORVAFENDialogTask.ShowDialog:
+            case DORVAFEN.Basis.Globals.DORVAFENDialogTask.StarteEF:
                ShowEFDialogKapitalforderungen();
                break;
             default:
-            case DORVAFEN.Basis.Globals.DORVAFENDialogTask.ShowEFAuswertung:
+            case DORVAFEN.Basis.Globals.DORVAFENDialogTask.ErstelleAuswertung:
                // Passing true makes the report path call LoadData once more and terminate the work
                // item after the report is built.
                CreateAndShowEFAuswertungKapitalforderungen(true);
@@ -146,7 +146,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
          TheObjects.Gegenstaende.Clear();
 
          // Gegenstände laden
-         BindingList<object> gegenstandsListe = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.Einzelerfassung);
+         BindingList<object> gegenstandsListe = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
 
          EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
 

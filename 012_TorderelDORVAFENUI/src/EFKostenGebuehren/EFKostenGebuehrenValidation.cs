@@ -33,7 +33,7 @@ namespace Torderel.DORVAFEN.UI.EFKostenGebuehren
             // because of the description alone, since 0 still counts as a value.
             if (HasErrors(datenSatz))
             {
-                return DORVAFENValidationResult.Invalid;
+                return DORVAFENValidationResult.HasErrors;
             }
 
             return DORVAFENValidationResult.Valid;

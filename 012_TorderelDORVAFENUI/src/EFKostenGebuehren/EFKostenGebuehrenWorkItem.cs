@@ -106,7 +106,7 @@ namespace Torderel.DORVAFEN.UI.EFKostenGebuehren
 
             // Only Einzelerfassung opens the entry screen; every other task value goes straight to
             // the evaluation and ends this work item.
-            if (DORVAFENTask == DORVAFENDialogTask.Einzelerfassung)
+            if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 ShowEFKostenGebuehren();
             }
@@ -130,7 +130,7 @@ namespace Torderel.DORVAFEN.UI.EFKostenGebuehren
             // Cleared first so a repeated LoadData does not append the same items again; the
             // wrapper is recreated rather than cleared.
             TheObjects.Gegenstaende.Clear();
-            var objects = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.EFKostenGebuehrenListe);
+            var objects = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
 
             EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
             // The foreach casts each element to EFKostenGebuehrenDaten, so an element of any other
@@ -194,7 +194,7 @@ namespace Torderel.DORVAFEN.UI.EFKostenGebuehren
             {
                 WorkContext = StartContext,
                 IdArtEinzelerfassung = ArtGegenstand.KostenGebuehren,
-                IdTask = DORVAFENDialogTask.EFVermoegensauswertung
+                IdTask = DORVAFENDialogTask.ErstelleAuswertung
             };
             if (handler != null) handler(this, args);
         }

@@ -22,8 +22,8 @@ namespace Torderel.DORVAFEN.UI.EFLasten
             Guard.ArgumentNotNull(datenSatz, "datenSatz");
 
             if (HasErrors(datenSatz))
-                return DORVAFENValidationResult.Error;
-            return DORVAFENValidationResult.OK;
+                return DORVAFENValidationResult.HasErrors;
+            return DORVAFENValidationResult.Valid;
         }
         /// <summary>
         /// Collects the three messages, joins the non-empty ones and reports whether any text

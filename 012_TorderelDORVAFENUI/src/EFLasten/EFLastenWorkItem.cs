@@ -144,7 +144,7 @@ namespace Torderel.DORVAFEN.UI.EFLasten
 
 			// Only the Einzelerfassung task opens the entry screen; every other task value falls
 			// through to the report.
-			if (DORVAFENTask == DORVAFENDialogTask.Einzelerfassung)
+			if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
 			{
 				// Anzeige der Einzelerfassung
 				ShowEFLasten();
@@ -171,7 +171,7 @@ namespace Torderel.DORVAFEN.UI.EFLasten
 			TheObjects.Gegenstaende.Clear();
 
 			// Gegenstände holen und vorhandene Datenhüllen entsprechend setzen
-			BindingList<object> listGegenstaende = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.Eingabe);
+			BindingList<object> listGegenstaende = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
 
 			// leere Datenhülle erzeugen
 			EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
@@ -258,7 +258,7 @@ namespace Torderel.DORVAFEN.UI.EFLasten
             var eventArgs = new EFWorkContextEventArgs
                                 {
                                                     WorkContext = StartContext,
-                                                    IdTask = DORVAFENDialogTask.Auswertung,
+                                                    IdTask = DORVAFENDialogTask.ErstelleAuswertung,
                                                     IdArtEinzelerfassung = ArtGegenstand.Lasten
                                                 };
 

@@ -151,7 +151,7 @@ namespace Torderel.DORVAFEN.UI.EFMehrfachErwerbe
             this.LoadData();
             // The task passed to Run picks the branch: EFMehrfacheErwerbe opens the capture mask,
             // and any other task goes straight to the evaluation.
-            if (DORVAFENTask == DORVAFENDialogTask.EFMehrfacheErwerbe)
+            if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 ShowEFMehrfacheErwerbe();
             }
@@ -181,7 +181,7 @@ namespace Torderel.DORVAFEN.UI.EFMehrfachErwerbe
 			this.TheObjects.Gegenstaende.Clear();
 
 			//Die Gegenstände werden in die Datenhülle gesammelt
-			var gegenstände = this.dataHandler.FillGegenstandsListe(this.StartContext, Lesezweck.Erfassung);
+			var gegenstände = this.dataHandler.FillGegenstandsListe(this.StartContext, Lesezweck.FuerOberflaeche);
 			
 			//Sammelt die Gegenstände
 			this.EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
@@ -270,8 +270,8 @@ namespace Torderel.DORVAFEN.UI.EFMehrfachErwerbe
 			var wci = new EFWorkContextEventArgs
 			{
 				WorkContext = this.StartContext,
-				IdArtEinzelerfassung = ArtGegenstand.Vermoegen,
-				IdTask = DORVAFENDialogTask.EFAuswertung
+				IdArtEinzelerfassung = ArtGegenstand.Hinzurechnungen,
+				IdTask = DORVAFENDialogTask.ErstelleAuswertung
 			};
 			if (handler != null)
 			{

@@ -33,7 +33,7 @@ namespace Torderel.DORVAFEN.UI.EFMehrfacheErwerbe
 
 			if (this.HasErrors(datenSatz))
 			{
-				return DORVAFENValidationResult.Invalid;
+				return DORVAFENValidationResult.HasErrors;
 			}
 			
 			return DORVAFENValidationResult.Valid;

@@ -37,9 +37,9 @@ namespace Torderel.DORVAFEN.UI.EFMittelbareGrundstSchenk
 
             if (HasErrors(datenSatz))
             {
-                return DORVAFENValidationResult.Error;
+                return DORVAFENValidationResult.HasErrors;
             }
-            return DORVAFENValidationResult.Ok;
+            return DORVAFENValidationResult.Valid;
         }
 
         /// <summary>

@@ -144,7 +144,7 @@ namespace Torderel.DORVAFEN.UI.EFMittelbareGrundstSchenk
 
             // Any task other than EinParameterErfassen, for example Auswerten, falls through to
             // the evaluation branch.
-            if (DORVAFENTask == DORVAFENDialogTask.EinParameterErfassen)
+            if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 ShowEFMittelbareGrundstSchenk();
             }
@@ -164,7 +164,7 @@ namespace Torderel.DORVAFEN.UI.EFMittelbareGrundstSchenk
             // Clearing first keeps a repeated LoadData from doubling the items; the wrapper needs
             // no clearing because a fresh one is built below.
             TheObjects.Gegenstaende.Clear();
-            BindingList<object> gegenstandsListe = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.Normal);
+            BindingList<object> gegenstandsListe = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
 
             EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
             // The foreach casts every element to EFMittelbareGrundstSchenkDaten, so an element of
@@ -238,8 +238,8 @@ namespace Torderel.DORVAFEN.UI.EFMittelbareGrundstSchenk
             taskArgs.WorkContext = StartContext;
             // Asks for the evaluation of the overview kind with the same start context; the event
             // is published globally on the StartEinzelerfassung topic.
-            taskArgs.IdArtEinzelerfassung = ArtGegenstand.DORVAFENMittelbareGrundstSchenkUebersicht;
-            taskArgs.IdTask = DORVAFENDialogTask.Auswerten;
+            taskArgs.IdArtEinzelerfassung = ArtGegenstand.SchenkMittelbareGrundSchenkung;
+            taskArgs.IdTask = DORVAFENDialogTask.ErstelleAuswertung;
             if (handler != null)
             {
                 handler(this, taskArgs);

@@ -244,7 +244,7 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
     {
       get
       {
-        return ArtLandNotierteAnteile == ArtLand.Inland || ArtLandNotierteAnteile == ArtLand.InlandMitEWR;
+        return ArtLandNotierteAnteile == ArtLand.Inland || ArtLandNotierteAnteile == ArtLand.EUEWRLand;
       }
     }
 
@@ -252,7 +252,7 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
     {
       get
       {
-        return ArtLandNotierteAnteile == ArtLand.Inland || ArtLandNotierteAnteile == ArtLand.InlandMitEWR;
+        return ArtLandNotierteAnteile == ArtLand.Inland || ArtLandNotierteAnteile == ArtLand.EUEWRLand;
       }
     }
 

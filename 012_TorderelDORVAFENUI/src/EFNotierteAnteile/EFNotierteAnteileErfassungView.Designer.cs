@@ -230,7 +230,7 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
 
 		private void BtnNeuClick(object sender, EventArgs e) {
 
-			if (ValidatedSchulden() == DORVAFENValidationResult.Ok) {
+			if (ValidatedSchulden() == DORVAFENValidationResult.Valid) {
 				controller.NeueSchuldenZeileEinfuegen();
 				SetSchuldenActiveRow();				
 			}
@@ -240,7 +240,7 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
 
 		private void BtnDuplizierenClick(object sender, EventArgs e) {
 
-			if (ValidatedSchulden() == DORVAFENValidationResult.Ok) {
+			if (ValidatedSchulden() == DORVAFENValidationResult.Valid) {
 				controller.Duplizieren();
 				SetSchuldenActiveRow();
 			}
@@ -259,18 +259,18 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
 		private DORVAFENValidationResult ValidatedSchulden() {
 
 			if (controller.SelectedSchuldenZeile == null) {
-				return DORVAFENValidationResult.Ok;
+				return DORVAFENValidationResult.Valid;
 			}
 			else {
 				DORVAFENValidationResult result = controller.SchuldenIsValid();
 
-				if (result == DORVAFENValidationResult.Error) {
+				if (result == DORVAFENValidationResult.HasErrors) {
 					SetSchuldenErrorProviderMessages();
-					return DORVAFENValidationResult.Error;
+					return DORVAFENValidationResult.HasErrors;
 				}
 			}
 
-			return DORVAFENValidationResult.Ok;
+			return DORVAFENValidationResult.Valid;
 		}
 
 		private void SetSchuldenErrorProviderMessages(bool empty = false) {
@@ -308,7 +308,7 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
 		}
 
 		private void GridSchuldenSelectionChanging(object sender, SelectionChangingEventArgs e) {
-			e.Cancel = ValidatedSchulden() == DORVAFENValidationResult.Error;
+			e.Cancel = ValidatedSchulden() == DORVAFENValidationResult.HasErrors;
 		}
 
 		private void GridSchuldenSelectionChanged(object sender, SelectionChangedEventArgs e) {

@@ -35,7 +35,7 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
          }
 
          // Valider Gegenstand und Schulden
-         return DORVAFENValidationResult.IsValid;
+         return DORVAFENValidationResult.Valid;
       }
 
       private bool HasErrors(EFNotierteAnteileDaten datenSatz)
@@ -184,7 +184,7 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
          }
 
          // Valider Gegenstand und Schulden
-         return DORVAFENValidationResult.IsValid;
+         return DORVAFENValidationResult.Valid;
       }
 
       private bool SchuldenHasErrors(EFNotierteAnteileSchuldenZeile datenSatz)

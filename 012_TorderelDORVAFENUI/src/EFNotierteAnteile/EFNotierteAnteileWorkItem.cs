@@ -160,7 +160,7 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
 			// entries.
 			LoadData();
 
-			if (DORVAFENTask == DORVAFENDialogTask.EF_NOTIERTE_ANTEILE)
+			if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
 			{
 				ShowEFNotierteAnteile();
 			}
@@ -234,7 +234,7 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
 
 			BindingList<object> gegenstaende =
 				dataHandler.FillGegenstandsListe(StartContext,
-					Lesezweck.EINZELERFASSUNG);
+					Lesezweck.FuerOberflaeche);
 
 			EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
 
@@ -274,8 +274,8 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
 			var args = new EFWorkContextEventArgs
 			{
 				WorkContext = StartContext,
-				IdArtEinzelerfassung = ArtGegenstand.EF_NOTIERTE_ANTEILE,
-				IdTask = DORVAFENDialogTask.EF_NOTIERTE_ANTEILE_AUSWERTUNG
+				IdArtEinzelerfassung = ArtGegenstand.NoAntKapitalGesellschaften,
+				IdTask = DORVAFENDialogTask.ErstelleAuswertung
 			};
 			if (handler != null)
 			{
@@ -507,7 +507,7 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
 
 			// An EXCEPTION result also makes the debt grid refresh its error display, and the
 			// result is still returned unchanged.
-			if (x == DORVAFENValidationResult.EXCEPTION)
+			if (x == DORVAFENValidationResult.HasErrors)
 			{
 				FireRefreshSchuldenErrors();
 			}

@@ -25,10 +25,10 @@ namespace Torderel.DORVAFEN.UI.EFPflichtteile
             var hasErrors = HasErrors(datenSatz);
             if (hasErrors)
             {
-                return DORVAFENValidationResult.Fehler;
+                return DORVAFENValidationResult.HasErrors;
             }
 
-            return DORVAFENValidationResult.Ok;
+            return DORVAFENValidationResult.Valid;
         }
 
         private bool HasErrors(EFPflichtteileDaten datenSatz)

@@ -102,7 +102,7 @@ namespace Torderel.DORVAFEN.UI.EFPflichtteile
 
          // Only EinzelerfassungAnzeigen opens the capture mask; every other task value goes to the
          // evaluation.
-         if (this.DORVAFENTask == DORVAFENDialogTask.EinzelerfassungAnzeigen)
+         if (this.DORVAFENTask == DORVAFENDialogTask.StarteEF)
          {
             this.ShowEFPflichtteile();
          }
@@ -125,7 +125,7 @@ namespace Torderel.DORVAFEN.UI.EFPflichtteile
          // The business object's list is cleared and refilled so a repeated load doesn't add items
          // twice, while the wrapper is replaced by a new instance.
          this.TheObjects.Gegenstaende.Clear();
-         BindingList<object> gegenstaende = this.dataHandler.FillGegenstandsListe(this.StartContext, Lesezweck.Bearbeiten);
+         BindingList<object> gegenstaende = this.dataHandler.FillGegenstandsListe(this.StartContext, Lesezweck.FuerOberflaeche);
 
          this.EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
          // The foreach casts each entry to EFPflichtteileDaten, so an entry of another type throws
@@ -207,7 +207,7 @@ namespace Torderel.DORVAFEN.UI.EFPflichtteile
 
          eventArgs.WorkContext = this.StartContext;
          eventArgs.IdArtEinzelerfassung = ArtGegenstand.Pflichtteile;
-         eventArgs.IdTask = DORVAFENDialogTask.AuswertungAnzeigen;
+         eventArgs.IdTask = DORVAFENDialogTask.ErstelleAuswertung;
 
          if (eventHandler != null)
          {

@@ -36,15 +36,15 @@ namespace Torderel.DORVAFEN.UI.EFRechte
 			// gets Error only.
 			if (HasErrors(datenSatz))
 			{
-				return DORVAFENValidationResult.Error;
+				return DORVAFENValidationResult.HasErrors;
 			}
 
 			if (HasWarnings(datenSatz))
 			{
-				return DORVAFENValidationResult.Warning;
+				return DORVAFENValidationResult.HasWarnings;
 			}
 
-			return DORVAFENValidationResult.Ok;
+			return DORVAFENValidationResult.Valid;
 		}
 
 		#endregion

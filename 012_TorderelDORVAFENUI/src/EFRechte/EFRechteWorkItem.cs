@@ -94,7 +94,7 @@ namespace Torderel.DORVAFEN.UI.EFRechte
 
             // Any task other than EFErfassung opens the report. That path reloads the data and
             // then terminates this work item.
-            if (DORVAFENTask == DORVAFENDialogTask.EFErfassung)
+            if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
                 ShowEFRechte();
             else
                 CreateAndShowEFAuswertungRechte(true);
@@ -141,7 +141,7 @@ namespace Torderel.DORVAFEN.UI.EFRechte
 
             // The handler is cast to IEFDataManager, so a handler that lacks this interface throws
             // InvalidCastException here.
-            var liste = ((IEFDataManager)dataHandler).FillGegenstandsListe(StartContext, Lesezweck.Erfassungsliste);
+            var liste = ((IEFDataManager)dataHandler).FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
             EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
             // The typed foreach casts each element, so any list item that is not an EFRechteDaten
             // throws instead of being skipped.
@@ -166,8 +166,8 @@ namespace Torderel.DORVAFEN.UI.EFRechte
             var args = new EFWorkContextEventArgs
             {
                 WorkContext = StartContext,
-                IdArtEinzelerfassung = ArtGegenstand.EFRechte,
-                IdTask = DORVAFENDialogTask.EFAuswertung
+                IdArtEinzelerfassung = ArtGegenstand.Rechte,
+                IdTask = DORVAFENDialogTask.ErstelleAuswertung
             };
             // The event is null when nothing is subscribed, so it is raised only when at least one
             // subscriber exists.

@@ -29,7 +29,7 @@ namespace Torderel.DORVAFEN.UI.EFSchulden
 
          if (this.HasErrors(datenSatz))
          {
-            return DORVAFENValidationResult.Invalid;
+            return DORVAFENValidationResult.HasErrors;
          }
          else
          {

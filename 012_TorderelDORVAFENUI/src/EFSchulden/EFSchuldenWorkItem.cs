@@ -154,7 +154,7 @@ namespace Torderel.DORVAFEN.UI.EFSchulden
 			base.Activate();
 			// Both branches load the same data; only the view that follows differs, chosen by the
 			// task passed to Run.
-			if (this.DORVAFENTask == DORVAFENDialogTask.EFEinzelErfassung)
+			if (this.DORVAFENTask == DORVAFENDialogTask.StarteEF)
 			{
 				//Daten laden
 				this.LoadData();
@@ -191,7 +191,7 @@ namespace Torderel.DORVAFEN.UI.EFSchulden
 
 			// Clearing first keeps a repeated load from appending the items a second time.
 			this.TheObjects.Gegenstaende.Clear();
-			var data = this.dataHandler.FillGegenstandsListe(this.StartContext, Lesezweck.GegenstaendeDesWirtschaftsjahreslisteLaden);
+			var data = this.dataHandler.FillGegenstandsListe(this.StartContext, Lesezweck.FuerOberflaeche);
 			this.EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
 			// Each loaded item is added to both lists so the business object and the screen see
 			// the same set.
@@ -248,8 +248,8 @@ namespace Torderel.DORVAFEN.UI.EFSchulden
             var args = new EFWorkContextEventArgs
                            {
                                WorkContext = this.StartContext, 
-                               IdArtEinzelerfassung = ArtGegenstand.Schulden, 
-                               IdTask = DORVAFENDialogTask.EfAuswertungFuerSchulden
+                               IdArtEinzelerfassung = ArtGegenstand.Schuld, 
+                               IdTask = DORVAFENDialogTask.ErstelleAuswertung
                            };
             if (starteTask != null)
             {

@@ -26,7 +26,7 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
             // Pflich ausfüllende Textboxen auf Leerstring prüfen
             if (HasErrors(datenSatz))
             {
-                return DORVAFENValidationResult.Error;
+                return DORVAFENValidationResult.HasErrors;
             }
 
             return DORVAFENValidationResult.Valid;

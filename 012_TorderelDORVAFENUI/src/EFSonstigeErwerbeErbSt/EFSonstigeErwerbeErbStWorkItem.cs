@@ -122,7 +122,7 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
          // state.
          this.LoadData();
 
-         if (this.DORVAFENTask == DORVAFENDialogTask.EFEingabe)
+         if (this.DORVAFENTask == DORVAFENDialogTask.StarteEF)
          {
             this.ShowEFSonstigeErwerbeErbSt();
          }
@@ -151,7 +151,7 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
          this.TheObjects.Gegenstaende.Clear();
 
          // Reads the stored items for the start context with purpose Daten.
-         var gegenstandsliste = this.dataHandler.FillGegenstandsListe(this.StartContext, Lesezweck.Daten);
+         var gegenstandsliste = this.dataHandler.FillGegenstandsListe(this.StartContext, Lesezweck.FuerOberflaeche);
 
          // A fresh wrapper is created on every load, so the state entry set below is replaced
          // rather than extended.
@@ -236,8 +236,8 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
          args.WorkContext = this.StartContext;
          // The arguments mark the request as an evaluation of other-acquisition items for the
          // current context.
-         args.IdArtEinzelerfassung = ArtGegenstand.SonstigeErwerbeErbSt;
-         args.IdTask = DORVAFENDialogTask.Auswertung;
+         args.IdArtEinzelerfassung = ArtGegenstand.ErbSonstigerErwerb;
+         args.IdTask = DORVAFENDialogTask.ErstelleAuswertung;
          
          if (handler != null)
          {

@@ -25,10 +25,10 @@ namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen
 
       if (HasErrors(datenSatz))
       {
-        return Torderel.DORVAFEN.Basis.Definitions.DORVAFENValidationResult.Ungültig;
+        return Torderel.DORVAFEN.Basis.Definitions.DORVAFENValidationResult.HasErrors;
       }
 
-      return Torderel.DORVAFEN.Basis.Definitions.DORVAFENValidationResult.Gültig;
+      return Torderel.DORVAFEN.Basis.Definitions.DORVAFENValidationResult.Valid;
     }
   
     /// <summary>

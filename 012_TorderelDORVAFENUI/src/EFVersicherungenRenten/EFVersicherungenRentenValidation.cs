@@ -38,9 +38,9 @@ namespace Torderel.DORVAFEN.UI.EFVersicherungenRenten
             // its Steuerwert still yields DORVAFENError, never DORVAFENWarning.
             if (HasErrors(datenSatz))
             {
-                return DORVAFENValidationResult.DORVAFENError;
+                return DORVAFENValidationResult.HasErrors;
             }
-            return HasWarnings(datenSatz) ? DORVAFENValidationResult.DORVAFENWarning : DORVAFENValidationResult.DORVAFENOk;
+            return HasWarnings(datenSatz) ? DORVAFENValidationResult.HasWarnings : DORVAFENValidationResult.Valid;
         }
 
         /// <summary>

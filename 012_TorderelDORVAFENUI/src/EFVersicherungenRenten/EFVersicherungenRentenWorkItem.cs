@@ -131,7 +131,7 @@ namespace Torderel.DORVAFEN.UI.EFVersicherungenRenten
             // LoadData fills the State entries that both branches read.
             LoadData();
 
-            if (DORVAFENTask == DORVAFENDialogTask.TaskErfassen)
+            if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 // The entry task opens the list and entry mask; every other task value, not only
                 // the evaluation task, takes the else branch.
@@ -188,7 +188,7 @@ namespace Torderel.DORVAFEN.UI.EFVersicherungenRenten
             TheObjects.Gegenstaende.Clear();
             // Each item in the returned list is cast to EFVersicherungenRentenDaten by the loop
             // below, so an item of any other type throws an InvalidCastException there.
-            BindingList<object> alleGegenstaende = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.LesenKuerzeln);
+            BindingList<object> alleGegenstaende = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
             // A new wrapper on every load, so a reload also resets the list that the entry masks
             // see through State.
             EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
@@ -252,8 +252,8 @@ namespace Torderel.DORVAFEN.UI.EFVersicherungenRenten
             var args = new EFWorkContextEventArgs
             {
                 WorkContext = StartContext,
-                IdArtEinzelerfassung = ArtGegenstand.ArtEFVersicherungenRenten,
-                IdTask = DORVAFENDialogTask.TaskAuswerten
+                IdArtEinzelerfassung = ArtGegenstand.VersicherungenRenten,
+                IdTask = DORVAFENDialogTask.ErstelleAuswertung
             };
 
             // Copying the delegate into handler first keeps the null check and the call on the

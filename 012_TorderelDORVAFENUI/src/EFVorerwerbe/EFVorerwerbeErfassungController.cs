@@ -83,7 +83,7 @@ namespace Torderel.DORVAFEN.UI.EFVorerwerbe
         /// The attribute names NichtAngegeben as the null value, paired with the null text
         /// "&lt;keine Angabe&gt;".
         /// </summary>
-        [Dataelement(30057, "Torderel.DORVAFEN.DEProjectInventory", NullValue = BeziehungZuAnkerperson.NichtAngegeben, NullText = "<keine Angabe>", NullValueTypeName = "BeziehungZuAnkerperson")]
+        [Dataelement(30057, "Torderel.DORVAFEN.DEProjectInventory", NullValue = BeziehungZuAnkerperson.Undefined, NullText = "<keine Angabe>", NullValueTypeName = "BeziehungZuAnkerperson")]
         [TypeConverter(typeof(DataelementValueTypeConverter))]
         public BeziehungZuAnkerperson ArtBeziehung
         {

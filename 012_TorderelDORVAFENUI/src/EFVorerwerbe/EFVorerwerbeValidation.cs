@@ -31,7 +31,7 @@ namespace Torderel.DORVAFEN.UI.EFVorerwerbe
             Guard.ArgumentNotNull(datenSatz, "datenSatz");
 
 		    if(HasErrors(datenSatz))
-		        return DORVAFENValidationResult.ValidationError;
+		        return DORVAFENValidationResult.HasErrors;
 		    
             return DORVAFENValidationResult.Valid;
 		}

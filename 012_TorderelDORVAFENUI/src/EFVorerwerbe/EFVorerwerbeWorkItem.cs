@@ -116,7 +116,7 @@ namespace Torderel.DORVAFEN.UI.EFVorerwerbe
 			// LoadData puts into State.
 			LoadData();
 
-            if (DORVAFENTask == DORVAFENDialogTask.Einzelerfassung)
+            if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 ShowEFVorerwerbe();
             }
@@ -145,7 +145,7 @@ namespace Torderel.DORVAFEN.UI.EFVorerwerbe
             // instead of adding them again.
             TheObjects.Gegenstaende.Clear();
 
-            BindingList<object> bindingListGeg = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.Einzelerfassung);
+            BindingList<object> bindingListGeg = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
 
 		    EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
             // Every element is cast to EFVorerwerbeDaten, so an element of another type throws
@@ -218,8 +218,8 @@ namespace Torderel.DORVAFEN.UI.EFVorerwerbe
 		    var eventArgs = new EFWorkContextEventArgs
 		    {
 		        WorkContext = StartContext,
-		        IdArtEinzelerfassung = ArtGegenstand.Vorerwerb,
-		        IdTask = DORVAFENDialogTask.Auswertung
+		        IdArtEinzelerfassung = ArtGegenstand.VorerwerbeErbSchenk,
+		        IdTask = DORVAFENDialogTask.ErstelleAuswertung
 		    };
 
             if (handler != null)

@@ -81,85 +81,85 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere {
         /// </summary>
         public bool LbBerechnetAusBewertungEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere == ArtWertpapier.Debitoren_20 ? true : false;
+                return this.MaskenDaten.ArtWertpapiere == ArtWertpapier.Diskontpapiere ? true : false;
             }
         }
 
         public bool LbSteuerwertEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere == ArtWertpapier.Debitoren_20 ? true : false;
+                return this.MaskenDaten.ArtWertpapiere == ArtWertpapier.Diskontpapiere ? true : false;
             }
         }
 
         public bool LbSelbstErmittelterSteuerwertEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere == ArtWertpapier.Debitoren_20 ? true : false;
+                return this.MaskenDaten.ArtWertpapiere == ArtWertpapier.Diskontpapiere ? true : false;
             }
         }
 
         public bool LbAnzahlEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Debitoren_20;
+                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Diskontpapiere;
             }
         }
 
         public bool LbNennwertRuecknahmepreisEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Debitoren_20;
+                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Diskontpapiere;
             }
         }
 
         public bool LbStueckzinsenEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Debitoren_20;
+                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Diskontpapiere;
             }
         }
 
         public bool BtnBewertungAuswertungEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere == ArtWertpapier.Debitoren_20;
+                return this.MaskenDaten.ArtWertpapiere == ArtWertpapier.Diskontpapiere;
             }
         }
 
         public bool BtnWRSteuerwertEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere == ArtWertpapier.Debitoren_20;
+                return this.MaskenDaten.ArtWertpapiere == ArtWertpapier.Diskontpapiere;
             }
         }
 
         public bool BtnWRNennwertRuecknahmepreisEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Debitoren_20;
+                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Diskontpapiere;
             }
         }
 
         public bool BtnWRStueckzinsenEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Debitoren_20;
+                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Diskontpapiere;
             }
         }
 
         public bool TxtSteuerwertEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere == ArtWertpapier.Debitoren_20;
+                return this.MaskenDaten.ArtWertpapiere == ArtWertpapier.Diskontpapiere;
             }
         }
 
         public bool TxtAnzahlEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Debitoren_20;
+                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Diskontpapiere;
             }
         }
 
         public bool TxtNennwertRuecknahmepreisEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Debitoren_20;
+                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Diskontpapiere;
             }
         }
 
         public bool TxtStueckzinsenEnabled {
             get {
-                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Debitoren_20;
+                return this.MaskenDaten.ArtWertpapiere != ArtWertpapier.Diskontpapiere;
             }
         }
         #endregion
@@ -430,7 +430,7 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere {
             NennerError = ValidationService.NennerErrorText(MaskenDaten.Nenner);
             // Only the inputs that are enabled for the type are checked: the tax value for
             // Debitoren_20, otherwise quantity and nominal value.
-            if (MaskenDaten.ArtWertpapiere == ArtWertpapier.Debitoren_20)
+            if (MaskenDaten.ArtWertpapiere == ArtWertpapier.Diskontpapiere)
                 SteuerwertError = ValidationService.SteuerwertErrorText(MaskenDaten.Steuerwert);
             else
             {
@@ -475,7 +475,7 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere {
         /// Passes true only for Debitoren_20, so every other type hides the valuation tab.
         /// </summary>
         internal void AktualisiereFelderFuerArtWertpapiere() {
-            FireShowHideBewertung(this.ArtWertpapiere == ArtWertpapier.Debitoren_20);
+            FireShowHideBewertung(this.ArtWertpapiere == ArtWertpapier.Diskontpapiere);
         }
         #endregion
 

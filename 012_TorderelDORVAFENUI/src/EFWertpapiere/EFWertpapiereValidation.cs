@@ -25,15 +25,15 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere
 
             if (HasErrors(datenSatz))
             {
-                return DORVAFENValidationResult.Error;
+                return DORVAFENValidationResult.HasErrors;
             }
 
             if (!string.IsNullOrEmpty(VerkehrswertIstKleinerSteuerwert(datenSatz.Steuerwert, datenSatz.Verkehrswert)))
             {
-                return DORVAFENValidationResult.Warning;
+                return DORVAFENValidationResult.HasWarnings;
             }
 
-            return DORVAFENValidationResult.Ok;
+            return DORVAFENValidationResult.Valid;
         }
 
         private bool HasErrors(EFWertpapiereDaten datenSatz)
@@ -45,7 +45,7 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere
                 NennerErrorText(datenSatz.Nenner),
                 VerkehrswertErrorText(datenSatz.Verkehrswert)
             };
-            if (datenSatz.ArtWertpapiere == ArtWertpapier.Debitoren_20)
+            if (datenSatz.ArtWertpapiere == ArtWertpapier.Diskontpapiere)
             {
                 errorMessages.Add(SteuerwertErrorText(datenSatz.Steuerwert));
             }

@@ -118,7 +118,7 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere
 
 			LoadData();
 
-            if (DORVAFENTask == DORVAFENDialogTask.Einzelerfassung)
+            if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 ShowEFWertpapiere();
             }
@@ -149,7 +149,7 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere
             // them a second time.
             TheObjects.Gegenstaende.Clear();
 
-            BindingList<object> bindingListGeg = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.Einzelerfassung);
+            BindingList<object> bindingListGeg = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
 
 		    EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
             // Every element is cast to EFWertpapiereDaten, so an element of another type throws
@@ -232,8 +232,8 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere
 		    var eventArgs = new EFWorkContextEventArgs
 		    {
 		        WorkContext = StartContext,
-		        IdArtEinzelerfassung = ArtGegenstand.Wertpapiere,
-		        IdTask = DORVAFENDialogTask.Auswertung
+		        IdArtEinzelerfassung = ArtGegenstand.SonstigeWertpapiere,
+		        IdTask = DORVAFENDialogTask.ErstelleAuswertung
 		    };
 
             if (handler != null)

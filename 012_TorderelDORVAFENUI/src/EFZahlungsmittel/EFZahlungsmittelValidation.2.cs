@@ -22,7 +22,7 @@ namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
         {
             // A null record throws through the Guard before any field is checked.
             Guard.ArgumentNotNull(datenSatz, "datenSatz");
-            return HasErrors(datenSatz) ? DORVAFENValidationResult.Error : DORVAFENValidationResult.Valid;
+            return HasErrors(datenSatz) ? DORVAFENValidationResult.HasErrors : DORVAFENValidationResult.Valid;
         }
 
         private bool HasErrors(EFZahlungsmittelDaten datenSatz)

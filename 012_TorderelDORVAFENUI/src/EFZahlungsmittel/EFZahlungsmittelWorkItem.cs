@@ -87,7 +87,7 @@ namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
             Activate();
             LoadData();
             // Every task other than TaskEinzelerfassung leads to the report.
-            if (DORVAFENTask == DORVAFENDialogTask.TaskEinzelerfassung)
+            if (DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 ShowEFZahlungsmittel();
             }
@@ -109,7 +109,7 @@ namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
             // not duplicate entries. The wrapper is replaced by a new instance instead.
             TheObjects.Gegenstaende.Clear();
 
-            var liste = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.NurFaellige);
+            var liste = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
             EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
             // Each element is cast to EFZahlungsmittelDaten, so an element of another type throws
             // InvalidCastException.
@@ -169,7 +169,7 @@ namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
                                        {
                                            WorkContext = StartContext,
                                            IdArtEinzelerfassung = ArtGegenstand.Zahlungsmittel,
-                                           IdTask = DORVAFENDialogTask.TaskAuswertung
+                                           IdTask = DORVAFENDialogTask.ErstelleAuswertung
                                        };
             if (eh != null)
             {

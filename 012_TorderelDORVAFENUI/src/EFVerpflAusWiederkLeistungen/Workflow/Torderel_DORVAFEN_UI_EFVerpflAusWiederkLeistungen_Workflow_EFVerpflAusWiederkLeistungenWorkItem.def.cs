@@ -169,7 +169,7 @@ namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen.Workflow {
             
             // Only TaskErfassung opens the list editor; for example, TaskAuswertung goes to the
             // else branch.
-            if (DORVAFENTask == global::Torderel.DORVAFEN.Basis.Globals.DORVAFENDialogTask.TaskErfassung) {
+            if (DORVAFENTask == global::Torderel.DORVAFEN.Basis.Globals.DORVAFENDialogTask.StarteEF) {
                 ShowEFVerpflAusWiederkLeistungen();
             }
             else {
@@ -197,7 +197,7 @@ namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen.Workflow {
             TheObjects.Gegenstaende.Clear();
             // Clearing Gegenstaende first means a second LoadData replaces the records instead of
             // appending them a second time.
-            var list = dataHandler.FillGegenstandsListe(StartContext, Torderel.DORVAFEN.Basis.Definitions.Lesezweck.Lesen);
+            var list = dataHandler.FillGegenstandsListe(StartContext, Torderel.DORVAFEN.Basis.Definitions.Lesezweck.FuerOberflaeche);
             
             // Unterklasse erstellen und die Liste übergeben (BindingList<object>)
             EFAllgemeinListenHuelle = new Torderel.DORVAFEN.EFAllgemein.EFAllgemeinMaskenDaten();
@@ -279,8 +279,8 @@ namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen.Workflow {
             //.. have any data from initial context
             efWorkContext.WorkContext = StartContext;
             //.. overwrite instand fields (special case): c.IdArtEinzelerfassung and c.IdTask with "NewStartTaskEvent"-values
-            efWorkContext.IdArtEinzelerfassung = Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.Artgr_VerpflAusWiederkLeistungen;
-            efWorkContext.IdTask = Torderel.DORVAFEN.Basis.Globals.DORVAFENDialogTask.TaskAuswertung;
+            efWorkContext.IdArtEinzelerfassung = Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.SchenkVerpflichtungenWiederkehrend;
+            efWorkContext.IdTask = Torderel.DORVAFEN.Basis.Globals.DORVAFENDialogTask.ErstelleAuswertung;
 
             // The handler was copied to a local first, so an unsubscribe between the null check
             // and the call cannot cause a NullReferenceException.

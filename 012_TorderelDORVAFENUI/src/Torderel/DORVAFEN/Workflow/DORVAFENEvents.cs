@@ -641,73 +641,73 @@ namespace Torderel.DORVAFEN.Workflow
 				// unknown kind. A new kind therefore needs both a case here and a Start method.
 				switch (startContext.IdArtEinzelerfassung)
 				{
-					case ArtGegenstand.LandUndForstWirtschaft:
+					case ArtGegenstand.Grund:
 						StartEFGrundvermoegen(startContext);
 						break;
-					case ArtGegenstand.NotierteAnteileAnPersonengesellschaften:
+					case ArtGegenstand.NoAntKapitalGesellschaften:
 						StartEFNotierteAnteile(startContext);
 						break;
-					case ArtGegenstand.WertpapiereFondsgebundeneLebensversicherungen:
+					case ArtGegenstand.SonstigeWertpapiere:
 						StartEFWertpapiere(startContext);
 						break;
 					case ArtGegenstand.Kapitalforderungen:
 						StartEFKapitalforderungen(startContext);
 						break;
-					case ArtGegenstand.VersicherungenUndRenten:
+					case ArtGegenstand.VersicherungenRenten:
 						StartEFVersicherungenRenten(startContext);
 						break;
 					case ArtGegenstand.Zahlungsmittel:
 						StartEFZahlungsmittel(startContext);
 						break;
-					case ArtGegenstand.EdelmetalleOhneBarbestand:
+					case ArtGegenstand.Edelmetalle:
 						StartEFEdelMetalle(startContext);
 						break;
 					case ArtGegenstand.Hausrat:
 						StartEFHausrat(startContext);
 						break;
-					case ArtGegenstand.AndereKoerperlichenGegenstaende:
+					case ArtGegenstand.AndKoerperlGegenstaende:
 						StartEFAndKoerperlGegenstaende(startContext);
 						break;
-					case ArtGegenstand.Planung:
+					case ArtGegenstand.Rechte:
 						StartEFRechte(startContext);
 						break;
-					case ArtGegenstand.SchuldenAllgemein:
+					case ArtGegenstand.Schuld:
 						StartEFSchulden(startContext);
 						break;
-					case ArtGegenstand.WohnlastenUndReallasten:
+					case ArtGegenstand.Lasten:
 						StartEFLasten(startContext);
 						break;
-					case ArtGegenstand.Vorerwerbe:
+					case ArtGegenstand.VorerwerbeErbSchenk:
 						StartEFVorerwerbe(startContext);
 						break;
 					case ArtGegenstand.Anfangsvermoegen:
 						StartEFAnfangsvermoegen(startContext);
 						break;
-					case ArtGegenstand.Hinzurechnung:
+					case ArtGegenstand.Hinzurechnungen:
 						StartEFHinzurechnungen(startContext);
 						break;
-					case ArtGegenstand.MittelbareGrundstuecksschenkung:
+					case ArtGegenstand.SchenkMittelbareGrundSchenkung:
 						StartEFMittelbareGrundstuecksschenkung(startContext);
 						break;
-					case ArtGegenstand.SchenkungsmitbezogeneKostenGebuehren:
+					case ArtGegenstand.KostenGebuehren:
 						StartEFKostenGebuehren(startContext);
 						break;
-					case ArtGegenstand.VerpflichtungenSchenkung:
+					case ArtGegenstand.SchenkGegenLeistungVerbindlichkeit:
 						StartEFGegenleistungenVerbindlichkeiten(startContext);
 						break;
-					case ArtGegenstand.VerpflichtungenWiederkehrendeLeistungen:
+					case ArtGegenstand.SchenkVerpflichtungenWiederkehrend:
 						StartEFVerpflichtungenWiederkehrend(startContext);
 						break;
-					case ArtGegenstand.VermaechtnisseUndAuflagen:
+					case ArtGegenstand.Vermaechtnisse:
 						StartEFVermaechtnisse(startContext);
 						break;
 					case ArtGegenstand.Pflichtteile:
 						StartEFPflichtteile(startContext);
 						break;
-					case ArtGegenstand.SonstigeErwerbe:
+					case ArtGegenstand.ErbSonstigerErwerb:
 						StartEFErbSonstigerErwerb(startContext);
 						break;
-					case ArtGegenstand.BestattungsUndTrauerkosten:
+					case ArtGegenstand.BesAufwendungen:
 						StartEFBesAufwendungen(startContext);
 						break;
 					case ArtGegenstand.Erbfallkosten:
@@ -1246,28 +1246,28 @@ namespace Torderel.DORVAFEN.Workflow
 					case DORVAFENAuswertungType.Reinwert:
 						StartAuswertungReinwert(startContext);
 						break;
-					case DORVAFENAuswertungType.ErbSt:
+					case DORVAFENAuswertungType.Erbschaftsteuer:
 						StartAuswertungErbSt(startContext);
 						break;
-					case DORVAFENAuswertungType.ErbStBelastung:
+					case DORVAFENAuswertungType.ErbStBelastungFreibetraege:
 						StartAuswertungErbStBelastung(startContext);
 						break;
-					case DORVAFENAuswertungType.PersZuwendBelast:
+					case DORVAFENAuswertungType.PersZuwendungenUndBelastungen:
 						StartAuswertungPersZuwendBelast(startContext);
 						break;
-					case DORVAFENAuswertungType.NachlassAnalyse:
+					case DORVAFENAuswertungType.NachlassAnalyseHinweise:
 						StartAuswertungNachlassAnalyse(startContext);
 						break;
-					case DORVAFENAuswertungType.SchSt:
+					case DORVAFENAuswertungType.Schenkungsteuer:
 						StartAuswertungSchSt(startContext);
 						break;
-					case DORVAFENAuswertungType.SchenkStGesamtbelastung:
+					case DORVAFENAuswertungType.SchenkungGesamtBelastung:
 						StartAuswertungSchenkStGesamtbelastung(startContext);
 						break;
 					case DORVAFENAuswertungType.BelastungsvergleichPlanungen:
 						StartBelastungsvergleichPlanungen(startContext);
 						break;
-					case DORVAFENAuswertungType.Zugewinn:
+					case DORVAFENAuswertungType.ZugewinnAusgleichsanspruch:
 						StartAuswertungZugewinn(startContext);
 						break;
 					default:
