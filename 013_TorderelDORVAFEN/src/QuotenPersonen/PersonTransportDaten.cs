@@ -44,11 +44,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// The three enum fields start at Undefined, so a new instance reports the short value of
         /// Undefined until the screen sets real values.
         /// </summary>
-        private Familienstand _familienStand = Torderel.DORVAFEN.Basis.Definitions.Familienstand.Undefined;
+        private Familienstand _familienStand = Torderel.DORVAFEN.Basis.Definitions.Familienstand.IsUndefined;
 
-        private Gueterstand _gueterstand = Torderel.DORVAFEN.Basis.Definitions.Gueterstand.Undefined;
+        private Gueterstand _gueterstand = Torderel.DORVAFEN.Basis.Definitions.Gueterstand.IsUndefined;
 
-        private Geschlecht _geschlecht = Torderel.DORVAFEN.Basis.Definitions.Geschlecht.Undefined;
+        private Geschlecht _geschlecht = Torderel.DORVAFEN.Basis.Definitions.Geschlecht.IsUndefined;
 
         /// <summary>
         /// Initialisiert eine neue Instanz der <see cref="PersonTransportDaten"/> Klasse.

@@ -287,7 +287,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // Married under separation of property gets only the hint that no statutory shares are
             // computed; ValidateAngabenGatte also leaves this regime out of its missing-spouse
             // check.
-            if (erblasser.Familienstand == Familienstand.Ehe && erblasser.Gueterstand == Gueterstand.Guetertrennung)
+            if (erblasser.Familienstand == Familienstand.Verheiratet && erblasser.Gueterstand == Gueterstand.Guetertrennung)
             {
                 this.FamilienstandGatteErrorText.AppendLine("Hinweis: Bei Ehen nach ausländischem Recht werden keine gesetzlichen Quoten ermittelt. " +
                     "\nNutzen Sie gewillkürte Quoten in Planszenarien.");
@@ -348,12 +348,12 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             Bruch summe = this.SummeGewillkuerteQuoten();
             // Chosen shares entered while the statutory procedure is selected only cause a
             // warning; they are not cleared.
-            if (this.Erbverteilungsverfahren != Erbverteilungsverfahren.GewillkuerteQuoten && summe > new Bruch(0))
+            if (this.Erbverteilungsverfahren != Erbverteilungsverfahren.Gewillkuert && summe > new Bruch(0))
             {
                 this.ErbeinsetzungWarnungText.AppendLine("ACHTUNG: Sie haben gewillkürte Quoten erfasst. Das gewählte Erbeinsetzungsverfahren ist jedoch gesetzliche Erbfolge.");
             }
 
-            if (this.Erbverteilungsverfahren == Erbverteilungsverfahren.GewillkuerteQuoten)
+            if (this.Erbverteilungsverfahren == Erbverteilungsverfahren.Gewillkuert)
             {
                 if (summe == new Bruch(0))
                 {
@@ -412,8 +412,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // Only regimes other than none, undefined and separation of property need a spouse;
             // for those, a missing or deceased spouse makes the shares be computed as for a single
             // person.
-            if (erblasser.Familienstand == Familienstand.Ehe
-                && !(erblasser.Gueterstand == Gueterstand.KeinGueterstand || erblasser.Gueterstand == Gueterstand.Undefined || erblasser.Gueterstand == Gueterstand.Guetertrennung))
+            if (erblasser.Familienstand == Familienstand.Verheiratet
+                && !(erblasser.Gueterstand == Gueterstand.IsUnknown || erblasser.Gueterstand == Gueterstand.IsUndefined || erblasser.Gueterstand == Gueterstand.Guetertrennung))
             {
                 if (gatte == null || !gatte.IsLebend)
                 {
@@ -424,7 +424,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
             // The opposite mismatch: a living spouse is recorded but the testator is not married,
             // so the spouse is ignored in the share calculation.
-            if (erblasser.Familienstand != Familienstand.Ehe && gatte != null && gatte.IsLebend)
+            if (erblasser.Familienstand != Familienstand.Verheiratet && gatte != null && gatte.IsLebend)
             {
                 this.FamilienstandGatteErrorText.AppendLine("ACHTUNG: Ein Gatte/Lebenspartner wurde erfasst, aber der Familienstand des Erblassers ist nicht verheiratet, " +
                     "\ndaher erfolgt die Quotenermittlung wie bei Ledigen.");
@@ -432,9 +432,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
             // A renunciation of inheritance by a living spouse is reported only under community of
             // accrued gains or community of property.
-            if (gatte != null && gatte.IsLebend && gatte.IsAusschlagung && erblasser.Familienstand == Familienstand.Ehe)
+            if (gatte != null && gatte.IsLebend && gatte.IsAusschlagung && erblasser.Familienstand == Familienstand.Verheiratet)
             {
-                if (erblasser.Gueterstand == Gueterstand.Zugewinngemeinschaft
+                if (erblasser.Gueterstand == Gueterstand.Zugewinn
                     || erblasser.Gueterstand == Gueterstand.Guetergemeinschaft)
                 {
                     this.FamilienstandGatteErrorText.AppendLine("Bei der Zugewinngemeinschaft hat der Ehegatte/Lebenspartner, der die Erbschaft ausschlägt, " +
@@ -443,14 +443,14 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 }
             }
 
-            if (erblasser.Familienstand == Familienstand.Ehe)
+            if (erblasser.Familienstand == Familienstand.Verheiratet)
             {
-                if (erblasser.Gueterstand == Gueterstand.Zugewinngemeinschaft
+                if (erblasser.Gueterstand == Gueterstand.Zugewinn
                     || erblasser.Gueterstand == Gueterstand.Guetergemeinschaft)
                 {
                     // Any kind of renunciation other than KeinErbverzicht counts here, not only a
                     // full one, although the message speaks of a full renunciation.
-                    if (gatte != null && gatte.IsLebend && gatte.ArtErbverzicht != ArtErbverzicht.KeinErbverzicht)
+                    if (gatte != null && gatte.IsLebend && gatte.ArtErbverzicht != ArtErbverzicht.KeinVerzicht)
                     {
                         this.FamilienstandGatteErrorText.AppendLine("Bei Ehe in Zugewinngemeinschaft hat der Ehegatte/Lebenspartner, der einen vollen Erbverzicht erklärt, " +
                           "\nim Erbfall Anspruch auf den tatsächlichen (güterrechtlichen) Zugewinnausgleich.");

@@ -147,7 +147,7 @@ namespace Torderel.DORVAFEN.Srv.Beratungsanlass
         }
 
 
-        private Familienstand familienStand = Torderel.DORVAFEN.Basis.Definitions.Familienstand.Undefined;
+        private Familienstand familienStand = Torderel.DORVAFEN.Basis.Definitions.Familienstand.IsUndefined;
        
 
         public string FamilienstandErrorText { get; set; }
@@ -177,7 +177,7 @@ namespace Torderel.DORVAFEN.Srv.Beratungsanlass
 
         public string GueterstandSeitErrorText { get; set; }
 
-        private Gueterstand gueterstand = Torderel.DORVAFEN.Basis.Definitions.Gueterstand.Undefined;
+        private Gueterstand gueterstand = Torderel.DORVAFEN.Basis.Definitions.Gueterstand.IsUndefined;
 
         /// <summary>
         /// Same pattern again, defaulting to Geschlecht.Undefined.
@@ -196,7 +196,7 @@ namespace Torderel.DORVAFEN.Srv.Beratungsanlass
 
         public string GeschlechtErrorText { get; set; }
 
-        private Geschlecht geschlecht = Torderel.DORVAFEN.Basis.Definitions.Geschlecht.Undefined;
+        private Geschlecht geschlecht = Torderel.DORVAFEN.Basis.Definitions.Geschlecht.IsUndefined;
 
         public string LetzterBearbeiter { get; set; }
 

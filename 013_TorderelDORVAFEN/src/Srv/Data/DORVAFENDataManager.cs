@@ -1317,7 +1317,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         private void CreateVermoegenVerwaltEintragZuMandantAllgemein(int idMandantIntern, string stichtag, Rechtstand enR)
         {
             this.CreateVermoegenVerwaltEintrag(idMandantIntern, -1, -1, -1,
-                ArtVermoegensEigentuemer.ERXVOT_Mandant, idMandantIntern, "Zu Mandant", stichtag, enR, -1);
+                ArtVermoegensEigentuemer.Allgemein, idMandantIntern, "Zu Mandant", stichtag, enR, -1);
         }
 
         /// <summary>
@@ -1333,7 +1333,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         public void CreateVermoegenVerwaltEintragVorerwerbZuPerson(int idMandantIntern, int idPlanfall, int idPerson, string stichtag, Rechtstand enR)
         {
             this.CreateVermoegenVerwaltEintrag(idMandantIntern, idPlanfall, -1, idPerson,
-                ArtVermoegensEigentuemer.ERXVOT_Person, idPerson, "Zu Person Vorerwerbe", stichtag, enR, -1);
+                ArtVermoegensEigentuemer.PersVorerwerb, idPerson, "Zu Person Vorerwerbe", stichtag, enR, -1);
         }
 
         /// <summary>Liest Angaben zum Beratungsanlass anhand der Sddmandanten-ID und Muster-ID vom Berater des Beratungsanlasses</summary>
@@ -1701,7 +1701,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 var parameters = new Dictionary<string, int>(3);
                 parameters.Add("@IdMandant", mandantIntern);
                 parameters.Add("@IdPerson", currentPerson);
-                parameters.Add("@ArtEigentuemer", (int)ArtVermoegensEigentuemer.ERXVOT_Person);
+                parameters.Add("@ArtEigentuemer", (int)ArtVermoegensEigentuemer.PersVorerwerb);
 
                 this.ExecuteWithIntParameters("delete TORDEREL.Vorerwerbe where IdMandant = @IdMandant and idVermoegen IN (SELECT IdVermoegen FROM TORDEREL.VMVerwalt where IdMandant = @IdMandant and IdPerson = @IdPerson and ArtEigentuemer = @ArtEigentuemer)", parameters);
 
@@ -2033,7 +2033,7 @@ namespace Torderel.DORVAFEN.Srv.Data
             InitializeDataObjectsAccess();
             DataAccessVorgang dataAccess = new DataAccessVorgang(context);
             IMappedDataObjectList<IVorgang> vorgangList = dataAccess.GetFilteredMappedVorgangList(mandantIntern, currentIdPlanfall);
-            Erbverteilungsverfahren erbverteilungsverfahren = Erbverteilungsverfahren.UNBEKANNT;
+            Erbverteilungsverfahren erbverteilungsverfahren = Erbverteilungsverfahren.Undefined;
             foreach (IVorgang vorgang in vorgangList)
             {
                 if (vorgang.ArtVorgang == 0)

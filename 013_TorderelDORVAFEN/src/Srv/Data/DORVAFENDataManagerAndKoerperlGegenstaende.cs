@@ -162,7 +162,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                     idMandantIntern,
                     idVermoegen,
                   idAndKoerperlGegenstaendeGegenstand,
-                    ArtGegenstand.AndereVermKoerperlichen);
+                    ArtGegenstand.AndKoerperlGegenstaende);
 
                 // Loaded by client, estate and item id, marked by Delete(), then passed to the
                 // same setter as writes but with false.
@@ -189,7 +189,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         {
             // The debt manager gets the current debt list, the item id and the item kind before
             // any row is written. The rows it compares still carry the ids the client sent.
-            this.dataManagerSchulden.GeloeschteSchuldenAusDBEntfernen(gegenstand.GetSchuldenListe(), gegenstand.IdGegenstand, idMandantIntern, idVermoegen, ArtGegenstand.AndereVermKoerperlichen);
+            this.dataManagerSchulden.GeloeschteSchuldenAusDBEntfernen(gegenstand.GetSchuldenListe(), gegenstand.IdGegenstand, idMandantIntern, idVermoegen, ArtGegenstand.AndKoerperlGegenstaende);
 
             // GetSchuldenListe is called again here, so the loop walks the list that was just
             // handed to the debt manager.
@@ -213,7 +213,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                     schuldenKorperlich,
                     idMandantIntern,
                     idVermoegen,
-                    ArtGegenstand.AndereVermKoerperlichen,
+                    ArtGegenstand.AndKoerperlGegenstaende,
                     gegenstand.IdGegenstand);
 
                 // Copies ids, timestamp, values, creditor and texts back, so the returned object

@@ -110,7 +110,7 @@ namespace Torderel.DORVAFEN.Srv.Data
             InitializeDataObjectsAccess();
             // The debts assigned to this item are deleted first, and only then the Grund row
             // itself.
-            dataManagerSchulden.DeleteSchuldenUndZuordnung( idMandantIntern, idVermoegen, idGegenstand, ArtGegenstand.Grundvermoegen );
+            dataManagerSchulden.DeleteSchuldenUndZuordnung( idMandantIntern, idVermoegen, idGegenstand, ArtGegenstand.Grund );
             DeleteTabelleGrund( idMandantIntern, idVermoegen, idGegenstand );
         }
         
@@ -263,7 +263,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         {
             // The debt manager gets the full current list and the item's id before any debt in the
             // list is written.
-            dataManagerSchulden.GeloeschteSchuldenAusDBEntfernen( gegenstand.GetSchuldenListe(), gegenstand.IdGegenstand, idMandantIntern, idVermoegen, ArtGegenstand.Grundvermoegen );
+            dataManagerSchulden.GeloeschteSchuldenAusDBEntfernen( gegenstand.GetSchuldenListe(), gegenstand.IdGegenstand, idMandantIntern, idVermoegen, ArtGegenstand.Grund );
 
             foreach( var schulde in gegenstand.GetSchuldenListe() )
             {
@@ -280,7 +280,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // copy the debt manager returns.
                 EFSchuldenDaten schuldenGegenstand = EFSchuldenDaten.CreateCopy( schulde );
                 // die EFSchuldenDaten werden geändert (Id vergeben), wenn sie zum ersten mal gespeichert werden
-                schuldenGegenstand = dataManagerSchulden.WriteSchuldenImGegenstand(schuldenGegenstand, idMandantIntern, idVermoegen, ArtGegenstand.Grundvermoegen, gegenstand.IdGegenstand);
+                schuldenGegenstand = dataManagerSchulden.WriteSchuldenImGegenstand(schuldenGegenstand, idMandantIntern, idVermoegen, ArtGegenstand.Grund, gegenstand.IdGegenstand);
        
                 // Copying back the ids, date, values, creditor and texts makes the returned
                 // gegenstand show what was stored. The debt's Beschreibung goes into

@@ -166,7 +166,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                     new SqlParameter("@IdPlanfall", idPlanfall),
                     new SqlParameter("@IdVorgang", idVorgang),
                     new SqlParameter("@IdPerson", idPerson),
-                    new SqlParameter("@ArtEigentuemer", ArtVermoegensEigentuemer.Uebernehmer),
+                    new SqlParameter("@ArtEigentuemer", ArtVermoegensEigentuemer.Beschenkter),
                 });
 
                 var reader = command.ExecuteReader();

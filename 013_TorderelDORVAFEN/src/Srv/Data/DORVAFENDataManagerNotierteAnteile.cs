@@ -122,7 +122,7 @@ namespace Torderel.DORVAFEN.Srv.Data
 
             // Debts and their assignments for this share are removed before the share row. If this
             // call throws, the share row is left untouched.
-            dataManagerSchulden.DeleteSchuldenUndZuordnung(idMandantIntern, idVermoegen, idGegenstand, ArtGegenstand.NotierteAntKap);
+            dataManagerSchulden.DeleteSchuldenUndZuordnung(idMandantIntern, idVermoegen, idGegenstand, ArtGegenstand.NoAntKapitalGesellschaften);
 
             // Delete only marks the loaded row; the save with false that follows writes the
             // removal.
@@ -142,7 +142,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         private EFNotierteAnteileDaten WriteZugeordneteSchulden(EFNotierteAnteileDaten gegenstand, int idMandantIntern, int idVermoegen)
         {
             // geloeschte loeschen
-            dataManagerSchulden.GeloeschteSchuldenAusDBEntfernen(gegenstand.GetSchuldenListe(), gegenstand.IdGegenstand, idMandantIntern, idVermoegen, ArtGegenstand.NotierteAntKap);
+            dataManagerSchulden.GeloeschteSchuldenAusDBEntfernen(gegenstand.GetSchuldenListe(), gegenstand.IdGegenstand, idMandantIntern, idVermoegen, ArtGegenstand.NoAntKapitalGesellschaften);
 
             // Processing ends at the first row whose Bezeichnung is empty or null, and the method
             // returns at once. With rows named A, empty and C, only A is saved, and C keeps its
@@ -156,7 +156,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // The row is copied into the debt manager's own data type. The result must cast
                 // back to EFSchuldenDaten, otherwise an InvalidCastException leaves the loop.
                 EFSchuldenDaten schuldenDaten = EFSchuldenDaten.CreateCopy(schuld);
-                schuldenDaten = (EFSchuldenDaten)dataManagerSchulden.WriteSchuldenImGegenstand(schuldenDaten, idMandantIntern, idVermoegen, ArtGegenstand.NotierteAntKap, gegenstand.IdGegenstand);
+                schuldenDaten = (EFSchuldenDaten)dataManagerSchulden.WriteSchuldenImGegenstand(schuldenDaten, idMandantIntern, idVermoegen, ArtGegenstand.NoAntKapitalGesellschaften, gegenstand.IdGegenstand);
                 // Copies the stored values back into the row, including the record and item ids
                 // assigned to a new debt. The debt's Beschreibung lands in BeschreibungSchulden.
                 schuld.IdRecSet = schuldenDaten.IdRecSet;

@@ -154,7 +154,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                     new SqlParameter("@IdPlanfall", idPlanfall),
                     new SqlParameter("@IdVorgang", idVorgang),
                     new SqlParameter("@IdPerson", idPerson),
-                    new SqlParameter("@ArtEigentuemer", ArtVermoegensEigentuemer.GesellschafterBzwRechtstraeger)
+                    new SqlParameter("@ArtEigentuemer", ArtVermoegensEigentuemer.Beschenkter)
                 });
 
                 var sqlDataReader = command.ExecuteReader();
