@@ -33,7 +33,7 @@ namespace Torderel.DORVAFEN.Data
             // instance.
             maskenDatenContainer = new DORVAFENStartPageDataContainer();
             maskenDatenContainer.AnzahlAusgangslagen = dataManager.ReadAnzahlPlanfaelle(internalClientNumber, Srv.Data.ArtPlanfall.Ausgangslage);
-            maskenDatenContainer.AnzahlPlanszenarien = dataManager.ReadAnzahlPlanfaelle(internalClientNumber, Srv.Data.ArtPlanfall.Planfall);
+            maskenDatenContainer.AnzahlPlanszenarien = dataManager.ReadAnzahlPlanfaelle(internalClientNumber, Srv.Data.ArtPlanfall.Planszenario);
             SetzeDefaultwerte();
 
             return maskenDatenContainer;
@@ -42,7 +42,7 @@ namespace Torderel.DORVAFEN.Data
         public void RefreshData(int internalClientNumber)
         {
             maskenDatenContainer.AnzahlAusgangslagen = dataManager.ReadAnzahlPlanfaelle(internalClientNumber, Srv.Data.ArtPlanfall.Ausgangslage);
-            maskenDatenContainer.AnzahlPlanszenarien = dataManager.ReadAnzahlPlanfaelle(internalClientNumber, Srv.Data.ArtPlanfall.Planfall);
+            maskenDatenContainer.AnzahlPlanszenarien = dataManager.ReadAnzahlPlanfaelle(internalClientNumber, Srv.Data.ArtPlanfall.Planszenario);
             SetzeDefaultwerte();
         }
 

@@ -50,7 +50,7 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
             {
                 // The output file goes into the user's temporary working directory, with the name
                 // that FileNameCreator builds for this item kind.
-                string htmlOutputName = Path.Combine(this.applicationContext.UserTempWorkingDirectory, FileNameCreator.CreateEFOutputFileName(Basis.Globals.ArtGegenstand.EFAndKoerperlGegenstaende, false));
+                string htmlOutputName = Path.Combine(this.applicationContext.UserTempWorkingDirectory, FileNameCreator.CreateEFOutputFileName(Basis.Globals.ArtGegenstand.AndKoerperlGegenstaende, false));
                 // The template path is relative and not rooted in any directory.
                 string htmlFileName = Path.Combine("Vorlagen", "VLAndKoerperlGegenstaende.htm");
                 // The as-cast yields null when the passed object does not implement
@@ -130,7 +130,7 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
             BindingList<object> results = new BindingList<object>();
             // The two -1 arguments stand in for case step and person, and the owner kind is the
             // testator, whereas the survivor handler passes real ids in these positions.
-            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Erblasser);
+            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
 
             IList<ISonstKGegenst> andKoerperlGegenstaende = this.dataManagerAndKoerperlGegenstaende.ReadAndKoerperlGegenstaende(startContext.IdMandantIntern, IdVermoegen);
             // An empty read still returns a one-element list holding an empty node, never an empty
@@ -163,7 +163,7 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
                 IList<ISchulden> schulden = this.dataManagerAndKoerperlGegenstaende.ReadSchuldZuGegenstand(startContext.IdMandantIntern,
                     andKoerperlGegenstand.IdVermoegen,
                     andKoerperlGegenstand.IdGgst,
-                    Convert.ToInt16(Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.EFAndKoerperlGegenstaende));
+                    Convert.ToInt16(Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.AndKoerperlGegenstaende));
                 
                 //in jedem Fall muss eine Schuldenzeile oder nulle Zeile angelegt werden, zumindest überschrieben werden
                 if (schulden == null)
@@ -230,14 +230,14 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
 
                 // Unlike the read path, here the asset id is resolved before the connection is
                 // initialised.
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Erblasser);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
 
                 // Überprüfen, ob mit richtiger Datenquelle initialisiert ist.
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");    // WorkItem
 
                 // The item's allocation entries for the current case step are removed first and
                 // the item itself second. Both calls use the same asset id and item id.
-                this.dataManager.DeleteGegenstandszuordnung(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, IdVermoegen, gegenstand.IdGegenstand, Convert.ToInt32(Basis.Globals.ArtGegenstand.EFAndKoerperlGegenstaende));
+                this.dataManager.DeleteGegenstandszuordnung(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, IdVermoegen, gegenstand.IdGegenstand, Convert.ToInt32(Basis.Globals.ArtGegenstand.AndKoerperlGegenstaende));
                 this.dataManagerAndKoerperlGegenstaende.DeleteAndKoerperlGegenstaende(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand);
             }
             catch
@@ -253,7 +253,7 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
             Guard.ArgumentNotNull(startContext, "startContext");
             try
             {
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Erblasser);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
 
                 // Überprüfen, ob mit richtiger Datenquelle initialisiert ist.
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");    // WorkItem
@@ -279,7 +279,7 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
             var infos = new List<GegenstandMitVerfuegungInfo>();
             // The cast in the loop holds because FillGegenstandsListe adds only
             // EFAndKoerperlGegenstaendeDaten nodes, including the empty node of an empty read.
-            foreach (EFAndKoerperlGegenstaendeDaten gegenstand in this.FillGegenstandsListe(workContext, Torderel.DORVAFEN.Basis.Definitions.Lesezweck.Quoten))
+            foreach (EFAndKoerperlGegenstaendeDaten gegenstand in this.FillGegenstandsListe(workContext, Torderel.DORVAFEN.Basis.Definitions.Lesezweck.InterneListe))
             {
                 GegenstandMitVerfuegungInfo gegenstandMitVerfuegungInfo = new GegenstandMitVerfuegungInfo();
                 // Missing values become 0 through GetValueOrDefault.

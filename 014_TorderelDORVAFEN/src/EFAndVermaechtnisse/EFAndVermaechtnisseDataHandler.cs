@@ -81,9 +81,9 @@ namespace Torderel.DORVAFEN.EFAndVermaechtnisse
             // the name lookup below. For every other purpose, Berechtigter and Belasteter are
             // therefore left unset.
             Dictionary<int, string> personenListe = new Dictionary<int, string>();
-		    if (lesezweck == Definitions.Lesezweck.Datenuebernahme)
+		    if (lesezweck == Definitions.Lesezweck.FuerOberflaeche)
                 personenListe = FillPersonenListe(startContext);
-            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Erblasser);
+            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
 
 			IList<IVermaechtnis> andVermaechtnisse = this.andVermaechtnisseDataManager.ReadAndVermaechtnisse(startContext.IdMandantIntern, IdVermoegen);
             // An empty read returns a one-element list holding an empty node, never an empty list.
@@ -202,14 +202,14 @@ namespace Torderel.DORVAFEN.EFAndVermaechtnisse
 
                 // As in the write path, the asset id is resolved here before the connection is
                 // initialised.
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Erblasser);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
 
                 // Überprüfen, ob mit richtiger Datenquelle initialisiert ist.
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");    // WorkItem
 
                 // Allocations that refer to this legacy in the case are removed first, using the
                 // asset id, the item id and the legacy kind code.
-                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, IdVermoegen, gegenstand.IdGegenstand, Convert.ToInt32(Basis.Globals.ArtGegenstand.EFAndVermaechtnisse));
+                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, IdVermoegen, gegenstand.IdGegenstand, Convert.ToInt32(Basis.Globals.ArtGegenstand.Vermaechtnisse));
 
                 // The item id is passed as both the third and the fourth argument.
                 this.andVermaechtnisseDataManager.DeleteAndVermaechtnisse(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand, gegenstand.IdGegenstand);
@@ -227,7 +227,7 @@ namespace Torderel.DORVAFEN.EFAndVermaechtnisse
             Guard.ArgumentNotNull(startContext, "startContext");
             try
             {
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Erblasser);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
 
                 // Überprüfen, ob mit richtiger Datenquelle initialisiert ist.
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");    // WorkItem
@@ -251,7 +251,7 @@ namespace Torderel.DORVAFEN.EFAndVermaechtnisse
             var infos = new List<IEFCommonData>();
             // Reads with purpose Quoten, so the nodes carry ids but no person names. The single
             // empty node of an empty read is passed on as well.
-            foreach (EFAndVermaechtnisseDaten gegenstand in this.FillGegenstandsListe(workContext, Torderel.DORVAFEN.Basis.Definitions.Lesezweck.Quoten))
+            foreach (EFAndVermaechtnisseDaten gegenstand in this.FillGegenstandsListe(workContext, Torderel.DORVAFEN.Basis.Definitions.Lesezweck.InterneListe))
             {
                 infos.Add(gegenstand);
             }

@@ -103,7 +103,7 @@ namespace Torderel.DORVAFEN.EFAuflagen
 
             // Names are only fetched for Lesezweck.Anzeige. For any other purpose personenListe
             // stays empty, which later switches the name lookup off.
-            if (lesezweck == Lesezweck.Anzeige)
+            if (lesezweck == Lesezweck.FuerOberflaeche)
             {
                 personenListe = FillPersonenListe(startContext);
             }
@@ -114,7 +114,7 @@ namespace Torderel.DORVAFEN.EFAuflagen
                                                         startContext.IdPlanfall,
                                                         IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                         IntKeys.FAKE_VALUE_FOR_NULL_INT,
-                                                        ArtVermoegensEigentuemer.Erblasser);
+                                                        ArtVermoegensEigentuemer.Planfall);
             
             // The asset id just resolved selects which obligation rows are read.
             IList<IAuflagen> auflagen = auflagenDataManager.ReadAuflagen(startContext.IdMandantIntern, this.IdVermoegen);
@@ -295,7 +295,7 @@ namespace Torderel.DORVAFEN.EFAuflagen
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall,
                                                             IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                             IntKeys.FAKE_VALUE_FOR_NULL_INT,
-                                                                    ArtVermoegensEigentuemer.Erblasser);
+                                                                    ArtVermoegensEigentuemer.Planfall);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -323,7 +323,7 @@ namespace Torderel.DORVAFEN.EFAuflagen
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall,
                                                                                       IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                                       IntKeys.FAKE_VALUE_FOR_NULL_INT,
-                                                                                      ArtVermoegensEigentuemer.Erblasser);
+                                                                                      ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Unlike FillGegenstandsListe, this path initialises the connection after the
                 // asset-id lookup.
@@ -353,7 +353,7 @@ namespace Torderel.DORVAFEN.EFAuflagen
 
             // Each element is cast to EFAuflagenDaten by the foreach; every element
             // FillGegenstandsListe adds is of that type.
-            foreach (EFAuflagenDaten efAuflagenDaten in FillGegenstandsListe(workContext, Lesezweck.Datenerfassung))
+            foreach (EFAuflagenDaten efAuflagenDaten in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 EFAuflagenDatenListe.Add(efAuflagenDaten);
             }

@@ -79,7 +79,7 @@ namespace Torderel.DORVAFEN.EFBesAufwendungen
                                                             startContext.IdPlanfall,
                                                             startContext.IdVorgang,
                                                             startContext.IdPerson,
-                                                            ArtVermoegensEigentuemer.NachErbe);
+                                                            ArtVermoegensEigentuemer.Erbe);
             // The rows come from dataManager itself; dataManagerBesAufwendungen is used here only
             // for writing and deleting.
             IList<IErbBesAufwend> erbBesAufwendungen = dataManager.ReadErbBesAufwend(startContext.IdMandantIntern, IdVermoegen);
@@ -134,7 +134,7 @@ namespace Torderel.DORVAFEN.EFBesAufwendungen
                                                                    startContext.IdPlanfall,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
-                                                                   ArtVermoegensEigentuemer.Erblasser);
+                                                                   ArtVermoegensEigentuemer.Planfall);
 
                 // The connection is initialised after the asset-id lookup and before both delete
                 // calls.
@@ -182,7 +182,7 @@ namespace Torderel.DORVAFEN.EFBesAufwendungen
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall,
                                                                                       startContext.IdVorgang,
                                                                                       startContext.IdPerson,
-                                                                                      ArtVermoegensEigentuemer.NachErbe);
+                                                                                      ArtVermoegensEigentuemer.Erbe);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 EFBesAufwendungenDaten ergebnis = this.dataManagerBesAufwendungen.WriteBesAufwendungen(gegenstand, startContext.IdMandantIntern, IdVermoegen);
@@ -210,7 +210,7 @@ namespace Torderel.DORVAFEN.EFBesAufwendungen
 
             // Each element of a data-entry read is cast to EFBesAufwendungenDaten and passed on as
             // IEFCommonData; an empty case yields the single blank entry.
-            foreach (EFBesAufwendungenDaten efBesAufwendungenDaten in FillGegenstandsListe(workContext, Lesezweck.Datenerfassung))
+            foreach (EFBesAufwendungenDaten efBesAufwendungenDaten in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 EFBesAufwendungenDatenListe.Add(efBesAufwendungenDaten);
             }

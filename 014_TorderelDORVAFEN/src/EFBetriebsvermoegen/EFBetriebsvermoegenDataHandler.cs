@@ -92,7 +92,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
                                                                    startContext.IdPlanfall,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
-                                                                   ArtVermoegensEigentuemer.Erblasser);
+                                                                   ArtVermoegensEigentuemer.Planfall);
 
                 // Here the connection is initialised after the asset-id lookup, whereas
                 // FillGegenstandsListe initialises it first.
@@ -122,7 +122,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
                                                                    startContext.IdPlanfall,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
-                                                                   ArtVermoegensEigentuemer.Erblasser);
+                                                                   ArtVermoegensEigentuemer.Planfall);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -152,7 +152,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
         /// </summary>
         public EFBetriebDaten ReadGegenstand(WorkContextKeys startContext, int idGegenstand)
         {
-            foreach (EFBetriebDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.Datenerfassung))
+            foreach (EFBetriebDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.InterneListe))
             {
                 if (gegenstand.IdGegenstand == idGegenstand)
                 {
@@ -203,7 +203,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
                                                           startContext.IdPlanfall,
                                                           IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                           IntKeys.FAKE_VALUE_FOR_NULL_INT,
-                                                          ArtVermoegensEigentuemer.Erblasser);
+                                                          ArtVermoegensEigentuemer.Planfall);
             IList<IBetrieb> list = dataManagerBetriebsvermoegen.ReadBetriebsvermoegen(startContext.IdMandantIntern, this.IdVermoegen);
             // No stored businesses means one blank entry, so callers always receive at least one
             // element.
@@ -270,7 +270,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
 
             GegenstandMitVerfuegungInfo gegInfo;
             // The foreach casts each list element to IEFCommonData.
-            foreach (IEFCommonData gegenstand in FillGegenstandsListe(workContext, Lesezweck.Datenerfassung))
+            foreach (IEFCommonData gegenstand in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 gegInfo = new GegenstandMitVerfuegungInfo();
                 gegInfo.Gegenstand = gegenstand;

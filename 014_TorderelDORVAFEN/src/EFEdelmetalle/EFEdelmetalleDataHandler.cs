@@ -44,7 +44,7 @@ namespace Torderel.DORVAFEN.EFEdelmetalle
 
             dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
             BindingList<Object> results = new BindingList<object>();
-            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Verstorbener);
+            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
             IList<IEdelMtSt> ggstList = dataManagerEdelmetalle.ReadEdelmetalle(startContext.IdMandantIntern, IdVermoegen);
             if (ggstList.Count == 0)
             {
@@ -80,7 +80,7 @@ namespace Torderel.DORVAFEN.EFEdelmetalle
                     return;
 
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, 
-                    ArtVermoegensEigentuemer.Verstorbener);
+                    ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // erst gehenstandsverfuegung löschen, sonst wird diese nicht entfernt (siehe auch bug 978328)
                 dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, IdVermoegen, gegenstand.IdGegenstand, 90);
@@ -99,7 +99,7 @@ namespace Torderel.DORVAFEN.EFEdelmetalle
 
             try
             {
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Verstorbener);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 EFEdelmetalleDaten gg = dataManagerEdelmetalle.WriteEdelmetalle(gegenstand, startContext.IdMandantIntern, IdVermoegen);
 
@@ -121,7 +121,7 @@ namespace Torderel.DORVAFEN.EFEdelmetalle
         {
             Guard.ArgumentNotNull(workContext, "workContext");
             var verfuegungInfoliste = new List<GegenstandMitVerfuegungInfo>();
-            foreach (EFEdelmetalleDaten gg in FillGegenstandsListe(workContext, Lesezweck.BeteiligtenErfassung ))
+            foreach (EFEdelmetalleDaten gg in FillGegenstandsListe(workContext, Lesezweck.InterneListe ))
             {
                 GegenstandMitVerfuegungInfo verfInfo = new GegenstandMitVerfuegungInfo
                 {

@@ -66,7 +66,7 @@ namespace Torderel.DORVAFEN.EFErbfallkosten
 
             dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
             BindingList<Object> results = new BindingList<object>();
-            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Verstorbener);
+            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
             IList<IErbfallKosten> ggstList = ErbfallkostenDataManager.ReadErbfallkosten(startContext.IdMandantIntern, IdVermoegen);
             // An empty read still returns one element, the blank object from LeererGegenstand, so
             // callers always get at least one entry.
@@ -112,7 +112,7 @@ namespace Torderel.DORVAFEN.EFErbfallkosten
 
                 // Resolves the deceased's asset, passing -1 in the two places where the
                 // liabilities handler passes the context's Vorgang and Person ids.
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Verstorbener);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 ErbfallkostenDataManager.DeleteErbfallkosten(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand, gegenstand.IdGegenstand);
@@ -133,7 +133,7 @@ namespace Torderel.DORVAFEN.EFErbfallkosten
 
             try
             {
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Verstorbener);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 EFErbfallkostenDaten gg = ErbfallkostenDataManager.WriteErbfallkosten(gegenstand, startContext.IdMandantIntern, IdVermoegen);
@@ -155,7 +155,7 @@ namespace Torderel.DORVAFEN.EFErbfallkosten
         {
             Guard.ArgumentNotNull(workContext, "workContext");
             var ggstInfoList = new List<IEFCommonData>();
-            BindingList<Object> list = FillGegenstandsListe(workContext, Lesezweck.BeteiligtenErfassung);
+            BindingList<Object> list = FillGegenstandsListe(workContext, Lesezweck.InterneListe);
             foreach (EFErbfallkostenDaten ob in list)
             {
                 ggstInfoList.Add(ob);

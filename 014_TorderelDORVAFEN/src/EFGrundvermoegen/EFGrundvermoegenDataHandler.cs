@@ -75,7 +75,7 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
                                                                     startContext.IdPlanfall,
                                                                     vorgangnr: -1,
                                                                     idPerson: -1,
-                                                                    ArtVermoegensEigentuemer.eine_Person_ist_Eigentuemer);
+                                                                    ArtVermoegensEigentuemer.Planfall);
 
             // alle Grundvermögens-Gegenstände lesen
             IList<IGrund> listGrundvermoegen = dataManagerGrundvermoegen.ReadGrundvermoegen(startContext.IdMandantIntern, this.IdVermoegen);
@@ -118,7 +118,7 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
                     DatAenderung = StringEnhancements.DBDate2DateTime(item.DatAenderung)
                 };
                 // nun die Schulden-Liste zum Grundstück füllen
-                IList<ISchulden> schuldenZumGegenstand = dataManagerGrundvermoegen.ReadSchuldZuGegenstand(startContext.IdMandantIntern, item.IdVermoegen, item.IdGgst, (short)Basis.Globals.ArtGegenstand.Grundvermoegen);
+                IList<ISchulden> schuldenZumGegenstand = dataManagerGrundvermoegen.ReadSchuldZuGegenstand(startContext.IdMandantIntern, item.IdVermoegen, item.IdGgst, (short)Basis.Globals.ArtGegenstand.Grund);
                 // Debts are read with the record's own IdVermoegen and the Grundvermoegen
                 // category, and their values are copied unrounded, unlike the property's; a null
                 // or empty result takes the else branch.
@@ -186,7 +186,7 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
                                                                    startContext.IdPlanfall,
                                                                    vorgangnr: -1,
                                                                    idPerson: -1,
-                                                                   ArtVermoegensEigentuemer.eine_Person_ist_Eigentuemer);
+                                                                   ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 EFGrundDaten gegenstandOutput = dataManagerGrundvermoegen.WriteGrundvermoegen(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
@@ -225,13 +225,13 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
                                                                     startContext.IdPlanfall,
                                                                     vorgangnr: -1,
                                                                     idPerson: -1,
-                                                                    ArtVermoegensEigentuemer.eine_Person_ist_Eigentuemer);
+                                                                    ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // The item's dispositions in this plan case are removed first, under the
                 // Grundvermoegen category, and only then the property record itself, which is
                 // identified by item id and valuation id.
-                dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Grundvermoegen);
+                dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Grund);
                 dataManagerGrundvermoegen.DeleteGrundvermoegen(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand, gegenstand.IdBewertung);
             }
             catch
@@ -268,7 +268,7 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
 
             // The cast to EFGrundDaten holds because FillGegenstandsListe adds only that type to
             // the list.
-            foreach (EFGrundDaten gegenstand in this.FillGegenstandsListe(workContext, Lesezweck.Einzelerfassung))
+            foreach (EFGrundDaten gegenstand in this.FillGegenstandsListe(workContext, Lesezweck.FuerOberflaeche))
             {
                 GegenstandMitVerfuegungInfo zuGeboeren = new GegenstandMitVerfuegungInfo();
                 zuGeboeren.Steuerwert = gegenstand.Steuerwert.GetValueOrDefault();

@@ -72,7 +72,7 @@ namespace Torderel.DORVAFEN.EFHausrat
                                                                     startContext.IdPlanfall,
                                                                     vorgangnr: -1,
                                                                     idPerson: -1,
-                                                                    ArtVermoegensEigentuemer.eine_Person_ist_Eigentuemer);
+                                                                    ArtVermoegensEigentuemer.Planfall);
 
             IList<IHausrat> listHausrat = this.dataManagerHausrat.ReadHausrat(startContext.IdMandantIntern, this.IdVermoegen);
 
@@ -132,7 +132,7 @@ namespace Torderel.DORVAFEN.EFHausrat
                                                                     startContext.IdPlanfall,
                                                                     vorgangnr: -1,
                                                                     idPerson: -1,
-                                                                    ArtVermoegensEigentuemer.eine_Person_ist_Eigentuemer);
+                                                                    ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // Dispositions under the Hausrat category are removed before the record itself,
@@ -163,7 +163,7 @@ namespace Torderel.DORVAFEN.EFHausrat
                                                                    startContext.IdPlanfall,
                                                                    vorgangnr: -1,
                                                                    idPerson: -1,
-                                                                   ArtVermoegensEigentuemer.eine_Person_ist_Eigentuemer);
+                                                                   ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 EFHausratDaten gegenstandOutput = dataManagerHausrat.WriteHausrat(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
@@ -203,7 +203,7 @@ namespace Torderel.DORVAFEN.EFHausrat
             List<GegenstandMitVerfuegungInfo> gegenstandList = new List<GegenstandMitVerfuegungInfo>();
 
             // The cast to EFHausratDaten holds because FillGegenstandsListe adds only that type.
-            foreach (EFHausratDaten gegenstand in this.FillGegenstandsListe(workContext, Lesezweck.Einzelerfassung))
+            foreach (EFHausratDaten gegenstand in this.FillGegenstandsListe(workContext, Lesezweck.FuerOberflaeche))
             {
                 GegenstandMitVerfuegungInfo zuGeboeren = new GegenstandMitVerfuegungInfo();
                 zuGeboeren.Verkehrswert = gegenstand.Verkehrswert.GetValueOrDefault();

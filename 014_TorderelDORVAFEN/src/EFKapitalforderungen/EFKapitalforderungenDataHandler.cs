@@ -69,7 +69,7 @@ namespace Torderel.DORVAFEN.EFKapitalforderungen
                                                                     startContext.IdPlanfall,
                                                                     vorgangnr: -1,
                                                                     idPerson: -1,
-                                                                    ArtVermoegensEigentuemer.eine_Person_ist_Eigentuemer);
+                                                                    ArtVermoegensEigentuemer.Planfall);
 
             // alle Kapitalforderungs-Gegenstände lesen
             IList<IForderung> listForderungen = dataManagerKapitalforderungen.ReadKapitalforderungen(startContext.IdMandantIntern, IdVermoegen);
@@ -143,7 +143,7 @@ namespace Torderel.DORVAFEN.EFKapitalforderungen
                                                                    startContext.IdPlanfall,
                                                                    vorgangnr: -1,
                                                                    idPerson: -1,
-                                                                   ArtVermoegensEigentuemer.eine_Person_ist_Eigentuemer);
+                                                                   ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 EFKapitalforderungenDaten gegenstandOutput = dataManagerKapitalforderungen.WriteKapitalforderungen(gegenstand, startContext.IdMandantIntern, IdVermoegen);
@@ -183,12 +183,12 @@ namespace Torderel.DORVAFEN.EFKapitalforderungen
                                                                     startContext.IdPlanfall,
                                                                     vorgangnr: -1,
                                                                     idPerson: -1,
-                                                                    ArtVermoegensEigentuemer.eine_Person_ist_Eigentuemer);
+                                                                    ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // Dispositions under the Kapitalforderung category are removed before the claim
                 // record itself, which is identified by item id alone.
-                dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Kapitalforderung);
+                dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Kapitalforderungen);
                 dataManagerKapitalforderungen.DeleteKapitalforderungen(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand);
             }
             catch
@@ -211,7 +211,7 @@ namespace Torderel.DORVAFEN.EFKapitalforderungen
 
             // The cast to EFKapitalforderungenDaten holds because FillGegenstandsListe adds only
             // that type.
-            foreach (EFKapitalforderungenDaten gegenstand in this.FillGegenstandsListe(workContext, Lesezweck.Einzelerfassung))
+            foreach (EFKapitalforderungenDaten gegenstand in this.FillGegenstandsListe(workContext, Lesezweck.FuerOberflaeche))
             {
                 GegenstandMitVerfuegungInfo zuGeboeren = new GegenstandMitVerfuegungInfo();
                 zuGeboeren.Verkehrswert = gegenstand.Verkehrswert.GetValueOrDefault();

@@ -59,7 +59,7 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
             
             // The process and person ids come from the context, so each acquirer in a process has
             // its own asset record.
-            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.MehrfacheErwerber);
+            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Erbe);
 
             var mehrfacheErwerbeList = dataManagerMehrfacheErwerbe.ReadMehrfacheErwerbe(startContext.IdMandantIntern, IdVermoegen);
 
@@ -109,7 +109,7 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
 
             var mehrfacheErwerbe = new List<EFMehrfacheErwerbeDaten>();
 
-            foreach (var item in FillGegenstandsListe(workContext, Lesezweck.Schreiben))
+            foreach (var item in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 mehrfacheErwerbe.Add((EFMehrfacheErwerbeDaten) item);
             }
@@ -134,7 +134,7 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
 
             try
             {
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.MehrfacheErwerber);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Erbe);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -161,7 +161,7 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
                     return;
                 }
 
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.MehrfacheErwerber);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Erbe);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 

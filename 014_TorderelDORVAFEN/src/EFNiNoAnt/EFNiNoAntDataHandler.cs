@@ -80,7 +80,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
             {
                 // With Erblasser as owner type the lookup yields the testator's estate id, which
                 // WriteNiNoAnt needs to file the item under.
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The caller receives whatever WriteNiNoAnt returns rather than the argument it
                 // passed in.
@@ -99,12 +99,12 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
             Guard.ArgumentNotNull(gegenstand, "gegenstand");
             try
             {
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Dispositions that reference this item are removed before the item itself, so no
                 // disposition row is left for a deleted item; the NiNoAnt50 type code limits this
                 // to items of this kind.
-                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (short)Basis.Globals.ArtGegenstand.NiNoAnt50);
+                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (short)Basis.Globals.ArtGegenstand.NiNoAntKapitalGesellschaften);
                 // IdBewertung is passed as well, so the valuation record linked through that id is
                 // part of the delete call.
                 this.dataManagerNiNoAnt.DeleteNiNoAnt(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand, gegenstand.IdBewertung);
@@ -133,7 +133,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
         /// </summary>
         public EFNiNoAntDaten ReadGegenstand(WorkContextKeys startContext, int idGegenstand)
         {
-            foreach (EFNiNoAntDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.Datenerfassung))
+            foreach (EFNiNoAntDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.InterneListe))
             {
                 if (gegenstand.IdGegenstand == idGegenstand)
                 {
@@ -147,7 +147,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
             Guard.ArgumentNotNull(startContext, "startContext");
             this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
             BindingList<object> liste = new BindingList<object>();
-            this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+            this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
             // Count is read without a null check, so the data manager must return a list, possibly
             // empty.
             IList<IAntKapGNN> dbListe = this.dataManagerNiNoAnt.ReadNiNoAnt(startContext.IdMandantIntern, this.IdVermoegen);
@@ -192,7 +192,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
 
                     // Debts are read with the row's own IdVermoegen and the NiNoAnt50 type code,
                     // so only debts linked to this item are attached.
-                    IList<ISchulden> myList = this.dataManagerNiNoAnt.ReadSchuldZuGegenstand(startContext.IdMandantIntern, o.IdVermoegen, o.IdGgst, (short)Basis.Globals.ArtGegenstand.NiNoAnt50);
+                    IList<ISchulden> myList = this.dataManagerNiNoAnt.ReadSchuldZuGegenstand(startContext.IdMandantIntern, o.IdVermoegen, o.IdGgst, (short)Basis.Globals.ArtGegenstand.NiNoAntKapitalGesellschaften);
                     // A null or empty result leaves the item's debt list as created; debt amounts
                     // are copied unrounded, unlike the item's own values.
                     if (myList != null && myList.Count > 0)
@@ -234,7 +234,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
 
             // The output name is produced by FileNameCreator for the NiNoAnt50 type and placed in
             // the user's temporary working directory.
-            string fileName = Path.Combine(this.applicationContext.UserTempWorkingDirectory, FileNameCreator.CreateEFOutputFileName(Basis.Globals.ArtGegenstand.NiNoAnt50, false));
+            string fileName = Path.Combine(this.applicationContext.UserTempWorkingDirectory, FileNameCreator.CreateEFOutputFileName(Basis.Globals.ArtGegenstand.NiNoAntKapitalGesellschaften, false));
             string file = Path.Combine(tempialValue, myTempGegenstandName);
             // The as-cast yields null when niNoAnt does not implement IEFAuswertungInfoProvider,
             // and that null is then what the report builder receives.
@@ -260,7 +260,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
 
             // This handler's FillGegenstandsListe returns the same rows for every Lesezweck. With
             // no stored rows, the blank item yields one entry with zero values.
-            foreach (EFNiNoAntDaten myGegenstand in FillGegenstandsListe(workContext, Lesezweck.ZuordnungErlaubt))
+            foreach (EFNiNoAntDaten myGegenstand in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 GegenstandMitVerfuegungInfo info = new GegenstandMitVerfuegungInfo();
                 // Null values become 0 in the info entry, so the assignment screen gets numbers

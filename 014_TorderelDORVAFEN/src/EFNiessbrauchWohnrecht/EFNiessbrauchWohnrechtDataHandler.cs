@@ -86,7 +86,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
       Dictionary<int, string> personenListe = new Dictionary<int, string>();
       // The person list is filled only for anzeigenUndNeu. For every other purpose it stays empty,
       // and the mapping step then leaves the name fields unset.
-      if (lesezweck == Lesezweck.anzeigenUndNeu)
+      if (lesezweck == Lesezweck.FuerOberflaeche)
       {
         personenListe = FillPersonenListe(startContext);
       }
@@ -94,7 +94,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
       // Resolves the asset of the context's person as a not further detailed owner.
       // WriteGegenstand uses the same id, so written items appear in the next read.
       IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang,
-                                               startContext.IdPerson, ArtVermoegensEigentuemer.nichtdetaillierterEigentuemer);
+                                               startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
       IList<ISchNiessbrauch> gegenstand = dataManagerNiessbrauchWohnrecht.ReadNiessbrauchWohnrecht(startContext.IdMandantIntern, IdVermoegen);
       FillGegenstandsListeAusErgebnis(gegenstand, personenListe, resultList);
       return resultList;
@@ -212,7 +212,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
       // when nothing is stored.
       Guard.ArgumentNotNull(workContext, "workContext");
       List<EFNiessbrauchWohnrechtDaten> result = new List<EFNiessbrauchWohnrechtDaten>();
-      foreach (EFNiessbrauchWohnrechtDaten NWR in FillGegenstandsListe(workContext, Lesezweck.anzeigen))
+      foreach (EFNiessbrauchWohnrechtDaten NWR in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
       {
         result.Add(NWR);
       }
@@ -269,7 +269,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
       {
         // Writes use the same person-level asset id as FillGegenstandsListe.
         IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang,
-                                                 startContext.IdPerson, ArtVermoegensEigentuemer.nichtdetaillierterEigentuemer);
+                                                 startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
         dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         // Returns the object handed back by the data manager, not the argument that was passed in.
         EFNiessbrauchWohnrechtDaten writeresult = dataManagerNiessbrauchWohnrecht.WriteNiessbrauchWohnrecht(gegenstand, startContext.IdMandantIntern, IdVermoegen);
@@ -307,7 +307,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
 
         // Here the asset id is resolved for the client as owner, with -1 for process and person,
         // not for the person-level asset that read and write use.
-        IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.mandant);
+        IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
         dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         // The dispositions tied to this item are removed first, by client, plan case, asset id and
         // item id, and only then the item itself. If this first call throws, the item stays in
@@ -389,7 +389,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
       // Joins the own items with those from FillNiessbrauchWohnrechtAnDritteListe. Each read adds
       // a blank item when it finds nothing, so the result is never empty and can hold two
       // placeholders.
-      foreach (EFNiessbrauchWohnrechtDaten NWR in FillGegenstandsListe(workContext, Lesezweck.anzeigen))
+      foreach (EFNiessbrauchWohnrechtDaten NWR in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
       {
         resultList.Add(NWR);
       }

@@ -62,7 +62,7 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
             {
                 // The estate id is looked up first because WriteNotierteAnteile files the item
                 // under it; callers receive the returned item, not the argument.
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 EFNotierteAnteileDaten myResult = this.dataManagerNotierteAnteile.WriteNotierteAnteile(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
                 return myResult;
@@ -79,11 +79,11 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
             Guard.ArgumentNotNull(gegenstand, "gegenstand");
             try
             {
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Dispositions of this item, selected by the NotierteAnteile56 type code, are
                 // removed before the item itself so none remain for a deleted item.
-                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen,  gegenstand.IdGegenstand, (short)Basis.Globals.ArtGegenstand.NotierteAnteile56);
+                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen,  gegenstand.IdGegenstand, (short)Basis.Globals.ArtGegenstand.NoAntKapitalGesellschaften);
                 // The delete is keyed only by client, estate and item id; no valuation id is
                 // passed.
                 this.dataManagerNotierteAnteile.DeleteNotierteAnteile(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand);
@@ -101,7 +101,7 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
         /// </summary>
         public EFNotierteAnteileDaten ReadGegenstand(WorkContextKeys startContext, int idGegenstand)
         {
-            foreach (EFNotierteAnteileDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.Datenerfassung))
+            foreach (EFNotierteAnteileDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.InterneListe))
             {
                 if (gegenstand.IdGegenstand == idGegenstand)
                 {
@@ -117,7 +117,7 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
             // lesezweck does not change what this method returns.
             this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
             BindingList<object> liste = new BindingList<object>();
-            this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+            this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
             IList<IAntKapGNotiert> dbListe = this.dataManagerNotierteAnteile.ReadNotierteAnteile(startContext.IdMandantIntern, this.IdVermoegen);
 
             // No stored rows gives a single blank item, so callers always receive at least one
@@ -152,7 +152,7 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
 
                     // Debts are read with the row's own IdVermoegen and the NotierteAnteile56 type
                     // code, so only this item's debts are attached.
-                    IList<ISchulden> myList = this.dataManagerNotierteAnteile.ReadSchuldZuGegenstand(startContext.IdMandantIntern, o.IdVermoegen, o.IdGgst, (short)Basis.Globals.ArtGegenstand.NotierteAnteile56);
+                    IList<ISchulden> myList = this.dataManagerNotierteAnteile.ReadSchuldZuGegenstand(startContext.IdMandantIntern, o.IdVermoegen, o.IdGgst, (short)Basis.Globals.ArtGegenstand.NoAntKapitalGesellschaften);
                     // Only a null result adds one blank debt row; an empty list leaves the item
                     // with no debt rows. FillGegenstandZuordnungsListe turns that blank row into
                     // an extra entry with value 0.
@@ -206,7 +206,7 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
 
             // Reading with ZuordnungErlaubt gives the same rows as any other purpose here; a blank
             // placeholder item yields one entry with zeros.
-            foreach (EFNotierteAnteileDaten myGegenstand in FillGegenstandsListe(workContext, Lesezweck.ZuordnungErlaubt))
+            foreach (EFNotierteAnteileDaten myGegenstand in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 GegenstandMitVerfuegungInfo info = new GegenstandMitVerfuegungInfo();
                 // Nullable values turn into 0 for the info entry.

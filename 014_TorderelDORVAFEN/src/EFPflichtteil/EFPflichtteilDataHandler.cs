@@ -72,10 +72,10 @@ namespace Torderel.DORVAFEN.EFPflichtteil
             Dictionary<int, string> personenListe = new Dictionary<int, string>();
             // Names are loaded only for Lesezweck.Regulaer; for other purposes the dictionary
             // stays empty, so the lookup is skipped and Berechtigter is never set.
-            if (lesezweck == Lesezweck.Regulaer)
+            if (lesezweck == Lesezweck.FuerOberflaeche)
                 personenListe = this.FillPersonenListe(startContext);
             
-            this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+            this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
             IList<IPflichtteileBeanspr> dbListe = this.pflichtteilDataManager.ReadPflichtteil(startContext.IdMandantIntern, this.IdVermoegen);
             
             // With no stored claims, one blank item is returned so callers always get at least one
@@ -137,7 +137,7 @@ namespace Torderel.DORVAFEN.EFPflichtteil
         public Dictionary<int, string> FillPersonenListe(WorkContextKeys startContext)
         {
             Guard.ArgumentNotNull(startContext, "startContext");
-            this.personenDatenHandler.InitContext(startContext.CurrentDataPath, startContext.IdMandantIntern, startContext.IdPlanfall, (int)Basis.Globals.ArtGegenstand.KeinGegenstand);
+            this.personenDatenHandler.InitContext(startContext.CurrentDataPath, startContext.IdMandantIntern, startContext.IdPlanfall, (int)Basis.Globals.ArtGegenstand.None);
             Dictionary<int, string> weiterer = new Dictionary<int, string> { { -1, "<keine Angabe>" } };
             Dictionary<int, string> liste = this.personenDatenHandler.FillPersonenListeIdName(startContext.IdMandantIntern, startContext.IdPlanfall, true, true);
             // Dictionary.Add throws ArgumentException if a returned person also has key -1.
@@ -159,11 +159,11 @@ namespace Torderel.DORVAFEN.EFPflichtteil
                     if (gegenstand.IdGegenstand == -1)
                         return;
                 }
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Dispositions of the claim, selected by the Pflichtteil type code, are removed
                 // before the claim itself.
-                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (short)Basis.Globals.ArtGegenstand.Pflichtteil);
+                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (short)Basis.Globals.ArtGegenstand.Pflichtteile);
                 this.pflichtteilDataManager.DeletePflichtteil(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand);
             }
             catch 
@@ -177,7 +177,7 @@ namespace Torderel.DORVAFEN.EFPflichtteil
             Guard.ArgumentNotNull(startContext, "startContext");
             try
             {
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Callers receive whatever WritePflichtteil returns for the claim, not the
                 // argument they passed.
@@ -199,7 +199,7 @@ namespace Torderel.DORVAFEN.EFPflichtteil
         {
             Guard.ArgumentNotNull(workContext, "workContext");
             List<IEFCommonData> willNachlass = new List<IEFCommonData>();
-            foreach (EFPflichtteilDaten ef in FillGegenstandsListe(workContext, Lesezweck.ZuordnungErlaubt))
+            foreach (EFPflichtteilDaten ef in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 willNachlass.Add(ef);
             }

@@ -78,12 +78,12 @@ namespace Torderel.DORVAFEN.EFPflichtteile {
       Dictionary<int, string> personenListe = new Dictionary<int, string>();
       // Names are only loaded for input; for any other purpose the list stays empty and the check
       // further down leaves Berechtigter unset.
-      if (lesezweck == Lesezweck.Eingabe)
+      if (lesezweck == Lesezweck.FuerOberflaeche)
       {
         personenListe = this.FillPersonenListe(startContext);
       }
 
-      IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.drdEigenerTeil);
+      IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
       IList<IPflichtteileBeanspr> pflichteilListe = dataManagerPflichtteile.ReadPflichtteile(startContext.IdMandantIntern, IdVermoegen);
 
@@ -198,7 +198,7 @@ namespace Torderel.DORVAFEN.EFPflichtteile {
           return;
         }
 
-        IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.drdEigenerTeil);
+        IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
         dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -222,7 +222,7 @@ namespace Torderel.DORVAFEN.EFPflichtteile {
 
       try
       {
-        IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.drdEigenerTeil);
+        IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
         dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -246,7 +246,7 @@ namespace Torderel.DORVAFEN.EFPflichtteile {
       List<IEFCommonData> nachlassverbindlichkeitenListe = new List<IEFCommonData>();
       // Each object is cast to EFPflichtteileDaten, which holds because FillGegenstandsListe only
       // adds that type; the calculation purpose leaves names unfilled.
-      foreach (EFPflichtteileDaten pflichtteil in this.FillGegenstandsListe(workContext, Lesezweck.Berechnung))
+      foreach (EFPflichtteileDaten pflichtteil in this.FillGegenstandsListe(workContext, Lesezweck.InterneListe))
       {
         nachlassverbindlichkeitenListe.Add(pflichtteil);
       }

@@ -95,7 +95,7 @@ namespace Torderel.DORVAFEN.EFRechte
 
             // Resolves the plan case account's asset id, with process and person given as -1. The
             // value is kept in IdVermoegen so that the read on the next line uses it.
-            this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.PlanfallKonto);
+            this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
             var erbRechte = this.dataManagerRechte.ReadRechte(startContext.IdMandantIntern, this.IdVermoegen);
 			// When no rights are stored, the list still gets one empty item, so callers always
 			// receive at least one entry and every entry is an EFRechteDaten.
@@ -132,7 +132,7 @@ namespace Torderel.DORVAFEN.EFRechte
                 if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
                     return;
 
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.PlanfallKonto);
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // Dispositions that refer to this item are removed before the right itself,
@@ -155,7 +155,7 @@ namespace Torderel.DORVAFEN.EFRechte
 
             try
             {
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.PlanfallKonto);
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The caller gets back the object returned by WriteRechte, not the one it passed
                 // in, so it should carry on with the returned instance.
@@ -191,7 +191,7 @@ namespace Torderel.DORVAFEN.EFRechte
         {
             Guard.ArgumentNotNull(workContext, "workContext");
             List<GegenstandMitVerfuegungInfo> result = new List<GegenstandMitVerfuegungInfo>();
-            foreach (EFRechteDaten item in FillGegenstandsListe(workContext, Lesezweck.Vorgang))
+            foreach (EFRechteDaten item in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 var goalResult = new GegenstandMitVerfuegungInfo();
                 // A null value becomes 0 here, so a placeholder without values shows 0 for both

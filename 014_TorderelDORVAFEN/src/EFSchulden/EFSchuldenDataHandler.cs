@@ -82,7 +82,7 @@ namespace Torderel.DORVAFEN.EFSchulden
 
             // Applicant-level asset id: the third and fourth arguments are -1 and the owner kind
             // is Antragsteller.
-            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Antragsteller);
+            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
             IList<ISchulden> dbList = dataManagerSchulden.ReadSonstigeSchulden(startContext.IdMandantIntern, IdVermoegen);
             // With no stored debts one blank row from LeererGegenstand is added, so the list never
@@ -145,7 +145,7 @@ namespace Torderel.DORVAFEN.EFSchulden
             {
                 // Resolves the same applicant-level asset id as the read path, here before the
                 // connection is initialised.
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Antragsteller);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 EFSchuldenDaten temp = dataManagerSchulden.WriteSonstigeSchuld(gegenstand, startContext.IdMandantIntern, IdVermoegen);
                 // The parameter is replaced by the returned object, so the caller receives the
@@ -182,7 +182,7 @@ namespace Torderel.DORVAFEN.EFSchulden
                     return;
                 }
 
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Antragsteller);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // Assignments for this debt, keyed by Schluessel.Schuld, are deleted before the
@@ -210,7 +210,7 @@ namespace Torderel.DORVAFEN.EFSchulden
             List<GegenstandMitVerfuegungInfo> result = new List<GegenstandMitVerfuegungInfo>();
             // Every call reads the debts again from the database. The cast in the loop holds
             // because that list only contains EFSchuldenDaten.
-            var gegListe = FillGegenstandsListe(workContext, Lesezweck.Wertsicherung);
+            var gegListe = FillGegenstandsListe(workContext, Lesezweck.InterneListe);
             foreach (EFSchuldenDaten gegenstand in gegListe)
             {
                 GegenstandMitVerfuegungInfo gmvi = new GegenstandMitVerfuegungInfo();                

@@ -108,7 +108,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
 
             // The asset id is looked up from client, plan case, process and person with owner type
             // PlanfallVorgang and stored in IdVermoegen for the read on the next line.
-            this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.PlanfallVorgang);
+            this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
             var schenkungssonstErwerbe = this.dataManagerSonstigeErwerbe.ReadSonstigeErwerbe(startContext.IdMandantIntern, this.IdVermoegen);
             // When nothing is stored, one empty item is added, so the list is never empty and
             // holds only EFSonstigeErwerbeDaten.
@@ -163,7 +163,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
             {
                 // The asset id is resolved again from the current context, so a write does not
                 // rely on an earlier read by this instance.
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.PlanfallVorgang);
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The object returned by WriteSonstigeErwerbe is handed back instead of the one
                 // passed in, so callers should keep working with the returned instance.
@@ -188,7 +188,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
                 if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
                     return;
 
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.PlanfallVorgang);
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // Here the acquisition is deleted first and its dispositions afterwards, passing
@@ -227,7 +227,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
             // Each entry is cast to EFSonstigeErwerbeDaten. The cast holds because
             // FillGegenstandsListe adds only that type, placeholder included, so the result always
             // has at least one entry.
-            foreach (EFSonstigeErwerbeDaten item in FillGegenstandsListe(workContext, Lesezweck.Vorgang))
+            foreach (EFSonstigeErwerbeDaten item in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
 
                 result.Add(item);

@@ -180,7 +180,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbeErbSt
         {
             Guard.ArgumentNotNull(workContext, "workContext");
             List<IEFCommonData> result = new List<IEFCommonData>();
-            foreach (EFSonstigeErwerbeErbStDaten item in FillGegenstandsListe(workContext, Lesezweck.Vorgang))
+            foreach (EFSonstigeErwerbeErbStDaten item in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
 
                 result.Add(item);

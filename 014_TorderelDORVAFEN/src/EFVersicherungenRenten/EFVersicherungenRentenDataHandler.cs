@@ -85,14 +85,14 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
 
             // Werte für DropDown Berechtigter
             var personenListe = new Dictionary<int, string>();
-            if (lesezweck == Lesezweck.Lesen)
+            if (lesezweck == Lesezweck.FuerOberflaeche)
             {
                 personenListe = FillPersonenListe(startContext);
             }
 
             // Passing -1 for the process and the person asks for the acquirer asset record of the
             // whole case.
-            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erwerber);
+            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
             var versiRentenList = versicherungenRentenDataManager.ReadVersicherungenRenten(startContext.IdMandantIntern, IdVermoegen);
             
@@ -204,7 +204,7 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
                     return;
                 }
 
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erwerber);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -237,7 +237,7 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
             {
                 // Resolves the case-level asset id, connects, and saves the entry. The returned
                 // object comes from the data manager.
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erwerber);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -262,7 +262,7 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
             var results = new List<GegenstandMitVerfuegungInfo>();
 
             foreach (EFVersicherungenRentenDaten result in 
-                FillGegenstandsListe(workContext, Lesezweck.Schreiben))
+                FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 // The wrapper keeps the original entry so the caller can reach all of its fields.
                 var gegenstand = new GegenstandMitVerfuegungInfo

@@ -69,7 +69,7 @@ namespace Torderel.DORVAFEN.EFVorerwerbe
 
             // Unlike the securities and debts handlers, the person id is passed here together with
             // owner kind Gesamt; the third argument is always -1.
-            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, startContext.IdPerson, ArtVermoegensEigentuemer.Gesamt);
+            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, startContext.IdPerson, ArtVermoegensEigentuemer.PersVorerwerb);
 
             IList<IVorerwerbe> dbList = dataManagerVorerwerbe.ReadVorerwerbe(startContext.IdMandantIntern, IdVermoegen);
             // With no stored gifts the list still gets one blank row from LeererGegenstand, so the
@@ -149,7 +149,7 @@ namespace Torderel.DORVAFEN.EFVorerwerbe
             // Reuses FillGegenstandsListe, so the same rounding, filtering and blank-row rules
             // apply; with no stored gifts the result holds one empty EFVorerwerbeDaten. The cast
             // holds because only EFVorerwerbeDaten objects are added to that list.
-            foreach (EFVorerwerbeDaten gegenstand in FillGegenstandsListe(workContext, Lesezweck.Wertsicherung))
+            foreach (EFVorerwerbeDaten gegenstand in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 result.Add(gegenstand);
             }
@@ -184,7 +184,7 @@ namespace Torderel.DORVAFEN.EFVorerwerbe
                 // Resolves the same person-specific asset id as the read path, here before the
                 // connection is initialised.
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1,
-                                                         startContext.IdPerson, ArtVermoegensEigentuemer.Gesamt);
+                                                         startContext.IdPerson, ArtVermoegensEigentuemer.PersVorerwerb);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The caller receives the object returned by WriteVorerwerbe, not the argument
@@ -216,12 +216,12 @@ namespace Torderel.DORVAFEN.EFVorerwerbe
                     return;
                 }
 
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1,startContext.IdPerson, ArtVermoegensEigentuemer.Gesamt);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1,startContext.IdPerson, ArtVermoegensEigentuemer.PersVorerwerb);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // Assignments for this item, keyed by Schluessel.Vorerwerb, are removed first, and
                 // then the gift record itself is deleted.
-                dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, IdVermoegen, temp1.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Vorerwerb);
+                dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, IdVermoegen, temp1.IdGegenstand, (int)Basis.Globals.ArtGegenstand.VorerwerbeErbSchenk);
                 dataManagerVorerwerbe.DeleteVorerwerbe(startContext.IdMandantIntern, IdVermoegen, temp1.IdGegenstand);
             }
             catch (Exception)

@@ -83,7 +83,7 @@ namespace Torderel.DORVAFEN.EFWertpapiere
 
             // Owner kind Antragsteller with -1 for both the third and fourth arguments; no person
             // id is passed, unlike in the gift handler.
-            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Antragsteller);
+            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
             IList<ISonstWertPap> dbList = wertpapiereDataManager.ReadWertpapiere(startContext.IdMandantIntern, IdVermoegen);
             // With no stored securities one blank row from LeererGegenstand is added instead.
@@ -158,7 +158,7 @@ namespace Torderel.DORVAFEN.EFWertpapiere
                 }
 
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1,
-                                                         ArtVermoegensEigentuemer.Antragsteller);
+                                                         ArtVermoegensEigentuemer.Planfall);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -166,7 +166,7 @@ namespace Torderel.DORVAFEN.EFWertpapiere
                 // record is then deleted by its item id and valuation id.
                 dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern,
                                                                            startContext.IdPlanfall, IdVermoegen,
-                                                                           temp1.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Wertpapiere);
+                                                                           temp1.IdGegenstand, (int)Basis.Globals.ArtGegenstand.SonstigeWertpapiere);
 
                 wertpapiereDataManager.DeleteWertpapiere(startContext.IdMandantIntern, IdVermoegen, temp1.IdGegenstand, temp1.IdBewertung);
             }
@@ -191,7 +191,7 @@ namespace Torderel.DORVAFEN.EFWertpapiere
                 // Same applicant-level asset id as the read path, resolved here before the
                 // connection is initialised.
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1,
-                                                         ArtVermoegensEigentuemer.Antragsteller);
+                                                         ArtVermoegensEigentuemer.Planfall);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -232,7 +232,7 @@ namespace Torderel.DORVAFEN.EFWertpapiere
             // Every call reads the securities again from the database. With none stored, the loop
             // sees the single blank row, so the result has one entry whose values are both 0. The
             // cast holds because the list only ever contains EFWertpapiereDaten.
-            foreach (EFWertpapiereDaten gegenstand in FillGegenstandsListe(workContext, Lesezweck.Wertsicherung))
+            foreach (EFWertpapiereDaten gegenstand in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 GegenstandMitVerfuegungInfo gmvi = new GegenstandMitVerfuegungInfo();
                 // The values come from the rounded display row, and null becomes 0; the entry

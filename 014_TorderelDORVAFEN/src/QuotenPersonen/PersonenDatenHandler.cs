@@ -247,7 +247,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         quotenPerson.ArtErbverzicht = (ArtErbverzicht)personAnkerBeziehInDb.ArtVerzicht;
         // The share is set from the waiver kind alone: Bruch(0) for ohne, and the parameterless
         // Bruch for any other kind.
-        quotenPerson.ErbverzichtAnteil = quotenPerson.ArtErbverzicht == ArtErbverzicht.ohne ? new Bruch(0) : new Bruch();
+        quotenPerson.ErbverzichtAnteil = quotenPerson.ArtErbverzicht == ArtErbverzicht.KeinVerzicht ? new Bruch(0) : new Bruch();
         // Any nonzero value counts here, unlike the tests for exactly 1 above.
         quotenPerson.IsPflichtteilsverzicht = personAnkerBeziehInDb.IsPflichtteilsverzicht != 0;
       }
@@ -361,13 +361,13 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
         if (relation.IdVater > 0)
         {
-          var firstRelation = new FamilienRelation(relation.IdPerson, relation.IdVater, ArtFamilienBeziehung.Elternteil, maskenDaten.ThePersons);
+          var firstRelation = new FamilienRelation(relation.IdPerson, relation.IdVater, ArtFamilienBeziehung.IsChildOF, maskenDaten.ThePersons);
           maskenDaten.TheRelations.Add(firstRelation, maskenDaten.ThePersons);
         }
 
         if (relation.IdMutter > 0)
         {
-          var secondRelation = new FamilienRelation(relation.IdPerson, relation.IdMutter, ArtFamilienBeziehung.Elternteil, maskenDaten.ThePersons);
+          var secondRelation = new FamilienRelation(relation.IdPerson, relation.IdMutter, ArtFamilienBeziehung.IsChildOF, maskenDaten.ThePersons);
           maskenDaten.TheRelations.Add(secondRelation, maskenDaten.ThePersons);
         }
 
@@ -375,7 +375,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
           // A marriage stored on both partners' rows yields a relation from each side;
           // TheRelations.Add receives both.
-          var thirdRelation = new FamilienRelation(relation.IdPerson, relation.IdEhegatte, ArtFamilienBeziehung.Ehegatte, maskenDaten.ThePersons);
+          var thirdRelation = new FamilienRelation(relation.IdPerson, relation.IdEhegatte, ArtFamilienBeziehung.IsMarriedTo, maskenDaten.ThePersons);
           maskenDaten.TheRelations.Add(thirdRelation, maskenDaten.ThePersons);
         }
       }
@@ -556,8 +556,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
         // Every new person gets two entries, one for each Rechtstand value, with fixed stichtag
         // strings.
-        dataManager.CreateVermoegenVerwaltEintragVorerwerbZuPerson(MandantIntern(), IdPlanfall(), personInDb.IdThePerson, "20010101", Rechtstand.Nachlass);
-        dataManager.CreateVermoegenVerwaltEintragVorerwerbZuPerson(MandantIntern(), IdPlanfall(), personInDb.IdThePerson, "20011231", Rechtstand.Vorerwerb);
+        dataManager.CreateVermoegenVerwaltEintragVorerwerbZuPerson(MandantIntern(), IdPlanfall(), personInDb.IdThePerson, "20010101", Rechtstand.Ab00);
+        dataManager.CreateVermoegenVerwaltEintragVorerwerbZuPerson(MandantIntern(), IdPlanfall(), personInDb.IdThePerson, "20011231", Rechtstand.Ab96);
 
         dataManager.CommitTransaction();
 

@@ -66,7 +66,7 @@ namespace Torderel.DORVAFEN.Srv.Business
 
             ((ISqlCommandHandler) dataManager).InitConnection(workContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
-            int idVermoegenEigentuemer = dataManager.GetIdVermoegen(workContext.IdMandantIntern, workContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Vermoegen);
+            int idVermoegenEigentuemer = dataManager.GetIdVermoegen(workContext.IdMandantIntern, workContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
             IList<IVMZuordnung> values = dataManagerVerfuegungen.ReadVerfuegungenZuGegenstand(workContext.IdMandantIntern, workContext.IdPlanfall, -1, idVermoegenEigentuemer, entry.Gegenstand.IdGegenstand, entry.Gegenstand.ArtGegenstand);
             // Running total of all disposed shares, starting at zero.

@@ -78,7 +78,7 @@ namespace Torderel.DORVAFEN.Srv.EFAnfangsvermoegen
 
 			// Unlike the testator handlers, the real case step and idPerson are passed here, with
 			// the survivor as owner kind.
-			int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, idPerson, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Hinterbliebener);
+			int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, idPerson, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Zugewinn);
 			IList<IAnfangVM> andAnfangsvermoegen = this.dataManagerAnfangsvermoegen.ReadAnfangsvermoegen(startContext.IdMandantIntern, idVermoegen);
             // An empty read returns a one-element list holding an empty node, never an empty list.
             if (andAnfangsvermoegen.Count == 0)
@@ -121,7 +121,7 @@ namespace Torderel.DORVAFEN.Srv.EFAnfangsvermoegen
         {
             Guard.ArgumentNotNull(startContext, "startContext");
             dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
-            int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Hinterbliebener);
+            int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Zugewinn);
             return this.dataManagerAnfangsvermoegen.WriteAnfangsvermoegen(gegenstand, startContext.IdMandantIntern, idVermoegen);
         }
 
@@ -135,7 +135,7 @@ namespace Torderel.DORVAFEN.Srv.EFAnfangsvermoegen
                 return;
             }
             dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
-            int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Hinterbliebener);
+            int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Zugewinn);
             this.dataManagerAnfangsvermoegen.DeleteAnfangsvermoegen(startContext.IdMandantIntern, idVermoegen, gegenstand.IdGegenstand);
         }
 		#endregion

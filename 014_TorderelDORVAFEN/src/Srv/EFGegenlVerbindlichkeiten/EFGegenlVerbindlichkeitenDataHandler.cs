@@ -69,14 +69,14 @@ namespace Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten
             BindingList<Object> results = new BindingList<object>();
             //erst die Auswahlliste der möglichen Berechtigten abrufen
             Dictionary<int, string> personenListe = new Dictionary<int, string>();
-            if (lesezweck == Lesezweck.Erfassung)
+            if (lesezweck == Lesezweck.FuerOberflaeche)
             {
                 personenListe = FillPersonenListe(startContext);
             }
 
             // The asset is that of the Nacherbe given by the context's Vorgang and Person, not the
             // deceased's asset.
-            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Nacherbe);
+            IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
             IList<ISchGegenleiVerbind> ggstList = dataManagerGegenlVerbindlichkeiten.ReadGegenlVerbindlichkeiten(startContext.IdMandantIntern, IdVermoegen);
             FillGegenstandsListeAusErgebnis(ggstList, personenListe, results);
             return results;
@@ -193,7 +193,7 @@ namespace Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten
 
             try
             {
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Nacherbe);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 DORVAFEN.EFGegenlVerbindlichkeiten.EFGegenlVerbindlichkeitenDaten gg = dataManagerGegenlVerbindlichkeiten.WriteGegenlVerbindlichkeiten(gegenstand, startContext.IdMandantIntern, IdVermoegen);
@@ -218,7 +218,7 @@ namespace Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten
                 if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)           //bei leerem Datensatz nichts löschen
                     return;
 
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Nacherbe);
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 dataManagerGegenlVerbindlichkeiten.DeleteGegenlVerbindlichkeiten(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand);
@@ -239,7 +239,7 @@ namespace Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten
         {
             Guard.ArgumentNotNull(workContext, "workContext");
             var ggstInfoList = new List<IEFCommonData>();
-            BindingList<Object> list = FillGegenstandsListe(workContext, Lesezweck.BeteiligtenErfassung);
+            BindingList<Object> list = FillGegenstandsListe(workContext, Lesezweck.InterneListe);
             foreach (DORVAFEN.EFGegenlVerbindlichkeiten.EFGegenlVerbindlichkeitenDaten ob in list)
             {
                 ggstInfoList.Add(ob);

@@ -80,7 +80,7 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
             // Unlike the other handlers, this one selects the asset set by the work context's
             // IdVorgang, the given idPerson and the Einzelerfassung_Zugewinnausgleich owner kind,
             // so each person has their own additions.
-            int idVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, idPerson, ArtVermoegensEigentuemer.Einzelerfassung_Zugewinnausgleich);
+            int idVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, idPerson, ArtVermoegensEigentuemer.Zugewinn);
 
             IList<IHinzuRech> listHinzuRech = dataManagerHinzurechnungen.ReadHinzurechnungen(startContext.IdMandantIntern, idVermoegen);
 
@@ -130,7 +130,7 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
         {
             Guard.ArgumentNotNull(startContext, "startContext");
             dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
-            int idVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Einzelerfassung_Zugewinnausgleich);
+            int idVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Zugewinn);
             return dataManagerHinzurechnungen.WriteHinzurechnungen(gegenstand, startContext.IdMandantIntern, idVermoegen);
         }
 
@@ -146,7 +146,7 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
                 return;
             }
             dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
-            int idVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Einzelerfassung_Zugewinnausgleich);
+            int idVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Zugewinn);
             dataManagerHinzurechnungen.DeleteHinzurechnungen(startContext.IdMandantIntern, idVermoegen, gegenstand.IdGegenstand);
         }
     }

@@ -64,7 +64,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 
 			// Passing -1 for process and person selects the single Erblasser record of the whole
 			// case rather than a per-person record.
-			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 			this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
 			// Returns the object given back by the data manager, not the one passed in.
@@ -85,7 +85,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 			Guard.ArgumentNotNull(gegenstand, "gegenstand");
 			try
 			{
-				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 				this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 				// die Verfuegung loeschen, die vorher auf diesen Gegenstand referenziert haben
 				this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall,
@@ -117,7 +117,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 
 			BindingList<object> Gegenstandsliste = new BindingList<object>();
 
-			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 			IList<ILandForst> landForsts = dataManagerLandForst.ReadLandForst(startContext.IdMandantIntern, IdVermoegen);
 
 			if (landForsts.Count == 0)
@@ -179,7 +179,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 			Guard.ArgumentNotNull(workContext, "workContext");
 			List<GegenstandMitVerfuegungInfo> result = new List<GegenstandMitVerfuegungInfo>();
 			// we are using read-only and so we are ignoring the return parameter because we are not copying here
-			foreach (EFLandForstDaten gegenstand in FillGegenstandsListe(workContext, Lesezweck.CopyPaste))
+			foreach (EFLandForstDaten gegenstand in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
 			{
 				// Each row of the read list, the blank row included, is wrapped with only
 				// Gegenstand set. The encumbrance handler also fills Verkehrswert and Steuerwert
@@ -200,7 +200,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 		/// </summary>
 		public EFLandForstDaten ReadGegenstand(WorkContextKeys startContext, int idGegenstand)
 		{
-		    foreach (EFLandForstDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.Datenerfassung))
+		    foreach (EFLandForstDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.InterneListe))
 		    {
 		        if (gegenstand.IdGegenstand == idGegenstand)
 		        {

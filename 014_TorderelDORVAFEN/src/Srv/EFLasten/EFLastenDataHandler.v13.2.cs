@@ -76,12 +76,12 @@ namespace Torderel.DORVAFEN.Srv.EFLasten
 			// Liste der Personen
 			Dictionary<int, string> personenListe = new Dictionary<int, string>();
 			// wir nicht fuer "CopyPaste" benoetigt, hier gibt uns das Modul "Lasten" die Listen von den Personen
-			if (lesezweck == Lesezweck.Anzeige)
+			if (lesezweck == Lesezweck.FuerOberflaeche)
 			{
 				personenListe = FillPersonenListe(startContext);
 			}
 
-			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 			IList<ILasten> lasten = dataManagerLasten.ReadLasten(startContext.IdMandantIntern, IdVermoegen);
 
 			if (lasten.Count == 0)
@@ -203,7 +203,7 @@ namespace Torderel.DORVAFEN.Srv.EFLasten
 				// neuer leerer Gegenstand oder Gegenstand bereits gelöscht, muss nicht mehr gelöscht werden
 				if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
 					return;
-				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 				this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 				// die Verfuegung loeschen, die vorher auf diesen Gegenstand referenziert haben
 				this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall,
@@ -232,7 +232,7 @@ namespace Torderel.DORVAFEN.Srv.EFLasten
 				Guard.ArgumentNotNull(startContext, "startContext");
 				try
 				{
-					IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+					IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 					this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
 					// Returns the object given back by the data manager, not the one passed in.
@@ -259,7 +259,7 @@ namespace Torderel.DORVAFEN.Srv.EFLasten
 			List<GegenstandMitVerfuegungInfo> results = new List<GegenstandMitVerfuegungInfo>();
 
 			// we are using read-only and so we are ignoring the return parameter because we are not copying here
-			foreach (EFLastenDaten gegenstand in FillGegenstandsListe(workContext, Lesezweck.CopyPaste))
+			foreach (EFLastenDaten gegenstand in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
 			{
 				// The copy read skips the name lookup, so rows carry no entitled name. Missing
 				// capital values count as 0; for example, a null KapitalwertVw gives Verkehrswert

@@ -72,7 +72,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
       // Resolves the asset of the context's person as a not further detailed owner. Items are read
       // by client and this asset id, the same pair WriteGegenstand uses.
       IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang,
-                                               startContext.IdPerson, ArtVermoegensEigentuemer.nichtdetaillierterEigentuemer);
+                                               startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
 
       IList<Torderel.DORVAFEN.Data.IMittGrundSch> gegenstand = dataManagerMittelbareGrundstSchenk.ReadMittelbareGrundstSchenk(startContext.IdMandantIntern, IdVermoegen);
 
@@ -150,7 +150,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
         // Uses the same person-level asset id as FillGegenstandsListe, so a written item appears
         // in the next read for the same context.
         IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang,
-                                               startContext.IdPerson, ArtVermoegensEigentuemer.nichtdetaillierterEigentuemer);
+                                               startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
 
         dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -190,7 +190,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
         }
 
         IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang,
-                                               startContext.IdPerson, ArtVermoegensEigentuemer.nichtdetaillierterEigentuemer);
+                                               startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
         dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         dataManagerMittelbareGrundstSchenk.DeleteMittelbareGrundstSchenk(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand);
       }
@@ -214,7 +214,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
       List<IEFCommonData> resultList = new List<IEFCommonData>();
       // Reads with Lesezweck.anzeigen. The cast in the loop holds because every element, the blank
       // placeholder included, is an EFMittelbareGrundstSchenkDaten.
-      foreach (EFMittelbareGrundstSchenkDaten ML in FillGegenstandsListe(workContext, Lesezweck.anzeigen))
+      foreach (EFMittelbareGrundstSchenkDaten ML in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
       {
         resultList.Add(ML);
       }

@@ -79,7 +79,7 @@ namespace Torderel.DORVAFEN.Srv.EFVerpflAusWiederkLeistungen
             var personenListe = new Dictionary<int, string>();
             // Names are loaded only for Lesen. For any other purpose the dictionary stays empty,
             // so the mapping leaves the beneficiary names unset and only the ids are filled.
-            if (lesezweck == Lesezweck.Lesen)
+            if (lesezweck == Lesezweck.FuerOberflaeche)
             {
                 personenListe = FillPersonenListe(startContext);
             }
@@ -91,7 +91,7 @@ namespace Torderel.DORVAFEN.Srv.EFVerpflAusWiederkLeistungen
                 startContext.IdPlanfall,
                 startContext.IdVorgang,
                 startContext.IdPerson,
-                ArtVermoegensEigentuemer.ErwerberMehrfacheErwerber);
+                ArtVermoegensEigentuemer.Beschenkter);
 
             var ggstList = dataManagerVerpflAusWiederkLeistungen.ReadVerpflAusWiederkLeistungen(
                 startContext.IdMandantIntern,
@@ -247,7 +247,7 @@ namespace Torderel.DORVAFEN.Srv.EFVerpflAusWiederkLeistungen
                 startContext.IdPlanfall,
                 startContext.IdVorgang,
                 startContext.IdPerson,
-                ArtVermoegensEigentuemer.ErwerberMehrfacheErwerber);
+                ArtVermoegensEigentuemer.Beschenkter);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -280,7 +280,7 @@ namespace Torderel.DORVAFEN.Srv.EFVerpflAusWiederkLeistungen
                 startContext.IdPlanfall,
                 startContext.IdVorgang,
                 startContext.IdPerson,
-                ArtVermoegensEigentuemer.ErwerberMehrfacheErwerber);
+                ArtVermoegensEigentuemer.Beschenkter);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -303,7 +303,7 @@ namespace Torderel.DORVAFEN.Srv.EFVerpflAusWiederkLeistungen
 
             var results = new List<IEFCommonData>();
 
-            foreach (var item in FillGegenstandsListe(workContext, Lesezweck.Schreiben))
+            foreach (var item in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 results.Add((IEFCommonData)item);
             }

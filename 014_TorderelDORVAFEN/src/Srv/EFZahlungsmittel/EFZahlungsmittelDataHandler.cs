@@ -62,7 +62,7 @@ namespace Torderel.DORVAFEN.Srv.EFZahlungsmittel
             // same pool.
             IdVermoegen =
                 dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1,
-                                           ArtVermoegensEigentuemer.Eigentuemer);
+                                           ArtVermoegensEigentuemer.Planfall);
 
             var zahlungsmittelListe = dataManagerZahlungsmittel.ReadZahlungsmittel(startContext.IdMandantIntern,
                                                                                    IdVermoegen);
@@ -117,7 +117,7 @@ namespace Torderel.DORVAFEN.Srv.EFZahlungsmittel
                 }
 
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1,
-                                                         ArtVermoegensEigentuemer.Eigentuemer);
+                                                         ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Runs the disposition deletion for this item before the cash holding record is
                 // removed; both calls use the same client, pool and item id.
@@ -138,7 +138,7 @@ namespace Torderel.DORVAFEN.Srv.EFZahlungsmittel
             try
             {
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1,
-                                           ArtVermoegensEigentuemer.Eigentuemer);
+                                           ArtVermoegensEigentuemer.Planfall);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Returns whatever the data manager gives back for the written item; unlike in
@@ -171,7 +171,7 @@ namespace Torderel.DORVAFEN.Srv.EFZahlungsmittel
 
             var alleGegenstandInfos = new List<GegenstandMitVerfuegungInfo>();
 
-            foreach (EFZahlungsmittelDaten zahlungsmittel in FillGegenstandsListe(workContext, Lesezweck.Verfuegung))
+            foreach (EFZahlungsmittelDaten zahlungsmittel in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 GegenstandMitVerfuegungInfo zahlungsmittelVerfuegungInfo = new GegenstandMitVerfuegungInfo();
                 // Steuerwert and Verkehrswert are nullable here, and a missing value becomes 0

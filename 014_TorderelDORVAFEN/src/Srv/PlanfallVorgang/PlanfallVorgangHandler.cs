@@ -29,7 +29,7 @@ namespace Torderel.DORVAFEN.Srv.PlanfallVorgang
         /// Legal status for the five-argument GetIdVermoegen; it starts as Unknown and is changed
         /// only in InitContext.
         /// </summary>
-        private Rechtstand rechtstand = Rechtstand.Unknown;
+        private Rechtstand rechtstand = Rechtstand.Undefined;
         [SuppressMessage("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
         private int mandantIntern;
 
@@ -181,7 +181,7 @@ namespace Torderel.DORVAFEN.Srv.PlanfallVorgang
                 // For the owner kind, the process id is forced to -1 whatever the caller passed: a
                 // call with idVorgang 7 reaches the data manager with -1, while other kinds keep
                 // 7.
-                if (referenzVorgang == ArtVermoegensEigentuemer.Eigentuemer)
+                if (referenzVorgang == ArtVermoegensEigentuemer.Planfall)
                 {
                     // der Vorgang darf für Eigentümer nicht im Spiel sein.
                     Trace.Assert(true, "Bitte Aufrufstelle überprüfen, hier wird nachkorrigiert.");

@@ -45,7 +45,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH {
       // The connection is opened before the asset id lookup and the write.
       dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
-      int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.drdEigenerTeil);
+      int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
       // The daten argument is not null-checked here, and the data manager's result is returned
       // unchanged.
@@ -71,7 +71,7 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH {
       }
       else
       {
-        idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.drdEigenerTeil);
+        idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
       }
 
       // TryRead may find nothing, in which case ergebnis stays null and null is returned.
