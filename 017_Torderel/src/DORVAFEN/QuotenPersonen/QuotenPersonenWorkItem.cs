@@ -192,7 +192,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 maskenDaten.PersonenListe.Add( new PersonenSatz
                 {
                     Name = person.NameVornameGeburtsdatum,
-                    Beziehung = new BzgErblasserFormat( person.BeziehungSteuerklasse.BeziehungExtern, DarstellZiel.MaskeKurz ).ToString(),
+                    Beziehung = new BzgErblasserFormat( person.BeziehungSteuerklasse.BeziehungExtern, DarstellZiel.GekuerzteForm ).ToString(),
                     Steuerklasse = person.BeziehungSteuerklasse.SteuerklasseAsString(),
                     ErbOrdnung = person.ErbOrdnung,
                     GesetzlicheQuote = person.GesetzlicheQuote.ToString( string.Empty ),
@@ -378,11 +378,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 }
                 var entry = new DictionaryEntry( other.DBIndex, other.NameVornameGeburtsdatum );
                 daten.PersonenListeGatten.Add( entry );
-                if ( other.Geschlecht == Geschlecht.maennlich )
+                if ( other.Geschlecht == Geschlecht.IsMale )
                 {
                     daten.PersonenListeVaeter.Add( entry );
                 }
-                else if ( other.Geschlecht == Geschlecht.weiblich )
+                else if ( other.Geschlecht == Geschlecht.IsFemale )
                 {
                     daten.PersonenListeMuetter.Add( entry );
                 }
