@@ -447,7 +447,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // case ids go into the context.
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -543,7 +543,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
 
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -659,7 +659,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // the context, unlike the net-value calculations.
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -1044,7 +1044,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // under ArtVorgang.Berechnung.
                 var startContext = new WorkContextKeys
                     {
-                        ArtVorgang = ArtVorgang.Berechnung,
+                        ArtVorgang = ArtVorgang.Erbschaft,
                         CurrentDataPath = currentDataPath,
                         IdMandantIntern = idMandantIntern,
                         IdPlanfall = idPlanfall,
@@ -1158,7 +1158,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // Same context shape as the other person-based calculations.
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -1272,7 +1272,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // and allowances.
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -1474,7 +1474,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // Person-based context under ArtVorgang.Berechnung for the burden comparison.
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -1561,7 +1561,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // default in this context.
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -1745,7 +1745,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 this.InitTorderelFramework();
 
                 // Built with ArtVorgang.Berechnung but not used further in this method.
-                var startContext = new WorkContextKeys { ArtVorgang = ArtVorgang.Berechnung };
+                var startContext = new WorkContextKeys { ArtVorgang = ArtVorgang.Erbschaft };
 
                 // Output file prefix "ErbStSchnell".
                 resultFilepath = Path.Combine(currentUserMdtPath, FileNameCreator.CreateOutputFileName("ErbStSchnell"));
