@@ -156,7 +156,7 @@ namespace Torderel.DORVAFEN.Srv.EFAndKoerperlGegenstaende
         /// <summary>
         /// Fixed catalogue kind for this provider, the same for every instance.
         /// </summary>
-        public ArtGegenstand ArtGegenstand => ArtGegenstand.GegenstandskatalogAndereBeweglicheKoerperlicheGegenstaende;
+        public ArtGegenstand ArtGegenstand => ArtGegenstand.AndKoerperlGegenstaende;
 
         /// <summary>
         /// Liste der beweglichen koerperlichen Gegenstaende.
@@ -252,7 +252,7 @@ namespace Torderel.DORVAFEN.Srv.EFAndKoerperlGegenstaende
 
             // Items of kind NichtInPara13 show "-" in the exemption column. Every other kind shows
             // SteuerbefreitMit as stored.
-            if (andKoerperlGegenstaende.ArtDesGegenstands == ArtDesGegenstandsPara13.NichtInPara13)
+            if (andKoerperlGegenstaende.ArtDesGegenstands == ArtDesGegenstandsPara13.AndereBeweglicheKoerperlicheGegenstaende)
             {
                 zeilenDaten.Add(SteuerbefreitMitTabellenzeile, "-");
             }

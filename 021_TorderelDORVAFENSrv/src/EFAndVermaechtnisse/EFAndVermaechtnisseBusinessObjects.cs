@@ -120,7 +120,7 @@ namespace Torderel.DORVAFEN.Srv.EFAndVermaechtnisse
         /// <summary>
         /// Fixed catalogue kind of this provider, independent of the loaded bequests.
         /// </summary>
-        public ArtGegenstand ArtGegenstand => ArtGegenstand.GegenstandskatalogSonstigeVermaechtnisse;
+        public ArtGegenstand ArtGegenstand => ArtGegenstand.Vermaechtnisse;
         
         /// <summary>
         /// Returns the one list created in the constructor. Callers fill and edit it, and every

@@ -91,7 +91,7 @@ namespace Torderel.DORVAFEN.Srv.EFAnfangsvermoegen
         /// Identifies the catalogue this provider covers. The value is fixed and does not depend on
         /// the loaded items.
         /// </summary>
-        public ArtGegenstand ArtGegenstand => ArtGegenstand.GegenstandskatalogAnfangsvermoegen;
+        public ArtGegenstand ArtGegenstand => ArtGegenstand.Anfangsvermoegen;
 
         /// <summary>
         /// Liefert die Liste aller Anfangsvermoegen des Steuersubjekt.

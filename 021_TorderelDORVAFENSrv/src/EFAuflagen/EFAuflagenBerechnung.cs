@@ -69,9 +69,9 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
             // The whole body runs only when the administrative-assets band is none of the three
             // listed values; an item in one of those bands adds nothing to the per-person totals
             // here.
-            if ((ggst.VerwaltVermInProz != ArtHoeheDesVerwaltVermoegens.Bis20Prozent) &&
-                (ggst.VerwaltVermInProz != ArtHoeheDesVerwaltVermoegens.GroesserBis89) &&
-                (ggst.VerwaltVermInProz != ArtHoeheDesVerwaltVermoegens.Ueber90))
+            if ((ggst.VerwaltVermInProz != ArtHoeheDesVerwaltVermoegens.Bis20) &&
+                (ggst.VerwaltVermInProz != ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90) &&
+                (ggst.VerwaltVermInProz != ArtHoeheDesVerwaltVermoegens.Ab90))
                 {
                     // These are separate ifs, not else-ifs, so one person who is beneficiary,
                     // second entitled and burdened on the same item collects every matching amount
@@ -134,7 +134,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                     {
                         switch (ggst.VerwaltVermInProz)
                         {
-                            case ArtHoeheDesVerwaltVermoegens.Bis20Prozent:
+                            case ArtHoeheDesVerwaltVermoegens.Bis20:
                                 // Wert des Gesamthandsvermögens
                                 persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenBis20Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
 
@@ -154,7 +154,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                                     }
                                 }
                                 break;
-                            case ArtHoeheDesVerwaltVermoegens.GroesserBis89:
+                            case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
                                 persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenGr20BisKleiner90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
                                 persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenGr20BisKleiner90Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
                                 if (ggst.IsMuEigenschaft1NiessbrBerechtigter)
@@ -169,7 +169,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                                     }
                                 }
                                 break;
-                            case ArtHoeheDesVerwaltVermoegens.Ueber90:
+                            case ArtHoeheDesVerwaltVermoegens.Ab90:
 
                                 // Wert des Gesamthandsvermögens
                                 persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenAb90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
@@ -198,7 +198,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                     {
                         switch (ggst.VerwaltVermInProz)
                         {
-                            case ArtHoeheDesVerwaltVermoegens.Bis20Prozent:
+                            case ArtHoeheDesVerwaltVermoegens.Bis20:
 
                                 // Wert des Gesamthandsvermögens beim Niessbrauchsberechtigten
                                 persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenBis20Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
@@ -219,7 +219,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                                     }
                                 }
                                 break;
-                            case ArtHoeheDesVerwaltVermoegens.GroesserBis89:
+                            case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
                                 persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenGr20BisKleiner90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
                                 persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenGr20BisKleiner90Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
                                 if (ggst.IsMuEigenschaft2NiessbrBerechtigter)
@@ -234,7 +234,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                                     }
                                 }
                                 break;
-                            case ArtHoeheDesVerwaltVermoegens.Ueber90:
+                            case ArtHoeheDesVerwaltVermoegens.Ab90:
 
                                 // Wert des Gesamthandsvermögens beim Niessbrauchsberechtigten
                                 persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenAb90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
@@ -312,7 +312,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                 {
                     // In the Bis20 band, joint-assets value and net administrative assets are
                     // added in full, without any scaling by share.
-                    case ArtHoeheDesVerwaltVermoegens.Bis20Prozent:
+                    case ArtHoeheDesVerwaltVermoegens.Bis20:
                         // Wert des Gesamthandsvermögens
                         result.WertDesAnteilsGesamthandsvermoegenAuflagenBis20Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
 
@@ -337,7 +337,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                         // The break ends only the beneficiary part; the second-entitled check
                         // below still runs for the same person.
                         break;
-                    case ArtHoeheDesVerwaltVermoegens.GroesserBis89:
+                    case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
                         // Example: joint assets 500000, net administrative assets 150000, flag
                         // set, capital value 1 null, tax value 80000 gives 500000, 150000 and
                         // 80000 in the three Gr20BisKleiner90 fields.
@@ -357,7 +357,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                         break;
                     // The Ab90 fields get the same three contributions as the lower bands, with
                     // the same null-only fallback to tax value.
-                    case ArtHoeheDesVerwaltVermoegens.Ueber90:
+                    case ArtHoeheDesVerwaltVermoegens.Ab90:
 
                         // Wert des Gesamthandsvermögens
                         result.WertDesAnteilsGesamthandsvermoegenAuflagenAb90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
@@ -390,7 +390,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                     // For the second entitled person the joint-assets value and net administrative
                     // assets are added in full as well; only the capital value depends on the
                     // second flag.
-                    case ArtHoeheDesVerwaltVermoegens.Bis20Prozent:
+                    case ArtHoeheDesVerwaltVermoegens.Bis20:
 
                         // Wert des Gesamthandsvermögens beim Niessbrauchsberechtigten
                         result.WertDesAnteilsGesamthandsvermoegenAuflagenBis20Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
@@ -413,7 +413,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                             }
                         }
                         break;
-                    case ArtHoeheDesVerwaltVermoegens.GroesserBis89:
+                    case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
                         // Same as the beneficiary's Gr20BisKleiner90 case, but the capital value
                         // comes from the second flag and KapWertBerecht2.
                         result.WertDesAnteilsGesamthandsvermoegenAuflagenGr20BisKleiner90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
@@ -430,7 +430,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                             }
                         }
                         break;
-                    case ArtHoeheDesVerwaltVermoegens.Ueber90:
+                    case ArtHoeheDesVerwaltVermoegens.Ab90:
 
                         // Wert des Gesamthandsvermögens beim Niessbrauchsberechtigten
                         result.WertDesAnteilsGesamthandsvermoegenAuflagenAb90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();

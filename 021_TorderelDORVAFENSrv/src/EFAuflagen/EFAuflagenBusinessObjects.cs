@@ -229,7 +229,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
         public ArtGegenstand ArtGegenstand
         {
             // Constant; this provider always reports the obligation item kind.
-            get { return ArtGegenstand.EFAuflagen; }
+            get { return ArtGegenstand.Auflagen; }
         }
 
         private readonly BindingList<EFAuflagenDaten> gegenstaende;

@@ -115,7 +115,7 @@ namespace Torderel.DORVAFEN.Srv.EFBesAufwendungen
         {
             get
             {
-                return ArtGegenstand.BesondereAufwendungen;
+                return ArtGegenstand.BesAufwendungen;
             }
         }
 

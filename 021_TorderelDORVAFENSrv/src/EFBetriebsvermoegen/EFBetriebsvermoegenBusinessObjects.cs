@@ -71,7 +71,7 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
         {
             get
             {
-                return ArtGegenstand.BetriebsvermoegenUndAnteile;
+                return ArtGegenstand.Betrieb;
             }
         }
 
@@ -144,7 +144,7 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
                         gegenstaendeAusland.Add(zeilenDaten);
                         break;
 
-                    case ArtLand.EuEWR:
+                    case ArtLand.EUEWRLand:
                         BetriebDetailsToHash(betrieb, zeilenDaten);
                         gegenstaendeEuEwr.Add(zeilenDaten);
                         break;
@@ -262,7 +262,7 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
                     }
                     break;
 
-                case ArtLand.EuEWR:
+                case ArtLand.EUEWRLand:
                     zeilenDaten.Add("SVERWALTVERM", EFBetriebsvermoegenBerechnung.TextHoeheVerwaltVermoegen(betrieb.ArtHoeheDesVerwaltVerm));
                     zeilenDaten.Add("STVERWALTVERM", betrieb.NettoVerwaltVerm);
                     // DBA
@@ -337,7 +337,7 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
                 {
                     // S_VERWALT_VERM sums NettoVerwaltVerm for every domestic item whose category
                     // is present, regardless of the DBA flag or Abfindungen.
-                    if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.NichtVorhanden && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.undefined)
+                    if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.None && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
                     {
                         gesamtNettoVermoegenSumme += gegenstand.NettoVerwaltVerm ?? 0;
                     }
@@ -345,7 +345,7 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
                     // S_ANZ_STWERT_13B sums AnteilBeguenstigt for items whose category is present
                     // and that are not DBA-exempt; AnteilBeguenstigt is added without a null
                     // fallback.
-                    if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.NichtVorhanden && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.undefined && !gegenstand.IsSteuerbefreitDBA)
+                    if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.None && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined && !gegenstand.IsSteuerbefreitDBA)
                     {
                         anteilVermoegenSumme += gegenstand.AnteilBeguenstigt;
                     }
@@ -357,14 +357,14 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
                     if (EFBetriebsvermoegenBerechnung.IsAbfindung(gegenstand.Abfindungen))
                     {
                         // Nur Taste NettoVerwaltVerm für Summe
-                        if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.NichtVorhanden && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.undefined)
+                        if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.None && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
                         {
                             abfindungenSummeBereinigt += gegenstand.NettoVerwaltVerm ?? 0;
                         }
 
                         // Only items whose category is NichtVorhanden add their Steuerwert to the
                         // Ab90 total.
-                        if (gegenstand.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.NichtVorhanden && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.undefined)
+                        if (gegenstand.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.None && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
                         {
                             gesamtNettoVermoegenAb90Summe += gegenstand.Steuerwert ?? 0;
                         }
@@ -417,10 +417,10 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
 
             foreach (EFBetriebDaten gegenstand in Gegenstaende)
             {
-                if (gegenstand.ArtLandBetrieb == ArtLand.EuEWR)
+                if (gegenstand.ArtLandBetrieb == ArtLand.EUEWRLand)
                 {
                     // Nur Taste NettoVerwaltVerm für Summe
-                    if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.NichtVorhanden && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.undefined)
+                    if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.None && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
                     {
                         // S_VERWALT_EUEWR_VERM takes NettoVerwaltVerm from every EU/EEA item whose
                         // category is present; only the non-exempt ones also go into
@@ -434,7 +434,7 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
                     }
 
 
-                    if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.NichtVorhanden && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.undefined && !gegenstand.IsSteuerbefreitDBA)
+                    if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.None && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined && !gegenstand.IsSteuerbefreitDBA)
                     {
                         anteilVermoegenSumme += gegenstand.AnteilBeguenstigt;
                     }

@@ -66,7 +66,7 @@ namespace Torderel.DORVAFEN.Srv.EFEdelmetalle
         {
             get
             {
-                return ArtGegenstand.EdelmetalleSteuer;
+                return ArtGegenstand.Edelmetalle;
             }
         }
 

@@ -273,7 +273,7 @@ public sealed class EFErbfallkostenBusinessObjects : WorkItem, IEFAuswertungInfo
         // character. Example: Verkehrswert 1500 inserts " 1500 * 9,3" before that last character;
         // F0 formats the value without decimals. The label needs at least one character, since
         // Length - 1 would otherwise be -1 and Insert would throw.
-        if (erbfallKosten.ArtErbfallkosten == ArtErbfallkosten.Grabaufwand_1_3_JW) {
+        if (erbfallKosten.ArtErbfallkosten == ArtErbfallkosten.Grabpflege) {
             kostart = kostart.Insert(kostart.Length - 1, string.Format(" {0:F0} * 9,3", (erbfallKosten.Verkehrswert ?? 0M)));
         }
 
@@ -337,25 +337,25 @@ public sealed class EFErbfallkostenBusinessObjects : WorkItem, IEFAuswertungInfo
                     erbfallkostenSt += itemSt;
                     eKostenErgZst += itemSt;
                     break;
-                case ArtErbfallkosten.Grabaufwand:
+                case ArtErbfallkosten.Grabdenkmal:
                     eKostenErgHZst += itemSt;
                     erbfallkostenSt += itemSt;
                     eKostenErgZst += itemSt;
                     break;
                 //Grabaufwand (1/3 des Jahreswertes; max 30.000)
-                case ArtErbfallkosten.Grabaufwand_1_3_JW:
+                case ArtErbfallkosten.Grabpflege:
                     eKostenErgHZst += itemSt;
                     erbfallkostenSt += itemSt;
                     eKostenErgZst += itemSt;
                     break;
                 //Grabaufwand (9,3x Jahreswert)
-                case ArtErbfallkosten.Grabaufwand_9_3_JW:
+                case ArtErbfallkosten.Nachlasskosten:
                     eKostenErgHZst += itemSt;
                     erbfallkostenSt += itemSt;
                     eKostenErgZst += itemSt;
                     break;
                 //Entgegengenommener Kostenersatz
-                case ArtErbfallkosten.Kostenersatz:
+                case ArtErbfallkosten.Kostenerstattung:
                     kostenersatzSt += itemSt;
                     // The overall total goes negative when reimbursements exceed the costs;
                     // nothing here limits it.

@@ -163,7 +163,7 @@ public sealed class EFGegenlVerbindlichkeitenBusinessObjects : WorkItem, IEFAusw
     ///</para>
     /// </summary>
     ///
-    public ArtGegenstand ArtGegenstand => ArtGegenstand.SchuldenGegenlAnspruch;
+    public ArtGegenstand ArtGegenstand => ArtGegenstand.SchenkGegenLeistungVerbindlichkeit;
 
     /// <summary>
     ///<para scope="page" type="description">

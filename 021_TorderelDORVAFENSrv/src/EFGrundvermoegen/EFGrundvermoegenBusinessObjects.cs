@@ -208,7 +208,7 @@ public sealed class EFGrundvermoegenBusinessObjects : WorkItem, IEFAuswertungInf
     ///</para>
     /// </summary>
     ///
-    public ArtGegenstand ArtGegenstand => ArtGegenstand.Grundvermoegen;
+    public ArtGegenstand ArtGegenstand => ArtGegenstand.Grund;
 
     /// <summary>
     ///<para scope="page" type="description">
@@ -243,13 +243,13 @@ public sealed class EFGrundvermoegenBusinessObjects : WorkItem, IEFAuswertungInf
             // every other ArtLand value falls into the domestic list through default.
             switch (ggst.ArtLageGrund)
             {
-                case ArtLand.EUEWR:
+                case ArtLand.EUEWRLand:
                     {
                         GrundDetailsToHash(ggst, zeilenDaten);
                         zeileListEUEWR.Add(zeilenDaten);
                         break;
                     }
-                case ArtLand.AUSLAND:
+                case ArtLand.Ausland:
                     {
                         GrundDetailsToHash(ggst, zeilenDaten);
                         zeileListAusland.Add(zeilenDaten);

@@ -49,7 +49,7 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
 
 		public Int32 IdVermoegen { get; set; }
 
-		public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.Hinzurechnung; } }
+		public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.Hinzurechnungen; } }
 
 		public BindingList<EFHinzurechnungenDaten> Gegenstaende { get { return gegenstaende; } }
 		public Boolean IsDirty { get; set; }

@@ -56,7 +56,7 @@ namespace Torderel.DORVAFEN.Srv.EFKapitalforderungen
 
 		public DateTime Stichtag { get { return planfallInfo.Stichtag; } }
 
-		public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.Kapitalforderung; } }
+		public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.Kapitalforderungen; } }
 
 		public BindingList<EFKapitalforderungenDaten> Gegenstaende { get { return gegenstaende; } }
 

@@ -97,7 +97,7 @@ namespace Torderel.DORVAFEN.Srv.EFKostenGebuehren
 
     public DateTime Stichtag => planfallInfo.Stichtag;
 
-    public ArtGegenstand ArtGegenstand => ArtGegenstand.LeistungenNachAU4;
+    public ArtGegenstand ArtGegenstand => ArtGegenstand.KostenGebuehren;
 
     public BindingList<EFKostenGebuehrenDaten> Gegenstaende => gegenstaende;
 

@@ -74,7 +74,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
     /// ArtGegenstand and VorlageFileName are fixed for this class: they tie the object to the
     /// land-and-forestry asset kind and its template file.
     /// </summary>
-    public ArtGegenstand ArtGegenstand => ArtGegenstand.LandundForstwirtschaft;
+    public ArtGegenstand ArtGegenstand => ArtGegenstand.LandForst;
 
     public BindingList<EFLandForstDaten> Gegenstaende => gegenstaende;
 
@@ -125,7 +125,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
             this.LandForstDetailsToHash(landForst, zeilenDaten);
             zeilenAusland.Add(zeilenDaten);
             break;
-          case ArtLand.EU_EWR:
+          case ArtLand.EUEWRLand:
             this.LandForstDetailsToHash(landForst, zeilenDaten);
             zeilenEuEwr.Add(zeilenDaten);
             break;
@@ -240,7 +240,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
               landForst.ArtHoeheDesVerwaltVerm, 
               anteil));
           break;
-        case ArtLand.EU_EWR:
+        case ArtLand.EUEWRLand:
           zeilenDaten.Add("STVERWALTVERM", landForst.NettoVerwaltVerm);
           // DBA shows "Ja" for treaty-exempt items and stays empty otherwise.
           zeilenDaten.Add("DBA", landForst.IsSteuerbefreitDBA ? "Ja" : string.Empty);
@@ -330,7 +330,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
           // HoeheVerwaltungsvermoegenBisKleiner90, minus the 50-to-under-90 band, which is
           // excluded explicitly here and again below.
           if (EFLandForstBerechnung.HoeheVerwaltungsvermoegenBisKleiner90(gegenstand.ArtHoeheDesVerwaltVerm)
-              && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Ueber50BisKleiner90)
+              && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90)
           {
             begVerwaltVermoegen +=
               EFLandForstBerechnung.BerechneAnteilNettoVerwaltungsvermoegen(
@@ -343,7 +343,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 
           // Items in the over-90-percent band add their full proportional tax value to a separate
           // total.
-          if (gegenstand.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Mehr90Prozent)
+          if (gegenstand.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Ab90)
           {
             begVerwaltVermoegenAb90 +=
               EFLandForstBerechnung.BerechneWertAnteilig(gegenstand.Steuerwert, anteil);
@@ -351,7 +351,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 
           // Every band except 50-to-under-90, including over 90 percent, feeds BegInlLufSw through
           // BerechneAnteilBeguenstigung.
-          if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Ueber50BisKleiner90)
+          if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90)
           {
             begBetriebswohnung +=
               EFLandForstBerechnung.BerechneAnteilBeguenstigung(
@@ -391,7 +391,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 
       foreach (var gegenstand in this.Gegenstaende)
       {
-        if (gegenstand.ArtLand == ArtLand.EU_EWR)
+        if (gegenstand.ArtLand == ArtLand.EUEWRLand)
         {
           var anteil = new Bruch(gegenstand.AnteilEigentuemerZaehler, gegenstand.AnteilEigentuemerNenner);
           euOhneBeg +=
@@ -400,7 +400,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
           euBegVerkehrswert += EFLandForstBerechnung.BerechneWertAnteilig(gegenstand.Verkehrswert, anteil);
 
           if (EFLandForstBerechnung.HoeheVerwaltungsvermoegenBisKleiner90(gegenstand.ArtHoeheDesVerwaltVerm)
-              && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Ueber50BisKleiner90)
+              && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90)
           {
             euBegVerwaltVermoegen +=
               EFLandForstBerechnung.BerechneAnteilNettoVerwaltungsvermoegen(
@@ -411,7 +411,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
                 anteil);
           }
 
-          if (gegenstand.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Mehr90Prozent)
+          if (gegenstand.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Ab90)
           {
             euBegVerwaltVermoegenAb90 +=
               EFLandForstBerechnung.BerechneWertAnteilig(gegenstand.Steuerwert, anteil);

@@ -132,11 +132,11 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
             // The market value depends on the kind of gift: the gifted market value for
             // n_eVerkehrswertvergu_ung, the building-cost gift for nBaukosten, and nothing for any
             // other kind.
-            if (ggst.ArtZuwendung == ArtZuwendung.n_eVerkehrswertvergu_ung)
+            if (ggst.ArtZuwendung == ArtZuwendung.Kaufpreis)
             {
                 schenkStInput.MittelbareVw += ggst.ZuwendungVerkehrswert ?? 0;
             }
-            else if (ggst.ArtZuwendung == ArtZuwendung.nBaukosten)
+            else if (ggst.ArtZuwendung == ArtZuwendung.Umbaukosten)
             {
                 schenkStInput.MittelbareVw += ggst.ZuwendungBaukosten ?? 0;
             }

@@ -104,7 +104,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
         /// <summary>
         /// Art Gegenstand: mittelbare Grundstuecksschenkung
         /// </summary>
-        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand => Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.MittelbareGrundstSchenk;
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand => Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.SchenkMittelbareGrundSchenkung;
 
         public BindingList<EFMittelbareGrundstSchenkDaten> Gegenstaende
         {

@@ -32,7 +32,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
     private readonly PlanfallInfo planfallInfo = new PlanfallInfo();
 
     #region PublicProperties
-    public ArtGegenstand ArtGegenstand => ArtGegenstand.NiNoAnt;
+    public ArtGegenstand ArtGegenstand => ArtGegenstand.NiNoAntKapitalGesellschaften;
 
     #region IEFAuswertungsInfoProvider Members
 
@@ -125,7 +125,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
             NiNoAntDetailsToHash(niNoAnt, zeilenDaten);
             gegenstaendeAusland.Add(zeilenDaten);
             break;
-          case ArtLand.Euewr:
+          case ArtLand.EUEWRLand:
             NiNoAntDetailsToHash(niNoAnt, zeilenDaten);
             gegenstaendeEUEWR.Add(zeilenDaten);
             break;
@@ -226,7 +226,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
       switch (niNoAnt.Ausgabeort)
       {
         case ArtLand.Ausland:
-        case ArtLand.Euewr:
+        case ArtLand.EUEWRLand:
           zeilenDaten.Add("dSchuldBVVW_E", schulden.SummeSchuldVerkehrswert);
           break;
         case ArtLand.Inland:
@@ -283,11 +283,11 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
       {
         if (akt.Ausgabeort == ArtLand.Inland)
         {
-          if (akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Keins && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
+          if (akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.None && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
           {
             dwNiBegInlNettoVerwaltungsvermoegenSW_E += akt.NettoVerwaltVerm.GetValueOrDefault(0M);
           }
-          if (akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Keins && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
+          if (akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.None && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
           {
             dwNettoVerwaltVermBeguenstigt_E += EFNiNoAntBerechnung.BerechneAnteilBeguenstigt(akt);
           }
@@ -296,12 +296,12 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
           // this holding's tax and market values; a settlement of zero still counts as set.
           if (akt.Abfindungen != null)
           {
-            if (akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Keins && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
+            if (akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.None && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
             {
               dWNiBegInlNettoVerwaltungsvermoegenAb90ProzSW_E += akt.NettoVerwaltVerm.GetValueOrDefault(0M);
             }
 
-            if (akt.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.Keins && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
+            if (akt.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.None && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
             {
               dwNiBegInlVWPFreiNettoVerwaltungsvermoegenSW_E += akt.Steuerwert.GetValueOrDefault(0M);
             }
@@ -381,13 +381,13 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
 
       foreach (var akt in this.Gegenstaende)
       {
-        if (akt.Ausgabeort == ArtLand.Euewr)
+        if (akt.Ausgabeort == ArtLand.EUEWRLand)
         {
-          if (akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Keins && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
+          if (akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.None && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
           {
             dwNiBegInlNettoVerwaltungsvermoegenSW_E += akt.NettoVerwaltVerm.GetValueOrDefault(0M);
           }
-          if (akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Keins && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
+          if (akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.None && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
           {
             dwNettoVerwaltVermBeguenstigt_E += EFNiNoAntBerechnung.BerechneAnteilBeguenstigt(akt);
           }

@@ -27,9 +27,9 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
 
             // Records in one of the three administrative-asset share bands add nothing here. Any
             // other value of ArtHoeheDesVerwaltVerm goes on to be booked.
-            if (ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.n_eHoechstens20ProzentDesVerwaltVerm
-                && ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.nGrMehrAls20ProzentBisMax90Prozent
-                && ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.nGrMehr90ProzentdesVerwaltungVermfreiesNV)
+            if (ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Bis20
+                && ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90
+                && ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Ab90)
             {
                 schenkStInput.NiessbrauchGesamtVw += ggst.Verkehrswert ?? 0;
                 schenkStInput.NiessbrauchGesamtSw += ggst.Steuerwert ?? 0;
@@ -139,15 +139,15 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
 
                 switch (ggst.ArtDerBelastung)
                 {
-                    case ArtDerBelastung.nLast_7_1:
-                    case ArtDerBelastung.nLast_7_2:
-                    case ArtDerBelastung.nLast_7_3:
+                    case ArtDerBelastung.LandUndForstwirtschaftlicherGegenstand:
+                    case ArtDerBelastung.BeguenstigterAnteil:
+                    case ArtDerBelastung.BeguenstigtesBetriebsvermoegen:
                         BerechneLastAnDritteLuFAntBV(ggst, schenkStInput, idEigentuemer, idGatte);
                         break;
-                    case ArtDerBelastung.nLast_7_4:
+                    case ArtDerBelastung.BeguenstigtesGrundvermoegen:
                         BerechneLastAnDritteGv(ggst, schenkStInput);
                         break;
-                    case ArtDerBelastung.nLast_7_5:
+                    case ArtDerBelastung.KeinBeguenstigterGegenstand:
                         BerechneLastAnDritteKeinBeg(ggst, schenkStInput, idEigentuemer, idGatte);
                         break;
                 }
@@ -166,13 +166,13 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
             // 3.1) TORDEREL Starke Abweichung §13a SchenkStG Zeile 4\5\6
             switch (ggst.ArtDerBelastung)
             {
-                case ArtDerBelastung.nLast_7_1:
+                case ArtDerBelastung.LandUndForstwirtschaftlicherGegenstand:
                     schenkStInput.NiessbrauchLuFSW += ggst.Steuerwert ?? 0;
                     break;
-                case ArtDerBelastung.nLast_7_2:
+                case ArtDerBelastung.BeguenstigterAnteil:
                     schenkStInput.NiessbrauchAntSW += ggst.Steuerwert ?? 0;
                     break;
-                case ArtDerBelastung.nLast_7_3:
+                case ArtDerBelastung.BeguenstigtesBetriebsvermoegen:
                     schenkStInput.NiessbrauchBVSW += ggst.Steuerwert ?? 0;
                     break;
             }
@@ -184,13 +184,13 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
             schenkStInput.Niessbrauch13aVermGesamt += ggst.KapWertBerecht2 ?? 0;
 
             // 3.7) TORDEREL Starke Abweichung §13a SchenkStG Zeile 10
-            if (ggst.IdBeguenstigter != idGatte && ggst.IdBeguenstigter != idEigentuemer && ggst.ArtDerBelastung == ArtDerBelastung.nLast_7_5)
+            if (ggst.IdBeguenstigter != idGatte && ggst.IdBeguenstigter != idEigentuemer && ggst.ArtDerBelastung == ArtDerBelastung.KeinBeguenstigterGegenstand)
             {
                 schenkStInput.Niessbrauch3KeinBegLuFundKapWert += ggst.KapWertBerecht1 ?? 0;
             }
 
             // 3.8) TORDEREL Starke Abweichung §13a SchenkStG Zeile 11
-            if (ggst.IdBerechtigter2 != idGatte && ggst.IdBerechtigter2 != idEigentuemer && ggst.ArtDerBelastung == ArtDerBelastung.nLast_7_5)
+            if (ggst.IdBerechtigter2 != idGatte && ggst.IdBerechtigter2 != idEigentuemer && ggst.ArtDerBelastung == ArtDerBelastung.KeinBeguenstigterGegenstand)
             {
                 schenkStInput.Niessbrauch3KeinBegLuFundKapWert += ggst.KapWertBerecht2 ?? 0;
             }
@@ -255,7 +255,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
             // 5) TORDEREL Starke Abweichung §13a SchenkStG Zeile 19-21
             switch (ggst.ArtHoeheDesVerwaltVerm)
             {
-                case ArtHoeheDesVerwaltVermoegens.n_eHoechstens20ProzentDesVerwaltVerm:
+                case ArtHoeheDesVerwaltVermoegens.Bis20:
                     schenkStInput.WertDesAnteilsGesamthandsvermoegenNiessbrauchBis20Sw = schenkStInput.WertDesAnteilsGesamthandsvermoegenNiessbrauchBis20Sw + (ggst.WertAnteil ?? 0);// WertAnteil = WAV
                     schenkStInput.AnteiligesNettoVerwaltVermNiessbrauchBis20Sw = schenkStInput.AnteiligesNettoVerwaltVermNiessbrauchBis20Sw + (ggst.NettoVerwaltVerm ?? 0);// NettoVerwaltVerm = NVV
 
@@ -271,7 +271,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
                         schenkStInput.KapWertPersGesAntNiessbrauchBis20Sw = schenkStInput.KapWertPersGesAntNiessbrauchBis20Sw + kapWertBerecht;
                     }
                     break;
-                case ArtHoeheDesVerwaltVermoegens.nGrMehrAls20ProzentBisMax90Prozent:
+                case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
                     schenkStInput.WertDesAnteilsGesamthandsvermoegenNiessbrauchGr20BisKleiner90Sw = schenkStInput.WertDesAnteilsGesamthandsvermoegenNiessbrauchGr20BisKleiner90Sw + (ggst.WertAnteil ?? 0);// WertAnteil = WAV
                     schenkStInput.AnteiligesNettoVerwaltVermNiessbrauchGr20BisKleiner90Sw = schenkStInput.AnteiligesNettoVerwaltVermNiessbrauchGr20BisKleiner90Sw + (ggst.NettoVerwaltVerm ?? 0);// NettoVerwaltVerm = NVV
 
@@ -284,7 +284,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
                         schenkStInput.KapWertPersGesAntNiessbrauchGr20BisKleiner90Sw = schenkStInput.KapWertPersGesAntNiessbrauchGr20BisKleiner90Sw + kapWertBerecht;
                     }
                     break;
-                case ArtHoeheDesVerwaltVermoegens.nGrMehr90ProzentdesVerwaltungVermfreiesNV:
+                case ArtHoeheDesVerwaltVermoegens.Ab90:
                     schenkStInput.WertDesAnteilsGesamthandsvermoegenNiessbrauchAb90Sw = schenkStInput.WertDesAnteilsGesamthandsvermoegenNiessbrauchAb90Sw + (ggst.WertAnteil ?? 0);// WertAnteil = WAV
                     schenkStInput.AnteiligesNettoVerwaltVermNiessbrauchAb90Sw = schenkStInput.AnteiligesNettoVerwaltVermNiessbrauchAb90Sw + (ggst.NettoVerwaltVerm ?? 0);// NettoVerwaltVerm = NVV
                     // In this band the capital value is always added unchanged, with no tax-value

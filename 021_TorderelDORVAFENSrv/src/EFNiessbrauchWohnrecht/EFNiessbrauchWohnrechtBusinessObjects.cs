@@ -116,7 +116,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
         {
             get
             {
-                return ArtGegenstand.NiessbrauchWohnrecht;
+                return ArtGegenstand.SchenkNiessbrauch;
             }
         }
 

@@ -78,7 +78,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile {
         /// </summary>
         public ArtGegenstand ArtGegenstand {
             get {
-                return ArtGegenstand.NotierteAnteile;
+                return ArtGegenstand.NoAntKapitalGesellschaften;
             }
         }
 
@@ -161,7 +161,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile {
                         NotierteAnteileDetailsToHash(notierteAnteile, details);
                         ggstArrayAusland.Add(details);
                         break;
-                    case ArtLand.EU_EWR:
+                    case ArtLand.EUEWRLand:
                         NotierteAnteileDetailsToHash(notierteAnteile, details);
                         ggstArrayEuewr.Add(details);
                         break;
@@ -356,7 +356,7 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile {
             foreach (EFNotierteAnteileDaten notierteAnteile in this.Gegenstaende) {
                 // Despite the local names, this sums only EU/EEA items. As for foreign items, only
                 // the market value of the debt lines is summed.
-                if (notierteAnteile.ArtLandNotierteAnteile == ArtLand.EU_EWR) {
+                if (notierteAnteile.ArtLandNotierteAnteile == ArtLand.EUEWRLand) {
                     summeAuslandAktienSwSum += notierteAnteile.Steuerwert ?? 0;
                     summeAuslandAktienVwSum += notierteAnteile.Verkehrswert ?? 0;
 

@@ -38,7 +38,7 @@ namespace Torderel.DORVAFEN.Srv.EFPflichtteil
 		public int IdVermoegen { get; set; }
 		public ArtGegenstand ArtGegenstand
 		{
-			get { return ArtGegenstand.Pflichtteil; }
+			get { return ArtGegenstand.Pflichtteile; }
 		}
 
 		public BindingList<EFPflichtteilDaten> Gegenstaende

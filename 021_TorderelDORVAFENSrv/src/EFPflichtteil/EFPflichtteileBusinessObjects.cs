@@ -80,7 +80,7 @@ namespace Torderel.DORVAFEN.Srv.EFPflichtteil {
 
         public ArtGegenstand ArtGegenstand {
             get {
-                return ArtGegenstand.EFPflichtteile;
+                return ArtGegenstand.Pflichtteile;
             }
         }
 

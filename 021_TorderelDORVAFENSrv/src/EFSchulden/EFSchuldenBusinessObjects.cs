@@ -65,7 +65,7 @@ namespace Torderel.DORVAFEN.Srv.EFSchulden
 
         public string VorlageFileName => "VLSchulden.htm";
 
-        public ArtGegenstand ArtGegenstand => ArtGegenstand.EFSchulden;
+        public ArtGegenstand ArtGegenstand => ArtGegenstand.Schuld;
 
         #endregion
 

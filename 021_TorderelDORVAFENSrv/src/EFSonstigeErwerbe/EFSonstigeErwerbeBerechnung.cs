@@ -22,11 +22,11 @@ namespace Torderel.DORVAFEN.Srv.EFSonstigeErwerbe
 
             // Any value other than the three listed categories, including a default value, passes
             // this check.
-            if (ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.UeberNeunProzent && ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.UeberZwanzigProzent && ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.UeberNeunzigProzent)
+            if (ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Bis20 && ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90 && ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Ab90)
             {
                 // Fully and partly favoured acquisitions count as favoured; every other favour
                 // type lands in the non-favoured total.
-                if (ggst.ArtDerBeguenstigung == ArtBeguenstigung.VollbeguenstigterErwerb || ggst.ArtDerBeguenstigung == ArtBeguenstigung.EingeschraenktBeguenstigter)
+                if (ggst.ArtDerBeguenstigung == ArtBeguenstigung.AnteilserwerbPersG || ggst.ArtDerBeguenstigung == ArtBeguenstigung.AnteilserwerbKapG)
                 {
                     schenkStInput.SonstigerErwerbSwBeg += ggst.KapitalwertSw ?? 0;
                 }
@@ -39,17 +39,17 @@ namespace Torderel.DORVAFEN.Srv.EFSonstigeErwerbe
                 {
                     switch (ggst.ArtHoeheDesVerwaltVerm)
                     {
-                        case ArtHoeheDesVerwaltVermoegens.UeberNeunProzent:
+                        case ArtHoeheDesVerwaltVermoegens.Bis20:
                             schenkStInput.WertDesAnteilsGesamthandsvermoegenSonstErwerbBis20Sw += ggst.Gesamthandvermoegen ?? 0;
                             schenkStInput.AnteiligesNettoVerwaltVermSonstErwerbBis20Sw += ggst.NettoVerwaltVerm ?? 0;
                             schenkStInput.KapWertPersGesAntSonstErwerbBis20Sw += ggst.KapitalwertSw ?? 0;
                             break;
-                        case ArtHoeheDesVerwaltVermoegens.UeberZwanzigProzent:
+                        case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
                             schenkStInput.WertDesAnteilsGesamthandsvermoegenSonstErwerbGr20BisKleiner90Sw += ggst.Gesamthandvermoegen ?? 0;
                             schenkStInput.AnteiligesNettoVerwaltVermSonstErwerbGr20BisKleiner90Sw += ggst.NettoVerwaltVerm ?? 0;
                             schenkStInput.KapWertPersGesAntSonstErwerbGr20BisKleiner90Sw += ggst.KapitalwertSw ?? 0;
                             break;
-                        case ArtHoeheDesVerwaltVermoegens.UeberNeunzigProzent:
+                        case ArtHoeheDesVerwaltVermoegens.Ab90:
                             schenkStInput.WertDesAnteilsGesamthandsvermoegenSonstErwerbGr20BisKleiner90Sw = schenkStInput.WertDesAnteilsGesamthandsvermoegenSonstErwerbAb90Sw + (ggst.Gesamthandvermoegen ?? 0);
                             schenkStInput.AnteiligesNettoVerwaltVermSonstErwerbAb90Sw += ggst.NettoVerwaltVerm ?? 0;
                             schenkStInput.KapWertPersGesAntSonstErwerbAb90Sw += ggst.KapitalwertSw ?? 0;

@@ -48,7 +48,7 @@ namespace Torderel.DORVAFEN.Srv.EFSonstigeErwerbe
 
         public System.DateTime Stichtag { get { return planfallInfo.Stichtag; } }
 
-        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.EFSonstigeErwerbe; } }
+        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.SchenkSonstigerErwerb; } }
 
         public BindingList<EFSonstigeErwerbeDaten> Gegenstaende { get { return this.gegenstaende; } }
 
@@ -155,7 +155,7 @@ namespace Torderel.DORVAFEN.Srv.EFSonstigeErwerbe
                 // type goes to the non-favoured sums. Example: A favoured with Sw 100 and Vw 120,
                 // and B not favoured with Sw 50 and Vw 60, give favoured 100/120, non-favoured
                 // 50/60 and individual totals 150/180.
-                if (gegenstand.ArtDerBeguenstigung == ArtBeguenstigung.EingeschraenktBeguenstigter || gegenstand.ArtDerBeguenstigung == ArtBeguenstigung.VollbeguenstigterErwerb)
+                if (gegenstand.ArtDerBeguenstigung == ArtBeguenstigung.AnteilserwerbKapG || gegenstand.ArtDerBeguenstigung == ArtBeguenstigung.AnteilserwerbPersG)
                 {
                     dSchSonstErwerbVWBeg_E += gegenstand.KapitalwertVw ?? 0;
                     dSchSonstErwerbSWBeg_E += gegenstand.KapitalwertSw ?? 0;

@@ -48,7 +48,7 @@ namespace Torderel.DORVAFEN.Srv.EFSonstigeErwerbeErbSt
 
         public System.DateTime Stichtag { get { return planfallInfo.Stichtag; } }
 
-        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.EFSonstigeErwerbeErbSt; } }
+        public ArtGegenstand ArtGegenstand { get { return ArtGegenstand.ErbSonstigerErwerb; } }
 
         public BindingList<EFSonstigeErwerbeErbStDaten> Gegenstaende { get { return this.gegenstaende; } }
 

@@ -166,7 +166,7 @@ namespace Torderel.DORVAFEN.Srv.EFVerpflAusWiederkLeistungen
         {
             get
             {
-                return ArtGegenstand.EFVerpflAusWiederkLeistungen;
+                return ArtGegenstand.SchenkVerpflichtungenWiederkehrend;
             }
         }
     }

@@ -200,12 +200,12 @@ namespace Torderel.DORVAFEN.Srv.EFVersicherungenRenten
 
                 switch (versicherungenRenten.ArtDesAnspruchs)
                 {
-                    case ArtDesAnspruchs.Versicherung:
+                    case ArtDesAnspruchs.Versicherungen:
                         VersicherungenDetailsToHash(versicherungenRenten, zeile);
                         versicherungen.Add(zeile);
                         break;
 
-                    case ArtDesAnspruchs.Rente:
+                    case ArtDesAnspruchs.Renten:
                         RentenToHash(versicherungenRenten, zeile);
                         renten.Add(zeile);
                         break;
@@ -242,7 +242,7 @@ namespace Torderel.DORVAFEN.Srv.EFVersicherungenRenten
 
             // Writes nothing unless the item is an insurance, so a wrong kind would leave the row
             // empty; FillAusgabeListen calls this method only for insurance items.
-            if(versicherungenRenten.ArtDesAnspruchs==ArtDesAnspruchs.Versicherung)
+            if(versicherungenRenten.ArtDesAnspruchs==ArtDesAnspruchs.Versicherungen)
             {
                 zeilenDaten.Add("BEZEICH", versicherungenRenten.Bezeichnung);
                 // Values are copied unprorated and as they are, including nulls.
@@ -270,7 +270,7 @@ namespace Torderel.DORVAFEN.Srv.EFVersicherungenRenten
 
             // Uses the same keys as an insurance row, so both tables share one row layout; nothing
             // is written for an item that is not an annuity.
-            if (versicherungenRenten.ArtDesAnspruchs == ArtDesAnspruchs.Rente)
+            if (versicherungenRenten.ArtDesAnspruchs == ArtDesAnspruchs.Renten)
             {
                 zeilenDaten.Add("BEZEICH", versicherungenRenten.Bezeichnung);
                 zeilenDaten.Add("JRWERT", versicherungenRenten.Jahreswert);
@@ -314,7 +314,7 @@ namespace Torderel.DORVAFEN.Srv.EFVersicherungenRenten
             {
                 switch (vo.ArtDesAnspruchs)
                 {
-                    case ArtDesAnspruchs.Versicherung:
+                    case ArtDesAnspruchs.Versicherungen:
                         // With the flag set, the tax value counts only when IdBerechtigter is
                         // positive; an item with the flag and an IdBerechtigter of 0 or less
                         // enters no partial sum, only the grand totals.
@@ -337,7 +337,7 @@ namespace Torderel.DORVAFEN.Srv.EFVersicherungenRenten
                             }
                         }
                         break;
-                    case ArtDesAnspruchs.Rente:
+                    case ArtDesAnspruchs.Renten:
                         // Annuities follow the same three-way split, into their own sums.
                         if (vo.Hinterbliebenenbezuege)
                         {

@@ -98,7 +98,7 @@ using Torderel.DORVAFEN.EFVorerwerbe;
 
         public ArtGegenstand ArtGegenstand
         {
-            get { return ArtGegenstand.Vorerwerbe; }
+            get { return ArtGegenstand.VorerwerbeErbSchenk; }
         }
 
         /// <summary>

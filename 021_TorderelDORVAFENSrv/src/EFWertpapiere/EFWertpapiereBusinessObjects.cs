@@ -120,7 +120,7 @@ namespace Torderel.DORVAFEN.Srv.EFWertpapiere
         /// </summary>
         public ArtGegenstand ArtGegenstand
         {
-            get { return ArtGegenstand.Wertpapiere; }
+            get { return ArtGegenstand.SonstigeWertpapiere; }
         }
         #endregion
 
@@ -250,7 +250,7 @@ namespace Torderel.DORVAFEN.Srv.EFWertpapiere
             zeilenDaten.Add("VKWERTVOLL", wertpapiere.Verkehrswert);
             // Only Diskontpapier gets its own label; every other kind is labelled as other
             // securities.
-            if (wertpapiere.ArtWertpapiere == ArtWertpapier.Diskontpapier)
+            if (wertpapiere.ArtWertpapiere == ArtWertpapier.Diskontpapiere)
                 zeilenDaten.Add("ARTWPAP", "Diskontpapiere");
             else
                 zeilenDaten.Add("ARTWPAP", "Übrige Wertpapiere");
@@ -260,7 +260,7 @@ namespace Torderel.DORVAFEN.Srv.EFWertpapiere
             // Nominal value, accrued interest and count are filled only for ÜbrigesWP. For every
             // other kind the same keys are added with empty strings, so all rows share one key
             // set.
-            if (wertpapiere.ArtWertpapiere == ArtWertpapier.ÜbrigesWP)
+            if (wertpapiere.ArtWertpapiere == ArtWertpapier.UebrigeWertpapiere)
             {
                 zeilenDaten.Add("NWERT", wertpapiere.Nennwert);
                 zeilenDaten.Add("STZINS", wertpapiere.Stueckzins);
@@ -307,7 +307,7 @@ namespace Torderel.DORVAFEN.Srv.EFWertpapiere
             decimal summeInlandVerkehrsWert = 0;
             foreach (EFWertpapiereDaten wpa in this.Gegenstaende)
             {
-                if (wpa.ArtLandWertpapiere == ArtLandOhneEUEWR.JederMarktInlandAusschließlichJP)
+                if (wpa.ArtLandWertpapiere == ArtLandOhneEUEWR.Inland)
                 {
                     summeInlandSteuerWert += wpa.Steuerwert.GetValueOrDefault();
                     summeInlandVerkehrsWert += wpa.Verkehrswert.GetValueOrDefault();

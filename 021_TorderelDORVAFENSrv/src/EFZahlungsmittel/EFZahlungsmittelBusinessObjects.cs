@@ -65,7 +65,7 @@ namespace Torderel.DORVAFEN.Srv.EFZahlungsmittel
 
         public BindingList<EFZahlungsmittelDaten> Gegenstaende => this.gegenstaende;
 
-        public ArtGegenstand ArtGegenstand => ArtGegenstand.EFZahlungsmittel;
+        public ArtGegenstand ArtGegenstand => ArtGegenstand.Zahlungsmittel;
 
         #endregion
 

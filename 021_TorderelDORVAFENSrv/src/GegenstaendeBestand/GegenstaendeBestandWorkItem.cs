@@ -312,7 +312,7 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                     // unknown type, the first and third still reach the input.
                     switch (nachlassverbindlichkeit.ArtGegenstand)
                     {
-                        case ArtGegenstand.AndereVermaechtnisse:
+                        case ArtGegenstand.Vermaechtnisse:
                             EFAndVermaechtnisse.EFAndVermaechtnisseBerechnung.GetNachlassInput(
                                 (Torderel.DORVAFEN.EFAndVermaechtnisse.EFAndVermaechtnisseDaten)nachlassverbindlichkeit,
                                 nachlassInput);
@@ -327,7 +327,7 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                                 (Torderel.DORVAFEN.EFAuflagen.EFAuflagenDaten)nachlassverbindlichkeit,
                                 nachlassInput);
                             break;
-                        case ArtGegenstand.Pflichtteilsanspruch:
+                        case ArtGegenstand.Pflichtteile:
                             EFPflichtteile.EFPflichtteileBerechnung.GetNachlassInput(
                                 (Torderel.DORVAFEN.EFPflichtteile.EFPflichtteileDaten)nachlassverbindlichkeit,
                                 nachlassInput);
@@ -384,7 +384,7 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                                                                           currentWorkContext.IdPerson,
                                                                           currentWorkContext.IdAnkerperson,
                                                                           erbverteilungsverfahren,
-                                                                          Ermittlungszweck.BaseCalculation);
+                                                                          Ermittlungszweck.Erbschaftsteuer);
 
             // Asset info goes into PersGgst and covers only the person in IdPerson.
             this.GegenstaendeBereitsteller.FillWithRelevantInfoAusVerfuegbarenGegenstaenden(currentWorkContext,
@@ -473,7 +473,7 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                                                                               idGatte,
                                                                               currentWorkContext.IdAnkerperson,
                                                                               zugewinnInput.Erbverteilungsverfahren,
-                                                                              Ermittlungszweck.BaseCalculation);
+                                                                              Ermittlungszweck.Erbschaftsteuer);
 
                 zugewinnInput.PflichtquoteDesGatten =
                     this.PersonenBereitsteller.PflichtquoteDerPerson(this.PersonenListe,
@@ -566,7 +566,7 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                     // error.
                     switch (nachlassverbindlichkeit.ArtGegenstand)
                     {
-                        case ArtGegenstand.AndereVermaechtnisse:
+                        case ArtGegenstand.Vermaechtnisse:
                             EFAndVermaechtnisse.EFAndVermaechtnisseBerechnung.GetReinwertInput(
                                 (Torderel.DORVAFEN.EFAndVermaechtnisse.EFAndVermaechtnisseDaten)nachlassverbindlichkeit,
                                 reinwertInput);
@@ -580,7 +580,7 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                             EFAuflagen.EFAuflagenBerechnung.GetReinwertInput(
                                 (Torderel.DORVAFEN.EFAuflagen.EFAuflagenDaten)nachlassverbindlichkeit, reinwertInput);
                             break;
-                        case ArtGegenstand.Pflichtteilsanspruch:
+                        case ArtGegenstand.Pflichtteile:
                             EFPflichtteile.EFPflichtteileBerechnung.GetReinwertInput(
                                 (Torderel.DORVAFEN.EFPflichtteile.EFPflichtteileDaten)nachlassverbindlichkeit, reinwertInput);
                             break;
@@ -628,7 +628,7 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                                                                           currentWorkContext.IdPerson,
                                                                           currentWorkContext.IdAnkerperson,
                                                                           Erbverteilungsverfahren.Undefined,
-                                                                          Ermittlungszweck.Schenkung);
+                                                                          Ermittlungszweck.Schenkungsteuer);
 
             this.GegenstaendeBereitsteller.FillWithRelevantInfoAusVerfuegbarenGegenstaenden(currentWorkContext,
                                                                                             this.Gegenstaende,
@@ -687,7 +687,7 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                                                                           currentWorkContext.IdPerson,
                                                                           currentWorkContext.IdAnkerperson,
                                                                           erbverteilungsverfahren,
-                                                                          Ermittlungszweck.BaseCalculation);
+                                                                          Ermittlungszweck.Erbschaftsteuer);
 
             this.ErbStBereitsteller.ReadDetailInfosAndFillInput(currentWorkContext,
                                                                 erbStInput);
@@ -1070,7 +1070,7 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                     // such persons GueterTatsZugewinn of the row is not set below.
                     BerechneteWerteZugewinn berechneteWerteZugewinn = null;
                     if (person.BeziehungSteuerklasse.BeziehungExtern ==
-                        BeziehungZuAnkerperson.GatteLebenspartner)
+                        BeziehungZuAnkerperson.Gatte)
                     {
                         var berechnungZugewinnNeu = new BerechnungZugewinn(wcLocal);
                         berechneteWerteZugewinn = berechnungZugewinnNeu.Start(zugewinnInput, nachlassInput,
@@ -1151,7 +1151,7 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                     if (berechneteWerteZugewinn != null)
                     {
                         bool isErbe = erbStInput.BeziehungZuAnkerperson ==
-                                      BeziehungZuAnkerperson.GatteLebenspartner;
+                                      BeziehungZuAnkerperson.Gatte;
                         if ((zugewinnInput.Gatte.IsAusschlagung || zugewinnInput.Gatte.IsEnterbt) &&
                             isErbe)
                         {

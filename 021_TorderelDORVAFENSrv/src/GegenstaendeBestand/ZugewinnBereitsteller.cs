@@ -165,10 +165,10 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                 {
                     switch (obj.ArtGegenstand)
                     {
-                        case ArtGegenstand.EFAnfangsvermoegen:
+                        case ArtGegenstand.Anfangsvermoegen:
                             EFAnfangsvermoegenBerechnung.GetZugewinnInputEigentuemer((EFAnfangsvermoegenDaten)obj, zugewinnInput);
                             break;
-                        case ArtGegenstand.EFHinzurechnungen:
+                        case ArtGegenstand.Hinzurechnungen:
                             EFHinzurechnungenBerechnung.GetZugewinnInputEigentuemer((EFHinzurechnungenDaten)obj, zugewinnInput);
                             break;
                     }
@@ -194,10 +194,10 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                 {
                     switch (obj.ArtGegenstand)
                     {
-                        case ArtGegenstand.EFAnfangsvermoegen:
+                        case ArtGegenstand.Anfangsvermoegen:
                             EFAnfangsvermoegenBerechnung.GetZugewinnInputEhegatteLebenspartner((EFAnfangsvermoegenDaten)obj, zugewinnInput);
                             break;
-                        case ArtGegenstand.EFHinzurechnungen:
+                        case ArtGegenstand.Hinzurechnungen:
                             EFHinzurechnungenBerechnung.GetZugewinnInputEhegatteLebenspartner((EFHinzurechnungenDaten)obj, zugewinnInput);
                             break;
                     }
@@ -225,13 +225,13 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                 {
                     switch (obj.ArtGegenstand)
                     {
-                        case ArtGegenstand.EFAnfangsvermoegen:
-                        case ArtGegenstand.EFHinzurechnungen:
+                        case ArtGegenstand.Anfangsvermoegen:
+                        case ArtGegenstand.Hinzurechnungen:
                             break;
-                        case ArtGegenstand.EFAndereVermaechtnisse:
+                        case ArtGegenstand.Vermaechtnisse:
                             EFAndVermaechtnisseBerechnung.GetPersoenlicheAndVermaechtnisse((EFAndVermaechtnisseDaten)obj, zugewinnInput, idPerson);
                             break;
-                        case ArtGegenstand.EFAuflagen:
+                        case ArtGegenstand.Auflagen:
                             EFAuflagenBerechnung.GetPersoenlicheAuflagen((EFAuflagenDaten)obj, zugewinnInput, idPerson);
                             break;
                     }
@@ -265,9 +265,9 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
             var isPErwerbeAusAuflagenSw = zugewinnInput.PErwerbeAusAuflagenSw > 0;
 
             zugewinnInput.IsEnterbt = (oEberECalc && isGesetzlicheErbfolge && !isPBegAndVermaechtSw && !isPErwerbeAusAuflagenSw && !isSachvermaechtnisVorhanden)
-                                      || zugewinnInput.Gatte.ArtVerzicht != ArtErbverzicht.Nicht && !isGesetzlicheErbfolge && !isPBegAndVermaechtSw && !isPErwerbeAusAuflagenSw && !isSachvermaechtnisVorhanden;
+                                      || zugewinnInput.Gatte.ArtVerzicht != ArtErbverzicht.KeinVerzicht && !isGesetzlicheErbfolge && !isPBegAndVermaechtSw && !isPErwerbeAusAuflagenSw && !isSachvermaechtnisVorhanden;
             zugewinnInput.Gatte.IsEnterbt = (oEberECalc && isGesetzlicheErbfolge && !isPBegAndVermaechtSw && !isPErwerbeAusAuflagenSw && !isSachvermaechtnisVorhanden)
-                                            || zugewinnInput.Gatte.ArtVerzicht != ArtErbverzicht.Nicht && !isGesetzlicheErbfolge && !isPBegAndVermaechtSw && !isPErwerbeAusAuflagenSw && !isSachvermaechtnisVorhanden;
+                                            || zugewinnInput.Gatte.ArtVerzicht != ArtErbverzicht.KeinVerzicht && !isGesetzlicheErbfolge && !isPBegAndVermaechtSw && !isPErwerbeAusAuflagenSw && !isSachvermaechtnisVorhanden;
         }
 
         /// <summary>

@@ -326,7 +326,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             // For Einzel, KapGes or any legal form other than PersGes, the amounts above are
             // stored but no text block is registered at all, not even the Verteilungsschluessel
             // block.
-            if (rechtsform == ArtUnternehmen.PersGes) // S-Text GemWert vom Gesellschafteranteil nur bei PersGes einfügen
+            if (rechtsform == ArtUnternehmen.Personengesellschaft) // S-Text GemWert vom Gesellschafteranteil nur bei PersGes einfügen
             {
                 // Each of these three lines appears only for a strictly positive amount. A zero or
                 // negative amount leaves the line out, although its value was already stored
@@ -653,7 +653,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             // For Einzel, the five values are stored but none of their lines is shown. Every other
             // legal form shows all five lines, even when an amount is zero, because no amount is
             // tested here.
-            if (rechtsform != ArtUnternehmen.Einzel)
+            if (rechtsform != ArtUnternehmen.Einzelunternehmen)
             {
                 BoilerPlateWriter("AVUS_Anteiliges_uebriges_VerwaltVerm");
                 BoilerPlateWriter("AVUS_Anteiliges_junges_uebriges_VerwaltVerm");
@@ -735,12 +735,12 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
 
             // The title depends on the legal form: PersGes gets the title about the participation,
             // and Einzel gets the title about the whole business. Any other form gets no title.
-            if (artUnternehmen == ArtUnternehmen.PersGes)
+            if (artUnternehmen == ArtUnternehmen.Personengesellschaft)
             {
                 BoilerPlateWriter("BEWSBV_Titel_Ermittlung_der_auf_die_Beteiligung_entfallenden_Werte_im_SBV");
             }
 
-            if (artUnternehmen == ArtUnternehmen.Einzel)
+            if (artUnternehmen == ArtUnternehmen.Einzelunternehmen)
             {
                 BoilerPlateWriter("BEWSBV_Titel_Ermittlung_der_auf_den_gesamten_Betrieb_entfallenden_Werte");
             }
@@ -748,7 +748,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             // For PersGes and Einzel, the six section lines are always registered, regardless of
             // the amounts. Other legal forms register nothing here, although the values above are
             // stored.
-            if (artUnternehmen == ArtUnternehmen.PersGes || artUnternehmen == ArtUnternehmen.Einzel)
+            if (artUnternehmen == ArtUnternehmen.Personengesellschaft || artUnternehmen == ArtUnternehmen.Einzelunternehmen)
             {
                 BoilerPlateWriter("SBV_UEBRIGES_VERWALTVERM_IM_SBV");
                 BoilerPlateWriter("BEWSBV_Uebriges_VerwaltVerm");

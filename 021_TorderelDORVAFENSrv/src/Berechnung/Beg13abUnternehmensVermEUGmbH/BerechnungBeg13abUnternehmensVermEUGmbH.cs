@@ -81,7 +81,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.S_TEXT_GEMEINER_WERT_DES_UNTERNEHMENS_AB_90_PROZ_PRUEFUNG = "Gemeiner Wert des gesamten Betriebsvermögens";
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.S_TEXT_GEMEINER_WERT_DES_UNTERNEHMENS_BEI_HINWEIS = " den gemeinen Wert des gesamten Betriebsvermögens";
             }
-            else if (beg13abUnternehmensVermEUGmbHInput.Rechtsform == ArtUnternehmen.PersonengesellschaftOhneGHV)
+            else if (beg13abUnternehmensVermEUGmbHInput.Rechtsform == ArtUnternehmen.Personengesellschaft)
             {
                 // Partnership: the header names the jointly owned assets, but the 90% check and
                 // the hint name the partner's share. This matches Gesamtkapital later becoming the
@@ -178,7 +178,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 }
 
                 // Bestimmung des Gesamtkapitals nur für PersGes
-                if (beg13abUnternehmensVermEUGmbHInput.Rechtsform == ArtUnternehmen.PersonengesellschaftOhneGHV)
+                if (beg13abUnternehmensVermEUGmbHInput.Rechtsform == ArtUnternehmen.Personengesellschaft)
                 {
                     // Stores the partnership capital in its own property for the report.
                     // Gesamtkapital itself is set later from
@@ -274,7 +274,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 // Partnership only. The SBV figures are computed first because
                 // BerechnungDerAufDieBeteiligungEntfallendenWerteImSBV below adds each of them to
                 // the partner's share of the matching joint-ownership figure.
-                if (beg13abUnternehmensVermEUGmbHInput.Rechtsform == ArtUnternehmen.PersonengesellschaftOhneGHV)
+                if (beg13abUnternehmensVermEUGmbHInput.Rechtsform == ArtUnternehmen.Personengesellschaft)
                 {
                     // Verwaltungsvermögen im SBV des Gesellschafters    
                     berechneteWerteBeg13abUnternehmensVermEUGmbH.UebrigesVerwaltVermImSBV = BerechnungUebrigesVerwaltVermImSBV(
@@ -346,7 +346,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                         berechneteWerteBeg13abUnternehmensVermEUGmbH.AbzugVonAVVerm.AVJungesUebrigesVerwaltVerm, berechneteWerteBeg13abUnternehmensVermEUGmbH.AbzugVonAVVerm.AVFinanzmittel,
                         berechneteWerteBeg13abUnternehmensVermEUGmbH.JungeFinanzmittelNachPara13bAbs4Nr5S2ErbStG.JungeFinanzmittel,
                         berechneteWerteBeg13abUnternehmensVermEUGmbH.MitFinanzmittelnVerrechenbareSchulden.MitFinanzmittelnVerrechenbareSchuldenNachNachgeordnetenGesellschaften,
-                        ArtUnternehmen.PersonengesellschaftOhneGHV);
+                        ArtUnternehmen.Personengesellschaft);
 
                     // The SBV overview is reported only when IsSBVVorhanden is set. The SBV
                     // figures still flow into the sums below in either case.
@@ -517,7 +517,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                     // and as BegVerm13aFuerGesamthand. Every other case passes 0 for the second
                     // figure. For a partnership with SBV, the values are replaced at the end of
                     // Start by ones carrying the second-run result.
-                    if (beg13abUnternehmensVermEUGmbHInput.Rechtsform == ArtUnternehmen.PersonengesellschaftOhneGHV && !beg13abUnternehmensVermEUGmbHInput.IsSBVVorhanden)
+                    if (beg13abUnternehmensVermEUGmbHInput.Rechtsform == ArtUnternehmen.Personengesellschaft && !beg13abUnternehmensVermEUGmbHInput.IsSBVVorhanden)
                     {
                         // Both privileged figures are the same BegVermNachPara13bAbs2ErbStG here,
                         // since without SBV the partner's whole share is joint-ownership property.
@@ -569,7 +569,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             }
 
             // Sonderprüfung für PersGes mit SBV , dass eine höhere Verschonung nicht gewollt ist
-            if (beg13abUnternehmensVermEUGmbHInput.IsSBVVorhanden && beg13abUnternehmensVermEUGmbHInput.Rechtsform == ArtUnternehmen.PersonengesellschaftOhneGHV)
+            if (beg13abUnternehmensVermEUGmbHInput.IsSBVVorhanden && beg13abUnternehmensVermEUGmbHInput.Rechtsform == ArtUnternehmen.Personengesellschaft)
             {
                 // Second run for a partnership with SBV, done on a new copy so the caller's input
                 // keeps its SBV figures. This block runs after either branch above, whenever
@@ -654,7 +654,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 beg13abUnternehmensVermEUGmbHInput.DrittenZurNutzungUeberlasseneGrundstuecke ?? 0, beg13abUnternehmensVermEUGmbHInput.AnteileAnKapGes ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.Kunstgegenstaende ?? 0, beg13abUnternehmensVermEUGmbHInput.Wertpapiere ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.UebrigesVerwaltVermNachgeordneterGesellschaften ?? 0, beg13abUnternehmensVermEUGmbHInput.IsBeteiligungAnNachgeordnetenGesellschaften,
-                beg13abUnternehmensVermEUGmbHInput.UebrigesVerwaltVermDasInnerhalbVonZweiJahrenAbDemStichtagInvestiertWurde ?? 0,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                beg13abUnternehmensVermEUGmbHInput.UebrigesVerwaltVermDasInnerhalbVonZweiJahrenAbDemStichtagInvestiertWurde ?? 0,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // Jüngeres Verwaltungsvermögen für den Betrieb
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.JungesUebrigesVerwaltVerm = BerechnungJungesUebrigesVerwaltVerm(
@@ -662,7 +662,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 beg13abUnternehmensVermEUGmbHInput.AnteileAnKapGesJueV ?? 0, beg13abUnternehmensVermEUGmbHInput.KunstgegenstaendeJueV ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.WertpapiereJueV ?? 0, beg13abUnternehmensVermEUGmbHInput.VerwaltVermNachgeordneterGesellschaftenJueV ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.IsBeteiligungAnNachgeordnetenGesellschaften,
-                beg13abUnternehmensVermEUGmbHInput.VerwaltVermDasInnerhalbVonZweiJahrenAbStichtagInvestiertWurdeJueV ?? 0,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                beg13abUnternehmensVermEUGmbHInput.VerwaltVermDasInnerhalbVonZweiJahrenAbStichtagInvestiertWurdeJueV ?? 0,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // Freies Finanzmittel
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Finanzmittel = BerechnungFinanzmittel(beg13abUnternehmensVermEUGmbHInput.Zahlungsmittel ?? 0,
@@ -671,10 +671,10 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                     .ForderungenGegenueberNachgeordnetenGesellschaften ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.IsBeteiligungAnNachgeordnetenGesellschaften,
                 beg13abUnternehmensVermEUGmbHInput
-                    .FinanzmittelDieInnerhalbVonZweiJahreAbDemStichtagInvestiertWurden ?? 0,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                    .FinanzmittelDieInnerhalbVonZweiJahreAbDemStichtagInvestiertWurden ?? 0,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // Schulden
-            berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Schulden = BerechnungSchulden(beg13abUnternehmensVermEUGmbHInput.SchuldenDesBetriebs ?? 0,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+            berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Schulden = BerechnungSchulden(beg13abUnternehmensVermEUGmbHInput.SchuldenDesBetriebs ?? 0,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // Abzug von anteiligenen Altersversorgungsverpflichtungen vom Verwaltungsvermögen
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AbzugVonAVVerm = BerechnungAbzugVonAVVerm(
@@ -685,13 +685,13 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.JungesUebrigesVerwaltVerm.JungesUebrigesVerwaltVerm,
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.UebrigesVerwaltVerm.UebrigesVerwaltVermNachPara13bAbs4Nr1Bis4ErbStGNachInvestitionsklausel,
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Finanzmittel.FinanzmittelNachPara13bAbs4Nr5ErbStG,
-                berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Schulden.Schulden,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Schulden.Schulden,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // Jüngere freies Finanzmittel
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.JungeFinanzmittelNachPara13bAbs4Nr5S2ErbStG = BerechnungJungeFinanzmittelNachPara13bAbs4Nr5S2ErbStG(
                 beg13abUnternehmensVermEUGmbHInput.EingelegteFinanzmittelJuFm ?? 0, beg13abUnternehmensVermEUGmbHInput.EntnommeneFinanzmittelJuFm ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.JungeFinanzmittelNachgeordneterGesellschaftenJuFm ?? 0, beg13abUnternehmensVermEUGmbHInput.IsBeteiligungAnNachgeordnetenGesellschaften,
-                berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AbzugVonAVVerm.AVFinanzmittel, beg13abUnternehmensVermEUGmbHInput.Rechtsform,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AbzugVonAVVerm.AVFinanzmittel, beg13abUnternehmensVermEUGmbHInput.Rechtsform,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // Abzug Jüngeres Verwaltungsvermögen und freie Finanzmittel von den Schulden
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.MitFinanzmittelnVerrechenbareSchulden = BerechnungMitFinanzmittelnVerrechenbareSchulden(
@@ -704,7 +704,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 beg13abUnternehmensVermEUGmbHInput.DavonDurchBetriebstaetigkeitVeranlasst ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.WirtschaftlichNichtBelastendeSchulden ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.SchuldenNachgeordneterGesellschaften ?? 0,
-                beg13abUnternehmensVermEUGmbHInput.SchuldenGegenueberNachgeordnetenGesellschaften ?? 0,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                beg13abUnternehmensVermEUGmbHInput.SchuldenGegenueberNachgeordnetenGesellschaften ?? 0,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // Verwaltungsvermögen im SBV des Gesellschafters
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.UebrigesVerwaltVermImSBV = BerechnungUebrigesVerwaltVermImSBV(
@@ -713,7 +713,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 beg13abUnternehmensVermEUGmbHInput.KunstgegenstaendeSBV ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.WertpapiereSBV ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.AnteiligesVerwaltVermAusNachgeordnetenGesellschaftenSBV ?? 0,
-                beg13abUnternehmensVermEUGmbHInput.VerwaltVermDasInnerhalbVonZweiJahrenAbStichtagInvestiertWurdeSBV ?? 0,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                beg13abUnternehmensVermEUGmbHInput.VerwaltVermDasInnerhalbVonZweiJahrenAbStichtagInvestiertWurdeSBV ?? 0,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // Jüngeres Verwaltungsvermögen im SBV des Gesellschafters
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.JungesUebrigesVerwaltVermImSBV = BerechnungJungesUebrigesVerwaltVermImSBV(
@@ -722,7 +722,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 beg13abUnternehmensVermEUGmbHInput.WertpapiereSBV_JuVV ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.KunstgegenstaendeSBV_JuVV ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.AnteiligesVerwaltVermAusNachgeordnetenGesellschaftenSBV_JuVV ?? 0,
-                beg13abUnternehmensVermEUGmbHInput.VerwaltVermDasInnerhalbVonZweiJahrenAbStichtagInvestiertWurdeSBV_JuVV ?? 0,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                beg13abUnternehmensVermEUGmbHInput.VerwaltVermDasInnerhalbVonZweiJahrenAbStichtagInvestiertWurdeSBV_JuVV ?? 0,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // Freie Finanzmittel im SBV des Gesellschafters
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.FinanzmittelImSBV = BerechnungFinanzmittelImSBV(beg13abUnternehmensVermEUGmbHInput.ZahlungsmittelSBV ?? 0,
@@ -730,18 +730,18 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 beg13abUnternehmensVermEUGmbHInput
                     .FinanzmittelDieInnerhalbVonZweiJahrenAbDemStichtagInvestiertWerdenSBV ?? 0,
                 beg13abUnternehmensVermEUGmbHInput
-                    .GesamtfinanzmittelImSBVDesGesellschafters ?? 0,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                    .GesamtfinanzmittelImSBVDesGesellschafters ?? 0,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // Jüngere freie Finanzmittel im SBV des Gesellschafters
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.JungeFinanzmittelImSBV = BerechnungJungeFinanzmittelImSBV(
                 beg13abUnternehmensVermEUGmbHInput.EingelegteFinanzmittelSBV_JuFm ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.EntnommeneFinanzmittelSBV_JuFm ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.JungeFinanzmittelNachgeordneterGesellschaftenSBV_JuFm ?? 0,
-                berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.FinanzmittelImSBV.ProzSatz,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.FinanzmittelImSBV.ProzSatz,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // Schulden im SBV des Gesellschafters
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.SchuldenImSBV = BerechnungSchuldenImSBV(beg13abUnternehmensVermEUGmbHInput.SchuldenSBV ?? 0,
-                beg13abUnternehmensVermEUGmbHInput.SchuldenNachgeordneterGesellschaftenSBV ?? 0,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                beg13abUnternehmensVermEUGmbHInput.SchuldenNachgeordneterGesellschaftenSBV ?? 0,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // An der Personengesellschaft beteiligter Anteil 
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AnteilAmGemeinenWertDesBetriebsVerm = BerechnungAnteilAmGemeinenWertDesBetriebsVermPersGes(
@@ -752,7 +752,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 beg13abUnternehmensVermEUGmbHInput.KapitalkontenDerSteuerbilanz ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.KapitalkontoDesGesellschafters ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.GemeinerWertDesSBV ?? 0,
-                beg13abUnternehmensVermEUGmbHInput.Rechtsform,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                beg13abUnternehmensVermEUGmbHInput.Rechtsform,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
             
             //Übernahme des gemeinen Werts des Anteils am Gesamthandsvermögen in die entsprechende Zuordnung vom Gesamtkapital
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Gesamtkapital.Gesamtkapital = 
@@ -766,7 +766,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             // Aufteilungsmaßstab berechnen
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Aufteilungsmassstab = BerechnungAufteilungsmassstab(
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AnteilAmGemeinenWertDesBetriebsVerm.AnteilDesGesellschaftersAmGHV,
-                beg13abUnternehmensVermEUGmbHInput.GemeinerWertDesBetriebsVerm ?? 0, beg13abUnternehmensVermEUGmbHInput.Rechtsform,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                beg13abUnternehmensVermEUGmbHInput.GemeinerWertDesBetriebsVerm ?? 0, beg13abUnternehmensVermEUGmbHInput.Rechtsform,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
             
             // Anteiliges Vermögen und anteilige Schulden
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AnteiligesVermoegenUndSchulden = BerechnungAnteiligesVermoegenUndSchulden(
@@ -775,7 +775,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AbzugVonAVVerm.AVJungesUebrigesVerwaltVerm, berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AbzugVonAVVerm.AVFinanzmittel,
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.JungeFinanzmittelNachPara13bAbs4Nr5S2ErbStG.JungeFinanzmittel,
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.MitFinanzmittelnVerrechenbareSchulden.MitFinanzmittelnVerrechenbareSchuldenNachNachgeordnetenGesellschaften,
-                ArtUnternehmen.PersonengesellschaftOhneGHV,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                ArtUnternehmen.Personengesellschaft,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // The same sums as in Start, now over the SBV-free figures. The IsSBVVorhanden passed
             // on is still the caller's value, because the copy does not clear it.
@@ -790,14 +790,14 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                                                                      berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.FinanzmittelImSBV.FinanzmittelSBV,
                                                                      berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.JungeFinanzmittelImSBV.AnteilDerJungenFinanzmittelSBV,
                                                                      berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.SchuldenImSBV.SummeSchuldenSBV, beg13abUnternehmensVermEUGmbHInput.Rechtsform,
-                                                                     beg13abUnternehmensVermEUGmbHInput.IsSBVVorhanden,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                                                                     beg13abUnternehmensVermEUGmbHInput.IsSBVVorhanden,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // The second run's 90% check measures against the SBV-free Gesamtkapital, so its quote
             // can differ from the first run's.
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.PruefungDer90ProzGrenze = BerechnungPruefungDer90ProzGrenze(
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeFinanzmittelGHVSBV,
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeUebrigesVerwaltVermGHVSBV,
-                berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Gesamtkapital.Gesamtkapital,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Gesamtkapital.Gesamtkapital,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
             // A privileged value is computed only below 90. The two other branches add report
             // lines, with a separate variant when the share value is 0.
@@ -812,13 +812,13 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeFinanzmittelGHVSBV,
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeJungeFinanzmittelGHVSBV,
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeSchuldenGHVSBV,
-                    beg13abUnternehmensVermEUGmbHInput.IsVermHauptzweckDerTaetigkeit, berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Gesamtkapital.Gesamtkapital,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                    beg13abUnternehmensVermEUGmbHInput.IsVermHauptzweckDerTaetigkeit, berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Gesamtkapital.Gesamtkapital,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
                 // Nach Verrechnung mit freie Finanzmittel verbleibende Schulden 
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.NachDerVerrechnungMitFinanzmittelnVerbleibendeSchulden =
                     BerechnungNachDerVerrechnungMitFinanzmittelnVerbleibendeSchulden(
                         berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeSchuldenGHVSBV,
-                        berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.VerwaltVermOhneJungeFinanzmittel.FinanzmittelOhneJungeFinanzmittel,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                        berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.VerwaltVermOhneJungeFinanzmittel.FinanzmittelOhneJungeFinanzmittel,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
                 //  Nettowert des Verwaltungsvermögens nach Para 13b Absatz 6 ErbStG.
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.NettowertDesVerwaltVermNachPara13bAbs6ErbStG = BerechnungNettowertDesVerwaltVermNachPara13bAbs6ErbStG(
@@ -826,33 +826,33 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeJungesUebrigesVerwaltVermGHVSBV,
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.VerwaltVermOhneJungeFinanzmittel.FinanzmittelNachAbzugVonSchuldenUndSockelbetrag,
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.NachDerVerrechnungMitFinanzmittelnVerbleibendeSchulden.NachAnwendungPara13bAbs4ErbStGVerbleibendeSchulden,
-                    berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Gesamtkapital.Gesamtkapital,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                    berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Gesamtkapital.Gesamtkapital,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
                 // Unschädliches Verwaltungsvermögen nach Para 13b Absatz 7 Erbstg
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.UnschaedlichesVerwaltVermNachPara13bAbs7ErbStG = BerechnungDesUnschaedlichenVerwaltVermNachPara13bAbs7ErbStG(
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Gesamtkapital.Gesamtkapital, berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.NettowertDesVerwaltVermNachPara13bAbs6ErbStG.NettowertDesVerwaltVerm,
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeJungeFinanzmittelGHVSBV,
-                    berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeJungesUebrigesVerwaltVermGHVSBV,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                    berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeJungesUebrigesVerwaltVermGHVSBV,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
                 // Steuerpflichtiges Verwaltungsvermögen
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.SteuerpflichtigesVerwaltVerm = BerechnungDesSteuerpflichtigenVerwaltVerm(
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.NettowertDesVerwaltVermNachPara13bAbs6ErbStG.NettowertDesVerwaltVerm,
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.UnschaedlichesVerwaltVermNachPara13bAbs7ErbStG.UnschaedlichesVerwaltVerm,
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeJungeFinanzmittelGHVSBV,
-                    berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeJungesUebrigesVerwaltVermGHVSBV,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                    berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeJungesUebrigesVerwaltVermGHVSBV,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
                 //Verwaltungsvermögenquote zur Prüfung der 20%-Grenze in § 13b ErbStG
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.VerwaltVermQuoteZurPruefungDer20ProzGrenze = BerechnungVerwaltVermQuoteZurPruefungDer20ProzGrenze(
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeJungeFinanzmittelGHVSBV,
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AufDieBeteiligungEntfallendenWerteImSBV.SummeUebrigesVerwaltVermGHVSBV,
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.VerwaltVermOhneJungeFinanzmittel.FinanzmittelNachAbzugVonSchuldenUndSockelbetrag,
-                    berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Gesamtkapital.Gesamtkapital,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                    berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Gesamtkapital.Gesamtkapital,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
                 // Privileged value of the second run: the SBV-free Gesamtkapital less its taxable
                 // administrative assets.
                 berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.ErmittlungDesBegVermNachPara13bAbs2ErbStG = BerechnungDesBegVermNachPara13bAbs2ErbStG(
                     berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.Gesamtkapital.Gesamtkapital,
-                    berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.SteuerpflichtigesVerwaltVerm.SteuerpflichtigesVerwaltVermNichtBegVerm,Aufrufgrund.BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV);
+                    berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.SteuerpflichtigesVerwaltVerm.SteuerpflichtigesVerwaltVermNichtBegVerm,Aufrufgrund.DurchlaufBeiVorwegabschlagBeiPersGesMitSBV);
 
                 // Records the second run's capital, taxable part and privileged value in the main
                 // report.
@@ -900,7 +900,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1026:DefaultParametersShouldNotBeUsed")]
         public Beg13abUnternehmensVermEUGmbHFinanzmittel BerechnungFinanzmittel(decimal zahlungsmittel, decimal finanzmittelNachgeordneterGesellschaften,
                                                                                 decimal forderungenGegenueberNachgeordnetenGesellschaften, bool IsBeteiligungAnNachgeordnetenGesellschaften,
-                                                                                decimal innerhalbVonZweiJahreAbStichtagInvestierteFinanzmittel, Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                decimal innerhalbVonZweiJahreAbStichtagInvestierteFinanzmittel, Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             // Freie Finanzmittel.
             Beg13abUnternehmensVermEUGmbHFinanzmittel berechneteWerteBeg13abUnternehmensVermEUGmbHFinanzmittel = new Beg13abUnternehmensVermEUGmbHFinanzmittel();
@@ -921,7 +921,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             
             // Only the default Aufrufgrund records figures in the shared result. The second run
             // passes the other value, so its figures stay out of the report.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 // Reports all raw inputs next to the result so the printout can show each addition
                 // and deduction.
@@ -1015,7 +1015,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                                                                                                decimal wertpapiere,
                                                                                                decimal uebrigesVerwaltVermNachgeordneterGesellschaften,
                                                                                                bool isBeteiligungAnNachgeordnetenGesellschaften,
-                                                                                               decimal uebrigesVerwaltVermDasInnerhalbVonZweiJahrenAbDemStichtagInvestiertWurde, Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                               decimal uebrigesVerwaltVermDasInnerhalbVonZweiJahrenAbDemStichtagInvestiertWurde, Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             // First the four business items are summed: land let to third parties, shares in
             // companies, art and securities. For example 200,000 + 50,000 + 10,000 + 40,000 =
@@ -1045,7 +1045,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
 
             // Only the default call records figures, with all raw inputs so the report can show
             // the sum and the deductions.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
 
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHUebrigesVerwaltVermToHash(
@@ -1065,7 +1065,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         /// Funktion zur Ermittlung: Schulden des Gesamtunternehmens.
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1026:DefaultParametersShouldNotBeUsed")]
-        public Beg13abUnternehmensVermEUGmbHSchulden BerechnungSchulden(decimal schuldenDesBetriebs, Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+        public Beg13abUnternehmensVermEUGmbHSchulden BerechnungSchulden(decimal schuldenDesBetriebs, Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             // Business debts pass through unchanged here. The AV-related part is taken off later
             // in BerechnungAbzugVonAVVerm, which receives this value as schulden.
@@ -1073,7 +1073,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
 
             berechneteWerteBeg13abUnternehmensVermEUGmbHSchulden.Schulden = schuldenDesBetriebs;
             
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 // Records the debts on the default call only.
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHSchuldenToHash(schuldenDesBetriebs);
@@ -1093,7 +1093,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                                                                                      decimal inDenSchuldenDesBetriebsEnthalteneSchuldenAusAVVerpflichtungen,
                                                                                      decimal jungesUebrigesVerwaltVermPara13bAbs7ErbStGInklAVVermNachInvestitionsklausel,
                                                                                      decimal uebrigesVerwaltVermNachPara13bAbs4Nr1Bis4ErbStG, decimal finanzmittel,
-                                                                                     decimal schulden, Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                     decimal schulden, Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             // Allocates the retirement-obligation debts S in a fixed order. They go first against
             // retirement assets inside young administrative assets (J), then against those inside
@@ -1200,7 +1200,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             }
 
             // Records the stage amounts and all raw inputs on the default call.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHAbzugsVonAVVermVomVerwaltVermToHash(
                     berechneteWerteBeg13abUnternehmensVermEUGmbHAbzugVonAVVerm,
@@ -1226,7 +1226,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                                                                                                                                             decimal jungesUebrigesVerwaltvermNachPara13bAbs7S2SBV,
                                                                                                                                             decimal finanzmittelSBV, decimal anteiligeJungeFinanzmittelNachPara13bAbs4Nr5S2SBV,
                                                                                                                                             decimal summeSchuldenSBV, ArtUnternehmen artUnternehmen, bool IsSBVVorhanden,
-                                                                                                                                            Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                                            Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             // Adds the partner's or shareholder's share of each business figure to the matching
             // SBV figure. For a sole business Start passes zeros for the SBV part, so the sums
@@ -1247,7 +1247,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             // 60,000 against cash 50,000 becomes 50,000. For the other forms the cap was already
             // applied against AVFinanzmittel in
             // BerechnungJungeFinanzmittelNachPara13bAbs4Nr5S2ErbStG.
-            if (artUnternehmen == ArtUnternehmen.PersonengesellschaftOhneGHV &&
+            if (artUnternehmen == ArtUnternehmen.Personengesellschaft &&
                 berechneteWerteBeg13abUnternehmensVermPersGesAufDieBeteiligungEntfallendenWerteImSBV.SummeJungeFinanzmittelGHVSBV > berechneteWerteBeg13abUnternehmensVermPersGesAufDieBeteiligungEntfallendenWerteImSBV.SummeFinanzmittelGHVSBV)
             {
                 berechneteWerteBeg13abUnternehmensVermPersGesAufDieBeteiligungEntfallendenWerteImSBV.SummeJungeFinanzmittelGHVSBV =
@@ -1266,7 +1266,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             // steps.
             berechneteWerteBeg13abUnternehmensVermPersGesAufDieBeteiligungEntfallendenWerteImSBV.SummeSchuldenGHVSBV = anteiligeSchulden + summeSchuldenSBV;
 
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 // Records the SBV inputs and the sums on the default call, with IsSBVVorhanden and
                 // the legal form for the report layout.
@@ -1293,7 +1293,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                                                                                                            decimal kunstgegenstaendeSBV,
                                                                                                            decimal wertpapiereSBV,
                                                                                                            decimal anteiligesVerwaltVermNachgeordneterGesellschaftenSBV,
-                                                                                                           decimal verwaltVermDasInnerhalbVonZweiJahrenAbStichtagInvestiertWurdeSBV, Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                           decimal verwaltVermDasInnerhalbVonZweiJahrenAbStichtagInvestiertWurdeSBV, Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             var berechneteWerteBeg13abUnternehmensVermPersGesUebrigesVerwaltVermImSBV = new Beg13abUnternehmensVermPersGesUebrigesVerwaltVermImSBV();
 
@@ -1308,7 +1308,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 berechneteWerteBeg13abUnternehmensVermPersGesUebrigesVerwaltVermImSBV.VerwaltVermOhneFinanzmittelSBV.AsZeroIfNegative();
 
             // Records the SBV figures on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermPersGesErmittlungUebrigesVerwaltVermImSBVToHash(
                     berechneteWerteBeg13abUnternehmensVermPersGesUebrigesVerwaltVermImSBV, drittenZurNutzungUeberlasseneGrundstueckeSBV,
@@ -1330,7 +1330,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                                                                                                                         decimal wertpapiereSBV_JuVV,
                                                                                                                         decimal kunstgegenstaendeSBV_JuVV,
                                                                                                                         decimal anteiligesVerwaltVermNachgeordneterGesellschaftenSBV_JuVV,
-                                                                                                                        decimal verwaltVermDasInnerhalbVonZweiJahrenAbStichtagInvestiertWurdeSBV_JuVV, Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                        decimal verwaltVermDasInnerhalbVonZweiJahrenAbStichtagInvestiertWurdeSBV_JuVV, Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             var berechneteWerteBeg13abUnternehmensVermPersGesJungesUebrigesVerwaltVermImSBV = new Beg13abUnternehmensVermPersGesJungesUebrigesVerwaltVermImSBV();
 
@@ -1346,7 +1346,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 berechneteWerteBeg13abUnternehmensVermPersGesJungesUebrigesVerwaltVermImSBV.JungesUebrigesVerwaltvermNachPara13bAbs7S2SBV.AsZeroIfNegative();
 
             // Records the young SBV figures on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermPersGesErmittlungJungesUebrigesVerwaltVermImSBVToHash(
                     berechneteWerteBeg13abUnternehmensVermPersGesJungesUebrigesVerwaltVermImSBV, drittenZurNutzungUeberlasseneGrundstueckeSBV_JuVV,
@@ -1366,7 +1366,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1026:DefaultParametersShouldNotBeUsed")]
         public Beg13abUnternehmensVermPersGesFinanzmittelImSBV BerechnungFinanzmittelImSBV(decimal zahlungsmittelSBV, decimal finanzmittelNachgeordneterGesellschaftenSBV,
                                                                                             decimal finanzmittelDieInnerhalbVonZweiJahrenAbDemStichtagInvestiertWerdenSBV, decimal gesamtfinanzmittelimSBVDesGesellschafters,
-                                                                                            Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                            Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             var berechneteWerteBeg13abUnternehmensVermPersGesFinanzmittelImSBV = new Beg13abUnternehmensVermPersGesFinanzmittelImSBV();
 
@@ -1394,7 +1394,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             }
 
             // Records the SBV cash and rate on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermPersGesErmittlungFinanzmmittelImSBVToHash(
                     berechneteWerteBeg13abUnternehmensVermPersGesFinanzmittelImSBV, zahlungsmittelSBV, finanzmittelNachgeordneterGesellschaftenSBV,
@@ -1408,7 +1408,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1026:DefaultParametersShouldNotBeUsed")]
         public Beg13abUnternehmensVermPersGesJungeFinanzmittelImSBV BerechnungJungeFinanzmittelImSBV(decimal eingelegteFinanzmittelSBV_JuFM, decimal entnommeneFinanzmittelSBV_JuFM,
                                                                                                        decimal jungeFinanzmittelNachgeordneterGesellschaftenSBV_JuFM,
-                                                                                                       decimal prozSatz, Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                       decimal prozSatz, Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             var berechneteWerteBeg13abUnternehmensVermPersGesJungeFinanzmittelImSBV = new Beg13abUnternehmensVermPersGesJungeFinanzmittelImSBV();
 
@@ -1425,7 +1425,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 Math.Round(berechneteWerteBeg13abUnternehmensVermPersGesJungeFinanzmittelImSBV.JungeFinanzmittelNachPara13bAbs4Nr5S2SBV * prozSatz / 100);
 
             // Records the young SBV cash on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermPersGesJungeFinanzmittelImSBVToHash(eingelegteFinanzmittelSBV_JuFM,
                                                                                                                              entnommeneFinanzmittelSBV_JuFM,
@@ -1437,7 +1437,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1026:DefaultParametersShouldNotBeUsed")]
-        public Beg13abUnternehmensVermPersGesSchuldenImSBV BerechnungSchuldenImSBV(decimal schuldenSBV, decimal schuldenNachgeordneterGesellschaftenSBV, Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+        public Beg13abUnternehmensVermPersGesSchuldenImSBV BerechnungSchuldenImSBV(decimal schuldenSBV, decimal schuldenNachgeordneterGesellschaftenSBV, Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             var berechneteWerteBeg13abUnternehmensVermPersGesSchuldenImSBV = new Beg13abUnternehmensVermPersGesSchuldenImSBV();
             // SBV debts and the subordinate companies' debts attributed to the SBV are simply
@@ -1445,7 +1445,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             berechneteWerteBeg13abUnternehmensVermPersGesSchuldenImSBV.SummeSchuldenSBV = schuldenSBV + schuldenNachgeordneterGesellschaftenSBV;
 
             // Records the SBV debts on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermPersGesSchuldenImSBVHash(schuldenSBV, schuldenNachgeordneterGesellschaftenSBV, berechneteWerteBeg13abUnternehmensVermPersGesSchuldenImSBV);
 
@@ -1461,14 +1461,14 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         public Beg13abUnternehmensVermEUGmbHAnteilAmGemeinenWertDesBetriebsVerm BerechnungAnteilAmGemeinenWertDesBetriebsVermPersGes(decimal gemeinerWertDesBetriebsVerm, decimal gemeinertWertDesAnteilsAnDerKapGes, decimal anteilZaehler,
                                                                                                                                         decimal AnteilNenner, decimal kapitalkontenDerSteuerbilanz,
                                                                                                                                         decimal kapitalkontenDesGesellschafters, decimal gemeinerWertDesSBV, ArtUnternehmen rechtsform,
-                                                                                                                                        Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                                        Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             // Only a partnership gets values from this method. For any other Rechtsform the new
             // object is returned without these properties set here.
             // gemeinertWertDesAnteilsAnDerKapGes is not used in the computation.
             var berechneteWerteBeg13abUnternehmensVermEUGmbHAnteilAmGemeinenWertDesBetriebsVerm = new Beg13abUnternehmensVermEUGmbHAnteilAmGemeinenWertDesBetriebsVerm();
 
-            if (rechtsform == ArtUnternehmen.PersonengesellschaftOhneGHV)
+            if (rechtsform == ArtUnternehmen.Personengesellschaft)
             {
                 // Anteil des Gesellschafters am Betriebsvermögen: GemeinerWertAnteilGesamthandsvermögen + nach Kapitalkonten verteilter Wert (GV - Kapitalkonten ) + Kapitalkonten Gesellschafter
                 berechneteWerteBeg13abUnternehmensVermEUGmbHAnteilAmGemeinenWertDesBetriebsVerm.VerbleibenderZuVerteilenderWert = Math.Round(
@@ -1489,11 +1489,11 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                     berechneteWerteBeg13abUnternehmensVermEUGmbHAnteilAmGemeinenWertDesBetriebsVerm.AnteilDesGesellschaftersAmGHV + gemeinerWertDesSBV;
             }
 
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 // Reported on the default call for a partnership or company; Start calls this
                 // method only for a partnership.
-                if (rechtsform == ArtUnternehmen.PersonengesellschaftOhneGHV || rechtsform == ArtUnternehmen.Kapitalgesellschaft)
+                if (rechtsform == ArtUnternehmen.Personengesellschaft || rechtsform == ArtUnternehmen.Kapitalgesellschaft)
                 {
                     berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHBerechnungAnteilAmGemeinerWertDesBetriebsVermPersGesToHash(
                         berechneteWerteBeg13abUnternehmensVermEUGmbHAnteilAmGemeinenWertDesBetriebsVerm);
@@ -1510,7 +1510,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1026:DefaultParametersShouldNotBeUsed")]
         public Beg13abUnternehmensVermEUGmbHAufteilungsmassstab BerechnungAufteilungsmassstab(decimal zaehlerFuerAufteilungsmassstab, decimal nennerFuerAufteilungsmassstab,
                                                                                                ArtUnternehmen rechtsform,
-            Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             var berechneteWerteBeg13abUnternehmensVermEUGmbHAufteilungsmassstab = new Beg13abUnternehmensVermEUGmbHAufteilungsmassstab();
 
@@ -1535,7 +1535,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             berechneteWerteBeg13abUnternehmensVermEUGmbHAufteilungsmassstab.Aufteilungsmassstab = wert1;
 
             // Sonderfall: Aufteilungsmaßstab für Rechtsfrom PersGes
-            if (rechtsform == ArtUnternehmen.PersonengesellschaftOhneGHV)
+            if (rechtsform == ArtUnternehmen.Personengesellschaft)
             {
                 // Report captions for the ratio of a partnership. A sole business gets no captions
                 // and, below, no report line.
@@ -1548,11 +1548,11 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 berechneteWerteBeg13abUnternehmensVermEUGmbHAufteilungsmassstab.S_TEXT_FUER_NENNER = "Gemeiner Wert des gesamten Betriebsvermögens";
             }
 
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 // Only a company or partnership is reported, so the sole-business call with (1, 1)
                 // adds no report line.
-                if (rechtsform == ArtUnternehmen.Kapitalgesellschaft || rechtsform == ArtUnternehmen.PersonengesellschaftOhneGHV)
+                if (rechtsform == ArtUnternehmen.Kapitalgesellschaft || rechtsform == ArtUnternehmen.Personengesellschaft)
                 {
                     berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHBerechnungAufteilungsmassstab(zaehlerFuerAufteilungsmassstab, nennerFuerAufteilungsmassstab,
                                                                                                                                  berechneteWerteBeg13abUnternehmensVermEUGmbHAufteilungsmassstab,
@@ -1572,7 +1572,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                                                                                                                      decimal finanzmittelNachPara13bAbs4Nr5ErbStG,
                                                                                                                      decimal jungeFinanzmittel,
                                                                                                                      decimal avSchulden, ArtUnternehmen rechtsform,
-                                                                                                                     Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                     Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             // Each business figure, debts included, is multiplied by the ratio percentage and
             // rounded down to a whole unit with Math.Floor. Example: 430,000 × 33.33333 / 100 =
@@ -1597,7 +1597,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             berechneteWerteBeg13abUnternehmensVermEUGmbHAnteiligesVermoegenUndSchulden.AnteiligeSchulden = Math.Floor(avSchulden * aufteilungsmassstab / 100);
 
             // Records the share figures with the legal form on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHBerechnungAnteiligesVermoegenUndSchulden(
                    berechneteWerteBeg13abUnternehmensVermEUGmbHAnteiligesVermoegenUndSchulden, rechtsform);
@@ -1612,7 +1612,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1026:DefaultParametersShouldNotBeUsed")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
         public Beg13abUnternehmensVermEUGmbHPruefungDer90ProzGrenze BerechnungPruefungDer90ProzGrenze(decimal summeFinanzmittel, decimal summeUuebrigesVerwalVerm, decimal gesamtkapital,
-                                                                                                        Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                        Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             // Gross administrative assets are summed cash plus summed other administrative assets,
             // with no debts taken off. For example 270,000 + 430,000 = 700,000.
@@ -1647,7 +1647,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 berechneteWerteBeg13abUnternehmensVermEUGmbHPruefungDer90ProzGrenze.AnteilBruttoVerwaltVermAmBegFaehigenVermDesBetriebs < 90;
 
             // Records the 90% check and its two input sums on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHPruefungDer90ProzGrenzeToHash(
                     berechneteWerteBeg13abUnternehmensVermEUGmbHPruefungDer90ProzGrenze, summeFinanzmittel, summeUuebrigesVerwalVerm);
@@ -1664,7 +1664,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         public Beg13abUnternehmensVermEUGmbHJungeFinanzmittelNachPara13bAbs4Nr5S2ErbStG BerechnungJungeFinanzmittelNachPara13bAbs4Nr5S2ErbStG(decimal eingelegteFinanzmittel, decimal entnommeneFinanzmittel,
                                                                                                                                                   decimal jungeFinanzmittelNachgeordneterGesellschaften,
                                                                                                                                                   bool IsBeteiligungAnNachgeordnetenGesellschaften, decimal aVFinanzmittel, ArtUnternehmen rechtsform,
-                                                                                                                                                  Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                                                  Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             var berechneteWerteBeg13abUnternehmensVermEUGmbHJungeFinanzmittelNachPara13bAbs4Nr5S2ErbStG = new Beg13abUnternehmensVermEUGmbHJungeFinanzmittelNachPara13bAbs4Nr5S2ErbStG();
 
@@ -1688,7 +1688,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             // deduction. Example: 70,000 against AVFinanzmittel 50,000 is not below it, so 50,000
             // is used and the capping hint is set. Against 90,000 the 70,000 stands, floored at 0
             // if negative.
-            if (rechtsform != ArtUnternehmen.PersonengesellschaftOhneGHV)
+            if (rechtsform != ArtUnternehmen.Personengesellschaft)
             {
                 // Das Saldo zuzüglich der jungen Finanzmittel nachgeordneter Gesellschaften, 
                 // jedoch höchstens die tatsächlich vorhandenen Finanzmittel, sind junge Finanzmittel.
@@ -1715,7 +1715,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             }
 
             // Records young cash with its raw inputs on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbJungeFinanzmittelNachPara13bAbs4Nr5S2ErbStGToHash(
                     berechneteWerteBeg13abUnternehmensVermEUGmbHJungeFinanzmittelNachPara13bAbs4Nr5S2ErbStG, eingelegteFinanzmittel, entnommeneFinanzmittel,
@@ -1743,7 +1743,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                                                                                                                                     decimal davonDurchBetriebstaetigkeitVeranlasst,
                                                                                                                                     decimal wirtschaftlichBelastendeSchulden, decimal schuldenNachgeordneterGesellschaften,
                                                                                                                                     decimal schuldenGegenueberNachgeordnetenGesellschaften,
-                                                                                                                                    Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                                    Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             // Works out how much of the debts may be offset against cash. Allocated AV debts lower
             // the three-year average debt level. Debts above that level are reduced by those
@@ -1817,7 +1817,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 berechneteWerteBeg13abUnternehmensVermEUGmbHMitFinanzmittelnVerrechenbareSchulden.MitFinanzmittelnVerrechenbareSchuldenNachNachgeordnetenGesellschaften.AsZeroIfNegative();
 
             // Records all intermediate debt figures with their inputs on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHMitFinanzmittelnVerrechenbareSchuldenToHash(
                     berechneteWerteBeg13abUnternehmensVermEUGmbHMitFinanzmittelnVerrechenbareSchulden, schuldenAV, durchschnittlicherSchuldenstandLetzte3Jahre,
@@ -1834,7 +1834,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1026:DefaultParametersShouldNotBeUsed")]
         public Beg13abUnternehmensVermEUGmbHVerwaltVermOhneJungeFinanzmittel BerechnungVerwaltVermOhneJungeFinanzmittel(decimal summeFinanzmittelGHVSBV, decimal summeJungeFinanzmittelGHVSBV, decimal summeSchuldenGHVSBV,
                                                                                                                            bool IsVermHauptzweckDerTaetigkeit, decimal gesamtkapital,
-                                                                                                                           Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                           Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             var berechneteWerteBeg13abUnternehmensVermEUGmbHVerwaltVermOhneJungeFinanzmittel = new Beg13abUnternehmensVermEUGmbHVerwaltVermOhneJungeFinanzmittel();
 
@@ -1866,7 +1866,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             berechneteWerteBeg13abUnternehmensVermEUGmbHVerwaltVermOhneJungeFinanzmittel.Antwort = IsVermHauptzweckDerTaetigkeit ? "Ja" : "Nein";
 
             // Records these cash figures on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHVerwaltVermOhneJungeFinanzmittelToHash(summeFinanzmittelGHVSBV,
                                                                                                                                       summeJungeFinanzmittelGHVSBV,
@@ -1882,7 +1882,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1026:DefaultParametersShouldNotBeUsed")]
         public Beg13abUnternehmensVermEUGmbHNachDerVerrechnungMitFinanzmittelnVerbleibendeSchulden BerechnungNachDerVerrechnungMitFinanzmittelnVerbleibendeSchulden(decimal summeSchuldenGHVSBV, decimal finanzmittelOhneJungeFinanzmittel,
-                                                                                                                                     Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                                     Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             var berechneteWerteBeg13abUnternehmensVermEUGmbHNachDerVerrechnungMitFinanzmittelnVerbleibendeSchulden = new Beg13abUnternehmensVermEUGmbHNachDerVerrechnungMitFinanzmittelnVerbleibendeSchulden();
 
@@ -1904,7 +1904,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             }
 
             // Records the remaining debts and the hint on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHNachDerVerrechnungMitFinanzmittelnVerbleibendeSchuldenToHash(
                     berechneteWerteBeg13abUnternehmensVermEUGmbHNachDerVerrechnungMitFinanzmittelnVerbleibendeSchulden, summeSchuldenGHVSBV,
@@ -1918,7 +1918,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         /// Funktion zur Ermittlung: Jüngeres Verwaltungsvermögen
         /// </summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1026:DefaultParametersShouldNotBeUsed")]
-        public Beg13abUnternehmensVermEUGmbHJungesUebrigesVerwaltVerm BerechnungJungesUebrigesVerwaltVerm(decimal drittenZurNutzungUeberlasseneGrundstueckeJueV, decimal anteileAnKapGesJueV, decimal kunstgegenstaendeJueV, decimal wertpapiereJueV, decimal verwaltVermNachgeordneterGesellschaftenJueV, bool isBeteiligungAnNachgeordnetenGesellschaften, decimal verwaltVermDasInnerhalbVonZweiJahreAbStichttagInvestiertWurdeJueV, Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+        public Beg13abUnternehmensVermEUGmbHJungesUebrigesVerwaltVerm BerechnungJungesUebrigesVerwaltVerm(decimal drittenZurNutzungUeberlasseneGrundstueckeJueV, decimal anteileAnKapGesJueV, decimal kunstgegenstaendeJueV, decimal wertpapiereJueV, decimal verwaltVermNachgeordneterGesellschaftenJueV, bool isBeteiligungAnNachgeordnetenGesellschaften, decimal verwaltVermDasInnerhalbVonZweiJahreAbStichttagInvestiertWurdeJueV, Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             // Sums the four young business items, for example 100,000 + 50,000 + 30,000 + 20,000 =
             // 200,000.
@@ -1954,7 +1954,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             berechneteWerteBeg13abUnternehmensVermEUGmbHJungesUebrigesVerwaltVerm.JungesUebrigesVerwaltVerm = berechneteWerteBeg13abUnternehmensVermEUGmbHJungesUebrigesVerwaltVerm.JungesUebrigesVerwaltVerm.AsZeroIfNegative();
 
             // Records the young figures on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHJungesUebrigesVerwaltVermToHash(drittenZurNutzungUeberlasseneGrundstueckeJueV,
                                                                                                                                  anteileAnKapGesJueV, kunstgegenstaendeJueV, wertpapiereJueV,
@@ -1972,7 +1972,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1026:DefaultParametersShouldNotBeUsed")]
         public Beg13abUnternehmensVermEUGmbHNettowertDesVerwaltVermNachPara13bAbs6ErbStG BerechnungNettowertDesVerwaltVermNachPara13bAbs6ErbStG(decimal anteiligesUebrigesVerwaltVerm, decimal anteiligesJungesUebrigesVerwaltVerm, decimal finanzmittelNachAbzugVonSchuldenUndSockelbetrag,
                                                                                                                                               decimal nachAnwendungPara13bAbs4ErbStGVerbleibendeSchulden, decimal anteilAmBetriebsVerm,
-                                                                                                                                              Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                                              Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             // The value of administrative assets is the other administrative assets, less their
             // young part, plus cash after debts and the base amount. Example: 430,000 − 170,000 +
@@ -2014,7 +2014,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
 
             // The net value is the administrative value less the debt share, for example 380,000 −
             // 18,096 = 361,904. It is recorded on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHNettowertDesVerwaltVermNachPara13bAbs6ErbStGToHash(
                     anteiligesUebrigesVerwaltVerm, anteiligesJungesUebrigesVerwaltVerm, finanzmittelNachAbzugVonSchuldenUndSockelbetrag,
@@ -2031,7 +2031,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         public Beg13abUnternehmensVermEUGmbHUnschaedlichesVerwaltVermNachPara13bAbs7ErbStG BerechnungDesUnschaedlichenVerwaltVermNachPara13bAbs7ErbStG(decimal gesamtkapital,
                                                                                                                                                            decimal nettowertDesVerwaltVerm, decimal summeJungeFinanzmittelGHVSBV,
                                                                                                                                                            decimal summeJungesUebrigesVerwaltVermGHVSBV,
-                                                                                                                                                           Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                                                           Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             var berechneteWerteBeg13abUnternehmensVermEUGmbHUnschaedlichesVerwaltVermNachPara13bAbs7ErbStG = new Beg13abUnternehmensVermEUGmbHUnschaedlichesVerwaltVermNachPara13bAbs7ErbStG();
 
@@ -2050,7 +2050,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                     : 0;
 
             // Records the base and the harmless portion on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHErmittlungDesUnschaedlichenVerwaltVermNachPara13bAbs7ErbStGToHash(nettowertDesVerwaltVerm,
                                                                                                                                                                    summeJungeFinanzmittelGHVSBV,
@@ -2068,7 +2068,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         public Beg13abUnternehmensVermEUGmbHSteuerpflichtigesVerwaltVerm BerechnungDesSteuerpflichtigenVerwaltVerm(decimal nettowertDesVerwaltVerm,
                                                                                                                     decimal unschaedlichesVerwaltVerm, decimal summeJungeFinanzmittelGHVSBV,
                                                                                                                     decimal summeJungesUebrigesVerwaltVermGHVSBV,
-                                                                                                                    Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                    Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             // The net value less the harmless portion, floored at 0: 361,904 − 41,810 = 320,094.
             // All young cash and young administrative assets are then added back in full: 320,094
@@ -2087,7 +2087,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 summeJungesUebrigesVerwaltVermGHVSBV;
 
             // Records the taxable figures on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHErmittlungDesSteuerpflichtigenVerwaltVermToHash(nettowertDesVerwaltVerm,
                                                                                                                                                   unschaedlichesVerwaltVerm,
@@ -2107,7 +2107,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                                                                                                                                                 decimal summeUebrigesVerwaltVermGHVSBV,
                                                                                                                                                 decimal finanzmittelNachAbzugVonSchuldenUndSockelbetrag,
                                                                                                                                                 decimal gesamtkapital,
-                                                                                                                                                Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                                                Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             var berechneteWerteBeg13abUnternehmensVermEUGmbHVerwaltVermQuoteZurPruefungDer20ProzGrenze = new Beg13abUnternehmensVermEUGmbHVerwaltVermQuoteZurPruefungDer20ProzGrenze();
 
@@ -2124,7 +2124,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                     : 0;
 
             // Records the quote and its parts on the default call only.
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHErmittlungDerVerwaltVermQuoteZurPruefungDer20ProzGrenzeToHash(
                     summeJungeFinanzmittelGHVSBV, summeUebrigesVerwaltVermGHVSBV, finanzmittelNachAbzugVonSchuldenUndSockelbetrag,
@@ -2140,7 +2140,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1026:DefaultParametersShouldNotBeUsed")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParameters", MessageId = "steuerpflichtigesVerwaltVerm")]
         public Beg13abUnternehmensVermEUGmbHBegVermNachPara13bAbs2ErbStG BerechnungDesBegVermNachPara13bAbs2ErbStG(decimal anteilAmBetriebsVerm, decimal steuerpflichtigesVerwaltVermNichtBegVerm,
-                                                                                                                    Aufrufgrund aufrufgrund = Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+                                                                                                                    Aufrufgrund aufrufgrund = Aufrufgrund.Standard)
         {
             var berechneteWerteBeg13abUnternehmensVermEUGmbHBegVermNachPara13bAbs2ErbStG = new Beg13abUnternehmensVermEUGmbHBegVermNachPara13bAbs2ErbStG();
 
@@ -2149,7 +2149,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             berechneteWerteBeg13abUnternehmensVermEUGmbHBegVermNachPara13bAbs2ErbStG.BegVermNachPara13bAbs2ErbStG = anteilAmBetriebsVerm - steuerpflichtigesVerwaltVermNichtBegVerm;
             berechneteWerteBeg13abUnternehmensVermEUGmbHBegVermNachPara13bAbs2ErbStG.BegVermNachPara13bAbs2ErbStG = berechneteWerteBeg13abUnternehmensVermEUGmbHBegVermNachPara13bAbs2ErbStG.BegVermNachPara13bAbs2ErbStG.AsZeroIfNegative();
             
-            if (aufrufgrund == Aufrufgrund.eErstberechnungAlsEinzelunternehmen)
+            if (aufrufgrund == Aufrufgrund.Standard)
             {
                 // Records the privileged value on the default call only.
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.AddBeg13abUnternehmensVermEUGmbHErmittlungDesBegVermNachPara13bAbs2ErbStGToHash(

@@ -267,7 +267,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 
             // Only the combined ZugewinnverzichtUndEinfacherErbverzicht waiver blocks the claim.
             // Any other ArtVerzicht value, including other waivers, leaves it allowed.
-            if (erbStInput.ArtVerzicht == ArtErbverzicht.ZugewinnverzichtUndEinfacherErbverzicht)
+            if (erbStInput.ArtVerzicht == ArtErbverzicht.ErbverzichtZugunstenAbkoemmlingen)
             {
                 boolArtVerzicht = true;
             }

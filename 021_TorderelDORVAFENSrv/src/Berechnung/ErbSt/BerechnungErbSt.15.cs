@@ -273,7 +273,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             erbStFreibetrag13Abs1Nr1a.PHausratRwUndVerfuegSw = erbStHausratVerfueg.PVzgdHausratSw + erbStHausratVerfueg.PSatHausratSw +
                                                                erbStHausratVerfueg.PVmHausratSw + erbStFreibetrag13Abs1Nr1a.PAnteilHausratRwSw;
 
-            if (erbStInput.StKl == Steuerklasse.I || erbStInput.BeziehungZuAnkerperson == BeziehungZuAnkerperson.LPNeuEhegatte)
+            if (erbStInput.StKl == Steuerklasse.I || erbStInput.BeziehungZuAnkerperson == BeziehungZuAnkerperson.Lebenspartner)
             {
                 if (erbStFreibetrag13Abs1Nr1a.PHausratRwUndVerfuegSw > 41000M)
                 {
@@ -325,7 +325,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 
             // The eligibility rule matches the household allowance, but the cap is 12000. For
             // example, a total of 15000 gives 12000.
-            if (erbStInput.StKl == Steuerklasse.I || erbStInput.BeziehungZuAnkerperson == BeziehungZuAnkerperson.LPNeuEhegatte)
+            if (erbStInput.StKl == Steuerklasse.I || erbStInput.BeziehungZuAnkerperson == BeziehungZuAnkerperson.Lebenspartner)
             {
                 if (erbStFreibetrag13Abs1Nr1b.PAndBeweglKoerperlGgstRwUndVerfuegSw > 12000M)
                 {
@@ -423,25 +423,25 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             // branch, so any value not listed leaves PFreibetrag16Sw unassigned.
             switch (erbStInput.StKlIntern)
             {
-                case SteuerklasseInternFuerPersFb.SKlIVersorgungVeraendert:
+                case SteuerklasseInternFuerPersFb.EhegatteLebenspartner_01:
                     erbStFreibetrag16.PFreibetrag16Sw = 500000M;
                     break;
-                case SteuerklasseInternFuerPersFb.SKlIIVersorgungFehlt:
+                case SteuerklasseInternFuerPersFb.Kinder_02:
                     erbStFreibetrag16.PFreibetrag16Sw = 400000M;
                     break;
-                case SteuerklasseInternFuerPersFb.SKlIIIVersorgungVorhandenVeraendert:
+                case SteuerklasseInternFuerPersFb.KinderVorverstorbenerKinder_03:
                     erbStFreibetrag16.PFreibetrag16Sw = 400000M;
                     break;
-                case SteuerklasseInternFuerPersFb.SKlIVVersorgungFehlt:
+                case SteuerklasseInternFuerPersFb.SonstigePersonenMitSteuerklasseI_04:
                     erbStFreibetrag16.PFreibetrag16Sw = 100000M;
                     break;
-                case SteuerklasseInternFuerPersFb.SKlIVVersorgungVorhandenVeraendert:
+                case SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05:
                     erbStFreibetrag16.PFreibetrag16Sw = 20000M;
                     break;
-                case SteuerklasseInternFuerPersFb.SKlVIGeschwisterUndVersorgungFehlt:
+                case SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06:
                     erbStFreibetrag16.PFreibetrag16Sw = 20000M;
                     break;
-                case SteuerklasseInternFuerPersFb.SKlVIGeschwisterUndVersorgungVorhandenVeraendert:
+                case SteuerklasseInternFuerPersFb.KindLebendesKind_07:
                     erbStFreibetrag16.PFreibetrag16Sw = 200000M;
                     break;
             }
@@ -475,7 +475,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 
             //Ermitteln Ungekürzt-Wert nach § 17 Abs. 1 Nr. 1 
             //Ermitteln Ungekürzt-Wert nach § 17 Abs. 1 Nr. 2 
-            if (erbStInput.BeziehungZuAnkerperson == BeziehungZuAnkerperson.LPKindUnterhaltsberechtigt || erbStInput.BeziehungZuAnkerperson == BeziehungZuAnkerperson.LPNeuEhegatte)
+            if (erbStInput.BeziehungZuAnkerperson == BeziehungZuAnkerperson.Gatte || erbStInput.BeziehungZuAnkerperson == BeziehungZuAnkerperson.Lebenspartner)
             {
                 // A fixed base applies to LPKindUnterhaltsberechtigt and LPNeuEhegatte. If no
                 // relationship branch applies, PFreibetrag17Ungekuerzt keeps whatever the new
@@ -485,7 +485,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             
             
             //Ermitteln Ungekürzt-Wert nach § 17 Abs. 1 
-            if (erbStInput.BeziehungZuAnkerperson == BeziehungZuAnkerperson.LPKinderKindUnterhaltsberechtigt || erbStInput.BeziehungZuAnkerperson == BeziehungZuAnkerperson.LPEnkelUnterhaltsberechtigt)
+            if (erbStInput.BeziehungZuAnkerperson == BeziehungZuAnkerperson.Kind || erbStInput.BeziehungZuAnkerperson == BeziehungZuAnkerperson.Stiefkind)
             {
                 // The age bands are disjoint, so at most one assignment runs. Because age is a
                 // decimal, 5.5 falls into the over-5-to-10 band. For example, age 12 gives 30700.

@@ -213,7 +213,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             int steuersatzFuerUntereWertgrenze = 0;
 
             //steuerklasse I
-            if (steuerklasse == Steuerklasse.SteuerklasseI)
+            if (steuerklasse == Steuerklasse.I)
             {
                 if (untereWertgrenze == 0.00m)
                 {
@@ -247,7 +247,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             }
 
             //steuerklasse II
-            if (steuerklasse == Steuerklasse.SteuerklasseII)
+            if (steuerklasse == Steuerklasse.II)
             {
                 // Class II uses the same limits, rising from 15 to 40 along the bands.
                 if (untereWertgrenze == 0.00m)
@@ -281,7 +281,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             }
 
             //steuerklasse III
-            if (steuerklasse == Steuerklasse.SteuerklasseIII)
+            if (steuerklasse == Steuerklasse.III)
             {
                 if (untereWertgrenze == 0.00m)
                 {
@@ -336,7 +336,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             int erbStSteuersatzFuerErwerb = 0;
 
             //Steuerklasse I
-            if (steuerklasse == Steuerklasse.SteuerklasseI)
+            if (steuerklasse == Steuerklasse.I)
             {
                 if (erbStBMGErwerbFuerTabelle <= 75000m)
                 {
@@ -369,7 +369,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             }
 
             //Steuerklasse II
-            if (steuerklasse == Steuerklasse.SteuerklasseII)
+            if (steuerklasse == Steuerklasse.II)
             {
                 // Same band limits for class II, from 15 up to 43.
                 if (erbStBMGErwerbFuerTabelle <= 75000m)
@@ -405,7 +405,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             }
 
             //Steuerklasse III
-            if (steuerklasse == Steuerklasse.SteuerklasseIII)
+            if (steuerklasse == Steuerklasse.III)
             {
                 // Class III has only two rates, 30 up to 6,000,000 and 50 above; the separate
                 // branches keep the same band limits as the other classes.

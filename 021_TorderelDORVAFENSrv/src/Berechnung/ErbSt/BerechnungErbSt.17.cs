@@ -242,7 +242,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
         {
             decimal steuerpflichtigerWert = BerechneteWerteErbSt.Vorerwerb.SteuerpflichtigerWertVorerwerbGerundet;
             var tabellenwerkInKlasseI = new ErbStSteuersatzNachTabelle();
-            tabellenwerkInKlasseI = ErmittleSteuersatzNachTabelle(steuerpflichtigerWert, Steuerklasse.Klasse_i);
+            tabellenwerkInKlasseI = ErmittleSteuersatzNachTabelle(steuerpflichtigerWert, Steuerklasse.I);
             return steuerpflichtigerWert * tabellenwerkInKlasseI.SteuersatzFuerErwerb / 100;
         }
 

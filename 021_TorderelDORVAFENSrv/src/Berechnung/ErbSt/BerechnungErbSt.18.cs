@@ -97,7 +97,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 			// reduction and the final subtraction all take it as their base.
 			erbStErbStNachMindestbetrag.SteuerMindestansatzVorTarifbegrenzung19a =
 				erbStErbStNachMindestbetrag.erbStNachHaerteausgleich.PErbStNachHaerteausgleichSw; //§ 19a
-			if (erbStInput.StKl != Steuerklasse.SteuerklasseI)
+			if (erbStInput.StKl != Steuerklasse.I)
 			{
 				//§ 19a Steuersatz ist anzuwenden & Steuerermaessigung abziehen
 				erbStErbStNachMindestbetrag.SteuerSteuerklasseIIOderIIIMindestansatz =
@@ -107,7 +107,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 				//Dient lediglich zum Anpassen an den STKl1-Tarif (nur für Mindestansatz relevant)
 				var erbStSteuersatzNachTabelle2 = ErmittleSteuersatzNachTabelle(
 					(decimal)erbStErbStNachMindestbetrag.ErwerbFuerMindestansatzNachPersoenlichemFB16,
-					Steuerklasse.SteuerklasseI); 
+					Steuerklasse.I); 
 
 				erbStErbStNachMindestbetrag.SteuerStklasseIMindestansatz = Math.Floor(erbStSteuersatzNachTabelle2.SteuersatzFuerErwerb * erbStErbStNachMindestbetrag.ErwerbFuerMindestansatzNachPersoenlichemFB16 / 100 * aufteilungsschluessel19a);
 

@@ -306,7 +306,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             // heir, pFreibetrag13Abs1Nr1aSw and pFreibetrag13Abs1Nr1bSw are not subtracted, while
             // pFreibetrag13Abs1Nr1cSw is subtracted in both. A change to any shared term has to be
             // made in both branches.
-            if (steuerklasse == Basis.Definitions.Steuerklasse.SteuerklasseIII && beziehungZuAnkerperson == Basis.Definitions.BeziehungZuAnkerperson.Erben)
+            if (steuerklasse == Basis.Definitions.Steuerklasse.III && beziehungZuAnkerperson == Basis.Definitions.BeziehungZuAnkerperson.Sonstige)
             {
                 erbStVermoegensanfall.PVermoegensanfallGesamtSw = erbStVermoegensanfall.PVermoegensanfallSw -
                                                                   pAbzugsbetragDerSchulden13aAusErbfallSw -

@@ -493,7 +493,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt {
             // Only one of Nr1b and Nr1c is computed, depending on whether the tax class is
             // ESTSKL_1. The other keeps the value the result object held from construction, yet
             // both are passed to the later steps.
-            if (ErbStInput.StKl == Steuerklasse.ESTSKL_1) {
+            if (ErbStInput.StKl == Steuerklasse.I) {
                 // For tax class ESTSKL_1, Nr1b looks only at the other movable tangible goods,
                 // from disposition and from the reinwert results.
                 erbStResultSteuerpflichtigerErwerb.Freibetrag13Abs1Nr1b = BerechneFreibetrag13Abs1Nr1b(erbStResultSteuerpflichtigerErwerb.SonstigeErwerbeAusVerfuegungen.AndBeweglKoerperlGgstVerfueg,

@@ -101,13 +101,13 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                 // class. Classes II and III get 12000 and 0, and every other case keeps both at 0.
                 // Example: a partner in class II gets FBHausrat 41000, not 12000.
                 if (hashResultPersonen.BeziehungZuAnkerperson == BeziehungZuAnkerperson.Partner
-                    || hashResultPersonen.Steuerklasse == Steuerklasse.SteuerklasseI)
+                    || hashResultPersonen.Steuerklasse == Steuerklasse.I)
                 {
                     personFBHausrat = 41000m;
                     personFBAndereGegenstaende = 12000m;
                 }
-                else if (hashResultPersonen.Steuerklasse == Steuerklasse.SteuerklasseII
-                    || hashResultPersonen.Steuerklasse == Steuerklasse.SteuerklasseIII)
+                else if (hashResultPersonen.Steuerklasse == Steuerklasse.II
+                    || hashResultPersonen.Steuerklasse == Steuerklasse.III)
                 {
                     personFBHausrat = 12000m;
                     personFBAndereGegenstaende = 0;

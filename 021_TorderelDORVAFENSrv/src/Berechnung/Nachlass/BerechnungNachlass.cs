@@ -111,7 +111,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Nachlass
             // Only these two property regimes run the accrued-gain calculation. For any other
             // regime the accrued gain is zero, so both later subtractions that use it have no
             // effect.
-            if (zugewinnInput.Gueterstand == Gueterstand.ZugewinnAusgleich ||
+            if (zugewinnInput.Gueterstand == Gueterstand.Zugewinn ||
                 zugewinnInput.Gueterstand == Gueterstand.Guetertrennung)
             {
                 var berechnungZugewinn = new BerechnungZugewinn(WorkContext);

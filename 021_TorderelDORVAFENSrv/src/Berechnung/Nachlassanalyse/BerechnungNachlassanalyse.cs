@@ -88,12 +88,12 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Nachlassanalyse {
                 eintrag.Add("ERW_PROZ_NACHLASS", prozNachlass);
                 // This uses the person's own procedure, while the quota sum below uses the
                 // input-level procedure, so the two can differ per row.
-                if (personZeilenDaten.ArtErbverteilungsverfahren != Erbverteilungsverfahren.GewilltesQuotenverfahren) {
+                if (personZeilenDaten.ArtErbverteilungsverfahren != Erbverteilungsverfahren.Gewillkuert) {
                     switch (personZeilenDaten.ArtErbverzicht) {
-                    case ArtErbverzicht.Erbberechtigt:
+                    case ArtErbverzicht.ErbverzichtZugunstenAbkoemmlingen:
                         eintrag.Add("ART_VERZICHT_NICHT_GEWILL", "$$BST_VERZICHT_ABKOEMMLINGE");
                         break;
-                    case ArtErbverzicht.NichtErbberechtigtPflichtberechtigt:
+                    case ArtErbverzicht.ErbverzichtGanzerStamm:
                         eintrag.Add("ART_VERZICHT_NICHT_GEWILL", "$$BST_VERZICHT_STAMM");
                         break;
                     default:
@@ -113,13 +113,13 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Nachlassanalyse {
                 eintrag.Add("IS_AUSSCHLAGUNG", personZeilenDaten.IsAusschlagung ? "$$BST_AUSSCHLAGUNG" : string.Empty);
                 // The separator is only added for a person who is heir-entitled or
                 // compulsory-entitled and has also disclaimed.
-                if (personZeilenDaten.ArtErbverzicht == ArtErbverzicht.Erbberechtigt
-                    || personZeilenDaten.ArtErbverzicht == ArtErbverzicht.NichtErbberechtigtPflichtberechtigt) {
+                if (personZeilenDaten.ArtErbverzicht == ArtErbverzicht.ErbverzichtZugunstenAbkoemmlingen
+                    || personZeilenDaten.ArtErbverzicht == ArtErbverzicht.ErbverzichtGanzerStamm) {
                     if (personZeilenDaten.IsAusschlagung) {
                         eintrag.Add("TRENNER_TAB1", "$$BST_TRENNER");
                     }
                 }
-                if (nachlassanalyseInput.ArtErbverteilungsverfahren == Erbverteilungsverfahren.GewilltesQuotenverfahren) {
+                if (nachlassanalyseInput.ArtErbverteilungsverfahren == Erbverteilungsverfahren.Gewillkuert) {
                     summeGewillkuerteQuoten = GetSummeGewillkuerteQuoten(summeGewillkuerteQuoten, personZeilenDaten);
                 }
                 result.SummeErbteil += erbteil;
@@ -130,8 +130,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Nachlassanalyse {
             }
             AddZeileAndereVermaechtnisempfaenger(nachlassanalyseInput, result);
             result.BerechneteWerteHash.Add("NettowertNachlassVorZuwendungNA", nachlassanalyseInput.NettowertNachlassVorZuwendungNA);
-            result.BerechneteWerteHash.Add("SARTVERFAHREN", nachlassanalyseInput.ArtErbverteilungsverfahren == Erbverteilungsverfahren.GewilltesQuotenverfahren ? "$$BST_GEWILL_QUOTEN" : "$$BST_GESETZ_ERBFOLGE");
-            if (nachlassanalyseInput.ArtErbverteilungsverfahren == Erbverteilungsverfahren.GewilltesQuotenverfahren) {
+            result.BerechneteWerteHash.Add("SARTVERFAHREN", nachlassanalyseInput.ArtErbverteilungsverfahren == Erbverteilungsverfahren.Gewillkuert ? "$$BST_GEWILL_QUOTEN" : "$$BST_GESETZ_ERBFOLGE");
+            if (nachlassanalyseInput.ArtErbverteilungsverfahren == Erbverteilungsverfahren.Gewillkuert) {
                 // Any sum other than exactly one raises the warning. For example, quotes 1/2 and
                 // 1/3 give 5/6, which is below one, so ACHTUNG2, STOP2, SUMM_QUOTE and the sum's
                 // Zaehler 5 and Nenner 6 are written. When the sum is one, none of these keys
@@ -270,7 +270,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Nachlassanalyse {
                 }
                 // For the willed-quota procedure this key is not written at all, while
                 // IS_AUSSCHLAGUNG is always written.
-                if (personenZeilenDaten.ArtErbverteilungsverfahren != Erbverteilungsverfahren.GewilltesQuotenverfahren) {
+                if (personenZeilenDaten.ArtErbverteilungsverfahren != Erbverteilungsverfahren.Gewillkuert) {
                     eintrag.Add("IS_PFLICHT_VERZICHT", personenZeilenDaten.IsPflichtverzicht ? "$$BST_PFLICHTTEILSVERZICHT" : string.Empty);
                 }
                 eintrag.Add("IS_AUSSCHLAGUNG", personenZeilenDaten.IsAusschlagung ? "$$BST_AUSSCHLAGUNG" : string.Empty);

@@ -852,7 +852,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.PersZuwendBelast
             decimal gueterTatsZugewinn = default(decimal);
 
             //Zugewinn nur für den Ehegatten bei Ausschlagung oder Enterbung
-            bool isEhegatte = PersZuwendBelastGegenstaende.BeziehungZuAnkerperson == BeziehungZuAnkerperson.Ehegatte;
+            bool isEhegatte = PersZuwendBelastGegenstaende.BeziehungZuAnkerperson == BeziehungZuAnkerperson.Gatte;
             // Both flags come from ZugewinnInput.Gatte, the property Start sets, while the
             // relationship comes from the main input. The calculation runs only for a spouse who
             // renounced or was disinherited. Both operands are plain bools that are already
@@ -899,7 +899,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.PersZuwendBelast
 
             // Example: a gain of 40,000, a compulsory share of 10,000 and other acquisitions of
             // 5,000 give 55,000 in this branch and 15,000 in the other.
-            if (beziehungZurAnkerperson == BeziehungZuAnkerperson.Ehegatte &&
+            if (beziehungZurAnkerperson == BeziehungZuAnkerperson.Gatte &&
                 (isAusschlagung || isEnterbt))
             {
                 gesamtwertBesondereErwerbeVw.PGesamtwertBesondereErwerbeVw = gueterrechtlicherZugewinnVw +

@@ -516,25 +516,25 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
             switch (stKl)
             {
                 // Ia gets the same amount as II, and IIIa the same as III.
-                case Basis.Definitions.SteuerklasseInternFuerPersFb.I:
+                case Basis.Definitions.SteuerklasseInternFuerPersFb.EhegatteLebenspartner_01:
                     fbPers = 500000;
                     break;
-                case Basis.Definitions.SteuerklasseInternFuerPersFb.Ia:
+                case Basis.Definitions.SteuerklasseInternFuerPersFb.KindLebendesKind_07:
                     fbPers = 400000;
                     break;
-                case Basis.Definitions.SteuerklasseInternFuerPersFb.II:
+                case Basis.Definitions.SteuerklasseInternFuerPersFb.Kinder_02:
                     fbPers = 400000;
                     break;
-                case Basis.Definitions.SteuerklasseInternFuerPersFb.IIa:
+                case Basis.Definitions.SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06:
                     fbPers = 100000;
                     break;
-                case Basis.Definitions.SteuerklasseInternFuerPersFb.III:
+                case Basis.Definitions.SteuerklasseInternFuerPersFb.KinderVorverstorbenerKinder_03:
                     fbPers = 20000;
                     break;
-                case Basis.Definitions.SteuerklasseInternFuerPersFb.IIIa:
+                case Basis.Definitions.SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05:
                     fbPers = 20000;
                     break;
-                case Basis.Definitions.SteuerklasseInternFuerPersFb.IV:
+                case Basis.Definitions.SteuerklasseInternFuerPersFb.SonstigePersonenMitSteuerklasseI_04:
                     fbPers = 200000;
                     break;
             }
@@ -595,7 +595,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
             }
             if (stKl > Basis.Definitions.Steuerklasse.I)
             {
-                if (intStKl == Basis.Definitions.SteuerklasseInternFuerPersFb.I)
+                if (intStKl == Basis.Definitions.SteuerklasseInternFuerPersFb.EhegatteLebenspartner_01)
                 {
                     result.FbHausratUndAndGegenst = 0;
                     if (hausratNachVerbrauch > 41000)

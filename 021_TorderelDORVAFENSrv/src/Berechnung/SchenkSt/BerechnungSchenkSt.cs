@@ -117,9 +117,9 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
 
 			// Both classes must be set. A None value throws ArgumentNullException with the
 			// parameter name and the missing class name as message.
-			if( SchenkStGegenstaende.StKl == Steuerklasse.None )
+			if( SchenkStGegenstaende.StKl == Steuerklasse.Undefined )
 				throw new ArgumentNullException( "schenkStInput", "Steuerklasse" );
-			if( SchenkStGegenstaende.StKlIntern == SteuerklasseInternFuerPersFb.None )
+			if( SchenkStGegenstaende.StKlIntern == SteuerklasseInternFuerPersFb.Undefined )
 				throw new ArgumentNullException( "schenkStInput", "SteuerklasseInternFuerPersFb" );
 
 			//Vorweg müssen einige berechneten Werte benötigt werden, die zur Berechnung selber erst angewendet werden

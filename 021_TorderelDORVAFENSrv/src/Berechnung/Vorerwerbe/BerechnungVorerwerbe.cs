@@ -282,7 +282,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe
 				// so gifts from different relationships can draw on different allowance amounts.
 				SteuerklasseInternFuerPersFb stKlIntern =
 					QuotenPerson.BerechneSteuerklasseInternFuerPersFb(item.ArtBeziehung,
-						Ermittlungszweck.ErbschSt);
+						Ermittlungszweck.Erbschaftsteuer);
 
 				schenkStVorerwerb = BerechnungVerbrauchterFreibetrag(item, stKlIntern,
 					schenkStVorerwerb, vorgangStichtag);
@@ -452,25 +452,25 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe
 			decimal result = 0.0M;
 			switch (stKlIntern)
 			{
-				case SteuerklasseInternFuerPersFb.I:
+				case SteuerklasseInternFuerPersFb.EhegatteLebenspartner_01:
 					result = 307000.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.II:
+				case SteuerklasseInternFuerPersFb.Kinder_02:
 					result = 205000.0M; 
 					break;
-				case SteuerklasseInternFuerPersFb.III:
+				case SteuerklasseInternFuerPersFb.KinderVorverstorbenerKinder_03:
 					result = 205000.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.IV:
+				case SteuerklasseInternFuerPersFb.SonstigePersonenMitSteuerklasseI_04:
 					result = 51200.0M; 
 					break;
-				case SteuerklasseInternFuerPersFb.V:
+				case SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05:
 					result = 10300.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.VI:
+				case SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06:
 					result = 5200.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.VII:
+				case SteuerklasseInternFuerPersFb.KindLebendesKind_07:
 					result = 51200.0M;
 					break;
 			}
@@ -485,25 +485,25 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe
 			decimal result = 0.0M;
 			switch (stKlIntern)
 			{
-				case SteuerklasseInternFuerPersFb.I:
+				case SteuerklasseInternFuerPersFb.EhegatteLebenspartner_01:
 					result = 500000.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.II:
+				case SteuerklasseInternFuerPersFb.Kinder_02:
 					result = 400000.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.III:
+				case SteuerklasseInternFuerPersFb.KinderVorverstorbenerKinder_03:
 					result = 400000.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.IV:
+				case SteuerklasseInternFuerPersFb.SonstigePersonenMitSteuerklasseI_04:
 					result = 100000.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.V:
+				case SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05:
 					result = 20000.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.VI:
+				case SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06:
 					result = 20000.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.VII:
+				case SteuerklasseInternFuerPersFb.KindLebendesKind_07:
 					result = 200000.0M;
 					break;
 			}
@@ -518,25 +518,25 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe
 			decimal result = 0.0M;
 			switch (stKlIntern)
 			{
-				case SteuerklasseInternFuerPersFb.I:
+				case SteuerklasseInternFuerPersFb.EhegatteLebenspartner_01:
 					result = 306775.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.II:
+				case SteuerklasseInternFuerPersFb.Kinder_02:
 					result = 204516.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.III:
+				case SteuerklasseInternFuerPersFb.KinderVorverstorbenerKinder_03:
 					result = 204516.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.IV:
+				case SteuerklasseInternFuerPersFb.SonstigePersonenMitSteuerklasseI_04:
 					result = 51129.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.V:
+				case SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05:
 					result = 10226.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.VI:
+				case SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06:
 					result = 5113.0M;
 					break;
-				case SteuerklasseInternFuerPersFb.VII:
+				case SteuerklasseInternFuerPersFb.KindLebendesKind_07:
 					result = 51129.0M;
 					break;
 			}

@@ -148,7 +148,7 @@ namespace Torderel.DORVAFEN.Srv.Business.EFMehrfacheErwerbe
 
         public ArtGegenstand ArtGegenstand
         {
-            get { return ArtGegenstand.enEFMehrfacheErwerbe; }
+            get { return ArtGegenstand.MehrfacheErwerbe; }
         }
 
         /// <summary>

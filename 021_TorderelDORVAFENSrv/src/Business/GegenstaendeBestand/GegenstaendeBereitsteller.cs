@@ -202,7 +202,7 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                     ArtGegenstandVerfuegung artGegenstandVerfuegung = gegenstand.Verfuegung.ArtVerfuegung;
                     // Only a Vermaechtnis disposition whose beneficiary id equals idPerson counts;
                     // dispositions for other persons are ignored.
-                    if (artGegenstandVerfuegung == ArtGegenstandVerfuegung.Vermaechtnis &&
+                    if (artGegenstandVerfuegung == ArtGegenstandVerfuegung.Sachvermaechtnis &&
                         gegenstand.Verfuegung.IdBeguenstigter == idPerson)
                     {
                         // Every kind except Schulden satisfies this condition, Lasten included, so

@@ -74,7 +74,7 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
             // Without a person data handler the list is left untouched and the caller gets
             // Unknown, which FillInputWithPersonBerechnungsInfo rejects for the current estate
             // determination.
-            return Definitions.Erbverteilungsverfahren.Unknown;
+            return Definitions.Erbverteilungsverfahren.Undefined;
         }
 
         internal int ReadIdGatte(WorkContextKeys workContext, int idGatte1)
@@ -153,7 +153,7 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                     // Heir quotas are set only for the current estate determination, and for other
                     // purposes the quota fields keep their old values. Example: a statutory quota
                     // of 1/4 gives ErbquoteZaehler 1 and ErbquoteNenner 4.
-                    if (ermittlungszweck == Definitions.Ermittlungszweck.NachlassermittlungAktuell)
+                    if (ermittlungszweck == Definitions.Ermittlungszweck.Erbschaftsteuer)
                     {
                         switch (verfahren)
                         {

@@ -88,30 +88,30 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                 {
                     switch (gegenstand.ArtGegenstand)
                     {
-                        case ArtGegenstand.enEFGegenlVerbindlichkeiten:
+                        case ArtGegenstand.SchenkGegenLeistungVerbindlichkeit:
                             // The cast must match ArtGegenstand, because a mismatch throws
                             // InvalidCastException, which the catch below reports like any other
                             // failure. Some kinds also receive idPerson, and Niessbrauch/Wohnrecht
                             // items also get the owner and spouse ids.
                             Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten.EFGegenlVerbindlichkeitenBerechnung.GetSchenkStInput((Torderel.DORVAFEN.EFGegenlVerbindlichkeiten.EFGegenlVerbindlichkeitenDaten)gegenstand, schenkStInput, idPerson);
                             break;
-                        case ArtGegenstand.enEFKostenGebuehren:
+                        case ArtGegenstand.KostenGebuehren:
                             Torderel.DORVAFEN.Srv.EFKostenGebuehren.EFKostenGebuehrenBerechnung.GetSchenkStInput((Torderel.DORVAFEN.EFKostenGebuehren.EFKostenGebuehrenDaten)gegenstand, schenkStInput);
                             break;
-                        case ArtGegenstand.enEFVerpflAusWiederkLeistungen:
+                        case ArtGegenstand.SchenkVerpflichtungenWiederkehrend:
                             Torderel.DORVAFEN.Srv.EFVerpflAusWiederkLeistungen.EFVerpflAusWiederkLeistungenBerechnung.GetSchenkStInput((Torderel.DORVAFEN.Data.EFVerpflAusWiederkLeistungen.EFVerpflAusWiederkLeistungenDaten)gegenstand, schenkStInput, idPerson);
                             break;
-                        case ArtGegenstand.enEFMittelbareGrundstSchenk:
+                        case ArtGegenstand.SchenkMittelbareGrundSchenkung:
                             Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk.EFMittelbareGrundstSchenkBerechnung.GetSchenkStInput((Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk.EFMittelbareGrundstSchenkDaten)gegenstand, schenkStInput);
                             break;
-                        case ArtGegenstand.enEFSonstigeErwerbe:
+                        case ArtGegenstand.SchenkSonstigerErwerb:
                             Torderel.DORVAFEN.Srv.EFSonstigeErwerbe.EFSonstigeErwerbeBerechnung.GetSchenkStInput((Torderel.DORVAFEN.EFSonstigeErwerbe.EFSonstigeErwerbeDaten)gegenstand, schenkStInput);
                             break;
-                        case ArtGegenstand.enEFNiessbrauchWohnrecht:
+                        case ArtGegenstand.SchenkNiessbrauch:
                             Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht.EFNiessbrauchWohnrechtBerechnung.GetSchenkStInput((Torderel.DORVAFEN.EFNiessbrauchWohnrecht.EFNiessbrauchWohnrechtDaten)gegenstand, schenkStInput, idPerson, idEigentuemer, idGatte);
                             break;
                         // Items without a kind are skipped silently.
-                        case ArtGegenstand.enNone:
+                        case ArtGegenstand.None:
                             break;
                         default:
                             // Unknown kinds throw with the kind name as the parameter name. The

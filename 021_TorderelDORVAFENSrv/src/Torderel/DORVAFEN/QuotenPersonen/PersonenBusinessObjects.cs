@@ -45,7 +45,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
         public ArtGegenstand ArtGegenstand
         {
-            get { return ArtGegenstand.Personen; }
+            get { return ArtGegenstand.TableNumberPersonen; }
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             {
                 // ART_VERZICHT appears only when a restriction exists; the two flags below are
                 // always written for living people, as text or empty.
-                if (person.ArtErbverzicht != ArtErbverzicht.KeineEinschraenkung)
+                if (person.ArtErbverzicht != ArtErbverzicht.KeinVerzicht)
                 {
                     string artDesErbverzichtsMeaning = ehelper.GetSingleValueEnumerationMeaningValue(30061, ((short)person.ArtErbverzicht).ToString());
                     zeilenDaten.Add("ART_VERZICHT", artDesErbverzichtsMeaning);
@@ -278,7 +278,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
                 // Nichterfasst and Keine both show "keine Angabe" and skip the since date and the
                 // property regime.
-                if ((erblasser.Familienstand == Familienstand.Nichterfasst) || (erblasser.Familienstand == Familienstand.Keine))
+                if ((erblasser.Familienstand == Familienstand.IsUndefined) || (erblasser.Familienstand == Familienstand.IsUnknown))
                 {
                     zeilenDaten.Add("FAMSTAND", "keine Angabe");
                 }

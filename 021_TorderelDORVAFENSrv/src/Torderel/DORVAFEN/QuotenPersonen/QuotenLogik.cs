@@ -124,33 +124,33 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // The compulsory-portion pass runs first. Through SetzeQuote it writes only
             // GesetzlicheQuoteFuerPflichtteil and PflichtQuote, and it stops after order three
             // because orders four and five are computed only for the statutory case.
-            PWQ_zu_Verteilender_Anteil = CalcQuoteGatteOrd1(ErbBedingung.PFLICHTTEIL, ref PWQ_ZurueckgefalleneAnteile);
+            PWQ_zu_Verteilender_Anteil = CalcQuoteGatteOrd1(ErbBedingung.Pflichtteile, ref PWQ_ZurueckgefalleneAnteile);
 
             // Each further order runs only while a positive remainder is left. A step that places
             // the whole share returns zero, and the chain ends there.
             if (PWQ_zu_Verteilender_Anteil.Greater(0))
             {
-                PWQ_zu_Verteilender_Anteil = CalcQuoteOrd2(PWQ_zu_Verteilender_Anteil, ErbBedingung.PFLICHTTEIL, ref PWQ_ZurueckgefalleneAnteile);
+                PWQ_zu_Verteilender_Anteil = CalcQuoteOrd2(PWQ_zu_Verteilender_Anteil, ErbBedingung.Pflichtteile, ref PWQ_ZurueckgefalleneAnteile);
             }
 
             if (PWQ_zu_Verteilender_Anteil.Greater(0))
             {
-                PWQ_zu_Verteilender_Anteil = CalcQuoteOrd3(PWQ_zu_Verteilender_Anteil, ErbBedingung.PFLICHTTEIL, ref PWQ_ZurueckgefalleneAnteile);
+                PWQ_zu_Verteilender_Anteil = CalcQuoteOrd3(PWQ_zu_Verteilender_Anteil, ErbBedingung.Pflichtteile, ref PWQ_ZurueckgefalleneAnteile);
             }
 
             // Was im Rahmen der gesetzlichen Erbfolge verteilt werden kann, wird genau bestimmt.
-            GQ_zu_Verteilender_Anteil = CalcQuoteGatteOrd1(ErbBedingung.GESETZLICH, ref GQ_ZurueckgefalleneAnteile);
+            GQ_zu_Verteilender_Anteil = CalcQuoteGatteOrd1(ErbBedingung.Erbteile, ref GQ_ZurueckgefalleneAnteile);
 
             // The statutory chain works the same way but writes GesetzlicheQuote, and its
             // remainder may go on to orders four and five.
             if (GQ_zu_Verteilender_Anteil.Greater(0))
             {
-                GQ_zu_Verteilender_Anteil = CalcQuoteOrd2(GQ_zu_Verteilender_Anteil, ErbBedingung.GESETZLICH, ref GQ_ZurueckgefalleneAnteile);
+                GQ_zu_Verteilender_Anteil = CalcQuoteOrd2(GQ_zu_Verteilender_Anteil, ErbBedingung.Erbteile, ref GQ_ZurueckgefalleneAnteile);
             }
 
             if (GQ_zu_Verteilender_Anteil.Greater(0))
             {
-                GQ_zu_Verteilender_Anteil = CalcQuoteOrd3(GQ_zu_Verteilender_Anteil, ErbBedingung.GESETZLICH, ref GQ_ZurueckgefalleneAnteile);
+                GQ_zu_Verteilender_Anteil = CalcQuoteOrd3(GQ_zu_Verteilender_Anteil, ErbBedingung.Erbteile, ref GQ_ZurueckgefalleneAnteile);
             }
 
             if (GQ_zu_Verteilender_Anteil.Greater(0))
@@ -205,7 +205,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // relatives.
             if ((gatte != null) && (gatte.IsErbend(erbBedingung)))
             {
-                if (!((erbBedingung == ErbBedingung.GESETZLICH ) && (gatte.IsAusschlagung )))
+                if (!((erbBedingung == ErbBedingung.Erbteile ) && (gatte.IsAusschlagung )))
                 {
 
                     // als gesetzlicher Erbe erbt der Ehegatte neben den Verwandten zu
@@ -215,7 +215,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                     {
                         // TEILHABE gives the spouse nothing here but leaves the whole 1 for the
                         // relatives.
-                        case Gueterstand.TEILHABE:
+                        case Gueterstand.Guetertrennung:
                             // Gütertrennung
                             SetzeQuote(gatte, new Bruch(0), erbBedingung);
                             break;
@@ -223,16 +223,16 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                         // GERADESVERMOEGEN gives the spouse nothing and also sets the remainder to
                         // 0. The first order below is then skipped, and BerechneQuoten runs no
                         // later order in this pass.
-                        case Gueterstand.GERADESVERMOEGEN:
+                        case Gueterstand.IsUnknown:
                             SetzeQuote(gatte, new Bruch(0), erbBedingung);
                             zuVerteilender_Anteil = new Bruch(0);
                             break;
                 
                         // es gibt keinen Unterschied ob mehr als zwei Ordnungen be Zugewinsteilung
                         // ERBRECHTSREFORM 2010, Seite 16 vorletzter Abschnitt der Übersicht
-                        case Gueterstand.ZUGEWINN:
-                        case Gueterstand.GLEICHBERECHTIGUNG:
-                        case Gueterstand.SONDERVERMOEGEN:
+                        case Gueterstand.Zugewinn:
+                        case Gueterstand.GesetzlichDDR:
+                        case Gueterstand.NachAuslaendischemRecht:
                         {
                             Bruch pGewinnAnteil;
                 
@@ -249,10 +249,10 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                                 // compulsory pass they add it only if the spouse did not disclaim,
                                 // and SONDERVERMOEGEN keeps the base 1/4. Example: ZUGEWINN in the
                                 // statutory pass gives 1/4 + 1/4 = 1/2.
-                                if ((this.personenContainer.GetGueterstandErblasser() == Gueterstand.ZUGEWINN) ||
-                                     (this.personenContainer.GetGueterstandErblasser() == Gueterstand.GLEICHBERECHTIGUNG))
+                                if ((this.personenContainer.GetGueterstandErblasser() == Gueterstand.Zugewinn) ||
+                                     (this.personenContainer.GetGueterstandErblasser() == Gueterstand.GesetzlichDDR))
                                 {
-                                    if ((erbBedingung == ErbBedingung.GESETZLICH) || ((erbBedingung == ErbBedingung.PFLICHTTEIL) && (!gatte.IsAusschlagung)))
+                                    if ((erbBedingung == ErbBedingung.Erbteile) || ((erbBedingung == ErbBedingung.Pflichtteile) && (!gatte.IsAusschlagung)))
                                     {
                                         pGewinnAnteil = pGewinnAnteil.Add(new Bruch(1, 4));
                                     }
@@ -270,7 +270,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                                 // In the compulsory pass, a disclaiming spouse keeps only the base
                                 // 1/4, and a further 1/4 is also taken out of the remainder.
                                 // Example: 1 - 1/4 - 1/4 leaves 1/2 for the descendants.
-                                if ((erbBedingung == ErbBedingung.PFLICHTTEIL) && (gatte.IsAusschlagung))
+                                if ((erbBedingung == ErbBedingung.Pflichtteile) && (gatte.IsAusschlagung))
                                 {
                                     // der Gatte bekommt aufgrund seines Erbverzichts erst mal 1/4 dann auch die 3/4 durcheinander
                                     zuVerteilender_Anteil = zuVerteilender_Anteil.Sub(new Bruch(1, 4));
@@ -288,10 +288,10 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                                 // Gesetzliche Erbfolge mit Zugewinnausgleich: 1/2. 
                                 pGewinnAnteil = new Bruch(1, 2);
                 
-                                if ((this.personenContainer.GetGueterstandErblasser() == Gueterstand.ZUGEWINN) ||
-                                     (this.personenContainer.GetGueterstandErblasser() == Gueterstand.GLEICHBERECHTIGUNG) )
+                                if ((this.personenContainer.GetGueterstandErblasser() == Gueterstand.Zugewinn) ||
+                                     (this.personenContainer.GetGueterstandErblasser() == Gueterstand.GesetzlichDDR) )
                                 {
-                                    if (( erbBedingung == ErbBedingung.GESETZLICH ) || ((erbBedingung == ErbBedingung.PFLICHTTEIL) && (!gatte.IsAusschlagung)))
+                                    if (( erbBedingung == ErbBedingung.Erbteile ) || ((erbBedingung == ErbBedingung.Pflichtteile) && (!gatte.IsAusschlagung)))
                                     {
                                         pGewinnAnteil = pGewinnAnteil.Add(new Bruch(1, 4));
                                     }
@@ -302,7 +302,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                                     pGewinnAnteil = pGewinnAnteil.Mult(BehaltAusVerzichtsAnteil(gatte));
                                 }
                 
-                                if ((erbBedingung == ErbBedingung.PFLICHTTEIL) && (gatte.IsAusschlagung))
+                                if ((erbBedingung == ErbBedingung.Pflichtteile) && (gatte.IsAusschlagung))
                                 {
                                     // der Gatte bekommt aufgrund seines Erbverzichts erst mal 1/4 dann auch die 3/4 durcheinander
                                     zuVerteilender_Anteil = zuVerteilender_Anteil.Sub(new Bruch(1, 4));
@@ -320,10 +320,10 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                                 // For grandparents, ZUGEWINN and GLEICHBERECHTIGUNG set 3/4
                                 // directly instead of adding to the base; otherwise the base 1/2
                                 // stands.
-                                if ((this.personenContainer.GetGueterstandErblasser() == Gueterstand.ZUGEWINN) ||
-                                     (this.personenContainer.GetGueterstandErblasser() == Gueterstand.GLEICHBERECHTIGUNG) )
+                                if ((this.personenContainer.GetGueterstandErblasser() == Gueterstand.Zugewinn) ||
+                                     (this.personenContainer.GetGueterstandErblasser() == Gueterstand.GesetzlichDDR) )
                                 {
-                                    if (( erbBedingung == ErbBedingung.GESETZLICH ) || ((erbBedingung == ErbBedingung.PFLICHTTEIL) && (!gatte.IsAusschlagung)))
+                                    if (( erbBedingung == ErbBedingung.Erbteile ) || ((erbBedingung == ErbBedingung.Pflichtteile) && (!gatte.IsAusschlagung)))
                                     {
                                         // Ergibt in Summe: 3/4      
                                         pGewinnAnteil = new Bruch(3, 4);
@@ -339,7 +339,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                                 // CalcQuoteOrd3 instead gives each grandparent a fixed fraction
                                 // (1/16 or 1/8) that already leaves room for the spouse, and it
                                 // does not read the remainder passed to it.
-                                if ((erbBedingung == ErbBedingung.PFLICHTTEIL) && (gatte.IsAusschlagung))
+                                if ((erbBedingung == ErbBedingung.Pflichtteile) && (gatte.IsAusschlagung))
                                 {
                                     // der Gatte bekommt aufgrund seines Erbverzichts erst mal 1/4 dann auch die 3/4 durcheinander
                                     zuVerteilender_Anteil = zuVerteilender_Anteil.Sub(new Bruch(1, 4));
@@ -371,7 +371,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                         // FORTGESETZTE uses fixed shares. The spouse's renunciation and disclaimer
                         // are not applied in this branch, and the remainder is set to a fixed
                         // value rather than reduced from 1.
-                        case Gueterstand.FORTGESETZTE:
+                        case Gueterstand.Guetergemeinschaft:
                         {
                             ArrayList pAnkoemmlinge;
                             int iAnzKinder;
@@ -488,7 +488,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             // In the statutory pass, shares that already fell back join the amount for the
             // children; in the compulsory pass the accumulator is not added.
-            if (erbBedingung == ErbBedingung.GESETZLICH )
+            if (erbBedingung == ErbBedingung.Erbteile )
             {
                 zuVerteilen = zuVerteilen.Add(ZurueckgefalleneAnteile);
             }
@@ -630,7 +630,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 if (bVaterVerteileKinder)
                 {
                     // (742)
-                    if (erbBedingung == ErbBedingung.GESETZLICH )
+                    if (erbBedingung == ErbBedingung.Erbteile )
                     {
                         /// Ausputzer: Rest verteilen
                         VerteileAnKinder(vater.Handle, BruchZuVerteilenVater, erbBedingung, out ZurueckgefalleneAnteile);
@@ -663,7 +663,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 }
                 if (bMutterVerteileKinder)
                 {
-                    if (erbBedingung == ErbBedingung.GESETZLICH )
+                    if (erbBedingung == ErbBedingung.Erbteile )
                     {
                         VerteileAnKinder(mutter.Handle, BruchZuVerteilenMutter, erbBedingung, out ZurueckgefalleneAnteile);
                     }
@@ -695,7 +695,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // not TEILHABE. Otherwise the grandparents' lines share the estate without a spouse.
             bool bGatteErbt = ((pGatte != null) && (pGatte.IsErbend(erbBedingung)));
 
-            if (bGatteErbt & this.personenContainer.GetGueterstandErblasser() != Gueterstand.TEILHABE )
+            if (bGatteErbt & this.personenContainer.GetGueterstandErblasser() != Gueterstand.Guetertrennung )
             {   
                 // *** Gatte als Erbe ***
 
@@ -704,8 +704,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 // Each of the four grandparents starts with 1/16, a quarter of the 1/4 left beside
                 // a spouse with 3/4. With FORTGESETZTE or SONDERVERMOEGEN the spouse has 1/2, so
                 // each grandparent starts with 1/8.
-                if (this.personenContainer.GetGueterstandErblasser() == Gueterstand.FORTGESETZTE ||
-                     this.personenContainer.GetGueterstandErblasser() == Gueterstand.SONDERVERMOEGEN)
+                if (this.personenContainer.GetGueterstandErblasser() == Gueterstand.Guetergemeinschaft ||
+                     this.personenContainer.GetGueterstandErblasser() == Gueterstand.NachAuslaendischemRecht)
                 {
                     Grosselternquote = 8;
                 }
@@ -912,13 +912,13 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                     // In the statutory pass a positive sum only adds a hint entry. In the
                     // compulsory pass with a disclaiming spouse, the sum is doubled, so 1/16
                     // becomes 1/8.
-                    if (erbBedingung == ErbBedingung.GESETZLICH && anzahl_Kinder_andere_seite.Greater(0))
+                    if (erbBedingung == ErbBedingung.Erbteile && anzahl_Kinder_andere_seite.Greater(0))
                     {
                         m_htHinweise.Add("HINWEIS_ORD3_ABK", "$$TXT_HINWEIS_ORD3_ABK");
                     }
                     else
                     {
-                        if ((pGatte.IsAusschlagung) && ( erbBedingung == ErbBedingung.PFLICHTTEIL ))
+                        if ((pGatte.IsAusschlagung) && ( erbBedingung == ErbBedingung.Pflichtteile ))
                         {
                             anzahl_Kinder_andere_seite = anzahl_Kinder_andere_seite.Mult( 2 );
                         }
@@ -932,7 +932,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                     // Only the statutory pass writes the grandparents' quotas, and it assigns
                     // rather than adds, so values set on those persons by other steps are
                     // replaced.
-                    if ((erbBedingung == ErbBedingung.GESETZLICH))
+                    if ((erbBedingung == ErbBedingung.Erbteile))
                     {
                         if (pVaterVater != null)
                         {
@@ -1123,7 +1123,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         Bruch CalcQuoteOrd4( Bruch zuVerteilen )
         {
             // Order four is computed only for statutory shares, whichever pass is running.
-            ErbBedingung erbBedingung = ErbBedingung.GESETZLICH;
+            ErbBedingung erbBedingung = ErbBedingung.Erbteile;
             
             if (!this.personenContainer.ExistOrdnung4Erben( erbBedingung ))
             {
@@ -1229,7 +1229,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             
                 foreach (IQuotenPerson person in personen)
                 {
-                    if (person.IsErbend(ErbBedingung.GESETZLICH))
+                    if (person.IsErbend(ErbBedingung.Erbteile))
                     {
                         SetzeQuote(person, pauschQuote, erbBedingung);
                     }
@@ -1244,7 +1244,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
         Bruch CalcQuoteOrd5(Bruch zuVerteilen)
         {
-            ErbBedingung erbBedingung = ErbBedingung.GESETZLICH;
+            ErbBedingung erbBedingung = ErbBedingung.Erbteile;
             
             if (!this.personenContainer.ExistOrdnung5Erben(erbBedingung))
             {
@@ -1348,7 +1348,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
                 foreach (IQuotenPerson ebene in aGGEltern)
                 {
-                    if (ebene.IsErbend(ErbBedingung.GESETZLICH) && (ebene.IsValid()))
+                    if (ebene.IsErbend(ErbBedingung.Erbteile) && (ebene.IsValid()))
                     {
                         SetzeQuote(ebene, quotePauschal, erbBedingung);
                     }
@@ -1426,13 +1426,13 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 // NICHT 0 oben an ( denn wer Vollverzicht hatte erbt nichts )
                 // ERBVERZICHT 2 vor PFLICHTTEILVERZICHT 1
                 // dann Timestamp nach unten
-                SortPersonen( aAnkoemmlinge, PersonSortArt.VERZICHTANDERSTAMM );
+                SortPersonen( aAnkoemmlinge, PersonSortArt.Verzicht );
 
                 foreach (IQuotenPerson pAnkom in aAnkoemmlinge)
                 {
                     // The sort puts children with a renunciation first, so the first
                     // VERZICHT_NICHT ends the renunciation step.
-                    if (pAnkom.ArtErbverzicht == ArtErbverzicht.VERZICHT_NICHT)
+                    if (pAnkom.ArtErbverzicht == ArtErbverzicht.KeinVerzicht)
                     {
                         break;
                     }
@@ -1453,8 +1453,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                         // the child out of the later steps. The child is then credited proGV.
                         // Example: proGV 1/6 and ErbverzichtAnteil 1/2 give a net quota of 1/6 -
                         // 1/12 = 1/12, and 1/12 goes to the child's descendants.
-                        if (pAnkom.ArtErbverzicht != ArtErbverzicht.VERZICHT_PFLICHTTEIL
-                            && (pAnkom.ArtErbverzicht != ArtErbverzicht.VERZICHT_NICHT )
+                        if (pAnkom.ArtErbverzicht != ArtErbverzicht.ErbverzichtGanzerStamm
+                            && (pAnkom.ArtErbverzicht != ArtErbverzicht.KeinVerzicht )
                             && (this.personenContainer.ExistsAbkoemmling(pAnkom.Handle, erbBedingung)))
                         {
                             // bei Erbverzicht ist der Anspruch der Abkoemmlinge erloschen, denn 
@@ -1512,7 +1512,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                         // their renounced part was subtracted earlier. Each other heir takes its
                         // increment out of ZurueckgefalleneAnteile, which reaches zero after the
                         // last one.
-                        if (pAnkom.ArtErbverzicht != ArtErbverzicht.VERZICHT_NICHT)
+                        if (pAnkom.ArtErbverzicht != ArtErbverzicht.KeinVerzicht)
                         {
                             SetzeQuote( pAnkom, pVerzicht, erbBedingung);
                         }
@@ -1542,7 +1542,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 // Disclaimers are worked off only in the statutory pass and only after the shares
                 // above are set, because BehandleAuschlagung takes back whatever quota a
                 // disclaiming child already holds.
-                if (erbBedingung == ErbBedingung.GESETZLICH )
+                if (erbBedingung == ErbBedingung.Erbteile )
                 {
                     // ausgeschlagenen werden emuliert wie erbende behandelt d.h.
                     // die, die verzichtet haben dürfen nicht mitmachen. Also
@@ -1552,7 +1552,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                         aAnkoemmlinge.Add(pAnkom);
                     }
         
-                    SortPersonen(aAnkoemmlinge, PersonSortArt.AUSSCHLAGUNGANDERSTAMM);
+                    SortPersonen(aAnkoemmlinge, PersonSortArt.Ausschlagung);
         
                     // After sorting, disclaiming children come first, and the first child who has
                     // not disclaimed ends this loop.
@@ -1692,8 +1692,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
             if (gatte != null)
             {
-                if (this.personenContainer.GetGueterstandErblasser() == Gueterstand.ZUGEWINN
-                    || this.personenContainer.GetGueterstandErblasser() == Gueterstand.GLEICHBERECHTIGUNG)
+                if (this.personenContainer.GetGueterstandErblasser() == Gueterstand.Zugewinn
+                    || this.personenContainer.GetGueterstandErblasser() == Gueterstand.GesetzlichDDR)
                 {
                     handleGatteBehaltePT = gatte.Handle;
                 }
@@ -1718,7 +1718,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             // In the compulsory pass the amount is returned unchanged and nothing is assigned, so
             // grandparent lines receive no compulsory share through this method.
-            if (erbBedingung == ErbBedingung.PFLICHTTEIL )
+            if (erbBedingung == ErbBedingung.Pflichtteile )
             {
                 return zuVerteilen;
             }
@@ -1739,7 +1739,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // The rest goes to the head's descendants unless the renunciation is
             // VERZICHT_PFLICHTTEIL. In that case what VerteileAnKinder reports as fallen back is
             // returned; otherwise the undistributed rest is returned.
-            if (restloserl_TT.Greater(0) && (person.ArtErbverzicht != ArtErbverzicht.VERZICHT_PFLICHTTEIL ))
+            if (restloserl_TT.Greater(0) && (person.ArtErbverzicht != ArtErbverzicht.ErbverzichtGanzerStamm ))
             {
                 return VerteileAnKinder(handle, restloserl_TT, erbBedingung, out ZurueckgefalleneAnteile);
             }
@@ -1761,11 +1761,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // ErbBedingung changes nothing.
             switch (erbBedingung)
             {
-                case ErbBedingung.GESETZLICH:
+                case ErbBedingung.Erbteile:
                     p.GesetzlicheQuote = p.GesetzlicheQuote.Add(zuVerteilen);
                     break;
 
-                case ErbBedingung.PFLICHTTEIL:
+                case ErbBedingung.Pflichtteile:
                     p.GesetzlicheQuoteFuerPflichtteil = p.GesetzlicheQuoteFuerPflichtteil.Add(zuVerteilen);
                     p.PflichtQuote = p.GesetzlicheQuoteFuerPflichtteil.Div(2);
                     break;
@@ -1790,9 +1790,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             // Outside the statutory pass, or with VERZICHT_NICHT, nothing changes and false is
             // returned.
-            if ( erbBedingung == ErbBedingung.GESETZLICH)
+            if ( erbBedingung == ErbBedingung.Erbteile)
             {
-                if (p.ArtErbverzicht != ArtErbverzicht.VERZICHT_NICHT)
+                if (p.ArtErbverzicht != ArtErbverzicht.KeinVerzicht)
                 {
                     // beim pflichtteilsverzicht ist der Anteil an der Quote erst mal nichtig.
                     // dass halbe später im Rahmen der Pflichtteilsgeschichte die 1/2 Regel
@@ -1835,7 +1835,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// </returns>
         static bool BehandleAuschlagung(IQuotenPerson p, ErbBedingung erbBedingung, ref Bruch ZurueckgefalleneAnteile)
         {
-            if (erbBedingung == ErbBedingung.GESETZLICH)
+            if (erbBedingung == ErbBedingung.Erbteile)
             {
                 // The person's whole current statutory quota moves into the accumulator and is
                 // reset to zero. The call therefore only has an effect after the quota has been
@@ -1864,15 +1864,15 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
                 switch (sortArt)
                 {
-                    case PersonSortArt.AUSSCHLAGUNGANDERSTAMM:
+                    case PersonSortArt.Ausschlagung:
                         iComp = new CompareAusschlagung();
                         break;
 
-                    case PersonSortArt.VERZICHTANDERSTAMM:
+                    case PersonSortArt.Verzicht:
                         iComp = new CompareVerzicht();
                         break;
 
-                    case PersonSortArt.VERWANDTSCHAFT:
+                    case PersonSortArt.Verwandtschaft:
                         iComp = new CompareVerwandtschaft();
                         break;
                 }
@@ -1981,10 +1981,10 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 if (pPerson != null)
                 {
                     m_handePerson = pPerson.Handle;
-                    m_isErbend = pPerson.IsErbend(ErbBedingung.GESETZLICH);
+                    m_isErbend = pPerson.IsErbend(ErbBedingung.Erbteile);
 
                     // AnzAbkoemmlinge holds 1 or 0 as a yes/no flag, not a count of descendants.
-                    if (alleP.ExistsAbkoemmling(pPerson.Handle, ErbBedingung.GESETZLICH))
+                    if (alleP.ExistsAbkoemmling(pPerson.Handle, ErbBedingung.Erbteile))
                     {
                         m_anzAbkoemmlinge = 1;
                     }
