@@ -187,7 +187,7 @@ namespace Torderel.DORVAFEN.Basis
       {
         sRet = "Gesetzlicher Güterstand Zugewinngemeinschaft";
       }
-      else if (m_Gueterstd == Definitions.Gueterstand.KeineAngabe)
+      else if (m_Gueterstd == Definitions.Gueterstand.IsUndefined)
       {
         sRet = string.Empty;
       }
@@ -266,7 +266,7 @@ namespace Torderel.DORVAFEN.Basis
       {
           sRet = "verwitwet";
       }
-      else if (m_Famstd == Definitions.Familienstand.KeineAngabe)
+      else if (m_Famstd == Definitions.Familienstand.IsUndefined)
       {
         sRet = KeineAngabe;
       }
