@@ -93,7 +93,7 @@ namespace Torderel.DORVAFEN.Tests
                 neu.IdMandant = Mandant;
                 neu.IdThePerson = person;
                 neu.Name = "Person " + person;
-                neu.IsMaennlich = (short)Geschlecht.weiblich;
+                neu.IsMaennlich = (short)Geschlecht.IsFemale;
                 daten.WritePerson(neu);
                 var eigenschaften = daten.CreateInstance<IPersonEigensch>();
                 eigenschaften.IdMandant = Mandant;
@@ -104,11 +104,11 @@ namespace Torderel.DORVAFEN.Tests
                 eigenschaften.IsLebend = 1;
                 eigenschaften.IsInlaender = 1;
                 daten.WritePersonEigenschaften(eigenschaften);
-                daten.CreateVermoegenVerwaltEintragVorerwerbZuPerson(Mandant, 1, person, "20200101", Rechtstand.Vorerwerb);
-                int idVermoegen = daten.GetIdVermoegen(Mandant, 1, -1, person, ArtVermoegensEigentuemer.ERXVOT_Person);
+                daten.CreateVermoegenVerwaltEintragVorerwerbZuPerson(Mandant, 1, person, "20200101", Rechtstand.Ab96);
+                int idVermoegen = daten.GetIdVermoegen(Mandant, 1, -1, person, ArtVermoegensEigentuemer.PersVorerwerb);
                 vorerwerbe.WriteVorerwerbe(new EFVorerwerbeDaten { Bezeichnung = "Schenkung", ZeitpunktZuwendung = new DateTime(2020, 1, 1) }, Mandant, idVermoegen);
             }
-            int vermoegenPerson2 = daten.GetIdVermoegen(Mandant, 1, -1, 2, ArtVermoegensEigentuemer.ERXVOT_Person);
+            int vermoegenPerson2 = daten.GetIdVermoegen(Mandant, 1, -1, 2, ArtVermoegensEigentuemer.PersVorerwerb);
 
             // The persons program deletes a person in this order (PersonenDatenHandler.DeletePerson).
             daten.DeletePersonInEigenschaften(Mandant, 2);
@@ -124,9 +124,9 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Equal(new[] { 1 }, daten.ReadPersonen(Mandant).Select(p => p.IdThePerson));
             Assert.Null(daten.ReadPersonEigenschaften(Mandant, 1, 1, 2));
             Assert.NotNull(daten.ReadPersonEigenschaften(Mandant, 1, 1, 1));
-            Assert.Equal(-1, daten.GetIdVermoegen(Mandant, 1, -1, 2, ArtVermoegensEigentuemer.ERXVOT_Person));
+            Assert.Equal(-1, daten.GetIdVermoegen(Mandant, 1, -1, 2, ArtVermoegensEigentuemer.PersVorerwerb));
             Assert.Empty(vorerwerbe.ReadVorerwerbe(Mandant, vermoegenPerson2));
-            Assert.Single(vorerwerbe.ReadVorerwerbe(Mandant, daten.GetIdVermoegen(Mandant, 1, -1, 1, ArtVermoegensEigentuemer.ERXVOT_Person)));
+            Assert.Single(vorerwerbe.ReadVorerwerbe(Mandant, daten.GetIdVermoegen(Mandant, 1, -1, 1, ArtVermoegensEigentuemer.PersVorerwerb)));
         }
 
         private sealed class DataApplication : Application<WorkItem>
