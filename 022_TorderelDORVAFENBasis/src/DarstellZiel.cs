@@ -15,8 +15,6 @@ namespace Torderel.DORVAFEN.Basis
         Undefined               = 0,
         Allgemein               = 1,
         Html                    = 2,
-        GekuerzteForm           = 3,
-        // Names the other parts use for the members above.
-        MaskeKurz = GekuerzteForm,
+        GekuerzteForm           = 3
     }
 }

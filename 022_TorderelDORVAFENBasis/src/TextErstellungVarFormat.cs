@@ -15,13 +15,5 @@ namespace Torderel.DORVAFEN.Basis
         FormatTausenderPunkteLeerNbsp   = 3,
         FormatTausenderPunkteLeerLeer   = 4,
         FormatTausenderPunkteLeerStrich = 5,
-        // Names the other parts use for the members above.
-        valZbsText = FormatNoTausenderPunkte,
-        valZbbText = FormatTausenderPunkte,
-        valBetragText = FormatNoTausenderPLeerNbsp,
-        valZbsExt = FormatTausenderPunkteLeerNbsp,
-        valZbbExt = FormatTausenderPunkteLeerLeer,
-        valNegQuadrantEcken = FormatTausenderPunkteLeerStrich,
-        valError = FormatUndefined,
     }
 }

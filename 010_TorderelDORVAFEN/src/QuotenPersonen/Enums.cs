@@ -21,11 +21,6 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// Person1 und Person2 sind verheiratet.
         /// </summary>
         IsMarriedTo = 2,
-
-        Elternteil = IsChildOF,
-        Kinder = IsChildOF,
-        Ehegatte = IsMarriedTo,
-        Verheiratet = IsMarriedTo
     }
 
     /// <summary>
@@ -42,10 +37,6 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         Ausschlagung,
         Verwandtschaft,
         BeziehungZuEigentuemer,
-
-        VERZICHTANDERSTAMM = Verzicht,
-        AUSSCHLAGUNGANDERSTAMM = Ausschlagung,
-        VERWANDTSCHAFT = Verwandtschaft
     }
 
     /// <summary>

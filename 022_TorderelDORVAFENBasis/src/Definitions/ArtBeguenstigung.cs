@@ -8,9 +8,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         Undefined            = -1,
         Einmalerwerbe        =  0,
         AnteilserwerbPersG   =  1,
-        AnteilserwerbKapG    =  2,
-        // Names the other parts use for the members above.
-        VollbeguenstigterErwerb = AnteilserwerbPersG,
-        EingeschraenktBeguenstigter = AnteilserwerbKapG,
+        AnteilserwerbKapG    =  2
     }
 }

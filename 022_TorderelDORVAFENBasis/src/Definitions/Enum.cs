@@ -21,10 +21,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         /// </summary>
         Undefined = -1,
         Renten = 1,
-        Versicherungen = 0,
-        // Names the other parts use for the members above.
-        Versicherung = Versicherungen,
-        Rente = Renten,
+        Versicherungen = 0
     }
 
     /// <summary>
@@ -55,19 +52,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         Einzelunternehmen = 0,
         Personengesellschaft = 1,
         Kapitalgesellschaft = 2,
-        // Names the other parts use for the members above.
-        EinzelUnternehmen = Einzelunternehmen,
-        Einzel = Einzelunternehmen,
-        SimpleGesellschafterbezogen = Einzelunternehmen,
-        EF_Betrieb_Personenunternehmen = Einzelunternehmen,
-        KapBegAV = Einzelunternehmen,
-        GRoessenabh = Einzelunternehmen,
-        PersonenPersGes = Personengesellschaft,
-        PersGes = Personengesellschaft,
-        PersonengesellschaftOhneGHV = Personengesellschaft,
-        PersonengesEU = Personengesellschaft,
-        KapGes = Kapitalgesellschaft,
-        Kg = Kapitalgesellschaft,
     }
 
     /// <summary>
@@ -85,38 +69,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         Bis20,
         Gr20BisKleiner90,
         Ab90,
-        // Names the other parts use for the members above.
-        KeineAngabe = Undefined,
-        Nein = Undefined,
-        UNDEFINIERT = Undefined,
-        undefined = Undefined,
-        EF_Betrieb_VerwaltVermoegen_keineAng = None,
-        KeinVerwaltVermoegen = None,
-        Keins = None,
-        NichtVorhanden = None,
-        BisKleiner20 = Bis20,
-        Bis20Prozent = Bis20,
-        EF_Betrieb_VerwaltVermoegen_20 = Bis20,
-        Bis10_Prozent = Bis20,
-        UeberNeunProzent = Bis20,
-        n_eHoechstens20ProzentDesVerwaltVerm = Bis20,
-        ZwischenWertErwerberB = Bis20,
-        GrößerBis90 = Gr20BisKleiner90,
-        GroesserGleich10_BusLessThan90Prozent = Gr20BisKleiner90,
-        EF_Betrieb_VerwaltVermoegen_BisKleiner90 = Gr20BisKleiner90,
-        UeberZwanzigProzent = Gr20BisKleiner90,
-        GroesserBis89 = Gr20BisKleiner90,
-        nGrMehrAls20ProzentBisMax90Prozent = Gr20BisKleiner90,
-        Ueber50BisKleiner90 = Gr20BisKleiner90,
-        ZwischenWertErwerberE = Gr20BisKleiner90,
-        GroesserGleich90_ButNotGreater = Ab90,
-        EF_Betrieb_VerwaltVermoegen_ab90 = Ab90,
-        UeberNeunzigProzent = Ab90,
-        Ueber90 = Ab90,
-        Mehr90Prozent = Ab90,
-        nGrMehr90ProzentdesVerwaltungVermfreiesNV = Ab90,
-        VermoegenUeberGrenze = Ab90,
-        ZwischenWertKeinErwerb = Ab90,
     }
 
     /// <summary>
@@ -132,12 +84,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         AndereBeweglicheKoerperlicheGegenstaende,
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1709:IdentifiersShouldBeCasedCorrectly", MessageId = "ff")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1704:IdentifiersShouldBeSpelledCorrectly", MessageId = "ff")]
-        SonstigeGegenstaendeNachPara13Abs1Nr2ff,
-        // Names the other parts use for the members above.
-        ANDERERKOERPERLGEGENSTAND = AndereBeweglicheKoerperlicheGegenstaende,
-        Nicht = AndereBeweglicheKoerperlicheGegenstaende,
-        NichtInPara13 = AndereBeweglicheKoerperlicheGegenstaende,
-        SteuerBefreit = SonstigeGegenstaendeNachPara13Abs1Nr2ff,
+        SonstigeGegenstaendeNachPara13Abs1Nr2ff
     }
 
     /// <summary>
@@ -163,11 +110,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         Abfindungen = 6,
         AndereKapitalforderungen = 4,
         SonstigeForderungen = 5,
-        // Names the other parts use for the members above.
-        AbfindungenAusErbvertraegen = Abfindungen,
-        BausparkassenGuthaben = Bausparguthaben,
-        Steuererstattungsansprueche = Steuererstattungen,
-        TypischeStilleBeteiligungen = TypischStilleBeteiligungLaufzeitAmStichtagGr5,
     }
 
     /// <summary>
@@ -185,17 +127,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         BeguenstigterAnteil,
         BeguenstigtesBetriebsvermoegen,
         BeguenstigtesGrundvermoegen,
-        // Names the other parts use for the members above.
-        KeinerDavonNichtGrundvermoegen = KeinBeguenstigterGegenstand,
-        LuF = LandUndForstwirtschaftlicherGegenstand,
-        Anteil = BeguenstigterAnteil,
-        Betriebsvermoegen = BeguenstigtesBetriebsvermoegen,
-        Grundvermoegen = BeguenstigtesGrundvermoegen,
-        nLast_7_1 = LandUndForstwirtschaftlicherGegenstand,
-        nLast_7_2 = BeguenstigterAnteil,
-        nLast_7_3 = BeguenstigtesBetriebsvermoegen,
-        nLast_7_4 = BeguenstigtesGrundvermoegen,
-        nLast_7_5 = KeinBeguenstigterGegenstand,
     }
 
     /// <summary>
@@ -226,18 +157,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         Grabdenkmal,
         Grabpflege,
         Nachlasskosten,
-        Kostenerstattung,
-        // Names the other parts use for the members above.
-        EF_Erbfallkosten_Bestattungskosten = Bestattung,
-        Beerdigungskosten = Bestattung,
-        EF_Erbfallkosten_Grabdenkmal = Grabdenkmal,
-        Grabaufwand = Grabdenkmal,
-        EF_Erbfallkosten_Grabpflege = Grabpflege,
-        Grabaufwand_1_3_JW = Grabpflege,
-        EF_Erbfallkosten_Nachlasskosten = Nachlasskosten,
-        Grabaufwand_9_3_JW = Nachlasskosten,
-        EF_Erbfallkosten_Kostenersatz = Kostenerstattung,
-        Kostenersatz = Kostenerstattung,
+        Kostenerstattung
     }
 
     /// <summary>
@@ -251,9 +171,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         /// </summary>
         Undefined = -1,
         Erbschaft,
-        Schenkung,
-        // Names the other parts use for the members above.
-        Berechnung = Erbschaft,
+        Schenkung
     }
 
     /// <summary>
@@ -267,12 +185,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         /// </summary>
         Undefined = -1,
         Diskontpapiere,
-        UebrigeWertpapiere,
-        // Names the other parts use for the members above.
-        Diskontpapier = Diskontpapiere,
-        Debitoren_20 = Diskontpapiere,
-        Inventargeist = Diskontpapiere,
-        ÜbrigesWP = UebrigeWertpapiere,
+        UebrigeWertpapiere
     }
 
     /// <summary>
@@ -299,11 +212,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         /// </summary>
         Undefined = -1,
         Kaufpreis = 0,
-        Umbaukosten = 1,
-        // Names the other parts use for the members above.
-        None = Undefined,
-        n_eVerkehrswertvergu_ung = Kaufpreis,
-        nBaukosten = Umbaukosten,
+        Umbaukosten = 1
     }
 
     /// <summary>
@@ -322,8 +231,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         SchenkungAufDenTodesfall = 4,
         KeineSpezielleVerwendung = 5,
         SchenkungLebend = 6,
-        // Names the other parts use for the members above.
-        Vermaechtnis = Sachvermaechtnis,
     }
 
     /// <summary>
@@ -341,28 +248,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         Ausland = 1,
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1709:IdentifiersShouldBeCasedCorrectly", MessageId = "EUEWR")]
         EUEWRLand = 2,
-        // Names the other parts use for the members above.
-        Deutschland = Inland,
-        INL = Inland,
-        Inländisch = Inland,
-        BrD = Inland,
-        Unknown = LandUndefined,
-        KEIN = LandUndefined,
-        Auslaend = Ausland,
-        Ausländisch = Ausland,
-        AUSLAND = Ausland,
-        AUSLAND_STEUERPFLICHTIG = Ausland,
-        EFTAFormWeitererNachlass = Ausland,
-        Eu = EUEWRLand,
-        EU = EUEWRLand,
-        EUEWR = EUEWRLand,
-        EuEwr = EUEWRLand,
-        Euewr = EUEWRLand,
-        EU_EWR = EUEWRLand,
-        EuEWR = EUEWRLand,
-        InlandMitEWR = EUEWRLand,
-        ErstesEUUEbrig = EUEWRLand,
-        EFTAFormNachlIGBel = LandUndefined,
     }
 
     /// <summary>
@@ -374,9 +259,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         LandUndefined = -1,
         Inland = 0,
         Ausland = 1,
-        // Names the other parts use for the members above.
-        Deutschland = Inland,
-        JederMarktInlandAusschließlichJP = Inland,
     }
 
     /// <summary>
@@ -390,11 +272,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         Undefined = -1,
         Grafik = 0,
         Liste = 1,
-        // Names the other parts use for the members above.
-        Unbekannt = Undefined,
-        ErblasserRelation = Grafik,
-        Parentelgrafik = Grafik,
-        Person = Liste,
     }
 
     /// <summary>
@@ -429,30 +306,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         Zugewinn = 6,
         Betrieb = 7,
         ErbenGem = 8,
-        // Names the other parts use for the members above.
-        ERXVOT_Mandant = Allgemein,
-        mandant = Planfall,
-        PlanfallKonto = Planfall,
-        Verstorbener = Planfall,
-        Erblasser = Planfall,
-        eine_Person_ist_Eigentuemer = Planfall,
-        drdEigenerTeil = Planfall,
-        Erwerber = Planfall,
-        Vermoegen = Planfall,
-        Eigentuemer = Planfall,
-        Antragsteller = Planfall,
-        ERXVOT_Person = PersVorerwerb,
-        Gesamt = PersVorerwerb,
-        NachErbe = Erbe,
-        MehrfacheErwerber = Erbe,
-        Nacherbe = Beschenkter,
-        Uebernehmer = Beschenkter,
-        nichtdetaillierterEigentuemer = Beschenkter,
-        ErwerberMehrfacheErwerber = Beschenkter,
-        GesellschafterBzwRechtstraeger = Beschenkter,
-        PlanfallVorgang = Beschenkter,
-        Einzelerfassung_Zugewinnausgleich = Zugewinn,
-        Hinterbliebener = Zugewinn,
     }
 
     /// <summary>
@@ -469,23 +322,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         KeinVerzicht,
         ErbverzichtZugunstenAbkoemmlingen,
         ErbverzichtGanzerStamm,
-        // Names the other parts use for the members above.
-        NichtZugewiesen = KeinVerzicht,
-        ohne = KeinVerzicht,
-        kein = KeinVerzicht,
-        Unverzicht = KeinVerzicht,
-        KEIN_VERZICHT = KeinVerzicht,
-        KeinErbverzicht = KeinVerzicht,
-        KeineEinschraenkung = KeinVerzicht,
-        Nicht = KeinVerzicht,
-        VERZICHT_NICHT = KeinVerzicht,
-        TeilVerzicht = ErbverzichtZugunstenAbkoemmlingen,
-        Erbberechtigt = ErbverzichtZugunstenAbkoemmlingen,
-        ZugewinnverzichtUndEinfacherErbverzicht = ErbverzichtZugunstenAbkoemmlingen,
-        StammVerzicht = ErbverzichtGanzerStamm,
-        VOLLVERZICHT = ErbverzichtGanzerStamm,
-        NichtErbberechtigtPflichtberechtigt = ErbverzichtGanzerStamm,
-        VERZICHT_PFLICHTTEIL = ErbverzichtGanzerStamm,
     }
 
     /// <summary>
@@ -499,12 +335,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         /// </summary>
         IsUndefined = 0,
         Erbschaftsteuer,
-        Schenkungsteuer,
-        // Names the other parts use for the members above.
-        Schenkung = Schenkungsteuer,
-        ErbschSt = Erbschaftsteuer,
-        NachlassermittlungAktuell = Erbschaftsteuer,
-        BaseCalculation = Erbschaftsteuer,
+        Schenkungsteuer
     }
 
     /// <summary>
@@ -519,9 +350,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         None, 
         Standard,        
         DurchlaufBeiVorwegabschlagBeiPersGesMitSBV,
-        // Names the other parts use for the members above.
-        eErstberechnungAlsEinzelunternehmen = Standard,
-        BerechungBereg13aVermFuerVorwegabschlagBeiPersGesMitSBV = DurchlaufBeiVorwegabschlagBeiPersGesMitSBV,
     }
 
     /// <summary>
@@ -537,37 +365,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         /// </summary>
         Valid = 1,
         HasErrors = 2,
-        HasWarnings = 3,
-        // Names the other parts use for the members above.
-        ValidatedOk = Valid,
-        Ok = Valid,
-        Gruen = Valid,
-        OK = Valid,
-        Okay = Valid,
-        DORVAFENOk = Valid,
-        Success = Valid,
-        IsValid = Valid,
-        NoError = Valid,
-        validationResultOK = Valid,
-        Gültig = Valid,
-        ValidatedError = HasErrors,
-        Error = HasErrors,
-        Rot = HasErrors,
-        ERROR = HasErrors,
-        Invalid = HasErrors,
-        DORVAFENError = HasErrors,
-        validationResultError = HasErrors,
-        Ungültig = HasErrors,
-        ValidationError = HasErrors,
-        Fehler = HasErrors,
-        WithRuleViolation = HasErrors,
-        EXCEPTION = HasErrors,
-        ValidatedOkWithHints = HasWarnings,
-        Warning = HasWarnings,
-        Gelb = HasWarnings,
-        WARNING = HasWarnings,
-        HasWarning = HasWarnings,
-        DORVAFENWarning = HasWarnings,
+        HasWarnings = 3
     }
 }
 
@@ -630,133 +428,6 @@ namespace Torderel.DORVAFEN.Basis.Globals
         TableNumberReinwertDetail = 900,
         TableNumberSchenkDetails = 940,
         TableNumberZugewinn = 970,
-        // Names the other parts use for the members above.
-        Undefiniert = Undefined,
-        KeinGegenstand = None,
-        enNone = None,
-        AnteilAnEinerGesellschaft = Betrieb,
-        Betriebsvermögen = Betrieb,
-        BetriebsvermoegenUndAnteile = Betrieb,
-        EinzelanteilOffenePersGBetrieb = Betrieb,
-        ArtGegenstand_EU_OffenePersGesVStA = Betrieb,
-        LF = LandForst,
-        LandundForstwirtschaft = LandForst,
-        Land_und_Forstwirtschaft = LandForst,
-        Grundvermoegen = Grund,
-        Grundstueck = Grund,
-        Vermögenswerte = Grund,
-        LandUndForstWirtschaft = Grund,
-        NiNoAnt = NiNoAntKapitalGesellschaften,
-        NiNoAnt50 = NiNoAntKapitalGesellschaften,
-        NiNoAnKapGes = NiNoAntKapitalGesellschaften,
-        Nichtnotierte_Anteile = NiNoAntKapitalGesellschaften,
-        NutzungsNiessbrauchsanteil = NiNoAntKapitalGesellschaften,
-        AnteilAnGmbH = NiNoAntKapitalGesellschaften,
-        ArtGegenstand_EU_GmbHAnteil = NiNoAntKapitalGesellschaften,
-        NotierteAnteile = NoAntKapitalGesellschaften,
-        NotierteAnteile56 = NoAntKapitalGesellschaften,
-        NotierteAntKap = NoAntKapitalGesellschaften,
-        NoAnKapGes = NoAntKapitalGesellschaften,
-        Beteiligungen___Notierte_Anteile = NoAntKapitalGesellschaften,
-        EF_NOTIERTE_ANTEILE = NoAntKapitalGesellschaften,
-        NotierteAnteileAnPersonengesellschaften = NoAntKapitalGesellschaften,
-        AnteilAnKGOderOHG = NoAntKapitalGesellschaften,
-        Kapitalforderung = Kapitalforderungen,
-        VersicherungenUndRenten = VersicherungenRenten,
-        Versicherungen_und_Renten = VersicherungenRenten,
-        ArtEFVersicherungenRenten = VersicherungenRenten,
-        A700PersZuwendBelastVersicherung = VersicherungenRenten,
-        EFZahlungsmittel = Zahlungsmittel,
-        EdelmetalleSteuer = Edelmetalle,
-        ART_EDELMETALLE = Edelmetalle,
-        EdelmetalleOhneBarbestand = Edelmetalle,
-        EFAnfangsvermoegen = Anfangsvermoegen,
-        GegenstandskatalogAnfangsvermoegen = Anfangsvermoegen,
-        InvestitionEFanfangsvermoegen = Anfangsvermoegen,
-        Hinzurechnung = Hinzurechnungen,
-        EFHinzurechnungen = Hinzurechnungen,
-        Vermoegen = Hinzurechnungen,
-        Auflage = Auflagen,
-        EFAuflagen = Auflagen,
-        A610NachlassAuflagen = Auflagen,
-        HausratUndAenlichesVermoegen = Hausrat,
-        Recht = Rechte,
-        EFRechte = Rechte,
-        Planung = Rechte,
-        Schulden = Schuld,
-        EFSchulden = Schuld,
-        SchuldenAllgemein = Schuld,
-        NiNoAntSchuldenZeile = Schuld,
-        GrundvermoegenSchulden = Schuld,
-        NotierteAnteileSchulden = Schuld,
-        AndereKoerperlGegenstaendeSchuld = Schuld,
-        EFBetriebsvermoegenSchuld = Schuld,
-        AndereVermaechtnisse = Vermaechtnisse,
-        EFAndVermaechtnisse = Vermaechtnisse,
-        EFAndereVermaechtnisse = Vermaechtnisse,
-        GegenstandskatalogSonstigeVermaechtnisse = Vermaechtnisse,
-        A800NachlassAndereVermaechtnisse = Vermaechtnisse,
-        VermaechtnisseUndAuflagen = Vermaechtnisse,
-        Pflichtteil = Pflichtteile,
-        EFPflichtteil = Pflichtteile,
-        EFPflichtteile = Pflichtteile,
-        Pflichtteilsanspruch = Pflichtteile,
-        A170NachlassPflichtteile = Pflichtteile,
-        Wertpapiere = SonstigeWertpapiere,
-        WertpapiereAuslandsbeteiligungen = SonstigeWertpapiere,
-        WertpapiereFondsgebundeneLebensversicherungen = SonstigeWertpapiere,
-        AndereKoerperlGegenstaende = AndKoerperlGegenstaende,
-        AndereKoerperlicheGegenstaende = AndKoerperlGegenstaende,
-        AndereKoerperlichenGegenstaende = AndKoerperlGegenstaende,
-        AndereVermKoerperlichen = AndKoerperlGegenstaende,
-        Andere_körperliche_Gegenstände = AndKoerperlGegenstaende,
-        EFAndKoerperlGegenstaende = AndKoerperlGegenstaende,
-        GegenstandskatalogAndereBeweglicheKoerperlicheGegenstaende = AndKoerperlGegenstaende,
-        Haushaltsverrechnung = AndKoerperlGegenstaende,
-        WohnlastenUndReallasten = Lasten,
-        Vorerwerbe = VorerwerbeErbSchenk,
-        Vorerwerb = VorerwerbeErbSchenk,
-        SonstErwerbeErbSt = ErbSonstigerErwerb,
-        EFSonstigeErwerbeErbSt = ErbSonstigerErwerb,
-        SonstigeErwerbeErbSt = ErbSonstigerErwerb,
-        Sonstige_Erwerbe = ErbSonstigerErwerb,
-        SonstigerErwerbSonstiges = ErbSonstigerErwerb,
-        SonstigeErwerbe = ErbSonstigerErwerb,
-        A260PersZuwendBelastDetailsOrdinary = ErbSonstigerErwerb,
-        BesondereBetriebsausgaben = BesAufwendungen,
-        BesondereAufwendungen = BesAufwendungen,
-        Besondere_Aufwendungen = BesAufwendungen,
-        BetrieblicheBVV = BesAufwendungen,
-        BestattungsUndTrauerkosten = BesAufwendungen,
-        A270PersBelastBesitz = BesAufwendungen,
-        A300NachlassErbfallkosten = Erbfallkosten,
-        enEFMehrfacheErwerbe = MehrfacheErwerbe,
-        EFMittSchenkGrundst = SchenkMittelbareGrundSchenkung,
-        MittelbareGrundstSchenk = SchenkMittelbareGrundSchenkung,
-        enEFMittelbareGrundstSchenk = SchenkMittelbareGrundSchenkung,
-        MittelbareGrundstuecksschenkung = SchenkMittelbareGrundSchenkung,
-        DORVAFENMittelbareGrundstSchenkUebersicht = SchenkMittelbareGrundSchenkung,
-        KostenUndGebuehren = KostenGebuehren,
-        enEFKostenGebuehren = KostenGebuehren,
-        LeistungenNachAU4 = KostenGebuehren,
-        SchenkungsmitbezogeneKostenGebuehren = KostenGebuehren,
-        GegenlVerbindlichkeiten = SchenkGegenLeistungVerbindlichkeit,
-        enEFGegenlVerbindlichkeiten = SchenkGegenLeistungVerbindlichkeit,
-        SchuldenGegenlAnspruch = SchenkGegenLeistungVerbindlichkeit,
-        GegenstandKategorieGegenleistungenVerbindlichkeiten = SchenkGegenLeistungVerbindlichkeit,
-        VerpflichtungenSchenkung = SchenkGegenLeistungVerbindlichkeit,
-        VerpflAusWiederkLeistung = SchenkVerpflichtungenWiederkehrend,
-        EFVerpflAusWiederkLeistungen = SchenkVerpflichtungenWiederkehrend,
-        enEFVerpflAusWiederkLeistungen = SchenkVerpflichtungenWiederkehrend,
-        Artgr_VerpflAusWiederkLeistungen = SchenkVerpflichtungenWiederkehrend,
-        VerpflichtungenWiederkehrendeLeistungen = SchenkVerpflichtungenWiederkehrend,
-        Niessbrauch = SchenkNiessbrauch,
-        NiessbrauchWohnrecht = SchenkNiessbrauch,
-        enEFNiessbrauchWohnrecht = SchenkNiessbrauch,
-        SonstErwerbe = SchenkSonstigerErwerb,
-        EFSonstigeErwerbe = SchenkSonstigerErwerb,
-        enEFSonstigeErwerbe = SchenkSonstigerErwerb,
-        Personen = TableNumberPersonen,
     }
 }
 
@@ -800,10 +471,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         /// ab01.01.2013
         /// </summary>
         Ab13 = 8,
-        // Names the other parts use for the members above.
-        Unknown = Undefined,
-        Vorerwerb = Ab96,
-        Nachlass = Ab00,
     }
 
     /// <summary>
@@ -820,19 +487,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         Ledig,
         Verheiratet,
         Verwitwet,
-        Geschieden,
-        // Names the other parts use for the members above.
-        Undefined = IsUndefined,
-        NichtZugewiesen = IsUndefined,
-        KeineAngabe = IsUndefined,
-        Nichterfasst = IsUndefined,
-        unbekannt = IsUnknown,
-        Keine = IsUnknown,
-        ledig = Ledig,
-        verheiratet = Verheiratet,
-        Ehe = Verheiratet,
-        verwitwet = Verwitwet,
-        nichtehelicheLebensgemeinschaft = Geschieden,
+        Geschieden
     }
 
     /// <summary>
@@ -847,19 +502,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         IsFemale = 0,
         IsMale = 1,
         IsUndefined = -1,
-        // Names the other parts use for the members above.
-        M = IsMale,
-        MAENNLICH = IsMale,
-        Maennlich = IsMale,
-        maennlich = IsMale,
-        männlich = IsMale,
-        WEIBLICH = IsFemale,
-        weiblich = IsFemale,
-        UNBEKANNT = IsUndefined,
-        UnknownOrNotCertain = IsUndefined,
-        Undefiniert = IsUndefined,
-        Undefined = IsUndefined,
-        NichtZugewiesen = IsUndefined,
     }
 
     /// <summary>
@@ -877,28 +519,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         Guetertrennung,
         Guetergemeinschaft,
         NachAuslaendischemRecht,
-        // Names the other parts use for the members above.
-        Undefined = IsUndefined,
-        NichtZugewiesen = IsUndefined,
-        KeineAngabe = IsUndefined,
-        NA = IsUndefined,
-        GueterstandNichtBestimmt = IsUndefined,
-        Unbekannt = IsUnknown,
-        unbekannt = IsUnknown,
-        Diskrepanz = IsUnknown,
-        KeinGueterstand = IsUnknown,
-        GERADESVERMOEGEN = IsUnknown,
-        ZUGEWINN = Zugewinn,
-        ZugewinnAusgleich = Zugewinn,
-        Zugewinnausgleichgueterstand = Zugewinn,
-        Zugewinngemeinschaft = Zugewinn,
-        GLEICHBERECHTIGUNG = GesetzlichDDR,
-        GueterstandEntspricht = GesetzlichDDR,
-        TEILHABE = Guetertrennung,
-        FORTGESETZTE = Guetergemeinschaft,
-        EingetragenePartnerschaftGleicherZugewinn = Guetergemeinschaft,
-        SONDERVERMOEGEN = NachAuslaendischemRecht,
-        EingetragenePartnerschaftUnterschZugewinn = NachAuslaendischemRecht,
     }
 
     /// <summary>
@@ -908,42 +528,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
     {
         Undefined = -1,
         FuerOberflaeche,
-        InterneListe,
-        // Names the other parts use for the members above.
-        Aktiver = FuerOberflaeche,
-        Auswertung = FuerOberflaeche,
-        Bearbeiten = FuerOberflaeche,
-        Daten = FuerOberflaeche,
-        EFKostenGebuehrenListe = FuerOberflaeche,
-        EINZELERFASSUNG = FuerOberflaeche,
-        Eingabe = FuerOberflaeche,
-        Einzelerfassung = FuerOberflaeche,
-        Erfassung = FuerOberflaeche,
-        Erfassungsliste = FuerOberflaeche,
-        Frontend = FuerOberflaeche,
-        GegenstaendeDesWirtschaftsjahreslisteLaden = FuerOberflaeche,
-        LESEN_ALLES = FuerOberflaeche,
-        Lesen = FuerOberflaeche,
-        LesenKuerzeln = FuerOberflaeche,
-        MitGeschaeftsfallarten = FuerOberflaeche,
-        Normal = FuerOberflaeche,
-        NurFaellige = FuerOberflaeche,
-        SilentFill = FuerOberflaeche,
-        Datenuebernahme = FuerOberflaeche,
-        Regulaer = FuerOberflaeche,
-        Anzeige = FuerOberflaeche,
-        anzeigenUndNeu = FuerOberflaeche,
-        Vorgang = InterneListe,
-        BeteiligtenErfassung = InterneListe,
-        ZuordnungErlaubt = InterneListe,
-        Quoten = InterneListe,
-        Schreiben = InterneListe,
-        Datenerfassung = InterneListe,
-        CopyPaste = InterneListe,
-        anzeigen = InterneListe,
-        Verfuegung = InterneListe,
-        Wertsicherung = InterneListe,
-        Berechnung = InterneListe,
+        InterneListe
     }
 
     /// <summary>
@@ -969,14 +554,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         I = 1,
         II = 2,
         III = 3,
-        EinsZwei = 4,
-        // Names the other parts use for the members above.
-        None = Undefined,
-        SteuerklasseI = I,
-        Klasse_i = I,
-        ESTSKL_1 = I,
-        SteuerklasseII = II,
-        SteuerklasseIII = III,
+        EinsZwei = 4
     }
 
     /// <summary>
@@ -1005,32 +583,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         UebrigePersonMitSteuerklasseIII_06,
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores", Justification = "Reviewed. Suppression is OK here.")]
         KindLebendesKind_07,
-        // Names the other parts use for the members above.
-        None = Undefined,
-        I = EhegatteLebenspartner_01,
-        II = Kinder_02,
-        III = KinderVorverstorbenerKinder_03,
-        IV = SonstigePersonenMitSteuerklasseI_04,
-        V = PersonMitSteuerklasseII_05,
-        VI = UebrigePersonMitSteuerklasseIII_06,
-        VII = KindLebendesKind_07,
-        IIIa = PersonMitSteuerklasseII_05,
-        IIa = UebrigePersonMitSteuerklasseIII_06,
-        Ia = KindLebendesKind_07,
-        SkEhepartner = EhegatteLebenspartner_01,
-        SkPartnerEinesLa = EhegatteLebenspartner_01,
-        SkKind = Kinder_02,
-        SkLaUmgtVu = KinderVorverstorbenerKinder_03,
-        SkMitLa = SonstigePersonenMitSteuerklasseI_04,
-        SkOhneLa = PersonMitSteuerklasseII_05,
-        SkSonstige = UebrigePersonMitSteuerklasseIII_06,
-        SKlIVersorgungVeraendert = EhegatteLebenspartner_01,
-        SKlIIVersorgungFehlt = Kinder_02,
-        SKlIIIVersorgungVorhandenVeraendert = KinderVorverstorbenerKinder_03,
-        SKlIVVersorgungFehlt = SonstigePersonenMitSteuerklasseI_04,
-        SKlIVVersorgungVorhandenVeraendert = PersonMitSteuerklasseII_05,
-        SKlVIGeschwisterUndVersorgungFehlt = UebrigePersonMitSteuerklasseIII_06,
-        SKlVIGeschwisterUndVersorgungVorhandenVeraendert = KindLebendesKind_07,
     }
 
     /// <summary>
@@ -1049,27 +601,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         Drei = 3,
         Vier = 4,
         Fuenf = 5,
-        Keine = 6,
-        // Names the other parts use for the members above.
-        Dummy = Erblasser,
-        Reserve = Gatte,
-        gatte = Gatte,
-        Erste = Eins,
-        I = Eins,
-        ordnung1 = Eins,
-        Zweite = Zwei,
-        II = Zwei,
-        ordnung2 = Zwei,
-        Dritte = Drei,
-        III = Drei,
-        ordnung3 = Drei,
-        Vierte = Vier,
-        IV = Vier,
-        ordnung4 = Vier,
-        Fuenfte = Fuenf,
-        ordnung5 = Fuenf,
-        Partner = Keine,
-        OrdnungNichtBestimmt = Keine,
+        Keine = 6
     }
 
     /// <summary>
@@ -1109,47 +641,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         AdoptRealParent = 22,
         OtherSteuerklasseZwei = 23,
         Sonstige = 24,
-        // Names the other parts use for the members above.
-        Erblasser = Self,
-        NichtErbTekindDesLANE = Self,
-        BeziehungUnbestimmt = Undefined,
-        NichtAngegeben = Undefined,
-        NichtVerwandt = None,
-        Ehegatte = Gatte,
-        Ehepartner = Gatte,
-        GatteLebenspartner = Gatte,
-        LPKindUnterhaltsberechtigt = Gatte,
-        AdoptierteKinderDesEhepartners = Kind,
-        LPKinderKindUnterhaltsberechtigt = Kind,
-        HomoPartnerschaftljPartner = Stiefkind,
-        LPEnkelUnterhaltsberechtigt = Stiefkind,
-        Enkel = KindVonLebendKind,
-        EltErbEinesKindesLEbDesP = KindVonLebendKind,
-        EnkelMitVorverstorbenemElternteil = KindVonVerstorbKind,
-        LebenspartnerEinerEingetrLebenspartner = KindVonVerstorbKind,
-        EltErbeinEinesKindesE = Vater,
-        EltErbeinEinesKindesNE = Mutter,
-        Großvater = Grossvater,
-        GrosselternTelnEinesKindesE = Grossvater,
-        Großmutter = Grossmutter,
-        GrosselternTeileinesKindesNe = Grossmutter,
-        EltGrErb = Voreltern,
-        KinderErben = BruderSchwester,
-        EnkelErben = NeffeNichte,
-        BlkGeschwDesP = OnkelTante,
-        BlkGeschwDesP_NotstEb = CousinSine,
-        NeffNicht_EbDesP = Entfernt,
-        EteilVonMitLANE_Alt = Exgatte,
-        EhegatteEinesStiefabkömmlings = Schwiegerkind,
-        SchweigerkindErbeinesKindes = Schwiegerkind,
-        Schwiegereltern = Schwiegervatermutter,
-        EteilVonMitLANE = Schwiegervatermutter,
-        AdoptiveltZu_AngenEB = Stiefvatermutter,
-        GleichgeschlPartner = Lebenspartner,
-        LPNeuEhegatte = Lebenspartner,
-        AngenEB_AltAdoptiv = AdoptRealParent,
-        StiefkindEinesGeschwisters = Sonstige,
-        Erben = Sonstige,
     }
 
 
@@ -1205,8 +696,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         /// </summary>
         BzgIntPartner = 9,
         BzgIntAndereDrei = 10,
-        // Names the other parts use for the members above.
-        Stiefabkömmling = BzgIntKind,
     }
 
     /// <summary>
@@ -1221,17 +710,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         KeineBedingung = 0,
         Erbteile = 1,
         Pflichtteile = 2,
-        // Names the other parts use for the members above.
-        VORVERSTORBEN = KeineBedingung,
-        AlleErben = KeineBedingung,
-        Alle = KeineBedingung,
-        AusschlagungenUndErbverzichte = KeineBedingung,
-        NACHVERSTORBEN = Erbteile,
-        GesetzlicheErbteile = Erbteile,
-        GESETZLICH = Erbteile,
-        NACHVERWEIGERT = Pflichtteile,
-        PFLICHTTEIL = Pflichtteile,
-        VerzichtUndAusschlagungNichtBetrachten = Pflichtteile,
     }
 
     /// <summary>
@@ -1246,13 +724,6 @@ namespace Torderel.DORVAFEN.Basis.Definitions
         Gesetzlich = 0,
         Gewillkuert = 1,
         NachGegenst = 2,
-        // Names the other parts use for the members above.
-        GesetzlicheErbfolge = Gesetzlich,
-        Testament = Gewillkuert,
-        GewillkuerteQuoten = Gewillkuert,
-        GewilltesQuotenverfahren = Gewillkuert,
-        Unknown = Undefined,
-        UNBEKANNT = Undefined,
     }
 
 }

@@ -28,11 +28,6 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
         /// Abbrechen.
         /// </summary>
         ButtonCancel = 3,
-
-        /// <summary>
-        /// OK: the view's OK button, which saves (the same control as ButtonSave).
-        /// </summary>
-        OkayButton = ButtonSave,
     }
 
     /// <summary>

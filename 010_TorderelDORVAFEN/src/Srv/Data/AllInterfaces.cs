@@ -24,11 +24,6 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// </summary>
         Planszenario = 0,
         Ausgangslage = 1,
-        /// <summary>
-        /// Other names the start page uses when it counts the plan scenarios.
-        /// </summary>
-        Planfall = Planszenario,
-        Default = Planszenario,
     }
 
     /// <summary>

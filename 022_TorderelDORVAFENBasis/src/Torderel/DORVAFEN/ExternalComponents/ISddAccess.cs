@@ -30,8 +30,6 @@ namespace Torderel.DORVAFEN.ExternalComponents
 		/// Mandanttyp beNatuerlichePersonTypBetrieb
 		/// </summary>
 		Betrieb = 3,
-		// Names the other parts use for the members above.
-		ClientData = Betrieb,
 	};
 
 	/// <summary>
