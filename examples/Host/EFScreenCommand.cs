@@ -38,7 +38,7 @@ namespace HostExample
             {
                 WorkContext = context,
                 IdArtEinzelerfassung = (ArtGegenstand)Enum.Parse(typeof(ArtGegenstand), args[0], true),
-                IdTask = DORVAFENDialogTask.BearbeitenEinzelerfassung,
+                IdTask = DORVAFENDialogTask.StarteEF,
             };
             new Host(start).Run();
             return 0;
