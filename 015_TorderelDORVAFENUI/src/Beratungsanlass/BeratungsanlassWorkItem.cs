@@ -80,9 +80,11 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
             [ServiceDependency] IERXDataManager dataManager,
             [ServiceDependency] IMandantLeistungFallHandler mandantLeistungFallHandler,
             [ServiceDependency] IMandantLeistungFallHandler beratungsanlassManager,
-            [ServiceDependency] IApplicationContext applicationContext)
+            [ServiceDependency] IApplicationContext applicationContext,
+            [ServiceDependency] INukoManager nukoManager)
         {
             data = beratungsanlassNeuData;
+            this.nukoManager = nukoManager;
             this.dataManager = dataManager;
 
             this.maskenDaten = beratungsanlassNeuMaskenDaten;

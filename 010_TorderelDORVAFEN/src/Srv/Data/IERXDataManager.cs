@@ -44,6 +44,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         IList<IMandantLeistungen> ReadMandantLeistungen();
         IList<IMetaTabs> ReadMetaTabs();
         IBeratungsanlass WriteBeratungsanlassForWinMandant(IBeratungsanlassForWinMandant input);
+        IBeratungsanlass WriteBeratungsanlassNeu(IBeratungsanlassMaskenDaten maskenDaten);
         IMandantLeistungen UpdateMandantLeistungen(IMandantLeistungenTransportable mandantLeistung);
         int GetNewIdRecSet(string tableName);
         int GetNewIdBewert(string tableName, int idMandant, int idVermoegen);

@@ -825,6 +825,23 @@ namespace Torderel.DORVAFEN.Srv.Data
             return this.WriteBeratungsanlass(input, input.InternalClientNumber, mandantLeistungen.IdMandantLeistungen);
         }
 
+        /// <summary>Legt einen neuen Beratungsanlass aus den Maskendaten an: Mandant, Eigentümer mit seinen
+        /// Eigenschaften, Mandanten-Leistungen und Beratungsanlass</summary>
+        /// <param name="maskenDaten">Maskendaten des neuen Falls</param>
+        /// <returns>der geschriebene Beratungsanlass (mit internem Mandanten und interner ID)</returns>
+        public IBeratungsanlass WriteBeratungsanlassNeu(IBeratungsanlassMaskenDaten maskenDaten)
+        {
+            Guard.ArgumentNotNull(maskenDaten, "maskenDaten");
+
+            InitializeDataObjectsAccess();
+
+            IMandant mandant = this.WriteMandant(maskenDaten);
+            IPersonen eigentuemer = this.WritePerson(maskenDaten, mandant.IdMandant);
+            this.WritePersonEigenschaften(maskenDaten, mandant.IdMandant, eigentuemer.IdThePerson);
+            IMandantLeistungen mandantLeistungen = this.WriteMandantLeistungen(maskenDaten, mandant.IdMandant);
+            return this.WriteBeratungsanlass(maskenDaten, mandant.IdMandant, mandantLeistungen.IdMandantLeistungen);
+        }
+
         /// <summary>Schreibt Beratungsanlass in die Datenbank</summary>
         /// <param name="maskenDaten">Beratungsanlass der geschrieben werden soll</param>
         /// <param name="idMandantIntern">der zu bearbeitende Mandant</param>

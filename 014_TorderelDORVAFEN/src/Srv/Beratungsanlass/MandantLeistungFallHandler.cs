@@ -272,6 +272,12 @@ namespace Torderel.DORVAFEN.Srv.Beratungsanlass
         {
             Guard.ArgumentNotNull(maskenDaten, "maskenDaten");
 
+            // The new case is written with its client, owner and service entry; the mask data take
+            // back the internal ids the case got.
+            Data.IBeratungsanlass beratungsanlass = dataManager.WriteBeratungsanlassNeu(maskenDaten);
+            maskenDaten.IdBeratungsanlassIntern = beratungsanlass.IdBeratungsanlassIntern;
+            maskenDaten.InternalClientNumber = beratungsanlass.IdMandant;
+
             return maskenDaten;
         }
 
@@ -279,8 +285,8 @@ namespace Torderel.DORVAFEN.Srv.Beratungsanlass
         {
             Guard.ArgumentNotNull(maskenDaten, "maskenDaten");
 
-            // The case is read by its internal id and the fields from the screen data are assigned
-            // to it. It is disposed when the using block ends.
+            // The case is read by its internal id, the fields from the screen data are assigned
+            // to it and it is written back. It is disposed when the using block ends.
             using (Data.IBeratungsanlass beratungsanlass =
                 dataManager.ReadBeratungsanlassByIdIntern(maskenDaten.IdBeratungsanlassIntern))
             {
@@ -290,6 +296,7 @@ namespace Torderel.DORVAFEN.Srv.Beratungsanlass
                 // data.
                 beratungsanlass.DatAenderung = DateTime.Now;
                 beratungsanlass.LetzterBearbeiter = maskenDaten.LetzterBearbeiter;
+                dataManager.WriteBeratungsanlass(beratungsanlass);
             }
 
             return maskenDaten;
