@@ -287,8 +287,10 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
                     // The handler is removed before Terminate so the workspace no longer calls
                     // into this work item.
                     workspace.SmartPartClosed -= onSmartPartClosed;
-                    Terminate();
+                    // The start page topic is raised while the work item still publishes it;
+                    // Terminate ends its publications.
                     FireStartStartPage();
+                    Terminate();
                 }
             }
             catch (Exception ex)
