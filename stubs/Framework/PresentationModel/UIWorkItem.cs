@@ -17,6 +17,7 @@ namespace Torderel.Framework.PresentationModel
     static UIWorkItem()
     {
       ObjectBuilder.Builder.BuiltUp += RegisterWorkspaces;
+      ObjectBuilder.Builder.BuiltUp += BindingRefresh.Join;
     }
 
     public UIWorkItem()
