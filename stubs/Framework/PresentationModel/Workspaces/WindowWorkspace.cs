@@ -60,15 +60,22 @@ namespace Torderel.Framework.PresentationModel.Workspaces
         form.ClosingFromSystemCommand = false;
         e.Cancel = !RaiseSmartPartClosing(closing);
       };
-      form.FormClosed += (s, e) =>
+      Action closed = () =>
       {
         if (!windows.Remove(part)) return;
         form.Controls.Clear();
         CloseInternal(part);
       };
+      // A modal window is closed once ShowDialog returns: Mono closes it as soon as a button sets the
+      // DialogResult, before the button's Click handlers have run (on .NET they run first).
+      form.FormClosed += (s, e) => { if (!form.Modal) closed(); };
       windows[part] = form;
       var ownerWindow = owner ?? Form.ActiveForm;
-      if (modal) form.ShowDialog(ownerWindow);
+      if (modal)
+      {
+        form.ShowDialog(ownerWindow);
+        closed();
+      }
       else if (ownerWindow is Form ownerForm) { form.Owner = ownerForm; form.Show(); }
       else form.Show();
     }
