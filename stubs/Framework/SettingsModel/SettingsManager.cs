@@ -53,7 +53,7 @@ namespace Torderel.Framework.SettingsModel
       T settings;
       try
       {
-        using (var stream = File.OpenRead(file)) settings = (T)new XmlSerializer(typeof(T)).Deserialize(stream);
+        using (var stream = File.OpenRead(file)) settings = (T)Serializer(typeof(T)).Deserialize(stream);
       }
       catch (InvalidOperationException)
       {
@@ -71,8 +71,15 @@ namespace Torderel.Framework.SettingsModel
       settings.PrepareSaving();
       var file = FileOf(key);
       Directory.CreateDirectory(Path.GetDirectoryName(file));
-      using (var stream = File.Create(file)) new XmlSerializer(settings.GetType()).Serialize(stream, settings);
+      using (var stream = File.Create(file)) Serializer(settings.GetType()).Serialize(stream, settings);
       settings.IsDirty = false;
+    }
+
+    /// <summary>A serializer made at run time: settings classes marked [XmlSerializerAssembly] name a
+    /// pregenerated one in their assembly, which this build does not make.</summary>
+    private static XmlSerializer Serializer(Type type)
+    {
+      return new XmlSerializer(type, new XmlAttributeOverrides());
     }
 
     public void WriteAllSettings()
