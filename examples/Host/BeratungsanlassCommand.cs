@@ -1,10 +1,9 @@
-// Host example command "Beratungsanlass": the host's part for the start page and the consultation case of the
+// Host example command "Beratungsanlass": the host's part for the consultation case and the start page of the
 // planning screens. It starts the framework application with the program's services and a shell of its own,
 // creates the program's event dispatcher (IUIEventSubscriberWorkItem), hands over the work context of a client
-// and publishes the topic that opens the screen: the consultation-case dialog (on a data folder without a case of
-// the client it creates a new case; saving it closes the dialog and brings the start page), or the start page.
-//   Beratungsanlass <data folder> <client GUID> [<client number> <consultant number> <client name>]
-//   Beratungsanlass <data folder> <client GUID> <IdMandantIntern> StartPage
+// and publishes the topic that opens the consultation-case dialog. For a client without a case the dialog
+// creates a new one in the data folder; saving it closes the dialog and brings the start page.
+//   Beratungsanlass <data folder> <client GUID> <client number> <consultant number> <client name>
 using System;
 using System.Collections.Generic;
 using Torderel.DORVAFEN.Basis;
@@ -21,23 +20,18 @@ namespace HostExample
     {
         public static int Run(string[] args)
         {
-            var startPage = args.Length == 4 && args[3] == "StartPage";
-            PlanningShellWorkItem.ShowStartPage = startPage;
             var application = new PlanningHost();
             application.Init();
             var root = application.RootWorkItem;
             root.Services.Get<IIntegrationContextManager>().TryChangeContextValues(new Dictionary<string, object> { { "DataPath", args[0] }, { "ClientId", args[1] } });
             var context = root.Services.Get<IApplicationContext>();
-            context.InternalClientNumber = startPage ? int.Parse(args[2]) : -1;
-            if (!startPage && args.Length >= 5)
-            {
-                context.ClientNumber = int.Parse(args[2]);
-                context.CentralClientNumber = int.Parse(args[2]);
-                context.ConsultantNumber = int.Parse(args[3]);
-                context.ClientName = args[4];
-            }
+            context.InternalClientNumber = -1;
+            context.ClientNumber = int.Parse(args[2]);
+            context.CentralClientNumber = int.Parse(args[2]);
+            context.ConsultantNumber = int.Parse(args[3]);
+            context.ClientName = args[4];
             application.Run();
-            Console.WriteLine("case: " + context.SerialNumber + " " + context.FallBezeichnung + ", IdBeratungsanlassIntern " + context.IdBeratungsanlassIntern + ", IdMandantIntern " + context.InternalClientNumber);
+            Console.WriteLine("case: " + context.SerialNumber + " '" + context.FallBezeichnung + "', IdBeratungsanlassIntern " + context.IdBeratungsanlassIntern + ", IdMandantIntern " + context.InternalClientNumber);
             return 0;
         }
 
@@ -51,13 +45,8 @@ namespace HostExample
     [WorkItem(typeof(IShellWorkItem))]
     public sealed class PlanningShellWorkItem : UIWorkItem, IShellWorkItem
     {
-        internal static bool ShowStartPage;
-
         [EventPublication("topic://DORVAFEN.Event.BeratungsanlassBearbeitenDialog", PublicationScope.Global)]
         public event EventHandler<EventArgs> BeratungsanlassBearbeitenDialog;
-
-        [EventPublication("topic://DORVAFEN.Event.Workflow.StartPageShow", PublicationScope.Global)]
-        public event EventHandler<EventArgs> StartPageShow;
 
         public IShellWorkspace Shell { get; private set; }
 
@@ -72,7 +61,7 @@ namespace HostExample
         [ShellWorkspace.OnShown]
         public void OnShellShown(object sender, WorkspaceEventArgs e)
         {
-            var handler = ShowStartPage ? StartPageShow : BeratungsanlassBearbeitenDialog;
+            var handler = BeratungsanlassBearbeitenDialog;
             if (handler != null) handler(this, EventArgs.Empty);
         }
     }
