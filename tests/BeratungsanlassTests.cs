@@ -1,0 +1,115 @@
+// Consultation case: the work item of the new-case dialog (part 015) with the case handler (014) and the data
+// manager (013) the program registers, on a data folder made from the table schema D_ER_GES.sql. The dialog's
+// controller hands its mask data to the work item through the State keys used here.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Mono.Data.Sqlite;
+using Torderel.DORVAFEN.Basis;
+using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.Srv.Beratungsanlass;
+using Torderel.DORVAFEN.Srv.Data;
+using Torderel.DORVAFEN.UI.Beratungsanlass;
+using Torderel.Framework.ApplicationModel;
+using Torderel.Framework.PresentationModel;
+using Xunit;
+
+namespace Torderel.DORVAFEN.Tests
+{
+    public sealed class BeratungsanlassTests : IDisposable
+    {
+        private readonly string dataPath = Path.Combine(Path.GetTempPath(), "dorvafen-" + Guid.NewGuid().ToString("N"));
+        private readonly Guid client = Guid.NewGuid();
+        private readonly CaseApplication application = new CaseApplication();
+        private readonly IApplicationContext context;
+        private readonly BeratungsanlassWorkItem workItem;
+        private readonly IBeratungsanlassMaskenDaten maske;
+
+        public BeratungsanlassTests()
+        {
+            Directory.CreateDirectory(dataPath);
+            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(dataPath, "D_ER_GES.MDF")))
+            using (var command = connection.CreateCommand())
+            {
+                connection.Open();
+                command.CommandText = File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "D_ER_GES.sql", SearchOption.AllDirectories)[0]);
+                command.ExecuteNonQuery();
+            }
+            application.Init();
+            var root = application.RootWorkItem;
+            // The host's work context: the data folder and a client without a case.
+            root.Services.Get<IIntegrationContextManager>().TryChangeContextValues(new Dictionary<string, object> { { "DataPath", dataPath }, { "ClientId", client.ToString() } });
+            context = root.Services.Get<IApplicationContext>();
+            context.InternalClientNumber = -1;
+            workItem = root.WorkItems.AddNew<BeratungsanlassWorkItem>();
+            // The mask data as the work item's Run and the dialog fill them for a new case.
+            maske = root.Services.Get<IBeratungsanlassMaskenDaten>();
+            maske.CallType = 1;
+            maske.CentralClientGuid = client;
+            maske.IdBeratungsanlass = 1;
+            maske.FallBezeichnung = "Nachfolge Muster";
+            maske.PersonName = "Muster";
+            maske.PersonVorname = "Max";
+            maske.PersonBirthdate = new DateTime(1952, 4, 12);
+            maske.Geschlecht = (short)Geschlecht.Maennlich;
+            maske.Familienstand = (short)Familienstand.Ledig;
+        }
+
+        public void Dispose()
+        {
+            application.Terminate();
+            SqliteConnection.ClearAllPools();
+            try { Directory.Delete(dataPath, true); } catch (IOException) { }
+        }
+
+        [Fact]
+        public void NewCaseSavedFromTheDialogIsReadBackWithItsOwner()
+        {
+            workItem.State["DORVAFEN.State.SaveMaskenDatenBeratungsanlass"] = maske;
+
+            var daten = application.RootWorkItem.Services.Get<IERXDataManager>();
+            var gelesen = daten.ReadBeratungsanlassBySddMandantGuid(client, 1);
+            Assert.Equal("Nachfolge Muster", gelesen.FallBezeichnung);
+            Assert.Equal(new object[] { 1, "Nachfolge Muster", gelesen.IdMandant, gelesen.IdBeratungsanlassIntern },
+                new object[] { context.SerialNumber, context.FallBezeichnung, context.InternalClientNumber, context.IdBeratungsanlassIntern });
+            var eigentuemer = daten.ReadPersonen(gelesen.IdMandant).Single();
+            Assert.Equal(new object[] { "Muster", "Max", "19520412", (short)Geschlecht.Maennlich }, new object[] { eigentuemer.Name, eigentuemer.Vorname, eigentuemer.GebDatum, eigentuemer.IsMaennlich });
+        }
+
+        [Fact]
+        public void ChangedNameOfASavedCaseIsWrittenBack()
+        {
+            workItem.State["DORVAFEN.State.SaveMaskenDatenBeratungsanlass"] = maske;
+            maske.CallType = 2;
+            maske.FallBezeichnung = "Nachfolge Muster 2025";
+            workItem.State["DORVAFEN.State.SaveMaskenDatenBeratungsanlass"] = maske;
+
+            var daten = application.RootWorkItem.Services.Get<IERXDataManager>();
+            Assert.Equal("Nachfolge Muster 2025", daten.ReadBeratungsanlassBySddMandantGuid(client, 1).FallBezeichnung);
+            Assert.Single(daten.ReadBeratungsanlaesse());
+        }
+
+        [Fact]
+        public void NumberCheckAnswersEmptyTakenOrFree()
+        {
+            workItem.State["DORVAFEN.State.SaveMaskenDatenBeratungsanlass"] = maske;
+            // A second new case of the same client.
+            context.SerialNumber = 0;
+            var codes = new[] { 0L, 1L, 2L }.Select(nummer =>
+            {
+                maske.IdBeratungsanlass = nummer;
+                workItem.State["DORVAFEN.State.CheckIdBeratungsanlass"] = maske;
+                return (string)workItem.State["DORVAFEN.State.EnableBeratungsanlassNeuOkButton"];
+            });
+            Assert.Equal(new[] { "3", "1", "0" }, codes.ToArray());
+        }
+
+        private sealed class CaseApplication : Application<UIWorkItem>
+        {
+            protected override void Start()
+            {
+            }
+        }
+    }
+}
