@@ -52,7 +52,7 @@ namespace Torderel.DORVAFEN.Tests
             maske.PersonName = "Muster";
             maske.PersonVorname = "Max";
             maske.PersonBirthdate = new DateTime(1952, 4, 12);
-            maske.Geschlecht = (short)Geschlecht.Maennlich;
+            maske.Geschlecht = (short)Geschlecht.IsMale;
             maske.Familienstand = (short)Familienstand.Ledig;
         }
 
@@ -74,7 +74,7 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Equal(new object[] { 1, "Nachfolge Muster", gelesen.IdMandant, gelesen.IdBeratungsanlassIntern },
                 new object[] { context.SerialNumber, context.FallBezeichnung, context.InternalClientNumber, context.IdBeratungsanlassIntern });
             var eigentuemer = daten.ReadPersonen(gelesen.IdMandant).Single();
-            Assert.Equal(new object[] { "Muster", "Max", "19520412", (short)Geschlecht.Maennlich }, new object[] { eigentuemer.Name, eigentuemer.Vorname, eigentuemer.GebDatum, eigentuemer.IsMaennlich });
+            Assert.Equal(new object[] { "Muster", "Max", "19520412", (short)Geschlecht.IsMale }, new object[] { eigentuemer.Name, eigentuemer.Vorname, eigentuemer.GebDatum, eigentuemer.IsMaennlich });
         }
 
         [Fact]
