@@ -737,11 +737,12 @@ namespace Torderel.Framework.Windows.Controls
         /// <summary>
         /// A new selection first goes to the SelectionChanging handlers; if one cancels, the old
         /// selection comes back and SelectionChanged is not raised. Changes the handlers make
-        /// themselves raise no events of their own.
+        /// themselves raise no events of their own, and neither does a grid being disposed
+        /// (Mono's DataGridView clears its selection on the way).
         /// </summary>
         private void ViewSelectionChanged(object sender, EventArgs e)
         {
-            if (quiet > 0 || raising || SelectedItems().SequenceEqual(lastSelection))
+            if (quiet > 0 || raising || Disposing || IsDisposed || SelectedItems().SequenceEqual(lastSelection))
             {
                 return;
             }

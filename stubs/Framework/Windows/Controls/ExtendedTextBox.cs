@@ -58,7 +58,15 @@ namespace Torderel.Framework.Windows.Controls
         public override string Text
         {
             get { return inner.Text; }
-            set { inner.Text = value; }
+            set
+            {
+                // As on .NET, the same text again changes nothing (Mono's TextBox would report a
+                // change, and a binding pushing a value back would write it again).
+                if (inner.Text != (value ?? string.Empty))
+                {
+                    inner.Text = value;
+                }
+            }
         }
 
         [DefaultValue(Alignment.Left)]
