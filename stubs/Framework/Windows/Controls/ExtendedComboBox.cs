@@ -1,7 +1,9 @@
 // Stand-in for the framework's extended controls (Torderel.Framework.Windows.Controls): the choice
 // field of the entry screens. It wraps a WinForms ComboBox (InnerControl) with a caption. Its items
 // come from DataSource, or, when the view sets none, from the data element of the property its
-// SelectedValue is bound to, read through the owner work item's data element manager.
+// SelectedValue is bound to, read through the owner work item's data element manager. Filling the
+// list, and showing a value the list lacks, report no value of their own: SelectedValueChanged also
+// drives the SelectedValue binding, which would write back a value the user did not choose.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -26,11 +28,25 @@ namespace Torderel.Framework.Windows.Controls
         private object pendingValue;
         private bool hasPendingValue;
         private string nullValueText;
+        private int filling;
+        private int selecting;
 
         public ExtendedComboBox()
         {
-            inner.SelectedIndexChanged += (s, e) => OnSelectedItemChanged(e);
-            inner.SelectedValueChanged += (s, e) => OnSelectedValueChanged(e);
+            inner.SelectedIndexChanged += (s, e) =>
+            {
+                if (filling == 0)
+                {
+                    OnSelectedItemChanged(e);
+                }
+            };
+            inner.SelectedValueChanged += (s, e) =>
+            {
+                if (filling == 0 && selecting == 0)
+                {
+                    OnSelectedValueChanged(e);
+                }
+            };
             inner.DrawItem += InnerDrawItem;
             AddEditControl(inner);
             DataBindings.CollectionChanged += (s, e) => FillFromBinding();
@@ -72,9 +88,12 @@ namespace Torderel.Framework.Windows.Controls
             get { return inner.DataSource; }
             set
             {
-                valueListFromBinding = false;
-                inner.DataSource = value;
-                ApplyPendingValue();
+                Fill(() =>
+                {
+                    valueListFromBinding = false;
+                    inner.DataSource = value;
+                    ApplyPendingValue();
+                });
             }
         }
 
@@ -181,16 +200,42 @@ namespace Torderel.Framework.Windows.Controls
                 list.Insert(0, new ValueItem(null, nullValueText));
             }
 
-            inner.DisplayMember = "Text";
-            inner.ValueMember = "Value";
-            inner.DataSource = list;
-            valueListFromBinding = true;
-            if (hadValue && !hasPendingValue)
+            Fill(() =>
             {
-                SelectValue(current);
+                inner.DisplayMember = "Text";
+                inner.ValueMember = "Value";
+                inner.DataSource = list;
+                valueListFromBinding = true;
+                if (hadValue && !hasPendingValue)
+                {
+                    SelectValue(current);
+                }
+
+                ApplyPendingValue();
+            });
+        }
+
+        /// <summary>
+        /// Fills the list without reporting the selections made on the way; the views hear of
+        /// another item once afterwards, the binding not at all.
+        /// </summary>
+        private void Fill(Action fill)
+        {
+            int before = inner.SelectedIndex;
+            filling++;
+            try
+            {
+                fill();
+            }
+            finally
+            {
+                filling--;
             }
 
-            ApplyPendingValue();
+            if (inner.SelectedIndex != before)
+            {
+                OnSelectedItemChanged(EventArgs.Empty);
+            }
         }
 
         private void ApplyPendingValue()
@@ -202,21 +247,39 @@ namespace Torderel.Framework.Windows.Controls
             }
         }
 
+        /// <summary>
+        /// Shows <paramref name="value"/>; a value the list lacks leaves the field empty without
+        /// reporting a value (null) of its own.
+        /// </summary>
         private void SelectValue(object value)
         {
-            if (value == null || value == DBNull.Value)
+            int before = inner.SelectedIndex;
+            bool empty = value == null || value == DBNull.Value;
+            selecting++;
+            try
             {
-                inner.SelectedIndex = -1;
-                return;
+                if (empty)
+                {
+                    inner.SelectedIndex = -1;
+                }
+                else if (inner.DataSource == null)
+                {
+                    inner.SelectedIndex = inner.Items.IndexOf(value);
+                }
+                else
+                {
+                    inner.SelectedValue = value;
+                }
+            }
+            finally
+            {
+                selecting--;
             }
 
-            if (inner.DataSource == null)
+            if (inner.SelectedIndex != before && (empty || inner.SelectedIndex >= 0) && filling == 0 && selecting == 0)
             {
-                inner.SelectedIndex = inner.Items.IndexOf(value);
-                return;
+                OnSelectedValueChanged(EventArgs.Empty);
             }
-
-            inner.SelectedValue = value;
         }
 
         private void InnerDrawItem(object sender, DrawItemEventArgs e)
