@@ -118,6 +118,8 @@ namespace Torderel.DORVAFEN.UI.EFRechte
         private void ShowEFRechte()
         {
             var eFWorkItem = WorkItems.AddNew<EFAllgemein.EFAllgemeinWorkItem>("DORVAFEN.Workflow.EFAllgemein");
+            // The entry view takes its controller from that work item and does not create one.
+            eFWorkItem.Items.AddNew<EFRechteErfassungController>();
             // An empty EFRechteDaten is placed in State before the child work item loads, so the
             // entry controller always finds an entry object under this key.
             State["DORVAFEN.State.EFRechteErfassungMaskenDaten"] = new EFRechteDaten();

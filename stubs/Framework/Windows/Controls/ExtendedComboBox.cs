@@ -128,6 +128,22 @@ namespace Torderel.Framework.Windows.Controls
             }
         }
 
+        /// <summary>The selected entry; setting one the list lacks leaves the selection as it is (as a WinForms ComboBox on .NET).</summary>
+        [Bindable(true)]
+        [Browsable(false)]
+        public object SelectedItem
+        {
+            get { return inner.SelectedItem; }
+            set
+            {
+                int index = value == null ? -1 : inner.Items.IndexOf(value);
+                if (value == null || index >= 0)
+                {
+                    inner.SelectedIndex = index;
+                }
+            }
+        }
+
         [Browsable(false)]
         public int SelectedIndex
         {
