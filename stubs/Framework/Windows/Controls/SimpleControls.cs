@@ -1,6 +1,7 @@
 // Stand-in for the framework's extended controls (Torderel.Framework.Windows.Controls): the
 // extended controls that add nothing the program calls to the WinForms control they derive from
 // (layout panel, group box, check box), and the help button.
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Torderel.Framework.PresentationModel.Help;
@@ -10,6 +11,32 @@ namespace Torderel.Framework.Windows.Controls
     /// <summary>The layout grid of the entry screens.</summary>
     public class ExtendedTableLayoutPanel : TableLayoutPanel
     {
+        /// <summary>
+        /// Lays out the cells without the error providers' icons: on .NET an icon is a window of
+        /// its own beside its field; Mono's is a child control of the field's parent, which the
+        /// table would put into its first free cell (growing that row) and move there.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            var icons = new List<Control>();
+            foreach (Control child in Controls)
+            {
+                if (child.Visible && child.GetType().DeclaringType == typeof(ErrorProvider))
+                {
+                    icons.Add(child);
+                }
+            }
+
+            icons.ForEach(icon => icon.Visible = false);
+            try
+            {
+                base.OnLayout(levent);
+            }
+            finally
+            {
+                icons.ForEach(icon => icon.Visible = true);
+            }
+        }
     }
 
     /// <summary>A group box of the entry screens.</summary>
