@@ -220,31 +220,31 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         }
 
         /// <summary>
-        /// After this step the Father slot holds a female or single female parent and the Mother
-        /// slot the male one. Example: male A as Father and female B as Mother become Father B and
-        /// Mother A. A single male parent moves to Mother, and a single female parent moves to
-        /// Father. Both parents must be QuotenPerson instances for the name comparison cast.
+        /// After this step the Father slot holds the male parent and the Mother slot the female one.
+        /// Example: female A as Father and male B as Mother become Father B and Mother A. A single
+        /// female parent moves to Mother, and a single male parent moves to Father. Both parents
+        /// must be QuotenPerson instances for the name comparison cast.
         /// </summary>
         private static Parents SortFatherMotherPair(Parents parents)
         {
             //Sortieren nach Vater-Mutter oder Mutter-Vater
             //falls Mannn
-            if (parents.Father != null && parents.Father.Geschlecht == Geschlecht.MAENNLICH
-                && parents.Mother != null && ((Geschlecht.WEIBLICH == parents.Mother.Geschlecht) || (Geschlecht.UNBEKANNT == parents.Mother.Geschlecht)))
+            if (parents.Father != null && parents.Father.Geschlecht == Geschlecht.WEIBLICH
+                && parents.Mother != null && ((Geschlecht.MAENNLICH == parents.Mother.Geschlecht) || (Geschlecht.UNBEKANNT == parents.Mother.Geschlecht)))
             {
                 IQuotenPerson dummy = parents.Mother;
                 parents.Mother = parents.Father;
                 parents.Father = dummy;
             }
             else
-                if (parents.Father != null && parents.Father.Geschlecht == Geschlecht.MAENNLICH && parents.Mother == null)
+                if (parents.Father != null && parents.Father.Geschlecht == Geschlecht.WEIBLICH && parents.Mother == null)
                 {
                     parents.Mother = parents.Father;
                     parents.Father = null;
                 }
                 else
                 {
-                    if (parents.Mother != null && parents.Mother.Geschlecht == Geschlecht.WEIBLICH && parents.Father == null)
+                    if (parents.Mother != null && parents.Mother.Geschlecht == Geschlecht.MAENNLICH && parents.Father == null)
                     {
                         parents.Father = parents.Mother;
                         parents.Mother = null;
@@ -374,19 +374,19 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             }
             //sortieren nach Vater-Mutter oder Mutter-Vater
             //falls Mann
-            if (vater != null && vater.Geschlecht == Geschlecht.MAENNLICH
-                && mutter != null && ((Geschlecht.WEIBLICH == mutter.Geschlecht) || (Geschlecht.UNBEKANNT == mutter.Geschlecht)))
+            if (vater != null && vater.Geschlecht == Geschlecht.WEIBLICH
+                && mutter != null && ((Geschlecht.MAENNLICH == mutter.Geschlecht) || (Geschlecht.UNBEKANNT == mutter.Geschlecht)))
             {
                 IQuotenPerson dummy = mutter;
                 mutter = vater;
                 vater = dummy;
             }
-            else if (vater != null && vater.Geschlecht == Geschlecht.MAENNLICH && mutter == null)
+            else if (vater != null && vater.Geschlecht == Geschlecht.WEIBLICH && mutter == null)
             {
                 mutter = vater;
                 vater = null;
             }
-            else if (mutter != null && mutter.Geschlecht == Geschlecht.WEIBLICH && vater == null)
+            else if (mutter != null && mutter.Geschlecht == Geschlecht.MAENNLICH && vater == null)
             {
                 vater = mutter;
                 mutter = null;

@@ -26,6 +26,7 @@ using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.CommandBars;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.ServiceModel;
+using Torderel.Framework.Validation;
 using Torderel.QPX.Resources;
 
 #endregion
@@ -111,13 +112,26 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             {
                 InternalClientNumber = applicationContext.InternalClientNumber,
                 CentralClientGuid = applicationContext.ClientGuid,
-                MandantName = applicationContext.ClientName,
                 HandleErblasser = applicationContext.IdEigentuemer,
                 IsPlanfall = applicationContext.IsSzenario,
                 SilentCall = applicationContext.IsSilent,
                 ArtAnsicht = ArtPersonenAnsicht.Liste
             };
             Services.Add<IQuotenPersonenMainViewMaskenDaten>( maskenDaten );
+
+            IERXDataManager dataManager = Services.Get<IERXDataManager>( true );
+            Torderel.DORVAFEN.Data.IMandant mandant = dataManager.ReadMandant( applicationContext.InternalClientNumber );
+            if ( mandant != null )
+            {
+                maskenDaten.MandantName = string.IsNullOrEmpty( mandant.Vorname ) ? mandant.Name : mandant.Name + ", " + mandant.Vorname;
+            }
+            foreach ( Torderel.DORVAFEN.Data.IPlanFall planfall in dataManager.ReadPlanfaelle( applicationContext.InternalClientNumber ) )
+            {
+                if ( planfall.IdPlanFall == applicationContext.IdPlanfall )
+                {
+                    maskenDaten.Planfallbezeichung = planfall.Bezeich;
+                }
+            }
 
             dataHandler.FillMaskenDaten( maskenDaten );
             Berechnen();
@@ -148,14 +162,15 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         #region Quoten und Anzeige
 
         /// <summary>
-        /// Computes the quotas of all persons (the handler saves them), then fills the list and the
-        /// facts shown above it.
+        /// Computes the quotas of all persons (the handler saves them) and checks the case, then fills
+        /// the list and the facts shown above it.
         /// </summary>
         private void Berechnen()
         {
             if ( maskenDaten.ThePersons.GetPerson( maskenDaten.HandleErblasser ) != null )
             {
                 dataHandler.BerechneQuoten( maskenDaten );
+                maskenDaten.DoQuotenPersonValidation( Services.Get<IValidationManager>() );
             }
 
             FillPersonenListe();
