@@ -74,6 +74,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       SuspendLayout();
       foreach (Control control in new ArrayList(Controls))
       {
+        // Hidden first: a card taken off the panel must not paint any more, it needs its panel.
+        control.Visible = false;
         Controls.Remove(control);
         control.Dispose();
       }

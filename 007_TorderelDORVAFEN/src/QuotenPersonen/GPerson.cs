@@ -301,10 +301,14 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             PaintErbordnung(g, textDistanceLeft + 66f * 2);
 
             SuspendLayout();
-            // The three 21-pixel buttons, at x 120, 150 and 180, are created and added on each
-            // paint pass in which HasFocusInPanel is true. Their clicks call back into the parent
-            // GPanel.
-            if (HasFocusInPanel(panel))
+            // The three 21-pixel buttons, at x 120, 150 and 180, are created and added on the
+            // first paint pass in which HasFocusInPanel is true, and taken away again once the
+            // card has lost the focus. Their clicks call back into the parent GPanel.
+            if (!HasFocusInPanel(panel) && Controls.Count > 0)
+            {
+                Controls.Clear();
+            }
+            if (HasFocusInPanel(panel) && Controls.Count == 0)
             {
                 var btnPersonNeu = new Button();
                 btnPersonNeu.Location = new Point(120, 104);
