@@ -539,6 +539,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
             IQuotenPerson ausgangsperson = maskenDaten.ThePersons.GetPerson( dbIndexAusgangsperson );
             daten.IdAusgangsPerson = ausgangsperson != null ? ausgangsperson.DBIndex : -1;
+            daten.TitelVerwandterVon = person != null ? person.VornameNameGeburtsdatum : string.Empty;
             if ( ausgangsperson != null )
             {
                 IQuotenPerson vater, mutter;
