@@ -10,7 +10,6 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Torderel.DORVAFEN.UI.Interfaces;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.Windows.Controls;

@@ -28,10 +28,8 @@ namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten
     using Torderel.DORVAFEN.EFAllgemein;
     using Torderel.DORVAFEN.EFGegenlVerbindlichkeiten;
     using Torderel.DORVAFEN.Srv.Business;
-    using Torderel.DORVAFEN.Srv.Interface.ObjectBuilder;
     using Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten;
     using IEFGegenlVerbindlichkeitenBusinessObjects = Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten.IEFGegenlVerbindlichkeitenBusinessObjects;
-    using Torderel.DORVAFEN.UI.Common;
     using Torderel.DORVAFEN.UI.EFAllgemein;
     using Torderel.DORVAFEN.UI.Properties;
 
@@ -118,7 +116,7 @@ namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten
 
             // Only Erfassung opens the entry screen; every other task value produces the
             // evaluation.
-            if (this.DORVAFENTask == DORVAFENDialogTask.Erfassung)
+            if (this.DORVAFENTask == DORVAFENDialogTask.StarteEF)
             {
                 ShowEFGegenlVerbindlichkeiten();
             }
@@ -147,7 +145,7 @@ namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten
             TheObjects.Gegenstaende.Clear();
 
             BindingList<object> tmpDaten = dataHandler.FillGegenstandsListe(StartContext,
-                Lesezweck.MitGeschaeftsfallarten);
+                Lesezweck.FuerOberflaeche);
 
             EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
             // The foreach cast throws InvalidCastException if the data handler returns any element
@@ -222,8 +220,8 @@ namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten
             EventHandler<EFWorkContextEventArgs> handler = StarteTask;
             EFWorkContextEventArgs e = new EFWorkContextEventArgs();
             e.WorkContext = StartContext;
-            e.IdArtEinzelerfassung = ArtGegenstand.GegenstandKategorieGegenleistungenVerbindlichkeiten;
-            e.IdTask = DORVAFENDialogTask.Auswertung;
+            e.IdArtEinzelerfassung = ArtGegenstand.SchenkGegenLeistungVerbindlichkeit;
+            e.IdTask = DORVAFENDialogTask.ErstelleAuswertung;
             if (handler != null)
             {
                 handler(this, e);

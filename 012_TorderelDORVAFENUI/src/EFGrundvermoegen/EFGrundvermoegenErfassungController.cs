@@ -9,7 +9,6 @@
  */
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFGrundvermoegen;
-using Torderel.DORVAFEN.UI.Basis.Base;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.ObjectBuilder;
@@ -27,6 +26,14 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
     /// </summary>
     public sealed class EFGrundvermoegenErfassungController : DORVAFENEinzelerfassungController, IEFGrundvermoegenErfassungMaskenDaten
     {
+        /// <summary>
+        /// Art des Gegenstandes des gebundenen Datensatzes.
+        /// </summary>
+        public Torderel.DORVAFEN.Basis.Globals.ArtGegenstand ArtGegenstand
+        {
+            get { return this.MaskenDaten.ArtGegenstand; }
+        }
+
         #region Variablen und Properties        
 
         /// <summary>
@@ -210,7 +217,7 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
         {
             // For example, Inland gives true, EU_EWR gives true and Ausland gives false; any other
             // enum value also gives false.
-            return ArtLageGrund == ArtLand.Inland || ArtLageGrund == ArtLand.EU_EWR;
+            return ArtLageGrund == ArtLand.Inland || ArtLageGrund == ArtLand.EUEWRLand;
         }
 
         /// <summary>
@@ -348,7 +355,7 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
         {
             // For example, EU_EWR or Ausland gives true and Inland gives false; this is the only
             // predicate under which the common-value label text is chosen.
-            return ArtLageGrund == ArtLand.EU_EWR || ArtLageGrund == ArtLand.Ausland;
+            return ArtLageGrund == ArtLand.EUEWRLand || ArtLageGrund == ArtLand.Ausland;
         }
 
         /// <summary>

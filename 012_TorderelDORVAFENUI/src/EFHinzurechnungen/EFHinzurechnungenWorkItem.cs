@@ -32,7 +32,6 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 
 	using Torderel.DORVAFEN.Resources;
 	using Torderel.DORVAFEN.EFAllgemein;
-	using Torderel.DORVAFEN.EFAuswertung;
 
 	#endregion Using Directives
 
@@ -173,7 +172,7 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 			// Model bzw. Businessobjekte laden
 			LoadData ();
 
-			if ( DORVAFENTask == DORVAFENDialogTask.EFVermoegen )
+			if ( DORVAFENTask == DORVAFENDialogTask.StarteEF )
 			{
 				ShowEFHinzurechnungenGegenstaende ();
 			}
@@ -249,7 +248,7 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 			// The entries are read for the person in StartContext, with the purpose Auswertung.
 			// The foreach below casts every element to EFHinzurechnungenDaten, so an element of
 			// any other type throws InvalidCastException.
-			var anderAbfrageListe = dataHandler.FillGegenstandsListe ( StartContext, StartContext.IdPerson, Lesezweck.Auswertung );
+			var anderAbfrageListe = dataHandler.FillGegenstandsListe ( StartContext, StartContext.IdPerson, Lesezweck.FuerOberflaeche );
 
 			EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten ();
 
@@ -289,8 +288,8 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 			var args = new EFWorkContextEventArgs
 			{
 				WorkContext = StartContext,
-				IdArtEinzelerfassung = ArtGegenstand.Vermoegen,
-				IdTask = DORVAFENDialogTask.Auswertung
+				IdArtEinzelerfassung = ArtGegenstand.Hinzurechnungen,
+				IdTask = DORVAFENDialogTask.ErstelleAuswertung
 			};
 
 			if ( handler != null )

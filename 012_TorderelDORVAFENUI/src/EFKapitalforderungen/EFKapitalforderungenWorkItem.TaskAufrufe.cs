@@ -7,9 +7,7 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.EFAllgemein;
-using Torderel.DORVAFEN.EFVermoegen;
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.DORVAFEN.UI.EFVermoegen;
 using System;
 
 namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
@@ -29,8 +27,8 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
          EFWorkContextEventArgs args = new EFWorkContextEventArgs
          {
             WorkContext = StartContext,
-            IdArtEinzelerfassung = DORVAFEN.Basis.Globals.ArtGegenstand.Vermoegen,
-            IdTask = DORVAFENDialogTask.ShowEFAuswertung
+            IdArtEinzelerfassung = DORVAFEN.Basis.Globals.ArtGegenstand.Hinzurechnungen,
+            IdTask = DORVAFENDialogTask.ErstelleAuswertung
          };
 
          if (handler != null)

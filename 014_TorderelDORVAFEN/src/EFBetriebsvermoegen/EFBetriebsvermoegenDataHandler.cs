@@ -92,7 +92,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
                                                                    startContext.IdPlanfall,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
-                                                                   ArtVermoegensEigentuemer.Erblasser);
+                                                                   ArtVermoegensEigentuemer.Planfall);
 
                 // Here the connection is initialised after the asset-id lookup, whereas
                 // FillGegenstandsListe initialises it first.
@@ -122,7 +122,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
                                                                    startContext.IdPlanfall,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
-                                                                   ArtVermoegensEigentuemer.Erblasser);
+                                                                   ArtVermoegensEigentuemer.Planfall);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
@@ -145,6 +145,22 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
             }
         }
 
+
+        /// <summary>
+        /// One stored entry of the case by its item id, mapped as the list read maps it; null when the
+        /// case holds no entry with that id.
+        /// </summary>
+        public EFBetriebDaten ReadGegenstand(WorkContextKeys startContext, int idGegenstand)
+        {
+            foreach (EFBetriebDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.InterneListe))
+            {
+                if (gegenstand.IdGegenstand == idGegenstand)
+                {
+                    return gegenstand;
+                }
+            }
+            return null;
+        }
         /// <summary>
         /// Creates a new entry on every call, so the debt list and the mask data are never shared
         /// between blank entries.
@@ -187,7 +203,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
                                                           startContext.IdPlanfall,
                                                           IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                           IntKeys.FAKE_VALUE_FOR_NULL_INT,
-                                                          ArtVermoegensEigentuemer.Erblasser);
+                                                          ArtVermoegensEigentuemer.Planfall);
             IList<IBetrieb> list = dataManagerBetriebsvermoegen.ReadBetriebsvermoegen(startContext.IdMandantIntern, this.IdVermoegen);
             // No stored businesses means one blank entry, so callers always receive at least one
             // element.
@@ -210,6 +226,8 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
                                                 IdRecSet = betrieb.IdRecSet,
                                                 IdGegenstand = betrieb.IdGgst,
                                                 IdBewertung = betrieb.IdBewert,
+                                                IdBegUnternehmensvermoegen = betrieb.IdBegUnternehmensvermoegen,
+                                                ArtGesellschaftsform = (ArtUnternehmen)betrieb.ArtGesellschaftsForm.GetValueOrDefault(),
                                                 Bezeichnung = betrieb.Bezeich,
                                                 ArtLandBetrieb = (ArtLand)betrieb.IsAusland.GetValueOrDefault(),
                                                 Steuerwert = Math.Round(betrieb.StWert, 0, MidpointRounding.ToEven),
@@ -223,7 +241,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
                                                 Finanzamt = betrieb.FinanzAmt,
                                                 Steuernummer = betrieb.SteuerNr,
                                                 DatAenderung = betrieb.DatAenderung.DBDate2DateTime(),
-                                                JungesVerwaltVerm = (betrieb.JungesVerwaltVerm != null) ? (decimal?)Math.Round((decimal)betrieb.JungesVerwaltVerm, 0, MidpointRounding.ToEven) : null,
+                                                NettoVerwaltVerm = (betrieb.JungesVerwaltVerm != null) ? (decimal?)Math.Round((decimal)betrieb.JungesVerwaltVerm, 0, MidpointRounding.ToEven) : null,
                                                 Abfindungen = betrieb.Abfindung.HasValue ? Math.Round((decimal)betrieb.Abfindung, 0, MidpointRounding.ToEven) : (decimal?)null
                                             };
 
@@ -252,7 +270,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
 
             GegenstandMitVerfuegungInfo gegInfo;
             // The foreach casts each list element to IEFCommonData.
-            foreach (IEFCommonData gegenstand in FillGegenstandsListe(workContext, Lesezweck.Datenerfassung))
+            foreach (IEFCommonData gegenstand in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
                 gegInfo = new GegenstandMitVerfuegungInfo();
                 gegInfo.Gegenstand = gegenstand;

@@ -86,7 +86,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
       Dictionary<int, string> personenListe = new Dictionary<int, string>();
       // The person list is filled only for anzeigenUndNeu. For every other purpose it stays empty,
       // and the mapping step then leaves the name fields unset.
-      if (lesezweck == Lesezweck.anzeigenUndNeu)
+      if (lesezweck == Lesezweck.FuerOberflaeche)
       {
         personenListe = FillPersonenListe(startContext);
       }
@@ -94,7 +94,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
       // Resolves the asset of the context's person as a not further detailed owner.
       // WriteGegenstand uses the same id, so written items appear in the next read.
       IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang,
-                                               startContext.IdPerson, ArtVermoegensEigentuemer.nichtdetaillierterEigentuemer);
+                                               startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
       IList<ISchNiessbrauch> gegenstand = dataManagerNiessbrauchWohnrecht.ReadNiessbrauchWohnrecht(startContext.IdMandantIntern, IdVermoegen);
       FillGegenstandsListeAusErgebnis(gegenstand, personenListe, resultList);
       return resultList;
@@ -125,8 +125,8 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
           {
             IdRecSet = gegenstaende.IdRecSet,
             IdGegenstand = gegenstaende.IdGgst,
-            IdBeguenstigter = gegenstaende.IdBeguenst,
-            IdBerechtigter2 = gegenstaende.IdBerecht2,
+            IdBeguenstigter = gegenstaende.IdBeguenst.GetValueOrDefault(),
+            IdBerechtigter2 = gegenstaende.IdBerecht2.GetValueOrDefault(),
             Bezeichnung = gegenstaende.Bezeich,
             Steuerwert = Math.Round(gegenstaende.StWert, 0, MidpointRounding.ToEven),
             Verkehrswert = Math.Round(gegenstaende.VKWert, 0, MidpointRounding.ToEven),
@@ -134,7 +134,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
             IsMuEigenschaft1NiessbrBerechtigter = gegenstaende.MitunternehmerNB1.GetValueOrDefault() == 1 && gegenstaende.MitunternehmerNB1 != null,
             IsMuEigenschaft2NiessbrBerechtigter = gegenstaende.MitunternehmerNB2.GetValueOrDefault() == 1 && gegenstaende.MitunternehmerNB2 != null,
             IsMuEigenschaftAnteilseigner = gegenstaende.MitunternehmerAE.GetValueOrDefault() == 1 && gegenstaende.MitunternehmerAE != null,
-            JungesVerwaltVerm = Math.Round(gegenstaende.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven),
+            NettoVerwaltVerm = Math.Round(gegenstaende.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven),
             ArtHoeheDesVerwaltVerm = (ArtHoeheDesVerwaltVermoegens)gegenstaende.IsVerwaltVermGr50Proz,
             ArtDerBelastung = (ArtDerBelastung)gegenstaende.ArtBelastGgst,
             WertAnteil = Math.Round(gegenstaende.WertAnteil.GetValueOrDefault(), 0, MidpointRounding.ToEven),
@@ -174,7 +174,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
           // 812.5 becomes 812.
           NWR.Jahreswert = gegenstaende.Jahreswert == null ? null : (decimal?)(Math.Round(gegenstaende.Jahreswert.GetValueOrDefault(), 0, MidpointRounding.ToEven));
           NWR.WertAnteil = gegenstaende.WertAnteil == null ? null : (decimal?)(Math.Round(gegenstaende.WertAnteil.GetValueOrDefault(), 0, MidpointRounding.ToEven));
-          NWR.JungesVerwaltVerm = gegenstaende.JungesVerwaltVerm == null ? null : (decimal?)(Math.Round(gegenstaende.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven));
+          NWR.NettoVerwaltVerm = gegenstaende.JungesVerwaltVerm == null ? null : (decimal?)(Math.Round(gegenstaende.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven));
 
           // Names are looked up only when the list was filled. An id not in the list gives an
           // empty string, for example the 0 produced by a null id, unless a person carries that
@@ -182,8 +182,8 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
           if (personenListe.Count > 0)
           {
             // Personennamen für die ID finden
-            NWR.Berechtigter = PersonName(NWR.IdBeguenstigter.GetValueOrDefault(), personenListe);
-            NWR.ZweiterBerechtigter = PersonName(NWR.IdBerechtigter2.GetValueOrDefault(), personenListe);
+            NWR.Berechtigter = PersonName(NWR.IdBeguenstigter, personenListe);
+            NWR.ZweiterBerechtigter = PersonName(NWR.IdBerechtigter2, personenListe);
           }
           resultList.Add(NWR);
         }
@@ -212,7 +212,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
       // when nothing is stored.
       Guard.ArgumentNotNull(workContext, "workContext");
       List<EFNiessbrauchWohnrechtDaten> result = new List<EFNiessbrauchWohnrechtDaten>();
-      foreach (EFNiessbrauchWohnrechtDaten NWR in FillGegenstandsListe(workContext, Lesezweck.anzeigen))
+      foreach (EFNiessbrauchWohnrechtDaten NWR in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
       {
         result.Add(NWR);
       }
@@ -269,7 +269,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
       {
         // Writes use the same person-level asset id as FillGegenstandsListe.
         IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang,
-                                                 startContext.IdPerson, ArtVermoegensEigentuemer.nichtdetaillierterEigentuemer);
+                                                 startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
         dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         // Returns the object handed back by the data manager, not the argument that was passed in.
         EFNiessbrauchWohnrechtDaten writeresult = dataManagerNiessbrauchWohnrecht.WriteNiessbrauchWohnrecht(gegenstand, startContext.IdMandantIntern, IdVermoegen);
@@ -307,7 +307,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
 
         // Here the asset id is resolved for the client as owner, with -1 for process and person,
         // not for the person-level asset that read and write use.
-        IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.mandant);
+        IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
         dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         // The dispositions tied to this item are removed first, by client, plan case, asset id and
         // item id, and only then the item itself. If this first call throws, the item stays in
@@ -389,7 +389,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
       // Joins the own items with those from FillNiessbrauchWohnrechtAnDritteListe. Each read adds
       // a blank item when it finds nothing, so the result is never empty and can hold two
       // placeholders.
-      foreach (EFNiessbrauchWohnrechtDaten NWR in FillGegenstandsListe(workContext, Lesezweck.anzeigen))
+      foreach (EFNiessbrauchWohnrechtDaten NWR in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
       {
         resultList.Add(NWR);
       }

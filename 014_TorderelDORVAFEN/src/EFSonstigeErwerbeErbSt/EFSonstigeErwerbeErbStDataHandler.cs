@@ -106,7 +106,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbeErbSt
                         IdRecSet = erbesonstErwerb.IdRecSet,
                         IdGegenstand = erbesonstErwerb.IdGgst,
                         Bezeichnung = erbesonstErwerb.Bezeich,
-                        SteuerwertSw = Math.Round(erbesonstErwerb.StWert, 0, MidpointRounding.ToEven),
+                        Steuerwert = Math.Round(erbesonstErwerb.StWert, 0, MidpointRounding.ToEven),
                         DatAenderung = erbesonstErwerb.DatAenderung.DBDate2DateTime()
                     };
                     _ret.Add(gegenstandSonstigerErwerbErb);
@@ -180,7 +180,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbeErbSt
         {
             Guard.ArgumentNotNull(workContext, "workContext");
             List<IEFCommonData> result = new List<IEFCommonData>();
-            foreach (EFSonstigeErwerbeErbStDaten item in FillGegenstandsListe(workContext, Lesezweck.Vorgang))
+            foreach (EFSonstigeErwerbeErbStDaten item in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
 
                 result.Add(item);

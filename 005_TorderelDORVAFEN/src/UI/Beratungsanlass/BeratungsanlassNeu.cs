@@ -36,6 +36,11 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
     public enum BeratungsanlassResult
     {
         /// <summary>
+        /// Noch kein Ergebnis (start value of the communication data).
+        /// </summary>
+        None = -1,
+
+        /// <summary>
         /// Ok.
         /// </summary>
         Ok = 0,

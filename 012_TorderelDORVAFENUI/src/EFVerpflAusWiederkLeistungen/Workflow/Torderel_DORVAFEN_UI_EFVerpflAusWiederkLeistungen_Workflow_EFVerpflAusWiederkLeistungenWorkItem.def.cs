@@ -30,13 +30,8 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.EFAllgemein;
-using Torderel.DORVAFEN.EFWertpapier;
-using Torderel.DORVAFEN.EFWertpapierpaket;
 using Torderel.DORVAFEN.UI.EFAllgemein;
-using Torderel.DORVAFEN.UI.EFWertpapier;
-using Torderel.DORVAFEN.UI.EFWertpapierpaket;
 using Torderel.DORVAFEN.UI.Properties;
-using Torderel.DORVAFEN.UI.Smart;
 
 
 namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen.Workflow {
@@ -45,7 +40,7 @@ namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen.Workflow {
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses")]
     [global::Torderel.Framework.WorkItemModel.WorkItemAttribute("DORVAFEN.Workflow.EFVerpflAusWiederkLeistungen")]
     [global::Torderel.DORVAFEN.UI.Properties.UsedImplicitlyAttribute()]
-    internal sealed class EFVerpflAusWiederkLeistungenWorkItem : Torderel.DORVAFEN.UI.EFAllgemein.EFBasisWorkItem, Torderel.DORVAFEN.UI.EFAllgemein.IEFAllgemeinHandler {
+    internal sealed class EFVerpflAusWiederkLeistungenWorkItem : Torderel.DORVAFEN.UI.EFAllgemein.EFBasisWorkItem, Torderel.DORVAFEN.UI.IEFAllgemeinHandler {
         
         #region EntryObject
         #region Fields
@@ -174,7 +169,7 @@ namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen.Workflow {
             
             // Only TaskErfassung opens the list editor; for example, TaskAuswertung goes to the
             // else branch.
-            if (DORVAFENTask == global::Torderel.DORVAFEN.Basis.Globals.DORVAFENDialogTask.TaskErfassung) {
+            if (DORVAFENTask == global::Torderel.DORVAFEN.Basis.Globals.DORVAFENDialogTask.StarteEF) {
                 ShowEFVerpflAusWiederkLeistungen();
             }
             else {
@@ -202,7 +197,7 @@ namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen.Workflow {
             TheObjects.Gegenstaende.Clear();
             // Clearing Gegenstaende first means a second LoadData replaces the records instead of
             // appending them a second time.
-            var list = dataHandler.FillGegenstandsListe(StartContext, Torderel.DORVAFEN.Basis.Definitions.Lesezweck.Lesen);
+            var list = dataHandler.FillGegenstandsListe(StartContext, Torderel.DORVAFEN.Basis.Definitions.Lesezweck.FuerOberflaeche);
             
             // Unterklasse erstellen und die Liste übergeben (BindingList<object>)
             EFAllgemeinListenHuelle = new Torderel.DORVAFEN.EFAllgemein.EFAllgemeinMaskenDaten();
@@ -284,8 +279,8 @@ namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen.Workflow {
             //.. have any data from initial context
             efWorkContext.WorkContext = StartContext;
             //.. overwrite instand fields (special case): c.IdArtEinzelerfassung and c.IdTask with "NewStartTaskEvent"-values
-            efWorkContext.IdArtEinzelerfassung = Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.Artgr_VerpflAusWiederkLeistungen;
-            efWorkContext.IdTask = Torderel.DORVAFEN.Basis.Globals.DORVAFENDialogTask.TaskAuswertung;
+            efWorkContext.IdArtEinzelerfassung = Torderel.DORVAFEN.Basis.Globals.ArtGegenstand.SchenkVerpflichtungenWiederkehrend;
+            efWorkContext.IdTask = Torderel.DORVAFEN.Basis.Globals.DORVAFENDialogTask.ErstelleAuswertung;
 
             // The handler was copied to a local first, so an unsubscribe between the null check
             // and the call cannot cause a NullReferenceException.

@@ -67,6 +67,21 @@ namespace Torderel.DORVAFEN.Srv.Data
             MandantVerwaltInfo.RegisterCreators();
             PlanFall.RegisterCreators();
             Vorgang.RegisterCreators();
+            Torderel.DORVAFEN.Data.PersonenBeziehungen.RegisterCreators();
+            Torderel.DORVAFEN.Data.Einstellungen.RegisterCreators();
+            Torderel.DORVAFEN.Data.MetaTabs.RegisterCreators();
+            Torderel.DORVAFEN.Data.KapWertBewert.RegisterCreators();
+            Torderel.DORVAFEN.Data.VMZuordnung.RegisterCreators();
+            Torderel.DORVAFEN.Data.ErbBesAufwend.RegisterCreators();
+            Torderel.DORVAFEN.Data.SchenkDetails.RegisterCreators();
+            Torderel.DORVAFEN.Data.ErbStDetail.RegisterCreators();
+            Torderel.DORVAFEN.Data.Zugewinn.RegisterCreators();
+            Torderel.DORVAFEN.Data.BW09AllgUndAufteilung.RegisterCreators();
+            Torderel.DORVAFEN.Data.BW09ErtragswertJahresdaten.RegisterCreators();
+            Torderel.DORVAFEN.Data.BW09Ertragswertverfahren.RegisterCreators();
+            Torderel.DORVAFEN.Data.Diskont.RegisterCreators();
+            Torderel.DORVAFEN.Data.SchNiessbrauch.RegisterCreators();
+            Torderel.DORVAFEN.Data.BegUnternehmensvermoegen.RegisterCreators();
         }
 
         /// <summary>
@@ -1302,7 +1317,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         private void CreateVermoegenVerwaltEintragZuMandantAllgemein(int idMandantIntern, string stichtag, Rechtstand enR)
         {
             this.CreateVermoegenVerwaltEintrag(idMandantIntern, -1, -1, -1,
-                ArtVermoegensEigentuemer.ERXVOT_Mandant, idMandantIntern, "Zu Mandant", stichtag, enR, -1);
+                ArtVermoegensEigentuemer.Allgemein, idMandantIntern, "Zu Mandant", stichtag, enR, -1);
         }
 
         /// <summary>
@@ -1318,7 +1333,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         public void CreateVermoegenVerwaltEintragVorerwerbZuPerson(int idMandantIntern, int idPlanfall, int idPerson, string stichtag, Rechtstand enR)
         {
             this.CreateVermoegenVerwaltEintrag(idMandantIntern, idPlanfall, -1, idPerson,
-                ArtVermoegensEigentuemer.ERXVOT_Person, idPerson, "Zu Person Vorerwerbe", stichtag, enR, -1);
+                ArtVermoegensEigentuemer.PersVorerwerb, idPerson, "Zu Person Vorerwerbe", stichtag, enR, -1);
         }
 
         /// <summary>Liest Angaben zum Beratungsanlass anhand der Sddmandanten-ID und Muster-ID vom Berater des Beratungsanlasses</summary>
@@ -1686,7 +1701,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 var parameters = new Dictionary<string, int>(3);
                 parameters.Add("@IdMandant", mandantIntern);
                 parameters.Add("@IdPerson", currentPerson);
-                parameters.Add("@ArtEigentuemer", (int)ArtVermoegensEigentuemer.ERXVOT_Person);
+                parameters.Add("@ArtEigentuemer", (int)ArtVermoegensEigentuemer.PersVorerwerb);
 
                 this.ExecuteWithIntParameters("delete TORDEREL.Vorerwerbe where IdMandant = @IdMandant and idVermoegen IN (SELECT IdVermoegen FROM TORDEREL.VMVerwalt where IdMandant = @IdMandant and IdPerson = @IdPerson and ArtEigentuemer = @ArtEigentuemer)", parameters);
 
@@ -2018,7 +2033,7 @@ namespace Torderel.DORVAFEN.Srv.Data
             InitializeDataObjectsAccess();
             DataAccessVorgang dataAccess = new DataAccessVorgang(context);
             IMappedDataObjectList<IVorgang> vorgangList = dataAccess.GetFilteredMappedVorgangList(mandantIntern, currentIdPlanfall);
-            Erbverteilungsverfahren erbverteilungsverfahren = Erbverteilungsverfahren.UNBEKANNT;
+            Erbverteilungsverfahren erbverteilungsverfahren = Erbverteilungsverfahren.Undefined;
             foreach (IVorgang vorgang in vorgangList)
             {
                 if (vorgang.ArtVorgang == 0)

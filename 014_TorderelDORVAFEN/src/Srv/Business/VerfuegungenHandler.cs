@@ -14,7 +14,6 @@ using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.Verfuegungen;
-using Torderel.Framework.Data.DataObjects.Interface;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.ServiceModel;
@@ -67,7 +66,7 @@ namespace Torderel.DORVAFEN.Srv.Business
 
             ((ISqlCommandHandler) dataManager).InitConnection(workContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
-            int idVermoegenEigentuemer = dataManager.GetIdVermoegen(workContext.IdMandantIntern, workContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Vermoegen);
+            int idVermoegenEigentuemer = dataManager.GetIdVermoegen(workContext.IdMandantIntern, workContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
             IList<IVMZuordnung> values = dataManagerVerfuegungen.ReadVerfuegungenZuGegenstand(workContext.IdMandantIntern, workContext.IdPlanfall, -1, idVermoegenEigentuemer, entry.Gegenstand.IdGegenstand, entry.Gegenstand.ArtGegenstand);
             // Running total of all disposed shares, starting at zero.

@@ -78,7 +78,7 @@ namespace Torderel.DORVAFEN.Srv.EFAnfangsvermoegen
 
 			// Unlike the testator handlers, the real case step and idPerson are passed here, with
 			// the survivor as owner kind.
-			int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, idPerson, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Hinterbliebener);
+			int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, idPerson, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Zugewinn);
 			IList<IAnfangVM> andAnfangsvermoegen = this.dataManagerAnfangsvermoegen.ReadAnfangsvermoegen(startContext.IdMandantIntern, idVermoegen);
             // An empty read returns a one-element list holding an empty node, never an empty list.
             if (andAnfangsvermoegen.Count == 0)
@@ -114,6 +114,29 @@ namespace Torderel.DORVAFEN.Srv.EFAnfangsvermoegen
             // written.
             EFAnfangsvermoegenDaten leererGegenstand = new EFAnfangsvermoegenDaten();
             return leererGegenstand;
+        }
+
+        /// <summary>Stores an initial asset of the context's person, under the same asset id the read uses.</summary>
+        public EFAnfangsvermoegenDaten WriteGegenstand(WorkContextKeys startContext, EFAnfangsvermoegenDaten gegenstand)
+        {
+            Guard.ArgumentNotNull(startContext, "startContext");
+            dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+            int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Zugewinn);
+            return this.dataManagerAnfangsvermoegen.WriteAnfangsvermoegen(gegenstand, startContext.IdMandantIntern, idVermoegen);
+        }
+
+        /// <summary>Deletes an initial asset of the context's person; a row never stored (both ids -1) is left alone.</summary>
+        public void DeleteGegenstand(WorkContextKeys startContext, EFAnfangsvermoegenDaten gegenstand)
+        {
+            Guard.ArgumentNotNull(startContext, "startContext");
+            Guard.ArgumentNotNull(gegenstand, "gegenstand");
+            if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
+            {
+                return;
+            }
+            dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+            int idVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Zugewinn);
+            this.dataManagerAnfangsvermoegen.DeleteAnfangsvermoegen(startContext.IdMandantIntern, idVermoegen, gegenstand.IdGegenstand);
         }
 		#endregion
     }

@@ -64,7 +64,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 
 			// Passing -1 for process and person selects the single Erblasser record of the whole
 			// case rather than a per-person record.
-			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 			this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
 			// Returns the object given back by the data manager, not the one passed in.
@@ -85,7 +85,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 			Guard.ArgumentNotNull(gegenstand, "gegenstand");
 			try
 			{
-				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 				this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 				// die Verfuegung loeschen, die vorher auf diesen Gegenstand referenziert haben
 				this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall,
@@ -117,7 +117,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 
 			BindingList<object> Gegenstandsliste = new BindingList<object>();
 
-			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Erblasser);
+			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 			IList<ILandForst> landForsts = dataManagerLandForst.ReadLandForst(startContext.IdMandantIntern, IdVermoegen);
 
 			if (landForsts.Count == 0)
@@ -140,6 +140,8 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 					{
 						IdRecSet = landForst.IdRecSet,
 						IdGegenstand = landForst.IdGgst,
+						IdBegUnternehmensvermoegen = landForst.IdBegUnternehmensvermoegen,
+						ArtGesellschaftsform = (ArtUnternehmen)landForst.ArtGesellschaftsForm.GetValueOrDefault(),
 						Bezeichnung = landForst.Bezeich,
 						ArtLand = (ArtLand)(landForst.IsAusland ?? 0),
 						StrasseHsnr = landForst.Strasse,
@@ -156,7 +158,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 						AnteilEigentuemer = EFLandForstDaten.GetAnteilEigentuemerAsString(landForst.AnteilZaehler ?? 0, landForst.AnteilNenner ?? 0),
 						IsBeguenstNach13a = landForst.IsBeguenstNach13a.GetValueOrDefault(1) == 1,
 						ArtHoeheDesVerwaltVerm = (ArtHoeheDesVerwaltVermoegens)(landForst.IsVerwaltVermGr50Proz),
-						JungesVerwaltVerm = Math.Round(landForst.JungesVerwaltVerm ?? 0, 0, MidpointRounding.ToEven),
+						NettoVerwaltVerm = Math.Round(landForst.JungesVerwaltVerm ?? 0, 0, MidpointRounding.ToEven),
 						IsSteuerbefreitDBA = landForst.IsDbaBefreit == 1 && landForst.IsDbaBefreit != null,
 						DatAenderung = landForst.DatAenderung.DBDate2DateTime()
 					};
@@ -177,7 +179,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 			Guard.ArgumentNotNull(workContext, "workContext");
 			List<GegenstandMitVerfuegungInfo> result = new List<GegenstandMitVerfuegungInfo>();
 			// we are using read-only and so we are ignoring the return parameter because we are not copying here
-			foreach (EFLandForstDaten gegenstand in FillGegenstandsListe(workContext, Lesezweck.CopyPaste))
+			foreach (EFLandForstDaten gegenstand in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
 			{
 				// Each row of the read list, the blank row included, is wrapped with only
 				// Gegenstand set. The encumbrance handler also fills Verkehrswert and Steuerwert
@@ -191,6 +193,22 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 			return result;
 		}
 
+
+		/// <summary>
+		/// One stored entry of the case by its item id, mapped as the list read maps it; null when the
+		/// case holds no entry with that id.
+		/// </summary>
+		public EFLandForstDaten ReadGegenstand(WorkContextKeys startContext, int idGegenstand)
+		{
+		    foreach (EFLandForstDaten gegenstand in this.FillGegenstandsListe(startContext, Lesezweck.InterneListe))
+		    {
+		        if (gegenstand.IdGegenstand == idGegenstand)
+		        {
+		            return gegenstand;
+		        }
+		    }
+		    return null;
+		}
 		/// <summary>
 		/// It is used to fill new row in the grid.
 		/// </summary>

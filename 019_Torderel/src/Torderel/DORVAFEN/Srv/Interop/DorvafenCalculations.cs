@@ -27,8 +27,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
     using Torderel.DORVAFEN.Beg13abUnternehmensVermEUGmbH;
     using Torderel.DORVAFEN.Srv.Business;
     using Torderel.DORVAFEN.Srv.Business.Helper;
-    using Torderel.DORVAFEN.Srv.Interop.Helper;
-    using Torderel.DORVAFEN.Srv.SrvComInterop.AuthorizationManagerDorvafen;
+    using SrvComInterop.AuthorizationManagerDorvafen;
     using Torderel.DORVAFEN.Srv.Workflow;
     using Torderel.Framework.ApplicationModel;
     using Torderel.Framework.ConfigurationModel;
@@ -448,7 +447,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // case ids go into the context.
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -544,7 +543,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
 
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -660,7 +659,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // the context, unlike the net-value calculations.
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -1045,7 +1044,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // under ArtVorgang.Berechnung.
                 var startContext = new WorkContextKeys
                     {
-                        ArtVorgang = ArtVorgang.Berechnung,
+                        ArtVorgang = ArtVorgang.Erbschaft,
                         CurrentDataPath = currentDataPath,
                         IdMandantIntern = idMandantIntern,
                         IdPlanfall = idPlanfall,
@@ -1159,7 +1158,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // Same context shape as the other person-based calculations.
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -1273,7 +1272,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // and allowances.
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -1475,7 +1474,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // Person-based context under ArtVorgang.Berechnung for the burden comparison.
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -1562,7 +1561,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 // default in this context.
                 var startContext = new WorkContextKeys
                 {
-                    ArtVorgang = ArtVorgang.Berechnung,
+                    ArtVorgang = ArtVorgang.Erbschaft,
                     CurrentDataPath = currentDataPath,
                     IdMandantIntern = idMandantIntern,
                     IdPlanfall = idPlanfall,
@@ -1746,7 +1745,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
                 this.InitTorderelFramework();
 
                 // Built with ArtVorgang.Berechnung but not used further in this method.
-                var startContext = new WorkContextKeys { ArtVorgang = ArtVorgang.Berechnung };
+                var startContext = new WorkContextKeys { ArtVorgang = ArtVorgang.Erbschaft };
 
                 // Output file prefix "ErbStSchnell".
                 resultFilepath = Path.Combine(currentUserMdtPath, FileNameCreator.CreateOutputFileName("ErbStSchnell"));
