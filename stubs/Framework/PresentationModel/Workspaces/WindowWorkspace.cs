@@ -66,6 +66,7 @@ namespace Torderel.Framework.PresentationModel.Workspaces
         form.Controls.Clear();
         CloseInternal(part);
       };
+      DeferDialogResults(form, form);
       windows[part] = form;
       var ownerWindow = owner ?? Form.ActiveForm;
       if (modal) form.ShowDialog(ownerWindow);
@@ -73,7 +74,27 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       else form.Show();
     }
 
-    protected override void OnActivate(ISmartPart part, Control control)
+    /// <summary>
+    /// Mono raises FormClosing as soon as a button sets its modal form's DialogResult, which it
+    /// does before the button's Click handlers run; so a dialog button's result is set by a Click
+    /// handler added last, after the program's own handlers have run (as on .NET).
+    /// </summary>
+    private static void DeferDialogResults(Control parent, Form form)
+    {
+      foreach (Control child in parent.Controls)
+      {
+        var button = child as Button;
+        if (button != null && button.DialogResult != DialogResult.None)
+        {
+          var result = button.DialogResult;
+          button.DialogResult = DialogResult.None;
+          button.Click += (s, e) => form.DialogResult = result;
+        }
+        DeferDialogResults(child, form);
+      }
+    }
+
+        protected override void OnActivate(ISmartPart part, Control control)
     {
       Form form;
       if (windows.TryGetValue(part, out form)) form.Activate();
