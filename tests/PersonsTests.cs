@@ -1,0 +1,125 @@
+// The persons program: its start reads the command line into the application context, and the
+// persons screen's work item lists, adds, edits and deletes persons on a data folder made from the
+// table schema (the owner married in community of accrued gains, his wife and two children).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Mono.Data.Sqlite;
+using Torderel.DORVAFEN.Basis;
+using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.QuotenPersonen;
+using Torderel.Framework.EventModel;
+using Xunit;
+
+namespace Torderel.DORVAFEN.Tests
+{
+    public sealed class PersonsTests : IDisposable
+    {
+        private readonly string dataPath = Path.Combine(Path.GetTempPath(), "dorvafen-" + Guid.NewGuid().ToString("N"));
+        private readonly Program program;
+
+        public PersonsTests()
+        {
+            Directory.CreateDirectory(dataPath);
+            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(dataPath, "D_ER_GES.MDF")))
+            using (var command = connection.CreateCommand())
+            {
+                connection.Open();
+                command.CommandText = File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "D_ER_GES.sql", SearchOption.AllDirectories)[0])
+                    + "INSERT INTO Mandant VALUES (1,0,NULL,'19520412','Muster','Max');"
+                    + "INSERT INTO PlanFall VALUES (1,1,1,1,1,'20260101',0,'Ausgangslage',0,NULL,NULL);"
+                    + "INSERT INTO Vorgang VALUES (1,1,1,'20260101',0,0,'Erbfall',NULL,NULL,1);"
+                    + "INSERT INTO Personen VALUES (1,1,'Muster','Max','19520412',1,NULL,NULL),(1,2,'Muster','Erika','19550301',0,NULL,NULL),"
+                    + "(1,3,'Muster','Anna','19800101',0,NULL,NULL),(1,4,'Muster','Paul','19820202',1,NULL,NULL);"
+                    + "INSERT INTO PersonEigensch VALUES (1,1,-1,1,2,'19780601',1,'19780601',1,1),(1,1,-1,2,2,'19780601',1,'19780601',1,1),"
+                    + "(1,1,-1,3,1,NULL,0,NULL,1,1),(1,1,-1,4,1,NULL,0,NULL,1,1);"
+                    + "INSERT INTO PersonenBeziehungen VALUES (1,1,-1,1,-1,-1,2),(1,1,-1,3,1,2,-1),(1,1,-1,4,1,2,-1);";
+                command.ExecuteNonQuery();
+            }
+
+            // The program's start with a command line: client 1, plan case 1, scenario, owner 1, silent.
+            program = (Program)Activator.CreateInstance(typeof(Program), true);
+            typeof(Program).GetField("commandLineArguments", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new[] { "1", "1", "1", "1", "1", dataPath });
+            program.Init();
+            foreach (var step in new[] { "TryGetStartParametersFromCommandline", "CopyStartParameterToGlobalIntegrationContext" })
+            {
+                typeof(Program).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(program, null);
+            }
+        }
+
+        public void Dispose()
+        {
+            program.Terminate();
+            SqliteConnection.ClearAllPools();
+            try { Directory.Delete(dataPath, true); } catch (IOException) { }
+        }
+
+        /// <summary>The persons screen's work item as the shell starts it, with the persons it read.</summary>
+        private QuotenPersonenWorkItem Start()
+        {
+            var workItem = program.RootWorkItem.WorkItems.AddNew<QuotenPersonenWorkItem>();
+            workItem.Run();
+            return workItem;
+        }
+
+        private static Dictionary<string, string> Quoten(QuotenPersonenWorkItem workItem)
+        {
+            return workItem.MaskenDaten.PersonenListe.ToDictionary(p => p.TheQuotenPerson.Vorname, p => p.GesetzlicheQuote);
+        }
+
+        [Fact]
+        public void StartParametersReachTheApplicationContext()
+        {
+            var context = program.RootWorkItem.Services.Get<IApplicationContext>();
+
+            Assert.Equal(new object[] { 1, 1, true, 1, true, dataPath },
+                new object[] { context.InternalClientNumber, context.IdPlanfall, context.IsSzenario, context.IdEigentuemer, context.IsSilent, context.DataPath });
+        }
+
+        [Fact]
+        public void ScreenListsThePersonsWithTheirStatutoryQuotas()
+        {
+            var quoten = Quoten(Start());
+
+            Assert.Equal(new[] { "", "1 / 2", "1 / 4", "1 / 4" }, new[] { quoten["Max"], quoten["Erika"], quoten["Anna"], quoten["Paul"] });
+        }
+
+        [Fact]
+        public void PersonAddedInTheDialogIsSavedAndTheChildrenShareTheirHalf()
+        {
+            var neu = new PersonDialogMaskenDaten
+            {
+                PersonName = "Muster", PersonVorname = "Lisa", PersonGeburtsdatum = new DateTime(1990, 5, 1),
+                Geschlecht = (short)Geschlecht.IsFemale, IsLebend = true, IdVater = 1, IdMutter = 2
+            };
+            Start().OnPersonSpeichern(this, new DataEventArgs<PersonAnlegenEventArgs>(new PersonAnlegenEventArgs { PersonDialogMaskenDaten = neu, IsNeuanlage = true }));
+
+            var quoten = Quoten(Start());
+            Assert.Equal(new[] { "1 / 2", "1 / 6", "1 / 6", "1 / 6" }, new[] { quoten["Erika"], quoten["Anna"], quoten["Paul"], quoten["Lisa"] });
+        }
+
+        [Fact]
+        public void PersonEditedInThePanelIsSavedAndADeadChildInheritsNothing()
+        {
+            var workItem = Start();
+            var paul = workItem.FillPersonBearbeitenMaskenDaten((QuotenPerson)workItem.MaskenDaten.ThePersons.GetPerson(4));
+            paul.IsLebend = false;
+            workItem.OnPersonSpeichernNachBearbeiten(this, new DataEventArgs<PersonSpeichernNachBearbeitenEventArgs>(new PersonSpeichernNachBearbeitenEventArgs { PersonBearbeitenMaskenDaten = paul }));
+
+            var quoten = Quoten(Start());
+            Assert.Equal(new[] { "1 / 2", "1 / 2", "" }, new[] { quoten["Erika"], quoten["Anna"], quoten["Paul"] });
+        }
+
+        [Fact]
+        public void PersonDeletedIsGoneAndTheOtherChildTakesTheChildrensHalf()
+        {
+            Start().OnPersonenDelete(this, new DataEventArgs<int>(4));
+
+            var quoten = Quoten(Start());
+            Assert.Equal(new[] { "Anna", "Erika", "Max" }, quoten.Keys.OrderBy(k => k).ToArray());
+            Assert.Equal("1 / 2", quoten["Anna"]);
+        }
+    }
+}
