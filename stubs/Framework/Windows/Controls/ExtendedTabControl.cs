@@ -38,14 +38,14 @@ namespace Torderel.Framework.Windows.Controls
             get { return smartPart; }
             set
             {
-                var old = smartPart == null ? null : smartPart as Control ?? smartPart.PlatformObject as Control;
+                var old = smartPart as Control;
                 if (old != null && old.Parent == Page)
                 {
                     Page.Controls.Remove(old);
                 }
 
                 smartPart = value;
-                var control = value == null ? null : value as Control ?? value.PlatformObject as Control;
+                var control = value as Control;
                 if (control != null)
                 {
                     control.Dock = DockStyle.Fill;
