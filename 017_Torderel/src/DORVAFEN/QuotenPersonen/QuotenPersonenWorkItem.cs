@@ -15,9 +15,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;
@@ -679,6 +682,45 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             try
             {
                 NeuLadenUndAnzeigen();
+            }
+            catch ( Exception ex )
+            {
+                DORVAFENExceptionHandler.TraceAndShowException( ex, "Torderel.DORVAFEN.Workflow" );
+            }
+        }
+
+        /// <summary>
+        /// The persons list as evaluation: the persons, the facts of the case and the family-tree
+        /// graphic (saved beside it) go into the persons template, which is then shown.
+        /// </summary>
+        [EventSubscription( "topic://DORVAFEN.Event.PersonenAuswertungErstellen", ThreadOption.UserInterface )]
+        public void OnPersonenAuswertungErstellen( object sender, EventArgs e )
+        {
+            try
+            {
+                IPersonenBusinessObjects personen = Services.Get<IBusinessObjectsCreator>( true ).CreatePersonenBusinessObject();
+                personen.InitContext( applicationContext.DataPath, maskenDaten.InternalClientNumber, applicationContext.IdPlanfall );
+                personen.PersonenInfoConatiner = new PersonenInfoContainer( maskenDaten )
+                {
+                    MandantNummer = maskenDaten.InternalClientNumber,
+                    MandantnameLang = maskenDaten.MandantName,
+                    PlanfallBezeichnung = maskenDaten.Planfallbezeichung,
+                    ArtPlanfall = maskenDaten.IsPlanfall ? ArtPlanfall.Planszenario : ArtPlanfall.Ausgangslage,
+                    IdPlanfall = applicationContext.IdPlanfall,
+                    IdAnkerperson = maskenDaten.HandleErblasser,
+                    ErblasserSchenkernameLang = maskenDaten.SachverhaltEigentuemer,
+                    ZuVerteilenderRest = maskenDaten.ZuVerteilenderRest
+                };
+
+                ParenteldarstellungView grafik = Items.Select( item => item.Value ).OfType<ParenteldarstellungView>().FirstOrDefault();
+                if ( grafik != null )
+                {
+                    personen.GrafikFilename = Path.Combine( applicationContext.UserTempWorkingDirectory, "Parentelgrafik.png" );
+                    grafik.Grafik.SaveGraphicToFile( personen.GrafikFilename, 25f, 15f, true );
+                }
+
+                var startContext = new WorkContextKeys { CurrentDataPath = applicationContext.DataPath, IdMandantIntern = maskenDaten.InternalClientNumber, IdPlanfall = applicationContext.IdPlanfall, IdAnkerperson = maskenDaten.HandleErblasser };
+                Services.Get<IAuswertungErstellenAnzeigen>( true ).ErzeugeEFAuswertung( startContext, (IEFAuswertungInfoProvider)personen );
             }
             catch ( Exception ex )
             {
