@@ -1,6 +1,7 @@
 // The persons program: its start reads the command line into the application context, and the
 // persons screen's work item lists, adds, edits and deletes persons on a data folder made from the
-// table schema (the owner married in community of accrued gains, his wife and two children).
+// table schema and the program's example data (the owner married in community of accrued gains,
+// his wife and two children).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -28,14 +29,7 @@ namespace Torderel.DORVAFEN.Tests
             {
                 connection.Open();
                 command.CommandText = File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "D_ER_GES.sql", SearchOption.AllDirectories)[0])
-                    + "INSERT INTO Mandant VALUES (1,0,NULL,'19520412','Muster','Max');"
-                    + "INSERT INTO PlanFall VALUES (1,1,1,1,1,'20260101',0,'Ausgangslage',0,NULL,NULL);"
-                    + "INSERT INTO Vorgang VALUES (1,1,1,'20260101',0,0,'Erbfall',NULL,NULL,1);"
-                    + "INSERT INTO Personen VALUES (1,1,'Muster','Max','19520412',1,NULL,NULL),(1,2,'Muster','Erika','19550301',0,NULL,NULL),"
-                    + "(1,3,'Muster','Anna','19800101',0,NULL,NULL),(1,4,'Muster','Paul','19820202',1,NULL,NULL);"
-                    + "INSERT INTO PersonEigensch VALUES (1,1,-1,1,2,'19780601',1,'19780601',1,1),(1,1,-1,2,2,'19780601',1,'19780601',1,1),"
-                    + "(1,1,-1,3,1,NULL,0,NULL,1,1),(1,1,-1,4,1,NULL,0,NULL,1,1);"
-                    + "INSERT INTO PersonenBeziehungen VALUES (1,1,-1,1,-1,-1,2),(1,1,-1,3,1,2,-1),(1,1,-1,4,1,2,-1);";
+                    + File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "Beispieldaten.sql", SearchOption.AllDirectories)[0]);
                 command.ExecuteNonQuery();
             }
 
