@@ -80,9 +80,11 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
             [ServiceDependency] IERXDataManager dataManager,
             [ServiceDependency] IMandantLeistungFallHandler mandantLeistungFallHandler,
             [ServiceDependency] IMandantLeistungFallHandler beratungsanlassManager,
-            [ServiceDependency] IApplicationContext applicationContext)
+            [ServiceDependency] IApplicationContext applicationContext,
+            [ServiceDependency] INukoManager nukoManager)
         {
             data = beratungsanlassNeuData;
+            this.nukoManager = nukoManager;
             this.dataManager = dataManager;
 
             this.maskenDaten = beratungsanlassNeuMaskenDaten;
@@ -285,8 +287,10 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
                     // The handler is removed before Terminate so the workspace no longer calls
                     // into this work item.
                     workspace.SmartPartClosed -= onSmartPartClosed;
-                    Terminate();
+                    // The start page topic is raised while the work item still publishes it;
+                    // Terminate ends its publications.
                     FireStartStartPage();
+                    Terminate();
                 }
             }
             catch (Exception ex)
