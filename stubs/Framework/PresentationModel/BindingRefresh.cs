@@ -31,12 +31,45 @@ namespace Torderel.Framework.PresentationModel
             if (joined != null) joined.PropertyChanged += refresh;
           };
         }
+      EnableFormatting((Control)item);
     }
 
+    /// <summary>
+    /// Mono's Binding drops the formattingEnabled argument of its constructor, so a value that
+    /// can't be written back (an empty selection into an int, a getter failing on missing data)
+    /// throws out of the control's event instead of failing that binding alone, as on .NET; the
+    /// views' designer code asks for formatting (nearly) everywhere, so their bindings, also those
+    /// added later, get it.
+    /// </summary>
+    private static void EnableFormatting(Control control)
+    {
+      foreach (Binding binding in control.DataBindings) binding.FormattingEnabled = true;
+      control.DataBindings.CollectionChanged += (sender, e) => { var binding = e.Element as Binding; if (binding != null) binding.FormattingEnabled = true; };
+      foreach (Control child in control.Controls) EnableFormatting(child);
+      control.ControlAdded += (sender, e) => EnableFormatting(e.Control);
+    }
+
+    /// <summary>The sources whose bindings are being read again just now.</summary>
+    private static readonly System.Collections.Generic.List<BindingSource> Refreshing = new System.Collections.Generic.List<BindingSource>();
+
+    /// <summary>
+    /// A control reading its value again may write it back (Mono raises the change event), and the
+    /// data object then reports a change again: the changes reported while the bindings are read
+    /// again start no second pass.
+    /// </summary>
     private static void Refresh(BindingSource source)
     {
-      foreach (Binding binding in source.CurrencyManager.Bindings)
-        if (binding.Control != null && !binding.Control.Focused) binding.ReadValue();
+      if (Refreshing.Contains(source)) return;
+      Refreshing.Add(source);
+      try
+      {
+        foreach (Binding binding in source.CurrencyManager.Bindings)
+          if (binding.Control != null && !binding.Control.Focused) binding.ReadValue();
+      }
+      finally
+      {
+        Refreshing.Remove(source);
+      }
     }
   }
 }

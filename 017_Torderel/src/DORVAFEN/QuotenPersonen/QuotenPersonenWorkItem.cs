@@ -145,6 +145,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// </summary>
         private void ShowData()
         {
+            // The edit panel below the list starts with the selected person (the owner).
+            if ( maskenDaten.SelectedPerson != null )
+            {
+                State["DORVAFEN.State.PersonBearbeitenMaskendaten"] = FillPersonBearbeitenMaskenDaten( (QuotenPerson)maskenDaten.SelectedPerson );
+            }
             Items.AddNew<PersonBearbeitenSmartpartController>();
             State[PersonBearbeitenSmartpartStateKey] = smartPartManager.AddNewSmartPart( "DORVAFEN.PersonBearbeitenSmartpart", "DORVAFEN.Type.PersonBearbeitenSmartpart", this );
             WorkItems.AddNew<PersonBearbeitenWorkItem>( "DORVAFEN.Workflow.PersonBearbeiten" ).Run();
