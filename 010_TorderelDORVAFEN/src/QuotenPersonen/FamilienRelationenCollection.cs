@@ -220,31 +220,31 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         }
 
         /// <summary>
-        /// After this step the Father slot holds a female or single female parent and the Mother
-        /// slot the male one. Example: male A as Father and female B as Mother become Father B and
-        /// Mother A. A single male parent moves to Mother, and a single female parent moves to
-        /// Father. Both parents must be QuotenPerson instances for the name comparison cast.
+        /// After this step the Father slot holds the male parent and the Mother slot the female one.
+        /// Example: female A as Father and male B as Mother become Father B and Mother A. A single
+        /// female parent moves to Mother, and a single male parent moves to Father. Both parents
+        /// must be QuotenPerson instances for the name comparison cast.
         /// </summary>
         private static Parents SortFatherMotherPair(Parents parents)
         {
             //Sortieren nach Vater-Mutter oder Mutter-Vater
             //falls Mannn
-            if (parents.Father != null && parents.Father.Geschlecht == Geschlecht.IsMale
-                && parents.Mother != null && ((Geschlecht.IsFemale == parents.Mother.Geschlecht) || (Geschlecht.IsUndefined == parents.Mother.Geschlecht)))
+            if (parents.Father != null && parents.Father.Geschlecht == Geschlecht.IsFemale
+                && parents.Mother != null && ((Geschlecht.IsMale == parents.Mother.Geschlecht) || (Geschlecht.IsUndefined == parents.Mother.Geschlecht)))
             {
                 IQuotenPerson dummy = parents.Mother;
                 parents.Mother = parents.Father;
                 parents.Father = dummy;
             }
             else
-                if (parents.Father != null && parents.Father.Geschlecht == Geschlecht.IsMale && parents.Mother == null)
+                if (parents.Father != null && parents.Father.Geschlecht == Geschlecht.IsFemale && parents.Mother == null)
                 {
                     parents.Mother = parents.Father;
                     parents.Father = null;
                 }
                 else
                 {
-                    if (parents.Mother != null && parents.Mother.Geschlecht == Geschlecht.IsFemale && parents.Father == null)
+                    if (parents.Mother != null && parents.Mother.Geschlecht == Geschlecht.IsMale && parents.Father == null)
                     {
                         parents.Father = parents.Mother;
                         parents.Mother = null;
@@ -374,19 +374,19 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             }
             //sortieren nach Vater-Mutter oder Mutter-Vater
             //falls Mann
-            if (vater != null && vater.Geschlecht == Geschlecht.IsMale
-                && mutter != null && ((Geschlecht.IsFemale == mutter.Geschlecht) || (Geschlecht.IsUndefined == mutter.Geschlecht)))
+            if (vater != null && vater.Geschlecht == Geschlecht.IsFemale
+                && mutter != null && ((Geschlecht.IsMale == mutter.Geschlecht) || (Geschlecht.IsUndefined == mutter.Geschlecht)))
             {
                 IQuotenPerson dummy = mutter;
                 mutter = vater;
                 vater = dummy;
             }
-            else if (vater != null && vater.Geschlecht == Geschlecht.IsMale && mutter == null)
+            else if (vater != null && vater.Geschlecht == Geschlecht.IsFemale && mutter == null)
             {
                 mutter = vater;
                 vater = null;
             }
-            else if (mutter != null && mutter.Geschlecht == Geschlecht.IsFemale && vater == null)
+            else if (mutter != null && mutter.Geschlecht == Geschlecht.IsMale && vater == null)
             {
                 vater = mutter;
                 mutter = null;

@@ -15,9 +15,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.EventModel;
@@ -26,6 +29,7 @@ using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.CommandBars;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.ServiceModel;
+using Torderel.Framework.Validation;
 using Torderel.QPX.Resources;
 
 #endregion
@@ -111,13 +115,26 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             {
                 InternalClientNumber = applicationContext.InternalClientNumber,
                 CentralClientGuid = applicationContext.ClientGuid,
-                MandantName = applicationContext.ClientName,
                 HandleErblasser = applicationContext.IdEigentuemer,
                 IsPlanfall = applicationContext.IsSzenario,
                 SilentCall = applicationContext.IsSilent,
                 ArtAnsicht = ArtPersonenAnsicht.Liste
             };
             Services.Add<IQuotenPersonenMainViewMaskenDaten>( maskenDaten );
+
+            IERXDataManager dataManager = Services.Get<IERXDataManager>( true );
+            Torderel.DORVAFEN.Data.IMandant mandant = dataManager.ReadMandant( applicationContext.InternalClientNumber );
+            if ( mandant != null )
+            {
+                maskenDaten.MandantName = string.IsNullOrEmpty( mandant.Vorname ) ? mandant.Name : mandant.Name + ", " + mandant.Vorname;
+            }
+            foreach ( Torderel.DORVAFEN.Data.IPlanFall planfall in dataManager.ReadPlanfaelle( applicationContext.InternalClientNumber ) )
+            {
+                if ( planfall.IdPlanFall == applicationContext.IdPlanfall )
+                {
+                    maskenDaten.Planfallbezeichung = planfall.Bezeich;
+                }
+            }
 
             dataHandler.FillMaskenDaten( maskenDaten );
             Berechnen();
@@ -128,6 +145,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// </summary>
         private void ShowData()
         {
+            // The edit panel below the list starts with the selected person (the owner).
+            if ( maskenDaten.SelectedPerson != null )
+            {
+                State["DORVAFEN.State.PersonBearbeitenMaskendaten"] = FillPersonBearbeitenMaskenDaten( (QuotenPerson)maskenDaten.SelectedPerson );
+            }
             Items.AddNew<PersonBearbeitenSmartpartController>();
             State[PersonBearbeitenSmartpartStateKey] = smartPartManager.AddNewSmartPart( "DORVAFEN.PersonBearbeitenSmartpart", "DORVAFEN.Type.PersonBearbeitenSmartpart", this );
             WorkItems.AddNew<PersonBearbeitenWorkItem>( "DORVAFEN.Workflow.PersonBearbeiten" ).Run();
@@ -148,14 +170,15 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         #region Quoten und Anzeige
 
         /// <summary>
-        /// Computes the quotas of all persons (the handler saves them), then fills the list and the
-        /// facts shown above it.
+        /// Computes the quotas of all persons (the handler saves them) and checks the case, then fills
+        /// the list and the facts shown above it.
         /// </summary>
         private void Berechnen()
         {
             if ( maskenDaten.ThePersons.GetPerson( maskenDaten.HandleErblasser ) != null )
             {
                 dataHandler.BerechneQuoten( maskenDaten );
+                maskenDaten.DoQuotenPersonValidation( Services.Get<IValidationManager>() );
             }
 
             FillPersonenListe();
@@ -524,6 +547,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
             IQuotenPerson ausgangsperson = maskenDaten.ThePersons.GetPerson( dbIndexAusgangsperson );
             daten.IdAusgangsPerson = ausgangsperson != null ? ausgangsperson.DBIndex : -1;
+            daten.TitelVerwandterVon = person != null ? person.VornameNameGeburtsdatum : string.Empty;
             if ( ausgangsperson != null )
             {
                 IQuotenPerson vater, mutter;
@@ -663,6 +687,45 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             try
             {
                 NeuLadenUndAnzeigen();
+            }
+            catch ( Exception ex )
+            {
+                DORVAFENExceptionHandler.TraceAndShowException( ex, "Torderel.DORVAFEN.Workflow" );
+            }
+        }
+
+        /// <summary>
+        /// The persons list as evaluation: the persons, the facts of the case and the family-tree
+        /// graphic (saved beside it) go into the persons template, which is then shown.
+        /// </summary>
+        [EventSubscription( "topic://DORVAFEN.Event.PersonenAuswertungErstellen", ThreadOption.UserInterface )]
+        public void OnPersonenAuswertungErstellen( object sender, EventArgs e )
+        {
+            try
+            {
+                IPersonenBusinessObjects personen = Services.Get<IBusinessObjectsCreator>( true ).CreatePersonenBusinessObject();
+                personen.InitContext( applicationContext.DataPath, maskenDaten.InternalClientNumber, applicationContext.IdPlanfall );
+                personen.PersonenInfoConatiner = new PersonenInfoContainer( maskenDaten )
+                {
+                    MandantNummer = maskenDaten.InternalClientNumber,
+                    MandantnameLang = maskenDaten.MandantName,
+                    PlanfallBezeichnung = maskenDaten.Planfallbezeichung,
+                    ArtPlanfall = maskenDaten.IsPlanfall ? ArtPlanfall.Planszenario : ArtPlanfall.Ausgangslage,
+                    IdPlanfall = applicationContext.IdPlanfall,
+                    IdAnkerperson = maskenDaten.HandleErblasser,
+                    ErblasserSchenkernameLang = maskenDaten.SachverhaltEigentuemer,
+                    ZuVerteilenderRest = maskenDaten.ZuVerteilenderRest
+                };
+
+                ParenteldarstellungView grafik = Items.Select( item => item.Value ).OfType<ParenteldarstellungView>().FirstOrDefault();
+                if ( grafik != null )
+                {
+                    personen.GrafikFilename = Path.Combine( applicationContext.UserTempWorkingDirectory, "Parentelgrafik.png" );
+                    grafik.Grafik.SaveGraphicToFile( personen.GrafikFilename, 25f, 15f, true );
+                }
+
+                var startContext = new WorkContextKeys { CurrentDataPath = applicationContext.DataPath, IdMandantIntern = maskenDaten.InternalClientNumber, IdPlanfall = applicationContext.IdPlanfall, IdAnkerperson = maskenDaten.HandleErblasser };
+                Services.Get<IAuswertungErstellenAnzeigen>( true ).ErzeugeEFAuswertung( startContext, (IEFAuswertungInfoProvider)personen );
             }
             catch ( Exception ex )
             {
