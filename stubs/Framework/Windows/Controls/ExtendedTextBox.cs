@@ -29,6 +29,7 @@ namespace Torderel.Framework.Windows.Controls
         private readonly TextBox inner = new TextBox();
         private Alignment textAlign = Alignment.Left;
         private MonthCalendar calendar;
+        private bool reportingChange;
 
         public ExtendedTextBox()
         {
@@ -61,11 +62,28 @@ namespace Torderel.Framework.Windows.Controls
             set
             {
                 // As on .NET, the same text again changes nothing (Mono's TextBox would report a
-                // change, and a binding pushing a value back would write it again).
-                if (inner.Text != (value ?? string.Empty))
+                // change, and a binding pushing a value back would write it again); nor does a
+                // value its binding writes back while the field reports its own change (on .NET
+                // the binding does not read a value while it writes one), so the text being typed
+                // keeps its caret and is not reformatted under it.
+                if (!reportingChange && inner.Text != (value ?? string.Empty))
                 {
                     inner.Text = value;
                 }
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            bool outer = reportingChange;
+            reportingChange = true;
+            try
+            {
+                base.OnTextChanged(e);
+            }
+            finally
+            {
+                reportingChange = outer;
             }
         }
 
