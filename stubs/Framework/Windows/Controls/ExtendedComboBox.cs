@@ -22,7 +22,7 @@ namespace Torderel.Framework.Windows.Controls
             DropDownList
         }
 
-        private readonly ComboBox inner = new ComboBox();
+        private readonly ComboBox inner = new InnerComboBox();
         private ExtendedComboBoxStyle dropDownStyle = ExtendedComboBoxStyle.DropDown;
         private bool valueListFromBinding;
         private object pendingValue;
@@ -304,6 +304,18 @@ namespace Torderel.Framework.Windows.Controls
             string text = e.Index >= 0 ? inner.GetItemText(inner.Items[e.Index]) : nullValueText;
             TextRenderer.DrawText(e.Graphics, text, e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
             e.DrawFocusRectangle();
+        }
+    }
+
+    /// <summary>
+    /// The inner combo box: Enter in its open list picks the entry, as on .NET, and does not also
+    /// press the window's accept button (Mono passes it on).
+    /// </summary>
+    internal sealed class InnerComboBox : ComboBox
+    {
+        protected override bool IsInputKey(Keys keyData)
+        {
+            return (DroppedDown && (keyData & ~Keys.Alt) == Keys.Return) || base.IsInputKey(keyData);
         }
     }
 
