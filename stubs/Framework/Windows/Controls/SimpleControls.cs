@@ -1,8 +1,10 @@
 // Stand-in for the framework's extended controls (Torderel.Framework.Windows.Controls): the
 // extended controls that add nothing the program calls to the WinForms control they derive from
 // (layout panel, group box, check box), and the help button.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using Torderel.Framework.PresentationModel.Help;
 
@@ -31,10 +33,37 @@ namespace Torderel.Framework.Windows.Controls
             try
             {
                 base.OnLayout(levent);
+                KeepRowsInScrollRange();
             }
             finally
             {
                 icons.ForEach(icon => icon.Visible = true);
+            }
+        }
+
+        /// <summary>
+        /// A scrolling table scrolls down to its last row, as on .NET; Mono's counts no docked
+        /// control (the fields fill their cells), so rows below the visible part were out of reach.
+        /// </summary>
+        private void KeepRowsInScrollRange()
+        {
+            if (!AutoScroll)
+            {
+                return;
+            }
+
+            int bottom = 0;
+            foreach (Control child in Controls)
+            {
+                if (child.Visible)
+                {
+                    bottom = Math.Max(bottom, child.Bottom + child.Margin.Bottom - DisplayRectangle.Y);
+                }
+            }
+
+            if (AutoScrollMinSize.Height != bottom)
+            {
+                AutoScrollMinSize = new Size(0, bottom);
             }
         }
     }
