@@ -29,7 +29,8 @@ using Torderel.DORVAFEN.QuotenPersonen;
 namespace Torderel.DORVAFEN.Srv.Workflow
 {
     [Service(typeof(IBerechnungBeg13abUnternehmensVermEUGmbHService))]
-    public class BerechnungBeg13abUnternehmensVermEUGmbHService: BerechnungService, IBerechnungBeg13abUnternehmensVermEUGmbHService, IERXBerechnungService
+    [Service(typeof(IUebergabeDdsService))]
+    public class BerechnungBeg13abUnternehmensVermEUGmbHService: BerechnungService, IBerechnungBeg13abUnternehmensVermEUGmbHService, IERXBerechnungService, IUebergabeDdsService
     {
         /// <summary>
         /// Container used only for the lazy service lookups below.
