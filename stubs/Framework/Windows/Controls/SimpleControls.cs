@@ -30,6 +30,12 @@ namespace Torderel.Framework.Windows.Controls
             }
 
             icons.ForEach(icon => icon.Visible = false);
+            RowStyle margin = EmptyAbsoluteLastRow();
+            if (margin != null)
+            {
+                margin.SizeType = SizeType.AutoSize;
+            }
+
             try
             {
                 base.OnLayout(levent);
@@ -37,8 +43,52 @@ namespace Torderel.Framework.Windows.Controls
             }
             finally
             {
+                if (margin != null)
+                {
+                    margin.SizeType = SizeType.Absolute;
+                }
+
                 icons.ForEach(icon => icon.Visible = true);
             }
+        }
+
+        /// <summary>
+        /// On .NET a table without percent rows gives the height left over to its last row; Mono
+        /// gives it to the last row that is not absolute, so in a table ending in the designer's
+        /// empty margin row (absolute) a field's row grew and its bottom-aligned caption moved away
+        /// from the field. Such a margin row is laid out as auto-sized (height 0 plus what is left
+        /// over), which places every row as .NET does.
+        /// </summary>
+        private RowStyle EmptyAbsoluteLastRow()
+        {
+            int rows = RowCount;
+            foreach (Control child in Controls)
+            {
+                rows = Math.Max(rows, GetRow(child) + GetRowSpan(child));
+            }
+
+            if (rows == 0 || rows > RowStyles.Count || RowStyles[rows - 1].SizeType != SizeType.Absolute)
+            {
+                return null;
+            }
+
+            for (int i = 0; i < rows; i++)
+            {
+                if (RowStyles[i].SizeType == SizeType.Percent)
+                {
+                    return null;
+                }
+            }
+
+            foreach (Control child in Controls)
+            {
+                if (GetRow(child) + GetRowSpan(child) == rows)
+                {
+                    return null;
+                }
+            }
+
+            return RowStyles[rows - 1];
         }
 
         /// <summary>
