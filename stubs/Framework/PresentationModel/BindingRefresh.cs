@@ -2,8 +2,8 @@
 // notification of a view's bindings. On .NET a BindingSource whose data source is one object with
 // INotifyPropertyChanged (the views' controllers) passes each PropertyChanged on to the bound
 // controls; Mono's WinForms does not. For the views built up in a work item, the bindings of such
-// a source read their values again when it reports a change (those of the control being edited
-// excepted, as on .NET).
+// a source read their values again when it reports a change (those of the field being edited
+// excepted, as on .NET: the field holds the focus, or its inner box does).
 using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
@@ -64,7 +64,7 @@ namespace Torderel.Framework.PresentationModel
       try
       {
         foreach (Binding binding in source.CurrencyManager.Bindings)
-          if (binding.Control != null && !binding.Control.Focused) binding.ReadValue();
+          if (binding.Control != null && !binding.Control.ContainsFocus) binding.ReadValue();
       }
       finally
       {
