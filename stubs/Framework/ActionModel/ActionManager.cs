@@ -14,8 +14,6 @@ namespace Torderel.Framework.ActionModel
   /// <summary>A named action that menu items and buttons run.</summary>
   public interface IAction
   {
-    string Key { get; }
-
     bool Enabled { get; }
 
     bool Visible { get; }

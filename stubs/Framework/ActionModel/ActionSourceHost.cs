@@ -12,7 +12,6 @@ namespace Torderel.Framework.ActionModel
 {
   public interface IActionSource
   {
-    string Key { get; }
   }
 
   public interface IActionSourceHost
