@@ -79,33 +79,6 @@ namespace Torderel.Framework.Data.DataObjects
         {
         }
 
-        protected static T Getter<T>(object o)
-        {
-            if (o == null || o == DBNull.Value)
-            {
-                throw new ArgumentNullException(nameof(o), "Null value has been passed for the column which is not nullable");
-            }
-            return (T)o;
-        }
-
-        protected static T? NullableGetter<T>(object o) where T : struct
-        {
-            if (o == null || o == DBNull.Value)
-            {
-                return null;
-            }
-            return (T)o;
-        }
-
-        protected static T RefGetter<T>(object o)
-        {
-            if (o == null || o == DBNull.Value)
-            {
-                return default(T);
-            }
-            return (T)o;
-        }
-
         private static object FromDb(object value)
         {
             return value == DBNull.Value ? null : value;
