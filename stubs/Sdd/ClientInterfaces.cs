@@ -7,15 +7,13 @@ using System.Xml;
 
 namespace Torderel.Sdd.Data.ClientInterfaces
 {
-    /// <summary>A read request: which data object, in which contract and data environment, filtered how.</summary>
+    /// <summary>A read request: which data object, filtered how (the store has one contract and data environment).</summary>
     public class Request
     {
-        internal Request(bool collection, string dataObjectName, string contract, string dataEnvironment, string parameters)
+        internal Request(bool collection, string dataObjectName, string parameters)
         {
             Collection = collection;
             DataObjectName = dataObjectName;
-            Contract = contract;
-            DataEnvironment = dataEnvironment;
             Parameters = parameters;
         }
 
@@ -23,10 +21,6 @@ namespace Torderel.Sdd.Data.ClientInterfaces
         internal bool Collection { get; private set; }
 
         internal string DataObjectName { get; private set; }
-
-        internal string Contract { get; private set; }
-
-        internal string DataEnvironment { get; private set; }
 
         internal string Parameters { get; private set; }
     }

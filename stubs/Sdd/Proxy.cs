@@ -41,13 +41,13 @@ namespace Torderel.Sdd.Data.ClientPlugIn
         /// <summary>Reads the data objects whose ID is named in the parameters' &lt;idfilter&gt; elements.</summary>
         public Request CreateDataObjectAccessReadRequest(string dataObjectName, string contract, string dataEnvironment, string parameters)
         {
-            return new Request(false, dataObjectName, contract, dataEnvironment, parameters);
+            return new Request(false, dataObjectName, parameters);
         }
 
         /// <summary>Reads the data objects that the &lt;FilterExpression&gt; selects.</summary>
         public Request CreateDataObjectCollectionAccessReadRequest(string dataObjectName, string contract, string dataEnvironment, string filterExpression)
         {
-            return new Request(true, dataObjectName, contract, dataEnvironment, filterExpression);
+            return new Request(true, dataObjectName, filterExpression);
         }
 
         public Response Execute(Request request)
