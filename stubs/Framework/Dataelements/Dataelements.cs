@@ -47,10 +47,6 @@ namespace Torderel.Framework.Dataelements
     {
         private readonly Type valueType;
 
-        public DataelementValueTypeConverter()
-        {
-        }
-
         public DataelementValueTypeConverter(Type valueType)
         {
             this.valueType = valueType;
@@ -118,7 +114,6 @@ namespace Torderel.Framework.Dataelements
 
     public interface IDataelement
     {
-        int Id { get; }
     }
 
     /// <summary>One value of an enumeration: its stored (internal) value and its meaning.</summary>
