@@ -12,14 +12,6 @@ namespace Torderel.Framework.MicroParts.DataInventory
     public interface IDataInventoryOrderDetails
     {
         bool? IsSelected { get; set; }
-
-        bool DoImport { get; set; }
-
-        string Name { get; set; }
-
-        int Beraternummer { get; set; }
-
-        int Mandantennummer { get; set; }
     }
 
     public class DataInventoryOrderDetails : IDataInventoryOrderDetails
