@@ -25,8 +25,6 @@ namespace Torderel.Framework.PresentationModel.SmartParts
 
     public object RootControl { get; set; }
 
-    public bool IsAdapter { get { return false; } }
-
     public object PlatformObject { get { return this; } }
 
     public void RefreshHelpPanels()

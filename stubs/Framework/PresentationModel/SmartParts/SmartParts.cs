@@ -23,8 +23,6 @@ namespace Torderel.Framework.PresentationModel.SmartParts
   /// <summary>A view as the presentation model sees it; PlatformObject is the WinForms control.</summary>
   public interface ISmartPart
   {
-    bool IsAdapter { get; }
-
     object PlatformObject { get; }
   }
 
@@ -39,12 +37,10 @@ namespace Torderel.Framework.PresentationModel.SmartParts
   {
   }
 
-  /// <summary>How a workspace shows a smart part (title, description).</summary>
+  /// <summary>How a workspace shows a smart part (its title).</summary>
   public interface ISmartPartInfo
   {
     string Title { get; set; }
-
-    string Description { get; set; }
   }
 
   /// <summary>A view that tells its workspace how it is to be shown.</summary>
@@ -76,8 +72,6 @@ namespace Torderel.Framework.PresentationModel.SmartParts
       PlatformObject = platformObject;
       Key = key;
     }
-
-    public bool IsAdapter { get { return true; } }
 
     public object PlatformObject { get; private set; }
 

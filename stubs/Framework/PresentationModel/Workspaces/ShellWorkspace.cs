@@ -108,8 +108,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
 
     public System.Collections.Generic.ICollection<ISmartPart> SmartParts { get { return deck.SmartParts; } }
 
-    bool ISmartPart.IsAdapter { get { return false; } }
-
     object ISmartPart.PlatformObject { get { return this; } }
 
     public void Show(object smartPart) { deck.Show(smartPart); }
