@@ -22,8 +22,6 @@ namespace Torderel.Framework.PresentationModel.Workspaces
     IActionSourceHost ActionSourceHost { get; }
 
     string Title { get; set; }
-
-    void Activate();
   }
 
   public class ShellWorkspace : WindowForm, IShellWorkspace, IWindow
@@ -112,13 +110,9 @@ namespace Torderel.Framework.PresentationModel.Workspaces
 
     public void Show(object smartPart) { deck.Show(smartPart); }
 
-    public void Show(object smartPart, ISmartPartInfo smartPartInfo) { deck.Show(smartPart, smartPartInfo); }
-
     public void Activate(object smartPart) { deck.Activate(smartPart); }
 
     public void Close(object smartPart) { deck.Close(smartPart); }
-
-    void IShellWorkspace.Activate() { Activate(); }
 
     protected override void OnShown(EventArgs e)
     {

@@ -40,10 +40,8 @@ namespace Torderel.Framework.PresentationModel.Workspaces
     /// <summary>The smart parts shown in the workspace.</summary>
     ICollection<ISmartPart> SmartParts { get; }
 
-    /// <summary>Shows a smart part (an ISmartPart or a control), with its own or the given info.</summary>
+    /// <summary>Shows a smart part (an ISmartPart or a control), with its own info.</summary>
     void Show(object smartPart);
-
-    void Show(object smartPart, ISmartPartInfo smartPartInfo);
 
     void Activate(object smartPart);
 

@@ -47,8 +47,6 @@ namespace Torderel.Framework.Windows.Forms
 
     public void Show(object smartPart) { deck.Show(smartPart); }
 
-    public void Show(object smartPart, ISmartPartInfo smartPartInfo) { deck.Show(smartPart, smartPartInfo); }
-
     public void Activate(object smartPart) { deck.Activate(smartPart); }
 
     public void Close(object smartPart) { deck.Close(smartPart); }
