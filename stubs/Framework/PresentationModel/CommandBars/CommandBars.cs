@@ -23,8 +23,6 @@ namespace Torderel.Framework.PresentationModel.CommandBars
   {
     string Key { get; }
 
-    CommandBarControlTemplateStyle Style { get; }
-
     string Text { get; set; }
 
     Image Image { get; set; }

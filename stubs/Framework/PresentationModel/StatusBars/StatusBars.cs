@@ -12,8 +12,6 @@ namespace Torderel.Framework.PresentationModel.StatusBars
 {
   public interface IStatusBarPanelTemplate
   {
-    string Key { get; }
-
     string Text { get; set; }
   }
 
