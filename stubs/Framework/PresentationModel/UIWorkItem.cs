@@ -72,8 +72,6 @@ namespace Torderel.Framework.PresentationModel
 
       public T this[string key] { get { return Get(key); } }
 
-      public int Count { get { return entries.Count; } }
-
       internal IEnumerable<T> Values { get { return entries.Values.ToList(); } }
 
       internal IEnumerable<T> AllValues
@@ -102,15 +100,11 @@ namespace Torderel.Framework.PresentationModel
         return null;
       }
 
-      public bool Contains(string key) { return key != null && entries.ContainsKey(key); }
-
       public T Add(T item, string key)
       {
         entries[key] = item;
         return item;
       }
-
-      public void Remove(string key) { entries.Remove(key); }
     }
   }
 
