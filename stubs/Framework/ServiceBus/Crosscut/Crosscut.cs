@@ -36,7 +36,6 @@ namespace Torderel.Framework.ServiceBus.Crosscut
 
   public interface IOperationResult
   {
-    IList<Result> Results { get; }
   }
 
   public class OperationResult : IOperationResult
