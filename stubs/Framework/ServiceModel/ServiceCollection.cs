@@ -39,11 +39,6 @@ namespace Torderel.Framework.ServiceModel
       return (TService)Get(typeof(TService), ensureExists);
     }
 
-    public object Get(Type serviceType)
-    {
-      return Get(serviceType, false);
-    }
-
     public object Get(Type serviceType, bool ensureExists)
     {
       for (var workItem = owner; workItem != null; workItem = workItem.Parent)

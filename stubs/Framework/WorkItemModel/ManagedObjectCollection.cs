@@ -44,11 +44,6 @@ namespace Torderel.Framework.WorkItemModel
       return Add(item, id);
     }
 
-    public TTypeToAdd Add<TTypeToAdd>(TTypeToAdd item) where TTypeToAdd : TItem
-    {
-      return (TTypeToAdd)Add((TItem)item, null);
-    }
-
     public TItem Add(TItem item, string id)
     {
       if (item == null) throw new ArgumentNullException("item");
