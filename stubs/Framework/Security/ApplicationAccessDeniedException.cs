@@ -7,6 +7,5 @@ namespace Torderel.Framework.Security
   [Serializable]
   public class ApplicationAccessDeniedException : Exception
   {
-    public ApplicationAccessDeniedException(string message) : base(message) { }
   }
 }

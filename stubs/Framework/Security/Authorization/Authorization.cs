@@ -42,11 +42,6 @@ namespace Torderel.Framework.Security.Authorization
   /// <summary>The text form of a descriptor: the role and its segments, separated by '#'.</summary>
   public class DescriptorString
   {
-    public DescriptorString(string value)
-    {
-      Value = value;
-    }
-
     public string Value { get; private set; }
 
     public override string ToString() { return Value; }
