@@ -17,12 +17,9 @@ namespace Torderel.Framework.ApplicationModel
     /// <summary>The workspace name of the shell in the root work item.</summary>
     public const string ShellWorkspaceName = "ShellWorkspace";
 
-    public ShellWorkspace Shell { get; private set; }
-
     protected override void Start()
     {
       var shell = new ShellWorkspace(RootWorkItem);
-      Shell = shell;
       // Subscribers asking for the user interface thread are called on the shell's thread.
       shell.CreateControl();
       EventBroker.UserInterfaceControl = shell;
