@@ -51,5 +51,48 @@ namespace Torderel.DORVAFEN.Tests
             //   tax: 202,000 x 11 %                                                  = 22,220
             Assert.Equal(22220m, result.ResultErbschaftsteuer.ErbStFinalSw);
         }
+
+        // One heir takes a whole bank balance on 1 June 2024; the net value is the balance less the
+        // lump sum for estate costs of 10,300. Each row takes another branch of the allowances
+        // (§ 16 by internal tax class, § 17 by relation and age) or of the tariff (§ 19 Abs. 1 by
+        // class and step, the hardship rule of § 19 Abs. 3 with its half and three-quarter shares).
+        [Theory]
+        // spouse: 1,000,000 - 500,000 (§ 16) - 256,000 (§ 17 pension allowance) = 244,000 x 11 % = 26,840
+        [InlineData(1010300, Steuerklasse.I, SteuerklasseInternFuerPersFb.EhegatteLebenspartner_01, BeziehungZuAnkerperson.Gatte, 1960, 26840)]
+        // child aged 12: 500,000 - 400,000 - 30,700 (§ 17, over 10 up to 15) = 69,300 x 7 % = 4,851
+        [InlineData(510300, Steuerklasse.I, SteuerklasseInternFuerPersFb.Kinder_02, BeziehungZuAnkerperson.Kind, 2012, 4851)]
+        // grandchild of a living child: 300,000 - 200,000 = 100,000 x 11 % = 11,000 (no § 17)
+        [InlineData(310300, Steuerklasse.I, SteuerklasseInternFuerPersFb.KindLebendesKind_07, BeziehungZuAnkerperson.KindVonLebendKind, 2000, 11000)]
+        // sibling, class II: 120,000 - 20,000 = 100,000 x 20 % = 20,000
+        // (hardship: 75,000 x 15 % + 25,000 / 2 = 23,750 is not lower)
+        [InlineData(130300, Steuerklasse.II, SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05, BeziehungZuAnkerperson.BruderSchwester, 1960, 20000)]
+        // child over 27 just past the first step: 480,000 - 400,000 = 80,000 x 11 % = 8,800; hardship
+        // (rate up to 30 %): 75,000 x 7 % + 5,000 / 2 = 7,750 is lower
+        [InlineData(490300, Steuerklasse.I, SteuerklasseInternFuerPersFb.Kinder_02, BeziehungZuAnkerperson.Kind, 1970, 7750)]
+        // unrelated, class III, just past 6,000,000: 6,120,000 - 20,000 = 6,100,000 x 50 % = 3,050,000;
+        // hardship (rate over 30 %): 6,000,000 x 30 % + 100,000 x 3/4 = 1,875,000 is lower
+        [InlineData(6130300, Steuerklasse.III, SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06, BeziehungZuAnkerperson.Sonstige, 1960, 1875000)]
+        public void TaxFollowsTheAllowanceOfTheRelationAndTheTariffStep(double guthaben, Steuerklasse stKl, SteuerklasseInternFuerPersFb stKlIntern, BeziehungZuAnkerperson beziehung, int geburtsjahr, double steuer)
+        {
+            var konto = new EFZahlungsmittelDaten { Bezeichnung = "Girokonto", Steuerwert = (decimal)guthaben, Verkehrswert = (decimal)guthaben };
+            var nachlassInput = new NachlassInput();
+            var reinwertInput = new ReinwertInput();
+            EFZahlungsmittelBerechnung.GetNachlassInput(new VerfuegungAngaben(), konto, nachlassInput);
+            EFZahlungsmittelBerechnung.AddiereRelevanteInfosInZusammengefassteGegenstaende(reinwertInput, new VerfuegungAngaben(), konto, 0, -1);
+            var erbStInput = new ErbStInput
+            {
+                ErbquoteZaehler = 1,
+                ErbquoteNenner = 1,
+                StKl = stKl,
+                StKlIntern = stKlIntern,
+                BeziehungZuAnkerperson = beziehung,
+                GeburtsdatumErwerber = new DateTime(geburtsjahr, 1, 1),
+                VorgangStichtag = new DateTime(2024, 6, 1),
+            };
+
+            var result = new BerechnungErbSt().Start(nachlassInput, reinwertInput, erbStInput, new ZugewinnInput());
+
+            Assert.Equal((decimal)steuer, result.ResultErbschaftsteuer.ErbStFinalSw);
+        }
     }
 }

@@ -63,6 +63,32 @@ namespace Torderel.DORVAFEN.Tests
             return workItem.MaskenDaten.PersonenListe.ToDictionary(p => p.TheQuotenPerson.Vorname, p => p.GesetzlicheQuote);
         }
 
+        /// <summary>A new person saved from the dialog, with its parents' ids (-1: none).</summary>
+        private void Neu(string vorname, int idVater, int idMutter)
+        {
+            var neu = new PersonDialogMaskenDaten
+            {
+                PersonName = "Muster", PersonVorname = vorname, PersonGeburtsdatum = new DateTime(1930, 1, 1),
+                Geschlecht = (short)Geschlecht.IsFemale, IsLebend = true, IdVater = idVater, IdMutter = idMutter
+            };
+            Start().OnPersonSpeichern(this, new DataEventArgs<PersonAnlegenEventArgs>(new PersonAnlegenEventArgs { PersonDialogMaskenDaten = neu, IsNeuanlage = true }));
+        }
+
+        /// <summary>A person changed in the edit panel below the list.</summary>
+        private void Bearbeite(string vorname, Action<IPersonBearbeitenMaskenDaten> aenderung)
+        {
+            var workItem = Start();
+            var person = workItem.MaskenDaten.PersonenListe.Single(p => p.TheQuotenPerson.Vorname == vorname).TheQuotenPerson;
+            var daten = workItem.FillPersonBearbeitenMaskenDaten((QuotenPerson)person);
+            aenderung(daten);
+            workItem.OnPersonSpeichernNachBearbeiten(this, new DataEventArgs<PersonSpeichernNachBearbeitenEventArgs>(new PersonSpeichernNachBearbeitenEventArgs { PersonBearbeitenMaskenDaten = daten }));
+        }
+
+        private int Id(string vorname)
+        {
+            return Start().MaskenDaten.PersonenListe.Single(p => p.TheQuotenPerson.Vorname == vorname).TheQuotenPerson.DBIndex;
+        }
+
         [Fact]
         public void StartParametersReachTheApplicationContext()
         {
@@ -104,6 +130,51 @@ namespace Torderel.DORVAFEN.Tests
 
             var quoten = Quoten(Start());
             Assert.Equal(new[] { "1 / 2", "1 / 2", "" }, new[] { quoten["Erika"], quoten["Anna"], quoten["Paul"] });
+        }
+
+        // The regime under which the code gives the spouse as many shares as the children get
+        // (QuotenLogik.CalcQuoteGatteOrd1: spouse 1/2 beside one child, 1/3 beside two, 1/4 beside
+        // more; the rule of § 1931 Abs. 4 BGB) is the member Guetergemeinschaft; under
+        // Guetertrennung the code gives the spouse nothing.
+        [Theory]
+        [InlineData(2, "1 / 3")]
+        [InlineData(1, "1 / 2")]
+        public void SpouseUnderCommunityOfPropertySharesEquallyWithOneOrTwoChildren(int kinder, string quote)
+        {
+            if (kinder == 1)
+            {
+                Start().OnPersonenDelete(this, new DataEventArgs<int>(Id("Paul")));
+            }
+            Bearbeite("Max", max => max.Gueterstand = (short)Gueterstand.Guetergemeinschaft);
+
+            var quoten = Quoten(Start());
+            Assert.Equal(new[] { quote, quote }, new[] { quoten["Erika"], quoten["Anna"] });
+        }
+
+        [Fact]
+        public void WithoutDescendantsTheSpouseTakesThreeQuartersBesideTheParents()
+        {
+            // Community of accrued gains, no children: the spouse takes 1/2 beside the second
+            // order plus 1/4 for the accrued gains = 3/4; each parent half of the other 1/4 = 1/8.
+            Neu("Karl", -1, -1);
+            Neu("Gerda", -1, -1);
+            Bearbeite("Max", max => { max.IdVater = Id("Karl"); max.IdMutter = Id("Gerda"); });
+            Start().OnPersonenDelete(this, new DataEventArgs<int>(Id("Anna")));
+            Start().OnPersonenDelete(this, new DataEventArgs<int>(Id("Paul")));
+
+            var quoten = Quoten(Start());
+            Assert.Equal(new[] { "3 / 4", "1 / 8", "1 / 8" }, new[] { quoten["Erika"], quoten["Karl"], quoten["Gerda"] });
+        }
+
+        [Fact]
+        public void ChildWhoDisclaimsPassesHisShareToHisOwnChild()
+        {
+            // Paul's quarter of the children's half goes to his daughter Lena; Anna keeps her 1/4.
+            Neu("Lena", Id("Paul"), -1);
+            Bearbeite("Paul", paul => paul.IsAusschlagung = true);
+
+            var quoten = Quoten(Start());
+            Assert.Equal(new[] { "1 / 2", "1 / 4", "", "1 / 4" }, new[] { quoten["Erika"], quoten["Anna"], quoten["Paul"], quoten["Lena"] });
         }
 
         [Fact]
