@@ -1,7 +1,9 @@
 // Stand-in for the framework's extended controls (Torderel.Framework.Windows.Controls): the choice
 // field of the entry screens. It wraps a WinForms ComboBox (InnerControl) with a caption. Its items
 // come from DataSource, or, when the view sets none, from the data element of the property its
-// SelectedValue is bound to, read through the owner work item's data element manager.
+// SelectedValue is bound to, read through the owner work item's data element manager. Filling the
+// list, and showing a value the list lacks, report no value of their own: SelectedValueChanged also
+// drives the SelectedValue binding, which would write back a value the user did not choose.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -20,17 +22,31 @@ namespace Torderel.Framework.Windows.Controls
             DropDownList
         }
 
-        private readonly ComboBox inner = new ComboBox();
+        private readonly ComboBox inner = new InnerComboBox();
         private ExtendedComboBoxStyle dropDownStyle = ExtendedComboBoxStyle.DropDown;
         private bool valueListFromBinding;
         private object pendingValue;
         private bool hasPendingValue;
         private string nullValueText;
+        private int filling;
+        private int selecting;
 
         public ExtendedComboBox()
         {
-            inner.SelectedIndexChanged += (s, e) => OnSelectedItemChanged(e);
-            inner.SelectedValueChanged += (s, e) => OnSelectedValueChanged(e);
+            inner.SelectedIndexChanged += (s, e) =>
+            {
+                if (filling == 0)
+                {
+                    OnSelectedItemChanged(e);
+                }
+            };
+            inner.SelectedValueChanged += (s, e) =>
+            {
+                if (filling == 0 && selecting == 0)
+                {
+                    OnSelectedValueChanged(e);
+                }
+            };
             inner.DrawItem += InnerDrawItem;
             AddEditControl(inner);
             DataBindings.CollectionChanged += (s, e) => FillFromBinding();
@@ -72,9 +88,12 @@ namespace Torderel.Framework.Windows.Controls
             get { return inner.DataSource; }
             set
             {
-                valueListFromBinding = false;
-                inner.DataSource = value;
-                ApplyPendingValue();
+                Fill(() =>
+                {
+                    valueListFromBinding = false;
+                    inner.DataSource = value;
+                    ApplyPendingValue();
+                });
             }
         }
 
@@ -106,6 +125,22 @@ namespace Torderel.Framework.Windows.Controls
                 }
 
                 SelectValue(value);
+            }
+        }
+
+        /// <summary>The selected entry; setting one the list lacks leaves the selection as it is (as a WinForms ComboBox on .NET).</summary>
+        [Bindable(true)]
+        [Browsable(false)]
+        public object SelectedItem
+        {
+            get { return inner.SelectedItem; }
+            set
+            {
+                int index = value == null ? -1 : inner.Items.IndexOf(value);
+                if (value == null || index >= 0)
+                {
+                    inner.SelectedIndex = index;
+                }
             }
         }
 
@@ -181,16 +216,42 @@ namespace Torderel.Framework.Windows.Controls
                 list.Insert(0, new ValueItem(null, nullValueText));
             }
 
-            inner.DisplayMember = "Text";
-            inner.ValueMember = "Value";
-            inner.DataSource = list;
-            valueListFromBinding = true;
-            if (hadValue && !hasPendingValue)
+            Fill(() =>
             {
-                SelectValue(current);
+                inner.DisplayMember = "Text";
+                inner.ValueMember = "Value";
+                inner.DataSource = list;
+                valueListFromBinding = true;
+                if (hadValue && !hasPendingValue)
+                {
+                    SelectValue(current);
+                }
+
+                ApplyPendingValue();
+            });
+        }
+
+        /// <summary>
+        /// Fills the list without reporting the selections made on the way; the views hear of
+        /// another item once afterwards, the binding not at all.
+        /// </summary>
+        private void Fill(Action fill)
+        {
+            int before = inner.SelectedIndex;
+            filling++;
+            try
+            {
+                fill();
+            }
+            finally
+            {
+                filling--;
             }
 
-            ApplyPendingValue();
+            if (inner.SelectedIndex != before)
+            {
+                OnSelectedItemChanged(EventArgs.Empty);
+            }
         }
 
         private void ApplyPendingValue()
@@ -202,21 +263,39 @@ namespace Torderel.Framework.Windows.Controls
             }
         }
 
+        /// <summary>
+        /// Shows <paramref name="value"/>; a value the list lacks leaves the field empty without
+        /// reporting a value (null) of its own.
+        /// </summary>
         private void SelectValue(object value)
         {
-            if (value == null || value == DBNull.Value)
+            int before = inner.SelectedIndex;
+            bool empty = value == null || value == DBNull.Value;
+            selecting++;
+            try
             {
-                inner.SelectedIndex = -1;
-                return;
+                if (empty)
+                {
+                    inner.SelectedIndex = -1;
+                }
+                else if (inner.DataSource == null)
+                {
+                    inner.SelectedIndex = inner.Items.IndexOf(value);
+                }
+                else
+                {
+                    inner.SelectedValue = value;
+                }
+            }
+            finally
+            {
+                selecting--;
             }
 
-            if (inner.DataSource == null)
+            if (inner.SelectedIndex != before && (empty || inner.SelectedIndex >= 0) && filling == 0 && selecting == 0)
             {
-                inner.SelectedIndex = inner.Items.IndexOf(value);
-                return;
+                OnSelectedValueChanged(EventArgs.Empty);
             }
-
-            inner.SelectedValue = value;
         }
 
         private void InnerDrawItem(object sender, DrawItemEventArgs e)
@@ -225,6 +304,18 @@ namespace Torderel.Framework.Windows.Controls
             string text = e.Index >= 0 ? inner.GetItemText(inner.Items[e.Index]) : nullValueText;
             TextRenderer.DrawText(e.Graphics, text, e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
             e.DrawFocusRectangle();
+        }
+    }
+
+    /// <summary>
+    /// The inner combo box: Enter in its open list picks the entry, as on .NET, and does not also
+    /// press the window's accept button (Mono passes it on).
+    /// </summary>
+    internal sealed class InnerComboBox : ComboBox
+    {
+        protected override bool IsInputKey(Keys keyData)
+        {
+            return (DroppedDown && (keyData & ~Keys.Alt) == Keys.Return) || base.IsInputKey(keyData);
         }
     }
 
