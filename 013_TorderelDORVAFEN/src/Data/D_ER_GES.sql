@@ -1,8 +1,10 @@
 -- Table schema of the program's database <DataPath>\D_ER_GES.MDF (schema TORDEREL), for SQLite.
 -- One table per data object (013_TorderelDORVAFEN/src/Data, [DbInfo]); columns in the order of the data
 -- object's properties, named as the DBConst* classes name them (010_TorderelDORVAFEN/src/Data); a column is
--- NOT NULL where the data object reads it with Getter. The data adapter runs the data access classes'
--- procedures on these tables (see SPInfoProvider.Init.cs); the direct SQL of the data managers names them too.
+-- NOT NULL where the data object reads it with Getter, with DEFAULT 0 where no write path of the data
+-- managers fills it (an insert names only the values the data object holds). The data adapter runs the
+-- data access classes' procedures on these tables (see SPInfoProvider.Init.cs); the direct SQL of the data
+-- managers names them too.
 -- Make a data folder: sqlite3 <folder>/D_ER_GES.MDF < D_ER_GES.sql
 
 CREATE TABLE [Ablage] (
@@ -66,9 +68,9 @@ CREATE TABLE [AntKapGNN] (
   [IsInland_P121] smallint,
   [IsVerwaltVermGr50Proz] smallint NOT NULL,
   [JungesVerwaltVerm] decimal(19,4),
-  [GesellschaftsvertragSatzungEnthaeltBesondereBestimmungen] smallint NOT NULL,
+  [GesellschaftsvertragSatzungEnthaeltBesondereBestimmungen] smallint NOT NULL DEFAULT 0,
   [VorwegabschlagAufDasBegVerm30Proz] decimal(19,4),
-  [IsHandeingabe] smallint NOT NULL,
+  [IsHandeingabe] smallint NOT NULL DEFAULT 0,
   [IdBegUnternehmensvermoegen] int,
   [BerBegUnternehmensvermoegen] decimal(19,4),
   [HandBegUnternehmensvermoegen] decimal(19,4),
@@ -97,11 +99,11 @@ CREATE TABLE [AntKapGNotiert] (
   [IsBeguenstNach13a] smallint,
   [IsAusland] smallint,
   [IsInland_P121] smallint,
-  [IsVerwaltVermGr50Proz] smallint NOT NULL,
+  [IsVerwaltVermGr50Proz] smallint NOT NULL DEFAULT 0,
   [JungesVerwaltVerm] decimal(19,4),
-  [GesellschaftsvertragSatzungEnthaeltBesondereBestimmungen] smallint NOT NULL,
+  [GesellschaftsvertragSatzungEnthaeltBesondereBestimmungen] smallint NOT NULL DEFAULT 0,
   [VorwegabschlagAufDasBegVerm30Proz] decimal(19,4),
-  [IsHandeingabe] smallint NOT NULL,
+  [IsHandeingabe] smallint NOT NULL DEFAULT 0,
   [IdBegUnternehmensvermoegen] int,
   [BerBegUnternehmensvermoegen] decimal(19,4),
   [HandBegUnternehmensvermoegen] decimal(19,4),
@@ -134,7 +136,7 @@ CREATE TABLE [Auflagen] (
   [MitunternehmerNB2] smallint,
   [MitunternehmerAE] smallint,
   [WertAnteil] decimal(19,4),
-  [IsVerwaltVermGr50Proz] smallint NOT NULL,
+  [IsVerwaltVermGr50Proz] smallint NOT NULL DEFAULT 0,
   [JungesVerwaltVerm] decimal(19,4)
 );
 
@@ -189,9 +191,9 @@ CREATE TABLE [Betrieb] (
   [IsVerwaltVermGr50Proz] smallint NOT NULL,
   [JungesVerwaltVerm] decimal(19,4),
   [IsBeguenstNach13a] smallint,
-  [GesellschaftsvertragSatzungEnthaeltBesondereBestimmungen] smallint NOT NULL,
+  [GesellschaftsvertragSatzungEnthaeltBesondereBestimmungen] smallint NOT NULL DEFAULT 0,
   [VorwegabschlagAufDasBegVerm30Proz] decimal(19,4),
-  [IsHandeingabe] smallint NOT NULL,
+  [IsHandeingabe] smallint NOT NULL DEFAULT 0,
   [IdBegUnternehmensvermoegen] int,
   [BerBegUnternehmensvermoegen] decimal(19,4),
   [HandBegUnternehmensvermoegen] decimal(19,4),
@@ -206,7 +208,7 @@ CREATE TABLE [BW09AllgUndAufteilung] (
   [IdMandant] int NOT NULL,
   [IdVermoegen] int NOT NULL,
   [IdBewert] int NOT NULL,
-  [ArtUnternehmen] smallint NOT NULL,
+  [ArtUnternehmen] smallint NOT NULL DEFAULT 0,
   [ArtBewertungsVerfahren] smallint NOT NULL,
   [StammNennKapital] decimal(19,4),
   [Zaehler] smallint,
@@ -338,7 +340,7 @@ CREATE TABLE [ErbBesAufwend] (
   [IsPauschalwert] smallint NOT NULL,
   [IdGgst] int NOT NULL,
   [Bezeich] nvarchar(4000),
-  [VKWert] decimal(19,4) NOT NULL,
+  [VKWert] decimal(19,4) NOT NULL DEFAULT 0,
   [StWert] decimal(19,4) NOT NULL,
   [Waehrung] smallint NOT NULL,
   [DatAenderung] nvarchar(4000)
@@ -829,9 +831,9 @@ CREATE TABLE [LandForst] (
   [JungesVerwaltVerm] decimal(19,4),
   [IsEngeVerbindung] smallint NOT NULL,
   [IsBeguenstNach13a] smallint,
-  [GesellschaftsvertragSatzungEnthaeltBesondereBestimmungen] smallint NOT NULL,
+  [GesellschaftsvertragSatzungEnthaeltBesondereBestimmungen] smallint NOT NULL DEFAULT 0,
   [VorwegabschlagAufDasBegVerm30Proz] decimal(19,4),
-  [IsHandeingabe] smallint NOT NULL,
+  [IsHandeingabe] smallint NOT NULL DEFAULT 0,
   [IdBegUnternehmensvermoegen] int,
   [BerBegUnternehmensvermoegen] decimal(19,4),
   [HandBegUnternehmensvermoegen] decimal(19,4),
@@ -1027,7 +1029,7 @@ CREATE TABLE [PflichtteileBeanspr] (
   [IdRecSet] int NOT NULL,
   [IdMandant] int NOT NULL,
   [IdVermoegen] int NOT NULL,
-  [IsPauschalwert] smallint NOT NULL,
+  [IsPauschalwert] smallint NOT NULL DEFAULT 0,
   [IdGgst] int NOT NULL,
   [Bezeich] nvarchar(4000),
   [StWert] decimal(19,4) NOT NULL,
@@ -1153,7 +1155,7 @@ CREATE TABLE [SchNiessbrauch] (
   [Jahreswert] decimal(19,4),
   [Vervielfaeltiger] decimal(19,4),
   [IdBeguenst] int,
-  [IdBewert] int NOT NULL,
+  [IdBewert] int NOT NULL DEFAULT 0,
   [IdBerecht2] int,
   [KapWertBerecht1] decimal(19,4),
   [KapWertBerecht2] decimal(19,4),

@@ -5,7 +5,8 @@
 // procedure's parameters by position and filter the columns of the same names (DBNull: any value).
 // Rows are read and written by column position: the columns of a data object are the table's
 // columns in order. Update, delete and insert follow each data object's row state; an update or
-// delete finds the row by the procedure's parameters (its key), or by all columns when it has none.
+// delete finds the row by the procedure's parameters (its key), or by all columns when it has none;
+// an insert leaves the columns the data object holds no value for to the table's defaults.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -163,15 +164,17 @@ namespace Torderel.Framework.Data.DataObjects
         private static void Insert(SqliteConnection connection, SPId spId, DataRow row)
         {
             string table = ObjectName(spId);
-            var columns = TableColumns(connection, table).Take(row.Table.Columns.Count).ToList();
+            // A column the data object leaves empty is not named, so it takes the table's default.
+            var columns = TableColumns(connection, table).Take(row.Table.Columns.Count)
+                .Select((name, i) => new { name, i }).Where(c => row[c.i] != DBNull.Value).ToList();
             using (var command = connection.CreateCommand())
             {
-                for (int i = 0; i < columns.Count; i++)
+                foreach (var column in columns)
                 {
-                    command.Parameters.AddWithValue("@v" + i, row[i]);
+                    command.Parameters.AddWithValue("@v" + column.i, row[column.i]);
                 }
-                command.CommandText = "INSERT INTO TORDEREL." + Quote(table) + " (" + string.Join(", ", columns.Select(Quote))
-                    + ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@v" + i)) + ")";
+                command.CommandText = "INSERT INTO TORDEREL." + Quote(table) + " (" + string.Join(", ", columns.Select(c => Quote(c.name)))
+                    + ") VALUES (" + string.Join(", ", columns.Select(c => "@v" + c.i)) + ")";
                 command.ExecuteNonQuery();
             }
         }
