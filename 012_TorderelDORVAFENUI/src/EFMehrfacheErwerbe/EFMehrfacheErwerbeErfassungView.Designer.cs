@@ -130,6 +130,7 @@ namespace Torderel.DORVAFEN.UI.EFMehrfacheErwerbe
             // txtDatumErsterwerb
             // 
             this.txtDatumErsterwerb.CaptionAlign = Torderel.Framework.Windows.Controls.CaptionAlignment.Left;
+            this.txtDatumErsterwerb.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceEFMehrfacheErwerbe, "DatumErsterwerb", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null, "d"));
             resources.ApplyResources(this.txtDatumErsterwerb, "txtDatumErsterwerb");
             this.markerProvider1.SetMandatory(this.txtDatumErsterwerb, true);
             this.txtDatumErsterwerb.MaxLength = 10;
