@@ -53,6 +53,7 @@ namespace Torderel.Framework.Windows.Controls
             view.SelectionChanged += ViewSelectionChanged;
             view.ColumnHeaderMouseClick += ViewColumnHeaderMouseClick;
             view.CellMouseDown += ViewCellMouseDown;
+            view.CellClick += ViewSelectionChanged;
             view.KeyDown += (s, e) => OnKeyDown(e);
             view.DoubleClick += (s, e) => OnDoubleClick(e);
             view.Paint += ViewPaint;
@@ -738,11 +739,14 @@ namespace Torderel.Framework.Windows.Controls
         /// A new selection first goes to the SelectionChanging handlers; if one cancels, the old
         /// selection comes back and SelectionChanged is not raised. Changes the handlers make
         /// themselves raise no events of their own, and neither does a grid being disposed
-        /// (Mono's DataGridView clears its selection on the way).
+        /// (Mono's DataGridView clears its selection on the way). A selection made while no handler
+        /// listens (a list bound before the view subscribes) is not taken as reported: a click on
+        /// the row reports it then, as the DataGridView raises nothing for its selected row.
         /// </summary>
         private void ViewSelectionChanged(object sender, EventArgs e)
         {
-            if (quiet > 0 || raising || Disposing || IsDisposed || SelectedItems().SequenceEqual(lastSelection))
+            if (quiet > 0 || raising || Disposing || IsDisposed || SelectedItems().SequenceEqual(lastSelection)
+                || (SelectionChanging == null && SelectionChanged == null))
             {
                 return;
             }
