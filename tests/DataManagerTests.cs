@@ -5,8 +5,10 @@ using System.IO;
 using System.Linq;
 using Mono.Data.Sqlite;
 using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFHausrat;
+using Torderel.DORVAFEN.EFNotierteAnteile;
 using Torderel.DORVAFEN.EFVorerwerbe;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.Framework.ApplicationModel;
@@ -80,6 +82,21 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Equal(new[] { erster.IdRecSet + 1, erster.IdRecSet + 2 }, new[] { andereVermoegen.IdRecSet, zweiter.IdRecSet });
             Assert.Equal(new[] { 1, 2 }, hausrat.ReadHausrat(Mandant, 3).Select(h => h.IdGgst).OrderBy(i => i));
             Assert.Equal(1, andereVermoegen.IdGegenstand);
+        }
+
+        [Fact]
+        public void NotierteAnteileAreSavedWithTheirDebtAndTheColumnsNoScreenFillsReadAsZero()
+        {
+            var anteile = Manager<IERXDataManagerNotierteAnteile>();
+            var aktie = new EFNotierteAnteileDaten { Bezeichnung = "Test AG", Steuerwert = 1000m, Verkehrswert = 1200m };
+            aktie.GetSchuldenListe().Add(new EFNotierteAnteileSchuldenZeile { Bezeichnung = "Lombard", Verkehrswert = 300m, Glaeubiger = "Bank" });
+            anteile.WriteNotierteAnteile(aktie, Mandant, 3);
+
+            var gelesen = anteile.ReadNotierteAnteile(Mandant, 3).Single();
+            Assert.Equal(new object[] { "Test AG", 1000m, (short)0, (short)0, (short)0 },
+                new object[] { gelesen.Bezeich, gelesen.StWert, gelesen.IsVerwaltVermGr50Proz, gelesen.GesellschaftsvertragSatzungEnthaeltBesondereBestimmungen, gelesen.IsHandeingabe });
+            var schuld = anteile.ReadSchuldZuGegenstand(Mandant, 3, gelesen.IdGgst, (short)ArtGegenstand.NoAntKapitalGesellschaften).Single();
+            Assert.Equal(new object[] { "Lombard", 300m, "Bank" }, new object[] { schuld.Bezeich, schuld.VKWert, schuld.Glaeubiger });
         }
 
         [Fact]
