@@ -92,6 +92,7 @@ namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
 			// 
 			this.txtBezeichnung.CaptionAlign = Torderel.Framework.Windows.Controls.CaptionAlignment.North;
 			this.tlpMain1.SetColumnSpan(this.txtBezeichnung, 10);
+			this.txtBezeichnung.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceEFBesAufwendungenErfassung, "Bezeichnung", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.txtBezeichnung, "txtBezeichnung");
 			this.markerProvider1.SetMandatory(this.txtBezeichnung, true);
 			this.txtBezeichnung.Name = "txtBezeichnung";
