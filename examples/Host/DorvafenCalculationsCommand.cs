@@ -1,10 +1,13 @@
 // Host example command "DorvafenCalculations": the host's part for the calculation entry
 // (Torderel.DORVAFEN.Srv.Interop.DorvafenCalculations): start the framework, then one calculation.
 //   DorvafenCalculations ErbStVorab <output folder> <client number> <client name> <values> [note]
-//     quick inheritance tax estimate from '#'-separated values (no licence check); writes its report
+//     quick inheritance tax estimate from '#'-separated values (no licence check); writes its report,
+//     which the host then shows
 //   DorvafenCalculations ErbSt <data path> <output folder> <IdMandantIntern> <IdPlanfall> <IdVorgang> <IdPerson> <IdAnkerperson>
 //     inheritance tax of a stored case: the licence check comes first
 using System;
+using System.Diagnostics;
+using System.IO;
 using Torderel.DORVAFEN.Srv.Interop;
 
 namespace HostExample
@@ -31,6 +34,11 @@ namespace HostExample
             Console.WriteLine("result code: " + resultCode);
             Console.WriteLine("result file: " + resultFilepath);
             Console.WriteLine("result values: " + resultWerteMap);
+            // The host shows the report the calculation wrote, with the desktop's handler.
+            if (File.Exists(resultFilepath))
+            {
+                Process.Start("xdg-open", "\"" + resultFilepath + "\"");
+            }
             calculations.TerminateClient();
             // The framework's application thread (PlugInLoading) ends with the host's process.
             Environment.Exit(resultCode < 0 ? 1 : 0);

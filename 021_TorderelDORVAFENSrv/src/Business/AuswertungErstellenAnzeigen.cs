@@ -160,7 +160,12 @@ namespace Torderel.DORVAFEN.Srv.Business
 
         public void AuswertungAnzeigen(string file)
         {
-            Process.Start(new ProcessStartInfo(file) { UseShellExecute = true });
+            // Mono's shell execute does not reach the desktop's handler, so on Unix the handler
+            // (xdg-open) is started by name.
+            var startInfo = System.Environment.OSVersion.Platform == System.PlatformID.Unix
+                ? new ProcessStartInfo("xdg-open", "\"" + file + "\"") { UseShellExecute = false }
+                : new ProcessStartInfo(file) { UseShellExecute = true };
+            Process.Start(startInfo);
         }
 
         private static string FallArt(ArtPlanfall artPlanfall)
