@@ -10,3 +10,5 @@ INSERT INTO Personen VALUES (1,1,'Muster','Max','19520412',1,NULL,NULL),(1,2,'Mu
 INSERT INTO PersonEigensch VALUES (1,1,-1,1,2,'19780601',1,'19780601',1,1),(1,1,-1,2,2,'19780601',1,'19780601',1,1),
   (1,1,-1,3,1,NULL,0,NULL,1,1),(1,1,-1,4,1,NULL,0,NULL,1,1);
 INSERT INTO PersonenBeziehungen VALUES (1,1,-1,1,-1,-1,2),(1,1,-1,3,1,2,-1),(1,1,-1,4,1,2,-1);
+-- The plan case's assets (owner kind 1 = plan case), under which the entry screens save.
+INSERT INTO VMVerwalt VALUES (1,1,-1,-1,1,1,1,NULL,NULL,8,NULL);
