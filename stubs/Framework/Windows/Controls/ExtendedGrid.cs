@@ -38,7 +38,7 @@ namespace Torderel.Framework.Windows.Controls
 
         public ExtendedGrid()
         {
-            view = new DataGridView
+            view = new RowView(this)
             {
                 Dock = DockStyle.Fill,
                 AutoGenerateColumns = false,
@@ -805,6 +805,34 @@ namespace Torderel.Framework.Windows.Controls
                 area.Y += view.ColumnHeadersVisible ? view.ColumnHeadersHeight : 0;
                 TextRenderer.DrawText(e.Graphics, noDataPrompt, Font, area, SystemColors.GrayText,
                                       TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+        }
+
+        /// <summary>
+        /// The grid's DataGridView. A click or a key that moves to another row is one change of the
+        /// selection, reported once when it is done, as .NET's DataGridView does; Mono's raises
+        /// SelectionChanged on the way too, with the old row deselected and the new one not yet
+        /// selected (an empty selection).
+        /// </summary>
+        private sealed class RowView : DataGridView
+        {
+            private readonly ExtendedGrid owner;
+
+            public RowView(ExtendedGrid owner)
+            {
+                this.owner = owner;
+            }
+
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                owner.Quietly(() => base.OnMouseDown(e));
+            }
+
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                bool processed = false;
+                owner.Quietly(() => processed = base.ProcessDataGridViewKey(e));
+                return processed;
             }
         }
 
