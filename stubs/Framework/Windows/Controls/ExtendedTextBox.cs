@@ -39,6 +39,7 @@ namespace Torderel.Framework.Windows.Controls
             inner.KeyDown += InnerKeyDown;
             AddEditControl(inner);
             Size = new Size(150, inner.PreferredHeight);
+            DataBindings.CollectionChanged += BindingAdded;
         }
 
         /// <summary>The TextBox the field wraps.</summary>
@@ -71,6 +72,39 @@ namespace Torderel.Framework.Windows.Controls
                     inner.Text = value;
                 }
             }
+        }
+
+        /// <summary>
+        /// A value a binding shows in the field is not written back to its source as a change of
+        /// the field: on .NET the binding does not read while it writes, Mono's reads it back at
+        /// once, and a setter that recomputes (the share count's sets the tax value) would run on
+        /// merely showing a record. Mono raises Format before the write and BindingComplete after.
+        /// </summary>
+        private void BindingAdded(object sender, CollectionChangeEventArgs e)
+        {
+            Binding binding = e.Element as Binding;
+            if (e.Action != CollectionChangeAction.Add || binding == null)
+            {
+                return;
+            }
+
+            bool showing = false;
+            binding.Format += (s, a) =>
+            {
+                if (binding.FormattingEnabled && binding.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged)
+                {
+                    showing = true;
+                    binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                }
+            };
+            binding.BindingComplete += (s, a) =>
+            {
+                if (showing && a.BindingCompleteContext == BindingCompleteContext.ControlUpdate)
+                {
+                    showing = false;
+                    binding.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
+                }
+            };
         }
 
         protected override void OnTextChanged(EventArgs e)
