@@ -155,7 +155,7 @@ namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
             }
         }
 
-        [EventPublication("topic://DORVAFEN.UI.Event.StartEinzelerfassung", PublicationScope.WorkItem)]
+        [EventPublication("topic://DORVAFEN.UI.Event.StartEinzelerfassung", PublicationScope.Global)]
         public event EventHandler<EFWorkContextEventArgs> StarteTask;
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
             }
         }
 
-        [EventPublication("topic://DORVAFEN.Event.GegenstandSelektieren", PublicationScope.WorkItem)]
+        [EventPublication("topic://DORVAFEN.Event.GegenstandSelektieren", PublicationScope.Global)]
         public event EventHandler<DataEventArgs<IEFCommonData>> GegenstandSelektieren;
 
         private void FireGegenstandSelektieren(IEFCommonData gegenstand)
@@ -291,7 +291,7 @@ namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
             }
         }
 
-        [EventPublication("topic://DORVAFEN.Event.RefreshEinzelerfassungMaskenDaten", PublicationScope.WorkItem)]
+        [EventPublication("topic://DORVAFEN.Event.RefreshEinzelerfassungMaskenDaten", PublicationScope.Global)]
         public event EventHandler RefreshMaskenDaten;
 
         private void FireRefreshEinzelerfassungMaskenDaten()
@@ -303,7 +303,7 @@ namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
             }
         }
 
-        [EventPublication("topic://DORVAFEN.Event.RefreshBindingLists", PublicationScope.WorkItem)]
+        [EventPublication("topic://DORVAFEN.Event.RefreshBindingLists", PublicationScope.Global)]
         public event EventHandler RefreshBindingLists;
 
         private void FireRefreshBindingLists()
