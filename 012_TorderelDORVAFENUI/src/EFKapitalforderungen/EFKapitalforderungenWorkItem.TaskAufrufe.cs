@@ -1,6 +1,6 @@
 /*
  * Asks for the evaluation report by publishing the global start-task event with the stored start
- * context, the asset kind Vermoegen and the ShowEFAuswertung task, so whichever subscriber handles
+ * context, the asset kind Kapitalforderungen and the ErstelleAuswertung task, so whichever subscriber handles
  * that topic opens the report.
  */
 using Torderel.DORVAFEN.Basis;
@@ -27,7 +27,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
          EFWorkContextEventArgs args = new EFWorkContextEventArgs
          {
             WorkContext = StartContext,
-            IdArtEinzelerfassung = DORVAFEN.Basis.Globals.ArtGegenstand.Hinzurechnungen,
+            IdArtEinzelerfassung = DORVAFEN.Basis.Globals.ArtGegenstand.Kapitalforderungen,
             IdTask = DORVAFENDialogTask.ErstelleAuswertung
          };
 
