@@ -4,6 +4,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using Torderel.Framework.PresentationModel.SmartParts;
@@ -225,27 +226,42 @@ namespace Torderel.Framework.Windows.Controls
             tabs[index].Visible = false;
         }
 
+        /// <summary>
+        /// Brings the tab strip in line with Tabs, taking out and putting in only the pages that
+        /// changed, so the shown page (and the control with the focus on it) stays, as .NET's tab
+        /// control keeps it. Mono's TabControl, emptied while a control on its page has the focus,
+        /// moves the focus through its stale selected index and throws.
+        /// </summary>
         internal void Rebuild()
         {
-            TabPage selected = inner.SelectedTab;
             rebuilding = true;
             inner.SuspendLayout();
-            inner.TabPages.Clear();
+            foreach (TabPage page in inner.TabPages.Cast<TabPage>().ToList())
+            {
+                ExtendedTabInfo tab = FindTab(page);
+                if (tab == null || !tab.Visible)
+                {
+                    inner.TabPages.Remove(page);
+                }
+            }
+
+            int position = 0;
             foreach (ExtendedTabInfo tab in tabs)
             {
                 if (tab.Visible)
                 {
                     tab.Page.Text = UseMnemonic ? tab.Title : tab.Title.Replace("&", "&&");
-                    inner.TabPages.Add(tab.Page);
+                    if (inner.TabPages.IndexOf(tab.Page) != position)
+                    {
+                        inner.TabPages.Remove(tab.Page);
+                        inner.TabPages.Insert(position, tab.Page);
+                    }
+
+                    position++;
                 }
             }
 
             inner.ResumeLayout();
-            if (selected != null && inner.TabPages.Contains(selected))
-            {
-                inner.SelectedTab = selected;
-            }
-
             rebuilding = false;
         }
 
