@@ -427,9 +427,10 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere
 				// change date are reset next.
 				EFWertpapiereDaten duplEntry = EFWertpapiereDaten.CreateCopy(e.Data as EFWertpapiereDaten);
 				duplEntry.IdGegenstand = -1;   //ohne diese Zeiten würde dieser Datensatz mit dem Original überschrieben
-                // The record-set id and the change date are cleared along with the item id, so the
-                // copy carries none of the source's stored identity.
+                // The record-set and valuation ids and the change date are cleared along with the
+                // item id, so the copy carries none of the source's stored identity.
                 duplEntry.IdRecSet = -1;
+                duplEntry.IdBewertung = -1;
                 duplEntry.DatAenderung = null;
 
 			    // Added to both lists and then selected, in the same way as a new entry.

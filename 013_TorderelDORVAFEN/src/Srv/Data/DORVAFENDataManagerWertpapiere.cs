@@ -132,9 +132,10 @@ namespace Torderel.DORVAFEN.Srv.Data {
                     // Neuer Gegenstand? dann ID für Diskont reservieren
                     if (gegenstand.IdBewertung == -1) {
                         // An IdBewertung of -1 means no discount row exists yet. A valuation id is
-                        // fetched for SonstWertPap, client and estate and placed on both the
+                        // fetched for SonstWertPap, client and estate and placed on the input, the
                         // security and the new discount row, which links the two.
                         wertpapier.IdBewert = this.GetNewIdBewert("SonstWertPap", idMandantIntern, idVermoegen);
+                        gegenstand.IdBewertung = wertpapier.IdBewert;
                         diskont.IdMandant = idMandantIntern;
                         diskont.IdVermoegen = idVermoegen;
                         diskont.IdBewert = wertpapier.IdBewert;
@@ -179,8 +180,8 @@ namespace Torderel.DORVAFEN.Srv.Data {
                 throw;
             }
 
-            // The input object is returned with any newly reserved record-set and item ids and the
-            // new change time.
+            // The input object is returned with any newly reserved record-set, item and valuation
+            // ids and the new change time.
             return gegenstand;
         }
 
