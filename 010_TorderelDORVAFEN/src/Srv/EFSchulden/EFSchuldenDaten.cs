@@ -3,8 +3,9 @@
  * on residential or non-agricultural use, and is marked serialisable. The CreateCopy overloads
  * turn the debt rows kept under listed shares, other physical assets, usage shares or property
  * into this standalone form, or duplicate an existing instance through DORVAFENObjectComparer. Each row
- * copy starts from the parameterless constructor and sets only the ids, name, values, description,
- * creditor and change date, so every other field keeps its constructor default.
+ * copy starts from the parameterless constructor and sets the ids, name, values, description,
+ * creditor and change date (a property's debt row also its share and parts), so every other field
+ * keeps its constructor default.
  */
 using System;
 using Torderel.Framework.Diagnostics;
@@ -255,8 +256,8 @@ namespace Torderel.DORVAFEN.Srv.EFSchulden
         {
             Guard.ArgumentNotNull(value, "value");
 
-            // Same mapping as for other physical assets. DatAenderung is taken over from the row,
-            // not set to the time of copying.
+            // As for other physical assets, plus the row's share and its residential and business
+            // parts. DatAenderung is taken over from the row, not set to the time of copying.
             return new EFSchuldenDaten()
             {
                 IdGegenstand = value.IdGegenstand,
@@ -268,6 +269,10 @@ namespace Torderel.DORVAFEN.Srv.EFSchulden
                 Beschreibung = value.BeschreibungSchuld,
                 Glaeubiger = value.Glaeubiger,
                 DatAenderung = value.DatAenderung,
+                AnteilZaehler = value.AnteilZaehlerSchuld.GetValueOrDefault(),
+                AnteilNenner = value.AnteilNennerSchuld.GetValueOrDefault(),
+                DavonWohnVermietet = value.DavonWohnzweckeSchuld,
+                DavonBV = value.DavonBetriebsvermoegenSchuld,
             };
         }
     }

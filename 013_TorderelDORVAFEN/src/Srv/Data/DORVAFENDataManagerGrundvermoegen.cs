@@ -193,6 +193,11 @@ namespace Torderel.DORVAFEN.Srv.Data
                 grund.Ort = gegenstand.Ort;
                 grund.FinanzAmt = gegenstand.Finanzamt;
                 grund.SteuerNr = gegenstand.Steuernummer;
+                grund.GrundBuch = gegenstand.Grundbuch;
+                grund.IsLuFGrund = (short)( ( gegenstand.IsLuFBetrieb )? JaNeinZahl.Ja : JaNeinZahl.Nein );
+                grund.DavonWohnVermietetSW = gegenstand.DavonWohnzweckeSW;
+                grund.DavonBvsw = gegenstand.DavonBetriebsvermoegenSW;
+                grund.DavonBvvw = gegenstand.DavonBetriebsvermoegenVW;
                 grund.Waehrung = (short)Waehrung.Euro;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The stored change time is formatted from the DatAenderung set just before, so
