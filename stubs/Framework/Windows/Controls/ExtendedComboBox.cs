@@ -1,7 +1,7 @@
 // Stand-in for the framework's extended controls (Torderel.Framework.Windows.Controls): the choice
 // field of the entry screens. It wraps a WinForms ComboBox (InnerControl) with a caption. Its items
 // come from DataSource, or, when the view sets none, from the data element of the property its
-// SelectedValue is bound to, read through the owner work item's data element manager. Filling the
+// SelectedValue (else its Text) is bound to, read through the owner work item's data element manager. Filling the
 // list, and showing a value the list lacks, report no value of their own: SelectedValueChanged also
 // drives the SelectedValue binding, which would write back a value the user did not choose.
 using System;
@@ -25,6 +25,7 @@ namespace Torderel.Framework.Windows.Controls
         private readonly ComboBox inner = new InnerComboBox();
         private ExtendedComboBoxStyle dropDownStyle = ExtendedComboBoxStyle.DropDown;
         private bool valueListFromBinding;
+        private bool listByText;
         private object pendingValue;
         private bool hasPendingValue;
         private string nullValueText;
@@ -38,6 +39,11 @@ namespace Torderel.Framework.Windows.Controls
                 if (filling == 0)
                 {
                     OnSelectedItemChanged(e);
+                    if (listByText)
+                    {
+                        // .NET reports a picked entry as a change of the text; Mono's list box does not.
+                        OnTextChanged(e);
+                    }
                 }
             };
             inner.SelectedValueChanged += (s, e) =>
@@ -202,13 +208,15 @@ namespace Torderel.Framework.Windows.Controls
                 return;
             }
 
-            IList<ValueItem> items = ReadDataelementValues("SelectedValue", 0);
+            // A field bound by its Text alone (no SelectedValue) lists the values its text carries.
+            bool byText = DataBindings["SelectedValue"] == null && DataBindings["Text"] != null;
+            IList<ValueItem> items = ReadDataelementValues(byText ? "Text" : "SelectedValue", 0);
             if (items.Count == 0)
             {
                 return;
             }
 
-            object current = SelectedValue;
+            object current = byText ? inner.Text : SelectedValue;
             bool hadValue = inner.DataSource != null;
             var list = new List<ValueItem>(items);
             if (!string.IsNullOrEmpty(nullValueText) && !list.Exists(i => i.Value == null))
@@ -218,11 +226,16 @@ namespace Torderel.Framework.Windows.Controls
 
             Fill(() =>
             {
-                inner.DisplayMember = "Text";
+                inner.DisplayMember = byText ? "Value" : "Text";
                 inner.ValueMember = "Value";
                 inner.DataSource = list;
                 valueListFromBinding = true;
-                if (hadValue && !hasPendingValue)
+                listByText = byText;
+                if (byText)
+                {
+                    inner.Text = (string)current;
+                }
+                else if (hadValue && !hasPendingValue)
                 {
                     SelectValue(current);
                 }
