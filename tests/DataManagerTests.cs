@@ -146,6 +146,26 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Single(vorerwerbe.ReadVorerwerbe(Mandant, daten.GetIdVermoegen(Mandant, 1, -1, 1, ArtVermoegensEigentuemer.PersVorerwerb)));
         }
 
+        [Fact]
+        public void DeletingAnItemFirstRemovesItsBequestAssignments()
+        {
+            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(dataPath, "D_ER_GES.MDF")))
+            using (var command = connection.CreateCommand())
+            {
+                connection.Open();
+                command.CommandText = "INSERT INTO VMZuordnung VALUES (7,1,0,4,1,@Art,2,1,0,3,1,1,NULL),(7,1,0,4,1,@Art,5,1,0,3,1,1,NULL)";
+                command.Parameters.AddWithValue("@Art", (int)ArtGegenstand.VorerwerbeErbSchenk);
+                command.ExecuteNonQuery();
+            }
+
+            // The first call on a fresh data manager, as when a stored prior gift is the first thing deleted.
+            var daten = Manager<IERXDataManager>();
+            daten.DeleteGegenstandsverfuegungBeiGegenstandDelete(Mandant, 1, 4, 2, (int)ArtGegenstand.VorerwerbeErbSchenk);
+
+            Assert.Empty(daten.ReadZuordnungen(Mandant, 1, 0, 4, 2, (int)ArtGegenstand.VorerwerbeErbSchenk));
+            Assert.Single(daten.ReadZuordnungen(Mandant, 1, 0, 4, 5, (int)ArtGegenstand.VorerwerbeErbSchenk));
+        }
+
         private sealed class DataApplication : Application<WorkItem>
         {
             protected override void Start()
