@@ -528,6 +528,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 InternalClientNumber = maskenDaten.InternalClientNumber,
                 CentralClientGuid = maskenDaten.CentralClientGuid,
                 SilentCall = Silent,
+                IsLebend = true,
                 IsPlanfall = maskenDaten.IsPlanfall,
                 IsErbeinsetzungGewillkuert = maskenDaten.Erbverteilungsverfahren == Erbverteilungsverfahren.Gewillkuert
             };
