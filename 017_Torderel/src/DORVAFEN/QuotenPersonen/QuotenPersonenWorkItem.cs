@@ -297,19 +297,20 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
         /// <summary>
         /// The data of the edit panel for one person, with the persons that can be father, mother
-        /// or spouse.
+        /// or spouse. The panel binds its father, mother and spouse lists once, to those of the data
+        /// it starts with, so each person is filled into that same object (ClearInput empties its
+        /// lists in place).
         /// </summary>
         public IPersonBearbeitenMaskenDaten FillPersonBearbeitenMaskenDaten( QuotenPerson quotenPerson )
         {
             Guard.ArgumentNotNull( quotenPerson, "quotenPerson" );
-            var daten = new PersonBearbeitenMaskenDaten
-            {
-                InternalClientNumber = maskenDaten.InternalClientNumber,
-                CentralClientGuid = maskenDaten.CentralClientGuid,
-                SilentCall = Silent,
-                IsPlanfall = maskenDaten.IsPlanfall,
-                IsErbeinsetzungGewillkuert = maskenDaten.Erbverteilungsverfahren == Erbverteilungsverfahren.Gewillkuert
-            };
+            var daten = State["DORVAFEN.State.PersonBearbeitenMaskendaten"] as PersonBearbeitenMaskenDaten ?? new PersonBearbeitenMaskenDaten();
+            daten.ClearInput();
+            daten.InternalClientNumber = maskenDaten.InternalClientNumber;
+            daten.CentralClientGuid = maskenDaten.CentralClientGuid;
+            daten.SilentCall = Silent;
+            daten.IsPlanfall = maskenDaten.IsPlanfall;
+            daten.IsErbeinsetzungGewillkuert = maskenDaten.Erbverteilungsverfahren == Erbverteilungsverfahren.Gewillkuert;
             FillPersonMaskenDaten( daten, quotenPerson );
             daten.Handle = quotenPerson.Handle;
             daten.IdAusgangsPerson = -1;
