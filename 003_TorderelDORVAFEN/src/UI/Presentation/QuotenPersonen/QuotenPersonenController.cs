@@ -486,6 +486,7 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
 		/// <summary>
 		/// OnRefreshQuotenpersonenMaskenDaten
 		/// </summary>
+		[EventSubscription("topic://DORVAFEN.Event.RefreshQuotenpersonBearbeitenDaten", ThreadOption.UserInterface)]
 		public void OnRefreshQuotenpersonenMaskenDaten(object sender, EventArgs e)
 		{
 			try
