@@ -91,6 +91,12 @@ namespace Torderel.Framework.Windows.Controls
             bool showing = false;
             binding.Format += (s, a) =>
             {
+                // A date field shows a bound date as a date, as it writes one that is typed.
+                if (TextBoxType != TextBoxTypes.Text && a.Value is DateTime)
+                {
+                    a.Value = ((DateTime)a.Value).ToString("dd.MM.yyyy", CultureInfo.InvariantCulture);
+                }
+
                 if (binding.FormattingEnabled && binding.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged)
                 {
                     showing = true;
