@@ -88,6 +88,20 @@ namespace Torderel.Framework.Windows.Controls
                 return;
             }
 
+            // As on .NET, a number is read with the culture's group separators (NumberStyles.Any);
+            // Mono's binding reads it through the type's converter, which refuses the 6.000 that
+            // its own N0 format shows, so the field kept the focus and took no other value.
+            binding.Parse += (s, a) =>
+            {
+                Type type = Nullable.GetUnderlyingType(a.DesiredType) ?? a.DesiredType;
+                TypeCode code = Type.GetTypeCode(type);
+                decimal number;
+                if (a.Value is string && !type.IsEnum && code >= TypeCode.SByte && code <= TypeCode.Decimal
+                    && decimal.TryParse((string)a.Value, NumberStyles.Any, binding.FormatInfo ?? CultureInfo.CurrentCulture, out number))
+                {
+                    a.Value = Convert.ChangeType(number, type, CultureInfo.CurrentCulture);
+                }
+            };
             bool showing = false;
             binding.Format += (s, a) =>
             {
