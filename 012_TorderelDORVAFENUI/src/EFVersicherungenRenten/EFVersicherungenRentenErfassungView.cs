@@ -211,7 +211,7 @@ namespace Torderel.DORVAFEN.UI.EFVersicherungenRenten
     private void TxtSteuerwertValidated(object sender, EventArgs e)
     {
       SetErrorProviderSteuerwertEingabe();
-      controller.EingabeNachVerkehrswertUebernehmen(txtVerkehrswert.Text, txtVerkehrswert.Text);
+      controller.EingabeNachVerkehrswertUebernehmen(txtSteuerwert.Text, txtVerkehrswert.Text);
       SetWarningProviderVerkehrswertKleinerSteuerwert();
     }
 
