@@ -7,6 +7,7 @@ using Mono.Data.Sqlite;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
+using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFHausrat;
 using Torderel.DORVAFEN.EFNotierteAnteile;
 using Torderel.DORVAFEN.EFVorerwerbe;
@@ -97,6 +98,26 @@ namespace Torderel.DORVAFEN.Tests
                 new object[] { gelesen.Bezeich, gelesen.StWert, gelesen.IsVerwaltVermGr50Proz, gelesen.GesellschaftsvertragSatzungEnthaeltBesondereBestimmungen, gelesen.IsHandeingabe });
             var schuld = anteile.ReadSchuldZuGegenstand(Mandant, 3, gelesen.IdGgst, (short)ArtGegenstand.NoAntKapitalGesellschaften).Single();
             Assert.Equal(new object[] { "Lombard", 300m, "Bank" }, new object[] { schuld.Bezeich, schuld.VKWert, schuld.Glaeubiger });
+        }
+
+        [Fact]
+        public void LandIsSavedWithItsLandRegisterAndItsDebtsShareAndParts()
+        {
+            var grundvermoegen = Manager<IERXDataManagerGrundvermoegen>();
+            var haus = new EFGrundDaten { Bezeichnung = "Haus", Grundbuch = "Bl. 42", IsLuFBetrieb = true, DavonBetriebsvermoegenSW = 50m };
+            haus.GetSchuldenListe().Add(new EFGrundvermoegenSchuldenZeile { Bezeichnung = "Hypothek", Verkehrswert = 900m, AnteilNennerSchuld = 2, DavonWohnzweckeSchuld = 400m });
+            grundvermoegen.WriteGrundvermoegen(haus, Mandant, 3);
+
+            var gelesen = grundvermoegen.ReadGrundvermoegen(Mandant, 3).Single();
+            Assert.Equal(new object[] { "Bl. 42", (short)1, 50m }, new object[] { gelesen.GrundBuch, gelesen.IsLuFGrund, gelesen.DavonBvsw });
+            var schuld = grundvermoegen.ReadSchuldZuGegenstand(Mandant, 3, gelesen.IdGgst, (short)ArtGegenstand.Grund).Single();
+            Assert.Equal(new object[] { 1, 2, 400m }, new object[] { schuld.AnteilZaehler, schuld.AnteilNenner, schuld.DavonWohnVermietet });
+        }
+
+        [Fact]
+        public void DeletingTheAssignmentsOfAnItemWorksAsTheFirstCallOfTheManager()
+        {
+            Manager<IERXDataManager>().DeleteGegenstandsverfuegungBeiGegenstandDelete(Mandant, 1, 3, 1, (int)ArtGegenstand.Schuld);
         }
 
         [Fact]
