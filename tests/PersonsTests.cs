@@ -178,6 +178,19 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
+        public void WilledShareEnteredFieldByFieldInThePanelIsSavedAndReadBack()
+        {
+            // The panel saves after each field: the numerator alone counts as n/1 until the
+            // denominator is entered.
+            Bearbeite("Erika", erika => erika.GewillkuerteQuoteZaehler = 1);
+            Bearbeite("Erika", erika => erika.GewillkuerteQuoteNenner = 2);
+
+            var workItem = Start();
+            var daten = workItem.FillPersonBearbeitenMaskenDaten((QuotenPerson)workItem.MaskenDaten.ThePersons.GetPerson(Id("Erika")));
+            Assert.Equal(new int?[] { 1, 2 }, new[] { daten.GewillkuerteQuoteZaehler, daten.GewillkuerteQuoteNenner });
+        }
+
+        [Fact]
         public void PersonDeletedIsGoneAndTheOtherChildTakesTheChildrensHalf()
         {
             Start().OnPersonenDelete(this, new DataEventArgs<int>(4));

@@ -373,7 +373,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             daten.ArtVerzicht = person.ArtErbverzicht;
             daten.IsErbverzicht = person.ArtErbverzicht != ArtErbverzicht.KeinVerzicht;
             daten.IsPflichtteilsverzicht = person.IsPflichtteilsverzicht;
-            if ( person.GewillkuerteQuote != null && person.GewillkuerteQuote.Zaehler > 0 )
+            if ( !ReferenceEquals( person.GewillkuerteQuote, null ) && person.GewillkuerteQuote.Zaehler > 0 )
             {
                 daten.GewillkuerteQuoteZaehler = person.GewillkuerteQuote.Zaehler;
                 daten.GewillkuerteQuoteNenner = person.GewillkuerteQuote.Nenner;
@@ -433,8 +433,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             person.IsAusschlagung = daten.IsAusschlagung;
             person.ArtErbverzicht = daten.IsErbverzicht ? daten.ArtVerzicht : ArtErbverzicht.KeinVerzicht;
             person.IsPflichtteilsverzicht = daten.IsPflichtteilsverzicht;
-            person.GewillkuerteQuote = daten.GewillkuerteQuoteZaehler.GetValueOrDefault() > 0 && daten.GewillkuerteQuoteNenner.GetValueOrDefault() > 0
-                ? new Bruch( daten.GewillkuerteQuoteZaehler.Value, daten.GewillkuerteQuoteNenner.Value )
+            person.GewillkuerteQuote = daten.GewillkuerteQuoteZaehler.GetValueOrDefault() > 0 && daten.GewillkuerteQuoteNenner.GetValueOrDefault( 1 ) > 0
+                ? new Bruch( daten.GewillkuerteQuoteZaehler, daten.GewillkuerteQuoteNenner )
                 : new Bruch( 0 );
         }
 
