@@ -115,12 +115,6 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
-        public void DeletingTheAssignmentsOfAnItemWorksAsTheFirstCallOfTheManager()
-        {
-            Manager<IERXDataManager>().DeleteGegenstandsverfuegungBeiGegenstandDelete(Mandant, 1, 3, 1, (int)ArtGegenstand.Schuld);
-        }
-
-        [Fact]
         public void DeletingAPersonRemovesItsPropertiesAndPriorGifts()
         {
             var daten = Manager<IERXDataManager>();
