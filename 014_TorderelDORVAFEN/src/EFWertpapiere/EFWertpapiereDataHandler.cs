@@ -104,6 +104,18 @@ namespace Torderel.DORVAFEN.EFWertpapiere
                     // IdBewertung is kept on every row because DeleteGegenstand passes it to the
                     // data manager.
                     temp.IdBewertung = dbData.IdBewert;
+                    // A discount paper's valuation (its discount row, under the same id) comes
+                    // back into the data the Bewertung tab shows.
+                    IDiskont diskont = wertpapiereDataManager.ReadDiskont(startContext.IdMandantIntern, IdVermoegen, dbData.IdBewert);
+                    if (diskont != null)
+                    {
+                        IEFDiskontpapiereDaten bewertung = temp.GetBewertungMaskenDaten();
+                        bewertung.Ausgabewert = diskont.Ausgabewert;
+                        bewertung.Emissionsrendite = diskont.Rendite;
+                        bewertung.AnzahlJahre = diskont.AnzJahre;
+                        bewertung.AnzahlMonate = diskont.AnzMonate;
+                        bewertung.AnzahlTage = diskont.AnzTage;
+                    }
 
                     temp.Bezeichnung = dbData.Bezeich;
                     // IsAusland is cast straight to ArtLandOhneEUEWR, so the stored number is
