@@ -110,6 +110,43 @@ namespace Torderel.Framework.Windows.Controls
             UpdateLook();
         }
 
+        /// <summary>
+        /// Mono's LinkLabel lays out a text aligned other than top left outside the field (it shows
+        /// none or half of it): the field draws its image and text itself, where .NET shows them.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            OnPaintBackground(e);
+            if (Image != null)
+            {
+                e.Graphics.DrawImage(Image, Align(ImageAlign, Image.Size), new Rectangle(Point.Empty, Image.Size), GraphicsUnit.Pixel);
+            }
+
+            using (Font font = hovering ? new Font(Font, Font.Style | FontStyle.Underline) : (Font)Font.Clone())
+            {
+                TextRenderer.DrawText(e.Graphics, Text, font, ClientRectangle, Enabled ? LinkColor : SystemColors.GrayText, TextFlags(TextAlign));
+            }
+        }
+
+        private Rectangle Align(ContentAlignment alignment, Size size)
+        {
+            int x = (alignment & (ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft)) != 0 ? 0
+                : (alignment & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0 ? Width - size.Width : (Width - size.Width) / 2;
+            int y = (alignment & (ContentAlignment.TopLeft | ContentAlignment.TopCenter | ContentAlignment.TopRight)) != 0 ? 0
+                : (alignment & (ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight)) != 0 ? Height - size.Height : (Height - size.Height) / 2;
+            return new Rectangle(new Point(x, y), size);
+        }
+
+        private static TextFormatFlags TextFlags(ContentAlignment alignment)
+        {
+            TextFormatFlags flags = TextFormatFlags.WordBreak;
+            if ((alignment & (ContentAlignment.MiddleLeft | ContentAlignment.MiddleCenter | ContentAlignment.MiddleRight)) != 0) flags |= TextFormatFlags.VerticalCenter;
+            if ((alignment & (ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight)) != 0) flags |= TextFormatFlags.Bottom;
+            if ((alignment & (ContentAlignment.TopCenter | ContentAlignment.MiddleCenter | ContentAlignment.BottomCenter)) != 0) flags |= TextFormatFlags.HorizontalCenter;
+            if ((alignment & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0) flags |= TextFormatFlags.Right;
+            return flags;
+        }
+
         private void UpdateLook()
         {
             Color color = hovering && !SyncHoverValues && !TextContentHoverForeColor.IsEmpty
