@@ -471,8 +471,15 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         float scale = 1f;
         if (bmpVerkleinern && widthOfGraphicCM > 0 && heightOfGraphicCM > 0)
         {
-          float widthPx = widthOfGraphicCM / 2.54f * bitmap.HorizontalResolution;
-          float heightPx = heightOfGraphicCM / 2.54f * bitmap.VerticalResolution;
+          // The screen's resolution (a new bitmap has none of its own under Mono).
+          float dpiX, dpiY;
+          using (Graphics screen = CreateGraphics())
+          {
+            dpiX = screen.DpiX;
+            dpiY = screen.DpiY;
+          }
+          float widthPx = widthOfGraphicCM / 2.54f * dpiX;
+          float heightPx = heightOfGraphicCM / 2.54f * dpiY;
           scale = Math.Max(0.5f, Math.Min(1f, Math.Min(widthPx / bitmap.Width, heightPx / bitmap.Height)));
         }
         using (var scaled = new Bitmap(bitmap, Math.Max(1, (int)(bitmap.Width * scale)), Math.Max(1, (int)(bitmap.Height * scale))))
