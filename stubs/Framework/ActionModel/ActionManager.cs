@@ -102,11 +102,15 @@ namespace Torderel.Framework.ActionModel
     {
       var result = new CommandStatusQueryResult();
       var hasTarget = false;
+      var asked = false;
       foreach (var context in activeContexts.ToList())
       {
         if (!hasTarget && Find<ActionTargetAttribute>(context, key, a => a.ActionKey) != null) hasTarget = true;
-        var status = Find<ActionStatusAttribute>(context, key, a => a.ActionKey);
-        if (status != null) Invoke(context, status, result);
+        // The most recently activated context with an [ActionStatus] for the key decides, as the
+        // one with its [ActionTarget] runs it (the persons list's delete was hidden by the screen
+        // around it, whose status hides it while the graphic shows).
+        var status = asked ? null : Find<ActionStatusAttribute>(context, key, a => a.ActionKey);
+        if (status != null) { Invoke(context, status, result); asked = true; }
       }
       if (!hasTarget) result.Executable = false;
       return result;
