@@ -313,6 +313,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             daten.IsErbeinsetzungGewillkuert = maskenDaten.Erbverteilungsverfahren == Erbverteilungsverfahren.Gewillkuert;
             FillPersonMaskenDaten( daten, quotenPerson );
             daten.Handle = quotenPerson.Handle;
+            daten.IsEigentuemer = quotenPerson.Handle == maskenDaten.HandleErblasser;
             daten.IdAusgangsPerson = -1;
             daten.IdGatteAtStart = daten.IdGatte;
             return daten;
