@@ -132,9 +132,9 @@ namespace Torderel.DORVAFEN.EFBesAufwendungen
 
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern,
                                                                    startContext.IdPlanfall,
-                                                                   IntKeys.FAKE_VALUE_FOR_NULL_INT,
-                                                                   IntKeys.FAKE_VALUE_FOR_NULL_INT,
-                                                                   ArtVermoegensEigentuemer.Planfall);
+                                                                   startContext.IdVorgang,
+                                                                   startContext.IdPerson,
+                                                                   ArtVermoegensEigentuemer.Erbe);
 
                 // The connection is initialised after the asset-id lookup and before both delete
                 // calls.
