@@ -39,14 +39,6 @@ namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
 			get { return this.MaskenDaten.ArtGegenstand; }
 		}
 
-		#region Methods and Operators
-
-		/// <summary>
-		/// Tritt ein, wenn sich eine Eigenschaft ändert.
-		/// </summary>
-		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		#endregion
-
 		#region Properties
 
 		/// <summary>
