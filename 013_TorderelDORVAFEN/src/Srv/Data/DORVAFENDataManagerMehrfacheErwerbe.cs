@@ -182,10 +182,11 @@ namespace Torderel.DORVAFEN.Srv.Data
                 dataObject.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();                                
                 
                 // VermAktuell is copied as given. The current debts, the first acquisition's
-                // assets and tax, and the favoured share below all become 0 when missing.
+                // assets, debts and tax, and the favoured share below all become 0 when missing.
                 dataObject.VermAktuell = gegenstand.VermAktuell;
                 dataObject.SchuldenAktuell = gegenstand.SchuldenAktuell.GetValueOrDefault();
                 dataObject.VermErsterwerb = gegenstand.VermErsterwerb.GetValueOrDefault();
+                dataObject.SchuldenErsterwerb = gegenstand.SchuldenErsterwerb.GetValueOrDefault();
                 dataObject.SteuerErsterwerb = gegenstand.SteuerErsterwerb.GetValueOrDefault();
 
                 // A missing first-acquisition date becomes DateTime.MinValue and is stored as
