@@ -2189,8 +2189,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <param name="artGegenstand">Art des Gegenstandes</param>
         public void DeleteGegenstandsverfuegungBeiGegenstandDelete(int mandantIntern, int idPlanfall, int idVermoegen, int idGegenstand, int artGegenstand)
         {
-            DataAccessVMZuordnung dataAccess = new DataAccessVMZuordnung(context);
             IList<IVMZuordnung> vmZuordnungs = ReadZuordnungenzuMandantIntern(mandantIntern);
+            DataAccessVMZuordnung dataAccess = new DataAccessVMZuordnung(context);
 
             if (vmZuordnungs.Count != 0)
             {
