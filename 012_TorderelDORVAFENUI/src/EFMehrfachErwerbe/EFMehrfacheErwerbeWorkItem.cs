@@ -270,7 +270,7 @@ namespace Torderel.DORVAFEN.UI.EFMehrfachErwerbe
 			var wci = new EFWorkContextEventArgs
 			{
 				WorkContext = this.StartContext,
-				IdArtEinzelerfassung = ArtGegenstand.Hinzurechnungen,
+				IdArtEinzelerfassung = ArtGegenstand.MehrfacheErwerbe,
 				IdTask = DORVAFENDialogTask.ErstelleAuswertung
 			};
 			if (handler != null)
