@@ -8,6 +8,7 @@ using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFHausrat;
+using Torderel.DORVAFEN.EFMehrfacheErwerbe;
 using Torderel.DORVAFEN.EFNotierteAnteile;
 using Torderel.DORVAFEN.EFVorerwerbe;
 using Torderel.DORVAFEN.Srv.Data;
@@ -97,6 +98,23 @@ namespace Torderel.DORVAFEN.Tests
                 new object[] { gelesen.Bezeich, gelesen.StWert, gelesen.IsVerwaltVermGr50Proz, gelesen.GesellschaftsvertragSatzungEnthaeltBesondereBestimmungen, gelesen.IsHandeingabe });
             var schuld = anteile.ReadSchuldZuGegenstand(Mandant, 3, gelesen.IdGgst, (short)ArtGegenstand.NoAntKapitalGesellschaften).Single();
             Assert.Equal(new object[] { "Lombard", 300m, "Bank" }, new object[] { schuld.Bezeich, schuld.VKWert, schuld.Glaeubiger });
+        }
+
+        [Fact]
+        public void MehrfacherErwerbIsSavedWithAllItsFiguresAndDeletedAsItsScreenDeletesIt()
+        {
+            var erwerbe = Manager<IERXDataManagerMehrfacheErwerbe>();
+            var erwerb = erwerbe.WriteMehrfacheErwerbe(new EFMehrfacheErwerbeDaten { Bezeichnung = "Onkel", Steuerwert = 300m,
+                SchuldenAktuell = 10m, VermErsterwerb = 200m, SchuldenErsterwerb = 5m, SteuerErsterwerb = 15m }, Mandant, 3);
+
+            var gelesen = erwerbe.ReadMehrfacheErwerbe(Mandant, 3).Single();
+            Assert.Equal(new decimal?[] { 300m, 10m, 200m, 5m, 15m },
+                new[] { gelesen.StWert, gelesen.SchuldenAktuell, gelesen.VermErsterwerb, gelesen.SchuldenErsterwerb, gelesen.SteuerErsterwerb });
+
+            // The data handler's Loeschen: its dispositions first, on a data manager that has read nothing yet.
+            Manager<IERXDataManager>().DeleteGegenstandsverfuegungBeiGegenstandDelete(Mandant, 1, 3, erwerb.IdGegenstand, (int)ArtGegenstand.MehrfacheErwerbe);
+            erwerbe.DeleteMehrfacheErwerbe(Mandant, 3, erwerb.IdGegenstand);
+            Assert.Empty(erwerbe.ReadMehrfacheErwerbe(Mandant, 3));
         }
 
         [Fact]
