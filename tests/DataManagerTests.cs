@@ -9,6 +9,7 @@ using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFHausrat;
+using Torderel.DORVAFEN.EFMehrfacheErwerbe;
 using Torderel.DORVAFEN.EFNotierteAnteile;
 using Torderel.DORVAFEN.EFVorerwerbe;
 using Torderel.DORVAFEN.Srv.Data;
@@ -112,6 +113,21 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Equal(new object[] { "Bl. 42", (short)1, 50m }, new object[] { gelesen.GrundBuch, gelesen.IsLuFGrund, gelesen.DavonBvsw });
             var schuld = grundvermoegen.ReadSchuldZuGegenstand(Mandant, 3, gelesen.IdGgst, (short)ArtGegenstand.Grund).Single();
             Assert.Equal(new object[] { 1, 2, 400m }, new object[] { schuld.AnteilZaehler, schuld.AnteilNenner, schuld.DavonWohnVermietet });
+        }
+
+        [Fact]
+        public void MehrfacherErwerbIsSavedWithAllItsFiguresAndDeleted()
+        {
+            var erwerbe = Manager<IERXDataManagerMehrfacheErwerbe>();
+            var erwerb = erwerbe.WriteMehrfacheErwerbe(new EFMehrfacheErwerbeDaten { Bezeichnung = "Onkel", Steuerwert = 300m,
+                SchuldenAktuell = 10m, VermErsterwerb = 200m, SchuldenErsterwerb = 5m, SteuerErsterwerb = 15m }, Mandant, 3);
+
+            var gelesen = erwerbe.ReadMehrfacheErwerbe(Mandant, 3).Single();
+            Assert.Equal(new decimal?[] { 300m, 10m, 200m, 5m, 15m },
+                new[] { gelesen.StWert, gelesen.SchuldenAktuell, gelesen.VermErsterwerb, gelesen.SchuldenErsterwerb, gelesen.SteuerErsterwerb });
+
+            erwerbe.DeleteMehrfacheErwerbe(Mandant, 3, erwerb.IdGegenstand);
+            Assert.Empty(erwerbe.ReadMehrfacheErwerbe(Mandant, 3));
         }
 
         [Fact]
