@@ -10,22 +10,25 @@ namespace Torderel.DORVAFEN.Tests
 {
     public class SchenkStCalculationTests
     {
-        [Fact]
-        public void ChildGivenCashPaysTaxOnWhatExceedsTheAllowance()
+        // By hand: a child (class I, internal class 2) given 500,000: less the allowance of 400,000
+        // (§ 16) = 100,000, at 11 %: 11,000. A non-relative (class III, internal class 6) given
+        // 100,000: less 20,000 = 80,000, at 30 %: 24,000.
+        [Theory]
+        [InlineData(1, 2, 2, 500000, 11000)]
+        [InlineData(3, 6, 15, 100000, 24000)]
+        public void DoneeGivenCashPaysTaxOnWhatExceedsTheAllowanceOfItsClass(int steuerklasse, int intern, int beziehung, int betrag, int steuer)
         {
             var application = new GiftApplication();
             application.Init();
             try
             {
-                // A child (tax class I, born 1970) is given 500,000 EUR in cash on 1 June 2024.
+                // The donee (born 1970) is given cash on 1 June 2024.
                 var service = application.RootWorkItem.Services.Get<IBerechnungSchenkStVorabService>();
                 service.StartSchnellberechnung(4711, "Muster, Erika",
-                    "SSTICHTAG#20240601#iSteuerklasse_E#1#iInterneSteuerklasse_E#2#iERW_BEZIEH_EGTR#2#ERW_GEBDAT#19700501#ZahlmitSW#500000#",
+                    "SSTICHTAG#20240601#iSteuerklasse_E#" + steuerklasse + "#iInterneSteuerklasse_E#" + intern + "#iERW_BEZIEH_EGTR#" + beziehung + "#ERW_GEBDAT#19700501#ZahlmitSW#" + betrag + "#",
                     string.Empty, true, null);
 
-                // By hand: 500,000 less the child's allowance of 400,000 (§ 16) = 100,000;
-                // class I rate up to 300,000: 11 %; tax 11,000.
-                Assert.StartsWith("SteuerZuEntrichten;11000;", service.MinimalResultAsMap());
+                Assert.StartsWith("SteuerZuEntrichten;" + steuer + ";", service.MinimalResultAsMap());
             }
             finally
             {

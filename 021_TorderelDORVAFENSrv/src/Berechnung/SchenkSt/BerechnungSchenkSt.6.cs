@@ -515,26 +515,26 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
 
             switch (stKl)
             {
-                // Ia gets the same amount as II, and IIIa the same as III.
+                // Children (02) get the same amount as children of deceased children (03), class II (05) the same as class III (06).
                 case Basis.Definitions.SteuerklasseInternFuerPersFb.EhegatteLebenspartner_01:
                     fbPers = 500000;
-                    break;
-                case Basis.Definitions.SteuerklasseInternFuerPersFb.KindLebendesKind_07:
-                    fbPers = 400000;
                     break;
                 case Basis.Definitions.SteuerklasseInternFuerPersFb.Kinder_02:
                     fbPers = 400000;
                     break;
-                case Basis.Definitions.SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06:
-                    fbPers = 100000;
-                    break;
                 case Basis.Definitions.SteuerklasseInternFuerPersFb.KinderVorverstorbenerKinder_03:
-                    fbPers = 20000;
+                    fbPers = 400000;
+                    break;
+                case Basis.Definitions.SteuerklasseInternFuerPersFb.SonstigePersonenMitSteuerklasseI_04:
+                    fbPers = 100000;
                     break;
                 case Basis.Definitions.SteuerklasseInternFuerPersFb.PersonMitSteuerklasseII_05:
                     fbPers = 20000;
                     break;
-                case Basis.Definitions.SteuerklasseInternFuerPersFb.SonstigePersonenMitSteuerklasseI_04:
+                case Basis.Definitions.SteuerklasseInternFuerPersFb.UebrigePersonMitSteuerklasseIII_06:
+                    fbPers = 20000;
+                    break;
+                case Basis.Definitions.SteuerklasseInternFuerPersFb.KindLebendesKind_07:
                     fbPers = 200000;
                     break;
             }
