@@ -634,9 +634,15 @@ namespace Torderel.Framework.Windows.Controls
             }
         }
 
-        /// <summary>Orders the rows by the column's cells, with its SortComparer or by value.</summary>
+        /// <summary>
+        /// Orders the rows by the column's cells, with its SortComparer or by value. The active row
+        /// stays with its object, as the framework's grid keeps it; the DataGridView, reset, keeps
+        /// the row position, so the screens moved to the object sorted into it (and saved the one
+        /// being edited).
+        /// </summary>
         private void Sort(GridColumn column, SortOrder order)
         {
+            object current = view.CurrentRow == null ? null : view.CurrentRow.DataBoundItem;
             int index = column.Column.Index;
             IComparer comparer = column.SortComparer ?? new CellValueComparer(AlphaNumericComparisonMode);
             List<DataGridViewRow> shown = view.Rows.Cast<DataGridViewRow>().ToList();
@@ -676,6 +682,11 @@ namespace Torderel.Framework.Windows.Controls
 
             rows.RaiseListChangedEvents = true;
             rows.ResetBindings();
+            DataGridViewRow kept = view.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => current != null && ReferenceEquals(r.DataBoundItem, current));
+            if (kept != null)
+            {
+                ActiveRow = new GridRow(kept);
+            }
         }
 
         private void ViewCellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
