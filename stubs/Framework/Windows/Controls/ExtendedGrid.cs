@@ -752,11 +752,14 @@ namespace Torderel.Framework.Windows.Controls
         /// themselves raise no events of their own, and neither does a grid being disposed
         /// (Mono's DataGridView clears its selection on the way). A selection made while no handler
         /// listens (a list bound before the view subscribes) is not taken as reported: a click on
-        /// the row reports it then, as the DataGridView raises nothing for its selected row.
+        /// the row reports it then, as the DataGridView raises nothing for its selected row. A grid
+        /// left without rows reports no selection, as the framework's grid does (its users learn of
+        /// an empty grid from DataSourceChanged): the entry screens took the emptied selection as
+        /// their item, null, and deleting the last row showed "Object Graph cannot be null".
         /// </summary>
         private void ViewSelectionChanged(object sender, EventArgs e)
         {
-            if (quiet > 0 || raising || Disposing || IsDisposed || SelectedItems().SequenceEqual(lastSelection)
+            if (quiet > 0 || raising || Disposing || IsDisposed || SelectedItems().SequenceEqual(lastSelection) || view.Rows.Count == 0
                 || (SelectionChanging == null && SelectionChanged == null))
             {
                 return;
