@@ -4,6 +4,7 @@
  * DORVAFEN.State.EFZahlungsmittelErfassungMaskenDaten, and binds again whenever the work item puts
  * another record there and publishes RefreshEinzelerfassungMaskenDaten. The two error topics of
  * the general entry screen show or clear the texts of the cash validation service at the fields.
+ * A typed value is published as RefreshGridAllgemein, so the list shows it.
  */
 namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
 {
@@ -41,6 +42,11 @@ namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
             this.txtSteuerwert = HelperClass.Textfeld("Steuerwert", this.bindingSource, "Steuerwert", "N0");
             this.txtVerkehrswert = HelperClass.Textfeld("Verkehrswert", this.bindingSource, "Verkehrswert", "N0");
             this.Controls.Add(HelperClass.Feldtabelle(this.txtBezeichnung, this.txtSteuerwert, this.txtVerkehrswert));
+            foreach (var feld in new[] { this.txtBezeichnung, this.txtSteuerwert, this.txtVerkehrswert })
+            {
+                feld.DataBindings[0].BindingComplete += this.FeldBindingComplete;
+            }
+
             this.errorProvider.ContainerControl = this;
         }
 
@@ -75,6 +81,22 @@ namespace Torderel.DORVAFEN.UI.EFZahlungsmittel
         {
             this.bindingSource.DataSource = this.MaskenDaten;
         }
+
+        /// <summary>
+        /// A value written into the record is shown in the list at once, as the other entry forms
+        /// do when their controller reports a change.
+        /// </summary>
+        private void FeldBindingComplete(object sender, BindingCompleteEventArgs e)
+        {
+            EventHandler handler = this.RefreshGridAllgemein;
+            if (e.BindingCompleteContext == BindingCompleteContext.DataSourceUpdate && handler != null)
+            {
+                handler(this, null);
+            }
+        }
+
+        [EventPublication("topic://DORVAFEN.Event.RefreshGridAllgemein", PublicationScope.Global)]
+        public event EventHandler RefreshGridAllgemein;
 
         [EventSubscription("topic://DORVAFEN.Event.GegenstandRefreshErrorMessages", ThreadOption.UserInterface)]
         public void RefreshErrorWarningInfoProviderMessages(object sender, EventArgs e)
