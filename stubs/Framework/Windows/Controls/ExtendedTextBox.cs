@@ -309,6 +309,23 @@ namespace Torderel.Framework.Windows.Controls
         {
             NormalizeText();
             base.OnValidating(e);
+
+            // As .NET's binding does when the field is validated, a number written to its source
+            // is shown again in the binding's format (N0: 10000 becomes 10.000); Mono's leaves the
+            // typed text, so a field showed 2.000.000,75 where the list and a reopened screen show
+            // 2.000.001.
+            foreach (Binding binding in DataBindings)
+            {
+                PropertyDescriptor property = binding.BindingManagerBase == null ? null
+                    : binding.BindingManagerBase.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, true);
+                Type type = property == null ? null : Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                TypeCode code = type == null || type.IsEnum ? TypeCode.Empty : Type.GetTypeCode(type);
+                if (!e.Cancel && binding.FormattingEnabled && !string.IsNullOrEmpty(binding.FormatString)
+                    && code >= TypeCode.SByte && code <= TypeCode.Decimal)
+                {
+                    binding.ReadValue();
+                }
+            }
         }
 
         private void NormalizeText()
