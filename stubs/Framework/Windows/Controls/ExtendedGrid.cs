@@ -634,9 +634,15 @@ namespace Torderel.Framework.Windows.Controls
             }
         }
 
-        /// <summary>Orders the rows by the column's cells, with its SortComparer or by value.</summary>
+        /// <summary>
+        /// Orders the rows by the column's cells, with its SortComparer or by value. The active row
+        /// stays with its object, as the framework's grid keeps it; the DataGridView, reset, keeps
+        /// the row position, so the screens moved to the object sorted into it (and saved the one
+        /// being edited).
+        /// </summary>
         private void Sort(GridColumn column, SortOrder order)
         {
+            object current = view.CurrentRow == null ? null : view.CurrentRow.DataBoundItem;
             int index = column.Column.Index;
             IComparer comparer = column.SortComparer ?? new CellValueComparer(AlphaNumericComparisonMode);
             List<DataGridViewRow> shown = view.Rows.Cast<DataGridViewRow>().ToList();
@@ -676,6 +682,11 @@ namespace Torderel.Framework.Windows.Controls
 
             rows.RaiseListChangedEvents = true;
             rows.ResetBindings();
+            DataGridViewRow kept = view.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => current != null && ReferenceEquals(r.DataBoundItem, current));
+            if (kept != null)
+            {
+                ActiveRow = new GridRow(kept);
+            }
         }
 
         private void ViewCellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
@@ -741,11 +752,14 @@ namespace Torderel.Framework.Windows.Controls
         /// themselves raise no events of their own, and neither does a grid being disposed
         /// (Mono's DataGridView clears its selection on the way). A selection made while no handler
         /// listens (a list bound before the view subscribes) is not taken as reported: a click on
-        /// the row reports it then, as the DataGridView raises nothing for its selected row.
+        /// the row reports it then, as the DataGridView raises nothing for its selected row. A grid
+        /// left without rows reports no selection, as the framework's grid does (its users learn of
+        /// an empty grid from DataSourceChanged): the entry screens took the emptied selection as
+        /// their item, null, and deleting the last row showed "Object Graph cannot be null".
         /// </summary>
         private void ViewSelectionChanged(object sender, EventArgs e)
         {
-            if (quiet > 0 || raising || Disposing || IsDisposed || SelectedItems().SequenceEqual(lastSelection)
+            if (quiet > 0 || raising || Disposing || IsDisposed || SelectedItems().SequenceEqual(lastSelection) || view.Rows.Count == 0
                 || (SelectionChanging == null && SelectionChanged == null))
             {
                 return;
