@@ -3,9 +3,7 @@
 // controller hands its mask data to the work item through the State keys used here.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using Mono.Data.Sqlite;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Srv.Beratungsanlass;
@@ -19,7 +17,7 @@ namespace Torderel.DORVAFEN.Tests
 {
     public sealed class BeratungsanlassTests : IDisposable
     {
-        private readonly string dataPath = Path.Combine(Path.GetTempPath(), "dorvafen-" + Guid.NewGuid().ToString("N"));
+        private readonly string dataPath = DataFolder.NewPath();
         private readonly Guid client = Guid.NewGuid();
         private readonly CaseApplication application = new CaseApplication();
         private readonly IApplicationContext context;
@@ -28,14 +26,7 @@ namespace Torderel.DORVAFEN.Tests
 
         public BeratungsanlassTests()
         {
-            Directory.CreateDirectory(dataPath);
-            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(dataPath, "D_ER_GES.MDF")))
-            using (var command = connection.CreateCommand())
-            {
-                connection.Open();
-                command.CommandText = File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "D_ER_GES.sql", SearchOption.AllDirectories)[0]);
-                command.ExecuteNonQuery();
-            }
+            DataFolder.Create(dataPath, "D_ER_GES.sql");
             application.Init();
             var root = application.RootWorkItem;
             // The host's work context: the data folder and a client without a case.
@@ -59,8 +50,7 @@ namespace Torderel.DORVAFEN.Tests
         public void Dispose()
         {
             application.Terminate();
-            SqliteConnection.ClearAllPools();
-            try { Directory.Delete(dataPath, true); } catch (IOException) { }
+            DataFolder.Delete(dataPath);
         }
 
         [Fact]

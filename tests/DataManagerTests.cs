@@ -12,6 +12,7 @@ using Torderel.DORVAFEN.EFHausrat;
 using Torderel.DORVAFEN.EFMehrfacheErwerbe;
 using Torderel.DORVAFEN.EFNotierteAnteile;
 using Torderel.DORVAFEN.EFVorerwerbe;
+using Torderel.DORVAFEN.Srv.Beratungsanlass;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.Framework.ApplicationModel;
 using Torderel.Framework.WorkItemModel;
@@ -22,27 +23,19 @@ namespace Torderel.DORVAFEN.Tests
     public sealed class DataManagerTests : IDisposable
     {
         private const int Mandant = 7;
-        private readonly string dataPath = Path.Combine(Path.GetTempPath(), "dorvafen-" + Guid.NewGuid().ToString("N"));
+        private readonly string dataPath = DataFolder.NewPath();
         private readonly DataApplication application = new DataApplication();
 
         public DataManagerTests()
         {
-            Directory.CreateDirectory(dataPath);
-            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(dataPath, "D_ER_GES.MDF")))
-            using (var command = connection.CreateCommand())
-            {
-                connection.Open();
-                command.CommandText = File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "D_ER_GES.sql", SearchOption.AllDirectories)[0]);
-                command.ExecuteNonQuery();
-            }
+            DataFolder.Create(dataPath, "D_ER_GES.sql");
             application.Init();
         }
 
         public void Dispose()
         {
             application.Terminate();
-            SqliteConnection.ClearAllPools();
-            try { Directory.Delete(dataPath, true); } catch (IOException) { }
+            DataFolder.Delete(dataPath);
         }
 
         private T Manager<T>() where T : ISqlCommandHandler
@@ -195,6 +188,35 @@ namespace Torderel.DORVAFEN.Tests
 
             Assert.Empty(daten.ReadZuordnungen(Mandant, 1, 0, 4, 2, (int)ArtGegenstand.VorerwerbeErbSchenk));
             Assert.Single(daten.ReadZuordnungen(Mandant, 1, 0, 4, 5, (int)ArtGegenstand.VorerwerbeErbSchenk));
+        }
+
+        [Fact]
+        public void ClientsTakenOverForOneCentralClientAreNumberedAndFoundByItsGuid()
+        {
+            // The consultation cases of a central client, found through the database's procedure for
+            // a central client's cases (the view of the table schema).
+            var daten = Manager<IERXDataManager>();
+
+            // Two clients of the previous version (internal numbers 7 and 8) belong to one central client.
+            var zentralerMandant = Guid.NewGuid();
+            var faelle = new IBeratungsanlass[2];
+            for (int i = 0; i < 2; i++)
+            {
+                var person = daten.CreateInstance<IPersonen>();
+                person.IdMandant = 7 + i;
+                person.IdThePerson = 1;
+                person.Name = "Erblasser";
+                person.IsMaennlich = 1;
+                daten.WritePerson(person);
+                faelle[i] = daten.WriteBeratungsanlassForWinMandant(new BeratungsanlassForWinMandant
+                {
+                    InternalClientNumber = 7 + i, CentralClientGuid = zentralerMandant, LetzterBearbeiter = "Test",
+                });
+            }
+
+            Assert.Equal(new long[] { 1, 2 }, new[] { faelle[0].IdBeratungsanlass, faelle[1].IdBeratungsanlass });
+            Assert.Equal(8, daten.ReadBeratungsanlassBySddMandantGuid(zentralerMandant, 2).IdMandant);
+            Assert.Empty(daten.ReadAngabenBeratungsanlassBySddMandantGuid(Guid.NewGuid()));
         }
 
         private sealed class DataApplication : Application<WorkItem>

@@ -15,12 +15,11 @@ namespace Torderel.DORVAFEN.Tests
 {
     public sealed class DbmTests : IDisposable
     {
-        private readonly string root = Path.Combine(Path.GetTempPath(), "dorvafen-" + Guid.NewGuid().ToString("N"));
+        private readonly string root = DataFolder.NewPath();
 
         public void Dispose()
         {
-            SqliteConnection.ClearAllPools();
-            try { Directory.Delete(root, true); } catch (IOException) { }
+            DataFolder.Delete(root);
         }
 
         /// <summary>Runs one operation as the host does and tells whether all its results succeeded.</summary>
@@ -55,15 +54,7 @@ namespace Torderel.DORVAFEN.Tests
         {
             // A data folder with the example client (owner Max Muster and his family).
             string daten = Path.Combine(root, "daten"), shuttle = Path.Combine(root, "mandant.dbm");
-            Directory.CreateDirectory(daten);
-            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(daten, "D_ER_GES.MDF")))
-            using (var command = connection.CreateCommand())
-            {
-                connection.Open();
-                command.CommandText = File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "D_ER_GES.sql", SearchOption.AllDirectories)[0])
-                    + File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "Beispieldaten.sql", SearchOption.AllDirectories)[0]);
-                command.ExecuteNonQuery();
-            }
+            DataFolder.Create(daten, "D_ER_GES.sql", "Beispieldaten.sql");
             SqliteConnection.ClearAllPools();
 
             var proxy = new AuditServerProxyDbm();

@@ -50,6 +50,8 @@ namespace Torderel.DORVAFEN.Tests
             //   class I rate for up to 300,000 EUR: 11 % (ErmittleSteuersatzFuerErwerb)
             //   tax: 202,000 x 11 %                                                  = 22,220
             Assert.Equal(22220m, result.ResultErbschaftsteuer.ErbStFinalSw);
+            // The flat result map handed to the host names the tax class by its member name.
+            Assert.Contains("iSteuerklasse_E;I;", result.MinimalResultAsMap);
         }
 
         // One heir takes a whole bank balance on 1 June 2024; the net value is the balance less the

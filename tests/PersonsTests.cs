@@ -4,10 +4,8 @@
 // his wife and two children).
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using Mono.Data.Sqlite;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.QuotenPersonen;
@@ -18,20 +16,12 @@ namespace Torderel.DORVAFEN.Tests
 {
     public sealed class PersonsTests : IDisposable
     {
-        private readonly string dataPath = Path.Combine(Path.GetTempPath(), "dorvafen-" + Guid.NewGuid().ToString("N"));
+        private readonly string dataPath = DataFolder.NewPath();
         private readonly Program program;
 
         public PersonsTests()
         {
-            Directory.CreateDirectory(dataPath);
-            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(dataPath, "D_ER_GES.MDF")))
-            using (var command = connection.CreateCommand())
-            {
-                connection.Open();
-                command.CommandText = File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "D_ER_GES.sql", SearchOption.AllDirectories)[0])
-                    + File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "Beispieldaten.sql", SearchOption.AllDirectories)[0]);
-                command.ExecuteNonQuery();
-            }
+            DataFolder.Create(dataPath, "D_ER_GES.sql", "Beispieldaten.sql");
 
             // The program's start with a command line: client 1, plan case 1, scenario, owner 1, silent.
             program = (Program)Activator.CreateInstance(typeof(Program), true);
@@ -46,8 +36,7 @@ namespace Torderel.DORVAFEN.Tests
         public void Dispose()
         {
             program.Terminate();
-            SqliteConnection.ClearAllPools();
-            try { Directory.Delete(dataPath, true); } catch (IOException) { }
+            DataFolder.Delete(dataPath);
         }
 
         /// <summary>The persons screen's work item as the shell starts it, with the persons it read.</summary>

@@ -128,22 +128,25 @@ namespace Torderel.Framework.Windows.Controls
             }
         }
 
+        private const ContentAlignment AnyCenter = ContentAlignment.TopCenter | ContentAlignment.MiddleCenter | ContentAlignment.BottomCenter;
+        private const ContentAlignment AnyRight = ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight;
+        private const ContentAlignment AnyMiddle = ContentAlignment.MiddleLeft | ContentAlignment.MiddleCenter | ContentAlignment.MiddleRight;
+        private const ContentAlignment AnyBottom = ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight;
+
         private Rectangle Align(ContentAlignment alignment, Size size)
         {
-            int x = (alignment & (ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft)) != 0 ? 0
-                : (alignment & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0 ? Width - size.Width : (Width - size.Width) / 2;
-            int y = (alignment & (ContentAlignment.TopLeft | ContentAlignment.TopCenter | ContentAlignment.TopRight)) != 0 ? 0
-                : (alignment & (ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight)) != 0 ? Height - size.Height : (Height - size.Height) / 2;
+            int x = (alignment & AnyRight) != 0 ? Width - size.Width : (alignment & AnyCenter) != 0 ? (Width - size.Width) / 2 : 0;
+            int y = (alignment & AnyBottom) != 0 ? Height - size.Height : (alignment & AnyMiddle) != 0 ? (Height - size.Height) / 2 : 0;
             return new Rectangle(new Point(x, y), size);
         }
 
         private static TextFormatFlags TextFlags(ContentAlignment alignment)
         {
             TextFormatFlags flags = TextFormatFlags.WordBreak;
-            if ((alignment & (ContentAlignment.MiddleLeft | ContentAlignment.MiddleCenter | ContentAlignment.MiddleRight)) != 0) flags |= TextFormatFlags.VerticalCenter;
-            if ((alignment & (ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight)) != 0) flags |= TextFormatFlags.Bottom;
-            if ((alignment & (ContentAlignment.TopCenter | ContentAlignment.MiddleCenter | ContentAlignment.BottomCenter)) != 0) flags |= TextFormatFlags.HorizontalCenter;
-            if ((alignment & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0) flags |= TextFormatFlags.Right;
+            if ((alignment & AnyMiddle) != 0) flags |= TextFormatFlags.VerticalCenter;
+            if ((alignment & AnyBottom) != 0) flags |= TextFormatFlags.Bottom;
+            if ((alignment & AnyCenter) != 0) flags |= TextFormatFlags.HorizontalCenter;
+            if ((alignment & AnyRight) != 0) flags |= TextFormatFlags.Right;
             return flags;
         }
 

@@ -75,10 +75,12 @@ namespace Torderel.Framework.Windows.Controls
         }
 
         /// <summary>
-        /// A value a binding shows in the field is not written back to its source as a change of
-        /// the field: on .NET the binding does not read while it writes, Mono's reads it back at
-        /// once, and a setter that recomputes (the share count's sets the tax value) would run on
-        /// merely showing a record. Mono raises Format before the write and BindingComplete after.
+        /// Makes a binding of the field behave as .NET's does where Mono's differs: a number is
+        /// read with the culture's group separators; a date field shows a bound date as a date;
+        /// and a value the binding shows is not written back to its source as a change of the
+        /// field (Mono's reads it back at once, so a setter that recomputes, as the share count's
+        /// sets the tax value, would run on merely showing a record). Mono raises Format before
+        /// that write and BindingComplete after it.
         /// </summary>
         private void BindingAdded(object sender, CollectionChangeEventArgs e)
         {
@@ -88,24 +90,20 @@ namespace Torderel.Framework.Windows.Controls
                 return;
             }
 
-            // As on .NET, a number is read with the culture's group separators (NumberStyles.Any);
-            // Mono's binding reads it through the type's converter, which refuses the 6.000 that
-            // its own N0 format shows, so the field kept the focus and took no other value.
+            // Mono's binding reads a number through the type's converter, which refuses the 6.000
+            // that its own N0 format shows, so the field kept the focus and took no other value.
             binding.Parse += (s, a) =>
             {
-                Type type = Nullable.GetUnderlyingType(a.DesiredType) ?? a.DesiredType;
-                TypeCode code = Type.GetTypeCode(type);
                 decimal number;
-                if (a.Value is string && !type.IsEnum && code >= TypeCode.SByte && code <= TypeCode.Decimal
+                if (a.Value is string && IsNumber(a.DesiredType)
                     && decimal.TryParse((string)a.Value, NumberStyles.Any, binding.FormatInfo ?? CultureInfo.CurrentCulture, out number))
                 {
-                    a.Value = Convert.ChangeType(number, type, CultureInfo.CurrentCulture);
+                    a.Value = Convert.ChangeType(number, Nullable.GetUnderlyingType(a.DesiredType) ?? a.DesiredType, CultureInfo.CurrentCulture);
                 }
             };
             bool showing = false;
             binding.Format += (s, a) =>
             {
-                // A date field shows a bound date as a date, as it writes one that is typed.
                 if (TextBoxType != TextBoxTypes.Text && a.Value is DateTime)
                 {
                     a.Value = ((DateTime)a.Value).ToString("dd.MM.yyyy", CultureInfo.InvariantCulture);
@@ -318,14 +316,20 @@ namespace Torderel.Framework.Windows.Controls
             {
                 PropertyDescriptor property = binding.BindingManagerBase == null ? null
                     : binding.BindingManagerBase.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, true);
-                Type type = property == null ? null : Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                TypeCode code = type == null || type.IsEnum ? TypeCode.Empty : Type.GetTypeCode(type);
                 if (!e.Cancel && binding.FormattingEnabled && !string.IsNullOrEmpty(binding.FormatString)
-                    && code >= TypeCode.SByte && code <= TypeCode.Decimal)
+                    && property != null && IsNumber(property.PropertyType))
                 {
                     binding.ReadValue();
                 }
             }
+        }
+
+        /// <summary>Whether the type (or the type a Nullable wraps) is a number other than an enum.</summary>
+        private static bool IsNumber(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            TypeCode code = Type.GetTypeCode(type);
+            return !type.IsEnum && code >= TypeCode.SByte && code <= TypeCode.Decimal;
         }
 
         private void NormalizeText()
