@@ -1,9 +1,14 @@
 // Test helper: a data folder in the temporary directory whose database file is made from the
 // program's table schema (D_ER_GES.sql), with the example data (Beispieldaten.sql) where asked.
+// The test classes run one after another: their applications and data folders share the process's
+// SQLite and WinForms of Mono, which aborted the test host now and then when started in parallel.
 using System;
 using System.IO;
 using System.Linq;
 using Mono.Data.Sqlite;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Torderel.DORVAFEN.Tests
 {
