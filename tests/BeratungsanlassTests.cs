@@ -4,12 +4,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.QuotenPersonen;
 using Torderel.DORVAFEN.Srv.Beratungsanlass;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.UI.Beratungsanlass;
 using Torderel.Framework.ApplicationModel;
+using Torderel.Framework.EventModel;
 using Torderel.Framework.PresentationModel;
 using Xunit;
 
@@ -93,6 +96,40 @@ namespace Torderel.DORVAFEN.Tests
                 return (string)workItem.State["DORVAFEN.State.EnableBeratungsanlassNeuOkButton"];
             });
             Assert.Equal(new[] { "3", "1", "0" }, codes.ToArray());
+        }
+
+        [Theory]
+        [InlineData(true, 1)]
+        [InlineData(false, 0)]
+        public void ClosedDialogBringsTheStartPageOnlyAfterASave(bool save, int startPages)
+        {
+            // The dialog asks for the shell work item, which the persons program registers.
+            application.RootWorkItem.Services.Add<IShellWorkItem>(application.RootWorkItem.WorkItems.AddNew<MainWorkItem>());
+            var startPage = application.RootWorkItem.Items.AddNew<StartPageListener>();
+            using (var timer = new Timer { Interval = 300 })
+            {
+                // As the user: the case saved or not, the dialog closed, the message "no case saved" confirmed.
+                timer.Tick += (s, e) =>
+                {
+                    if (save) workItem.State["DORVAFEN.State.SaveMaskenDatenBeratungsanlass"] = maske;
+                    save = false;
+                    if (Application.OpenForms.Count > 0) Application.OpenForms[Application.OpenForms.Count - 1].Close();
+                };
+                timer.Start();
+                workItem.Run("Beratung", "Fall");
+                // The quit that Application.Exit leaves for the next message loop of this thread.
+                Application.DoEvents();
+            }
+            Assert.Equal(startPages, startPage.Count);
+        }
+
+        /// <summary>Takes the start page topic, as the program's dispatcher does.</summary>
+        private sealed class StartPageListener
+        {
+            public int Count;
+
+            [EventSubscription("topic://DORVAFEN.Event.Workflow.StartPageShow")]
+            public void OnStartPage(object sender, EventArgs e) => Count++;
         }
 
         private sealed class CaseApplication : Application<UIWorkItem>

@@ -5,7 +5,7 @@
  * title into State, and shows the view. The view talks back through two State keys: one asks for a
  * case number check, answered with a button state code, and the other hands over mask data to
  * save, whose result is written back into the application context. Closing the view ends the work
- * item and raises the global start page event.
+ * item and, after a save, raises the global start page event.
  */
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -28,7 +28,7 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
     public sealed class BeratungsanlassWorkItem : UIWorkItem, IBeratungsanlassNeuWorkItem
     {
         /// <summary>
-        /// Raised globally on the start page topic once the case view closes, so subscribers
+        /// Raised globally on the start page topic once the case view closes after a save, so subscribers
         /// elsewhere can bring the start page back.
         /// </summary>
         [EventPublication("topic://DORVAFEN.Event.Workflow.StartPageShow", PublicationScope.Global)]
@@ -277,8 +277,9 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
                     // These are the values a successful save writes into the context. If any is
                     // still unset, for example SerialNumber 0 after the window was closed without
                     // saving, the user is shown a message and the application is asked to exit.
-                    if (this.applicationContext.InternalClientNumber == -1 ||
-                        this.applicationContext.SerialNumber == 0 || string.IsNullOrEmpty(this.applicationContext.FallBezeichnung))
+                    bool cancelled = this.applicationContext.InternalClientNumber == -1 ||
+                        this.applicationContext.SerialNumber == 0 || string.IsNullOrEmpty(this.applicationContext.FallBezeichnung);
+                    if (cancelled)
                     {
                         var messageService = this.Services.Get<IMessageService>();
                         messageService.ShowModal("Torderel.DORVAFEN.Messages.00002", this.applicationContext.ProgramBannerText);
@@ -287,9 +288,12 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
                     // The handler is removed before Terminate so the workspace no longer calls
                     // into this work item.
                     workspace.SmartPartClosed -= onSmartPartClosed;
-                    // The start page topic is raised while the work item still publishes it;
-                    // Terminate ends its publications.
-                    FireStartStartPage();
+                    // The start page follows a saved case only, raised while the work item still
+                    // publishes it (Terminate ends its publications); a cancel ends the application.
+                    if (!cancelled)
+                    {
+                        FireStartStartPage();
+                    }
                     Terminate();
                 }
             }
