@@ -4,8 +4,10 @@
 // his wife and two children).
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using TORDEREL.ERBEX.ERProgCaller;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.QuotenPersonen;
@@ -24,13 +26,20 @@ namespace Torderel.DORVAFEN.Tests
             DataFolder.Create(dataPath, "D_ER_GES.sql", "Beispieldaten.sql");
 
             // The program's start with a command line: client 1, plan case 1, scenario, owner 1, silent.
-            program = (Program)Activator.CreateInstance(typeof(Program), true);
-            typeof(Program).GetField("commandLineArguments", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new[] { "1", "1", "1", "1", "1", dataPath });
-            program.Init();
+            program = StartProgram("1", "1", "1", "1", "1", dataPath);
+        }
+
+        /// <summary>The program's start with this command line, up to its shell.</summary>
+        private static Program StartProgram(params string[] commandLine)
+        {
+            var started = (Program)Activator.CreateInstance(typeof(Program), true);
+            typeof(Program).GetField("commandLineArguments", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, commandLine);
+            started.Init();
             foreach (var step in new[] { "TryGetStartParametersFromCommandline", "CopyStartParameterToGlobalIntegrationContext" })
             {
-                typeof(Program).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(program, null);
+                typeof(Program).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(started, null);
             }
+            return started;
         }
 
         public void Dispose()
@@ -85,6 +94,27 @@ namespace Torderel.DORVAFEN.Tests
 
             Assert.Equal(new object[] { 1, 1, true, 1, true, dataPath },
                 new object[] { context.InternalClientNumber, context.IdPlanfall, context.IsSzenario, context.IdEigentuemer, context.IsSilent, context.DataPath });
+        }
+
+        [Fact]
+        public void ProgramStartedByTheCallerReadsTheClientOfItsCommandLine()
+        {
+            // The host's caller starts the program beside it, visibly, for client 1's plan case 1 and owner 1.
+            var caller = new CERProgCaller();
+            var id = caller.CallQuotenOrignal(1, 1, 0, 1, 0, 0);
+            // Its command line, once the started process runs the program.
+            string[] commandLine;
+            do
+            {
+                commandLine = File.ReadAllText("/proc/" + id + "/cmdline").Split('\0');
+            }
+            while (!commandLine.Any(a => a.EndsWith("QuotenApp.exe", StringComparison.Ordinal)));
+            caller.CloseProcess(id);
+
+            var started = StartProgram(commandLine.SkipWhile(a => !a.EndsWith("QuotenApp.exe", StringComparison.Ordinal)).Skip(1).Where(a => a.Length > 0).ToArray());
+            var context = started.RootWorkItem.Services.Get<IApplicationContext>();
+            Assert.Equal(new object[] { 1, 1, false, 1, false }, new object[] { context.InternalClientNumber, context.IdPlanfall, context.IsSzenario, context.IdEigentuemer, context.IsSilent });
+            started.Terminate();
         }
 
         [Fact]

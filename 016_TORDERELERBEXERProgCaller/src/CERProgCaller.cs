@@ -81,8 +81,9 @@ namespace TORDEREL.ERBEX.ERProgCaller
                 // Compose the full path to the executable
                 string exeFullPath = Path.Combine(quotenAppPath, "TORDEREL.ERBEX.QuotenApp.exe");
 
-                // Arguments are space separated, e.g. 12, 3, 0, 7 give "12 3 0 7"; a silent call
-                // appends "hidden;exportGraphic;terminate=yes;" as a fifth token.
+                // Arguments are space separated, five tokens as the program reads them: a visible
+                // call ends with "0", e.g. 12, 3, 0, 7 give "12 3 0 7 0"; a silent call ends with
+                // "hidden;exportGraphic;terminate=yes;".
                 StringBuilder sCallParams = new StringBuilder("");
                 sCallParams.Append(idMandant);
                 sCallParams.Append(" ");
@@ -91,10 +92,14 @@ namespace TORDEREL.ERBEX.ERProgCaller
                 sCallParams.Append(isSzenario);
                 sCallParams.Append(" ");
                 sCallParams.Append(idEigentuemer);
+                sCallParams.Append(" ");
                 if (callSilent == 1)
                 {
-                    sCallParams.Append(" ");
                     sCallParams.Append("hidden;exportGraphic;terminate=yes;");
+                }
+                else
+                {
+                    sCallParams.Append("0");
                 }
 
                 // Silent starts are not tracked: the tool is told to terminate after exporting, so
@@ -213,8 +218,8 @@ namespace TORDEREL.ERBEX.ERProgCaller
                 sCallParams.Append(" ");
                 sCallParams.Append(idEigentuemer);
                 sCallParams.Append(" ");
-                // Unlike CallQuotenOrignal, the launcher always gets five tokens: a visible call
-                // ends with "0", e.g. "12 3 0 7 0".
+                // As in CallQuotenOrignal, five tokens: a visible call ends with "0", e.g.
+                // "12 3 0 7 0".
                 if (callSilent == 1)
                 {
                     sCallParams.Append("hidden;exportGraphic;terminate=yes;");
