@@ -30,6 +30,7 @@ namespace HostExample
             context.CentralClientNumber = int.Parse(args[2]);
             context.ConsultantNumber = int.Parse(args[3]);
             context.ClientName = args[4];
+            context.UserTempWorkingDirectory = Program.TempFolder;
             application.Run();
             Console.WriteLine("case: " + context.SerialNumber + " '" + context.FallBezeichnung + "', IdBeratungsanlassIntern " + context.IdBeratungsanlassIntern + ", IdMandantIntern " + context.InternalClientNumber);
             return 0;

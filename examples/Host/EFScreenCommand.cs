@@ -61,6 +61,8 @@ namespace HostExample
 
             protected override void Start()
             {
+                // The user's working folder, where the screens' reports are written.
+                RootWorkItem.Services.Get<IApplicationContext>().UserTempWorkingDirectory = Program.TempFolder;
                 var dispatcher = RootWorkItem.Services.Get<IUIEventSubscriberWorkItem>(true);
                 dispatcher.Init();
                 RootWorkItem.Items.AddNew<Publisher>().Publish(this.start);

@@ -2,12 +2,16 @@
 // host calls. The first argument names the command; the class <Name>Command with a static
 // Run(string[] args) does it (one file per command).
 using System;
+using System.IO;
 using System.Linq;
 
 namespace HostExample
 {
     internal static class Program
     {
+        /// <summary>The user's working folder that a host hands the program for its reports: HostExample in the system's temp folder.</summary>
+        internal static readonly string TempFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "HostExample")).FullName;
+
         [STAThread]
         private static int Main(string[] args)
         {
