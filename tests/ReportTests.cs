@@ -1,9 +1,13 @@
-// Reports: a calculation service hands its result table to the report builder (021
-// AuswertungErstellenAnzeigen), which fills the service's template of the Vorlagen folder and
-// writes the file the caller names.
+// Reports: a calculation service or an entry screen's business objects hand their result table to
+// the report builder (021 AuswertungErstellenAnzeigen), which fills the template of the Vorlagen
+// folder and writes the file the caller names.
 using System;
 using System.Globalization;
 using System.IO;
+using Torderel.DORVAFEN.Basis;
+using Torderel.DORVAFEN.Srv.Business;
+using Torderel.DORVAFEN.Srv.Data;
+using Torderel.DORVAFEN.Srv.EFGrundvermoegen;
 using Torderel.DORVAFEN.Srv.Workflow;
 using Torderel.Framework.ApplicationModel;
 using Torderel.Framework.WorkItemModel;
@@ -37,6 +41,38 @@ namespace Torderel.DORVAFEN.Tests
             {
                 application.Terminate();
                 File.Delete(datei);
+            }
+        }
+
+        [Fact]
+        public void EntryScreenReportHeaderShowsTheCaseOfTheStartContext()
+        {
+            var application = new ReportApplication();
+            application.Init();
+            var ordner = DataFolder.Create(DataFolder.NewPath(), "D_ER_GES.sql", "Beispieldaten.sql");
+            var path = Environment.GetEnvironmentVariable("PATH");
+            try
+            {
+                // As an entry screen leaves them: the data manager on the data folder, the report
+                // going to the user's working folder; the desktop's handler here does nothing.
+                application.RootWorkItem.Services.Get<IERXDataManager>().InitConnection(ordner, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                application.RootWorkItem.Services.Get<IApplicationContext>().UserTempWorkingDirectory = ordner;
+                File.Copy("/bin/true", Path.Combine(ordner, "xdg-open"));
+                Environment.SetEnvironmentVariable("PATH", ordner);
+
+                // The example data's plan case 1: the starting situation of 1 January 2026, owned by Max Muster.
+                var text = application.RootWorkItem.Services.Get<IAuswertungErstellenAnzeigen>().ErzeugeEFAuswertung(
+                    new WorkContextKeys { CurrentDataPath = ordner, IdMandantIntern = 1, IdPlanfall = 1 }, new EFGrundvermoegenBusinessObjects()).ToString();
+
+                Assert.Contains("<td>Fallart</td><td>Ausgangslage</td>", text);
+                Assert.Contains("<td>Max Muster, " + new DateTime(1952, 4, 12).ToString("d", CultureInfo.CurrentCulture) + "</td>", text);
+                Assert.Contains("<td>Stichtag</td><td>" + new DateTime(2026, 1, 1).ToString("d", CultureInfo.CurrentCulture) + "</td>", text);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                application.Terminate();
+                DataFolder.Delete(ordner);
             }
         }
 

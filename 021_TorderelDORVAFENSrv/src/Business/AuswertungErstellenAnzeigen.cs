@@ -3,9 +3,9 @@
  * IAuswertungErstellenAnzeigen service: the text generation (ITextErstellung) fills a template of
  * the Vorlagen folder beside the program with the values of a result table and its row lists and
  * writes the HTML file the caller names, or keeps the text in memory. Header lines come from the
- * case and person data of a calculation input or from an evaluation's info provider; values the
- * table already holds stay. A finished file is shown the way the program opens its documents:
- * with the program the system opens .htm files with.
+ * case and person data of a calculation input or from an evaluation's start context's case and
+ * info provider; values the table already holds stay. A finished file is shown the way the
+ * program opens its documents: with the program the system opens .htm files with.
  */
 using System.Collections;
 using System.Collections.Generic;
@@ -18,6 +18,7 @@ using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.QuotenPersonen;
 using Torderel.DORVAFEN.Srv.Business.Helper;
 using Torderel.DORVAFEN.Srv.Data;
+using Torderel.DORVAFEN.Srv.PlanfallVorgang;
 using Torderel.DORVAFEN.VorgangAllgemein;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.ObjectBuilder;
@@ -118,12 +119,27 @@ namespace Torderel.DORVAFEN.Srv.Business
         /// </summary>
         public StringBuilder ErstelleAuswertung(IEFAuswertungInfoProvider efBusinessObject, string nameVorlage, string outFileName)
         {
+            return ErstelleAuswertung(efBusinessObject, nameVorlage, outFileName, null);
+        }
+
+        /// <summary>
+        /// As above; the header takes the case's data where a case is given.
+        /// </summary>
+        private StringBuilder ErstelleAuswertung(IEFAuswertungInfoProvider efBusinessObject, string nameVorlage, string outFileName, PlanfallInfo planfall)
+        {
             Guard.ArgumentNotNull(efBusinessObject, "efBusinessObject");
 
             var allgemeinesUndSummen = new Hashtable();
             var tabellenZeilenInfos = new Dictionary<string, ArrayList>();
             efBusinessObject.FillAusgabeListen(allgemeinesUndSummen, tabellenZeilenInfos);
 
+            if (planfall != null)
+            {
+                SetzeWennFehlt(allgemeinesUndSummen, EFAuswertungKeys.PLANFALL_BEZEICH2, planfall.PlanfallBezeichnung);
+                SetzeWennFehlt(allgemeinesUndSummen, EFAuswertungKeys.KEY_FALL_ART, FallArt(planfall.ArtPlanfall));
+                SetzeWennFehlt(allgemeinesUndSummen, EFAuswertungKeys.EIGENTUEMER, planfall.EigentuemerLangname);
+                SetzeWennFehlt(allgemeinesUndSummen, EFAuswertungKeys.KEY_STICHTAG, planfall.Stichtag.ToString("d", CultureInfo.CurrentCulture));
+            }
             SetzeWennFehlt(allgemeinesUndSummen, EFAuswertungKeys.PLANFALL_BEZEICH2, efBusinessObject.PlanfallBezeichnung);
             SetzeWennFehlt(allgemeinesUndSummen, EFAuswertungKeys.KEY_FALL_ART, FallArt(efBusinessObject.ArtPlanfall));
             SetzeWennFehlt(allgemeinesUndSummen, EFAuswertungKeys.EIGENTUEMER, efBusinessObject.EigentuemerLangname);
@@ -143,7 +159,7 @@ namespace Torderel.DORVAFEN.Srv.Business
 
         /// <summary>
         /// Builds the evaluation of the provider's template into a new file in the user's
-        /// temporary working directory and shows it.
+        /// temporary working directory and shows it. The header shows the start context's case.
         /// </summary>
         public StringBuilder ErzeugeEFAuswertung(WorkContextKeys startContext, IEFAuswertungInfoProvider efAuswertungInfoProvider)
         {
@@ -153,7 +169,8 @@ namespace Torderel.DORVAFEN.Srv.Business
             var ausgabe = Path.Combine(applicationContext.UserTempWorkingDirectory, FileNameCreator.CreateEFOutputFileName(efAuswertungInfoProvider.ArtGegenstand, false));
             var vorlage = Path.Combine(Component.VorlagenVerzeichnis, efAuswertungInfoProvider.VorlageFileName);
 
-            var text = ErstelleAuswertung(efAuswertungInfoProvider, vorlage, ausgabe);
+            var planfall = workItem.Services.Get<IPlanfallVorgangHandler>(true).ReadPlanfallInfos(startContext.CurrentDataPath, startContext.IdMandantIntern, startContext.IdPlanfall);
+            var text = ErstelleAuswertung(efAuswertungInfoProvider, vorlage, ausgabe, planfall);
             AuswertungAnzeigen(ausgabe);
             return text;
         }

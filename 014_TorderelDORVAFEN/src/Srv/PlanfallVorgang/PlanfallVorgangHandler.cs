@@ -4,7 +4,8 @@
  * Init and InitContext prepare the data manager. InitContext also stores the legal status used by
  * the five-argument GetIdVermoegen, and until it runs that overload passes Rechtstand.Unknown. The
  * two ReadPlanfallInfos overloads search the client's scenario list for one id and copy its fields
- * into a PlanfallInfo, returning an unfilled one when nothing matches.
+ * into a PlanfallInfo, returning an unfilled one when nothing matches; the one with the data path
+ * also names the owner (the anchor person) as the calculations' headers do.
  */
 using System;
 using System.Diagnostics;
@@ -13,6 +14,7 @@ using System.Collections.Generic;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Data;
+using Torderel.DORVAFEN.QuotenPersonen;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.Data.TransportData;
 using Torderel.Framework.PlugInModel;
@@ -118,7 +120,7 @@ namespace Torderel.DORVAFEN.Srv.PlanfallVorgang
                     dar.PlanfallBezeichnung = planfall.Bezeich;
                     dar.InternalClientNumber = planfall.IdMandant;
                     dar.Stichtag = planfall.Stichtag.DBDate2DateTime();
-                    dar.EigentuemerLangname = "ttttt muss noch gelesen werden...";
+                    dar.EigentuemerLangname = new QuotenPerson(dataManager.ReadPerson(idMandantIntern, planfall.IdAnkerPerson)).VornameNameGeburtsdatum;
                     break;
                 }
             }
