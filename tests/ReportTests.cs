@@ -2,9 +2,14 @@
 // the report builder (021 AuswertungErstellenAnzeigen), which fills the template of the Vorlagen
 // folder and writes the file the caller names.
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using Torderel.DORVAFEN.Basis;
+using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.EFGrundvermoegen;
@@ -74,6 +79,24 @@ namespace Torderel.DORVAFEN.Tests
                 application.Terminate();
                 DataFolder.Delete(ordner);
             }
+        }
+
+        [Fact]
+        public void LandReportSumsEachPropertyUnderItsLocationAsTheLandCalculationTakesIt()
+        {
+            // A domestic house of 300,000 (100,000 of it let for living) with a mortgage of 50,000
+            // (20,000 of it on the let part), and a foreign house of 250,000.
+            var grund = new EFGrundvermoegenBusinessObjects();
+            var haus = new EFGrundDaten { ArtLageGrund = ArtLand.Inland, Steuerwert = 300000m, Verkehrswert = 320000m, DavonWohnzweckeSW = 100000m };
+            haus.GetSchuldenListe().Add(new EFGrundvermoegenSchuldenZeile { Steuerwert = 50000m, DavonWohnzweckeSchuld = 20000m });
+            grund.Gegenstaende.Add(haus);
+            grund.Gegenstaende.Add(new EFGrundDaten { ArtLageGrund = ArtLand.Ausland, Steuerwert = 250000m });
+
+            var summen = new Hashtable();
+            grund.FillAusgabeListen(summen, new Dictionary<string, ArrayList>());
+
+            var schluessel = new[] { "InlGrundOhneVzgdSatSw", "dInlGrundBeg13dSW_E", "InlGrundOhneVzgdSatVw", "SummeSchuldNiBegInlGrundSw", "dSchuldGrundvermInlandBeg13cSW_E", "AuslGrundOhneVzgdSatSw" };
+            Assert.Equal(new object[] { 300000m, 100000m, 320000m, 30000m, 20000m, 250000m }, schluessel.Select(k => summen[k]));
         }
 
         private sealed class ReportApplication : Application<WorkItem>

@@ -13,6 +13,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 
 using Torderel.Framework.Diagnostics;
@@ -404,9 +405,27 @@ public sealed class EFGrundvermoegenBusinessObjects : WorkItem, IEFAuswertungInf
         decimal inlGrundOhneVzgdSatVw = 0M;
         decimal schuldInlGrundOhneVzgdSatVw = 0M;
 
+        // Each domestic item adds the values and the favoured (13a, 13d) parts that the land
+        // calculation (EFGrundvermoegenBerechnung) takes for it; its debts add their unfavoured
+        // rest and favoured parts as the net value calculation splits them.
         foreach (var grundvermoegen in Gegenstaende)
         {
             ArtLand artLageGrund = grundvermoegen.ArtLageGrund;
+            if (artLageGrund == ArtLand.Inland)
+            {
+                var werte = EFGrundvermoegenBerechnung.BerechneEFGrundWerte(grundvermoegen);
+                inlGrundOhneVzgdSatSw += werte.InlGrundSw;
+                dInlGrundBeg13dSW_E += werte.Beg13dInlGrundSw;
+                beg13AInlGrundOhneVzgdSatVmSw += werte.Beg13aInlGrundSw;
+                inlGrundOhneVzgdSatVw += werte.InlGrundVw;
+                foreach (var schuld in SchuldenWerte(grundvermoegen))
+                {
+                    summeSchuldNiBegInlGrundSw += schuld.SchuldInlGrundSw - schuld.SchuldBeg13aInlGrundSw - schuld.SchuldBeg13dInlGrundSw;
+                    dSchuldGrundvermInlandBeg13cSW_E += schuld.SchuldBeg13dInlGrundSw;
+                    dSchuldGrundvermInlandBeg13aSW_E += schuld.SchuldBeg13aInlGrundSw;
+                    schuldInlGrundOhneVzgdSatVw += schuld.SchuldInlGrundVw;
+                }
+            }
         }
 
         // Each of these eight keys is also copied into the caller's summary table by SummenToHash,
@@ -430,7 +449,6 @@ public sealed class EFGrundvermoegenBusinessObjects : WorkItem, IEFAuswertungInf
     /// <para scope="page" type="date">08.10.2013 13:21:37</para>
     /// </summary>
     ///
-    [SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
     public Hashtable ErmittleAuslandSummen()
     {
         // Returns four foreign-group keys in a new table. The value of schuldNiBegAuslGrundSw is
@@ -442,6 +460,21 @@ public sealed class EFGrundvermoegenBusinessObjects : WorkItem, IEFAuswertungInf
         decimal schuldNiBegAuslGrundSw = 0M;
         decimal auslGrundOhneVzgdSatVw = 0M;
         decimal schuldAuslGrundOhneVzgdSatVw = 0M;
+
+        foreach (var grundvermoegen in Gegenstaende)
+        {
+            if (grundvermoegen.ArtLageGrund == ArtLand.Ausland)
+            {
+                var werte = EFGrundvermoegenBerechnung.BerechneEFGrundWerte(grundvermoegen);
+                auslGrundOhneVzgdSatSw += werte.AuslGrundSw;
+                auslGrundOhneVzgdSatVw += werte.AuslGrundVw;
+                foreach (var schuld in SchuldenWerte(grundvermoegen))
+                {
+                    schuldNiBegAuslGrundSw += schuld.SchuldAuslGrundSw;
+                    schuldAuslGrundOhneVzgdSatVw += schuld.SchuldAuslGrundVw;
+                }
+            }
+        }
 
         auslandSummenDaten.Add("AuslGrundOhneVzgdSatSw", auslGrundOhneVzgdSatSw);
         auslandSummenDaten.Add("SchuldNiBegAuslGrundOhneVzgdSatSw", schuldNiBegAuslGrundSw);
@@ -458,12 +491,10 @@ public sealed class EFGrundvermoegenBusinessObjects : WorkItem, IEFAuswertungInf
     /// <para scope="page" type="date">08.10.2013 13:21:37</para>
     /// </summary>
     ///
-    [SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
     public Hashtable ErmittleEuewrSummen()
     {
-        // Reads no instance members and returns six EU/EEA keys in a new table. These keys share
-        // the caller's summary table with the domestic and foreign keys and must not repeat any of
-        // them.
+        // Returns six EU/EEA keys in a new table. These keys share the caller's summary table with
+        // the domestic and foreign keys and must not repeat any of them.
         var euewrSummenDaten = new Hashtable();
 
         decimal euewrGrundOhneVzgdSatSw = 0M;
@@ -473,6 +504,23 @@ public sealed class EFGrundvermoegenBusinessObjects : WorkItem, IEFAuswertungInf
         decimal euewrGrundOhneVzgdSatVw = 0M;
         decimal schuldEuewrGrundOhneVzgdSatVw = 0M;
 
+        foreach (var grundvermoegen in Gegenstaende)
+        {
+            if (grundvermoegen.ArtLageGrund == ArtLand.EUEWRLand)
+            {
+                var werte = EFGrundvermoegenBerechnung.BerechneEFGrundWerte(grundvermoegen);
+                euewrGrundOhneVzgdSatSw += werte.EuewrGrundSw;
+                beg13CEuewrGrundOhneVzgdSatVmSw += werte.Beg13dEuewrGrundSw;
+                euewrGrundOhneVzgdSatVw += werte.EuewrGrundVw;
+                foreach (var schuld in SchuldenWerte(grundvermoegen))
+                {
+                    summeSchuldNiBegEuewrGrundSw += schuld.SchuldEuewrGrundSw - schuld.SchuldBeg13aEuewrGrundSw - schuld.SchuldBeg13dEuewrGrundSw;
+                    dSchuldGrundvermEUEWRBeg13cSW_E += schuld.SchuldBeg13dEuewrGrundSw;
+                    schuldEuewrGrundOhneVzgdSatVw += schuld.SchuldEuewrGrundVw;
+                }
+            }
+        }
+
         euewrSummenDaten.Add("EuewrGrundOhneVzgdSatSw", euewrGrundOhneVzgdSatSw);
         euewrSummenDaten.Add("Beg13CEuewrGrundOhneVzgdSatVmSw", beg13CEuewrGrundOhneVzgdSatVmSw);
         euewrSummenDaten.Add("SummeSchuldNiBegEuewrGrundSw", summeSchuldNiBegEuewrGrundSw);
@@ -481,5 +529,15 @@ public sealed class EFGrundvermoegenBusinessObjects : WorkItem, IEFAuswertungInf
         euewrSummenDaten.Add("SchuldEuewrGrundOhneVzgdSatVw", schuldEuewrGrundOhneVzgdSatVw);
 
         return euewrSummenDaten;
+    }
+
+    /// <summary>
+    /// The land calculation's values of the item's debts. That calculation changes the land and
+    /// the debt rows it is given, so it works on a copy here.
+    /// </summary>
+    private static IEnumerable<EFGrundDaten> SchuldenWerte(EFGrundDaten grund)
+    {
+        var kopie = EFGrundDaten.CreateCopy(grund);
+        return kopie.GetSchuldenListe().Select(schuld => EFGrundvermoegenBerechnung.BerechneEFGrundSchuldenWerte(kopie, schuld));
     }
 }

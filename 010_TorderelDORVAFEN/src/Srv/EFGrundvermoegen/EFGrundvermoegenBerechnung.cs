@@ -35,7 +35,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
         /// ArtLageGrund. For an ArtLageGrund outside the three cases no branch runs, and only the
         /// share scaling is applied.
         /// </summary>
-        private static EFGrundDaten BerechneEFGrundWerte(EFGrundDaten ggst)
+        internal static EFGrundDaten BerechneEFGrundWerte(EFGrundDaten ggst)
         {
             EFGrundDaten result = new EFGrundDaten();
             // All overrides below go to this copy, so the caller's object keeps its entered
@@ -184,7 +184,7 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
         /// <summary>
         /// Berechnung für EFSchulden in den spezifischen Feldern für EFGrundVermögen
         /// </summary>
-        private static EFGrundDaten BerechneEFGrundSchuldenWerte(EFGrundDaten ggst, EFGrundvermoegenSchuldenZeile schuld)
+        internal static EFGrundDaten BerechneEFGrundSchuldenWerte(EFGrundDaten ggst, EFGrundvermoegenSchuldenZeile schuld)
         {
             EFGrundDaten result = new EFGrundDaten();
 
