@@ -18,16 +18,21 @@ namespace Torderel.DORVAFEN.Tests
         public static string Create(string path, params string[] scripts)
         {
             Directory.CreateDirectory(path);
+            Execute(path, string.Concat(scripts.Select(script =>
+                File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, script, SearchOption.AllDirectories)[0]))));
+            return path;
+        }
+
+        /// <summary>Runs SQL on the folder's D_ER_GES.MDF.</summary>
+        public static void Execute(string path, string sql)
+        {
             using (var connection = new SqliteConnection("Data Source=" + Path.Combine(path, "D_ER_GES.MDF")))
             using (var command = connection.CreateCommand())
             {
                 connection.Open();
-                command.CommandText = string.Concat(scripts.Select(script =>
-                    File.ReadAllText(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, script, SearchOption.AllDirectories)[0])));
+                command.CommandText = sql;
                 command.ExecuteNonQuery();
             }
-
-            return path;
         }
 
         /// <summary>A new folder name in the temporary directory.</summary>

@@ -4,6 +4,7 @@ using System;
 using System.IO;
 using System.Linq;
 using Mono.Data.Sqlite;
+using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
@@ -121,6 +122,31 @@ namespace Torderel.DORVAFEN.Tests
 
             erwerbe.DeleteMehrfacheErwerbe(Mandant, 3, erwerb.IdGegenstand);
             Assert.Empty(erwerbe.ReadMehrfacheErwerbe(Mandant, 3));
+        }
+
+        [Fact]
+        public void MehrfacherErwerbIsReadWithTheYearsFromItsFirstAcquisitionToTheCaseDate()
+        {
+            StoreCase();
+            Manager<IERXDataManagerMehrfacheErwerbe>().WriteMehrfacheErwerbe(new EFMehrfacheErwerbeDaten { Bezeichnung = "Onkel", DatumErsterwerb = new DateTime(2022, 3, 15) }, Mandant, 2);
+
+            // Counted as the inheritance tax calculation counts them: 3 full years to 1 January 2026, and one more.
+            var gelesen = application.RootWorkItem.Services.Get<IEFMehrfacheErwerbeDataHandler>().FillMehrfacheErwerbeListe(Fall(3)).Single();
+            Assert.Equal(4, gelesen.AnzahlJahre);
+        }
+
+        /// <summary>
+        /// Case 1 of plan case 1 on 1 January 2026 with the assets of its heir (person 3, assets 2).
+        /// </summary>
+        private void StoreCase()
+        {
+            DataFolder.Execute(dataPath, "INSERT INTO Vorgang VALUES (7,1,1,'20260101',0,0,'Erbfall',NULL,NULL,1);" +
+                "INSERT INTO VMVerwalt VALUES (7,1,1,3,2,4,3,'20260101',1,8,NULL)");
+        }
+
+        private WorkContextKeys Fall(int idPerson)
+        {
+            return new WorkContextKeys { CurrentDataPath = dataPath, IdMandantIntern = Mandant, IdPlanfall = 1, IdVorgang = 1, IdPerson = idPerson };
         }
 
         [Fact]

@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
+using System.Linq;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFAllgemein;
@@ -70,6 +71,9 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
             }
             else
             {
+                // The interval runs from the first acquisition to the case's reference date, in
+                // the years the inheritance tax calculation counts for it (section 27).
+                var vorgangStichtag = DateTime.Now.FromDbString(dataManager.ReadVorgang(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang).FirstOrDefault()?.Stichtag);
                 foreach (var mehrfacheErwerbe in mehrfacheErwerbeList)
                 {
                     // All amounts use banker's rounding to whole units, for example 2.5 becomes 2
@@ -89,7 +93,8 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
                         VermErsterwerb = Math.Round(mehrfacheErwerbe.VermErsterwerb.GetValueOrDefault(), 0, MidpointRounding.ToEven),
                         SchuldenErsterwerb = Math.Round(mehrfacheErwerbe.SchuldenErsterwerb.GetValueOrDefault(), 0, MidpointRounding.ToEven),
                         SteuerErsterwerb = Math.Round(mehrfacheErwerbe.SteuerErsterwerb.GetValueOrDefault(), 0, MidpointRounding.ToEven),
-                        DatumErsterwerb = mehrfacheErwerbe.DatumErsterwerb.DBDate2DateTime()
+                        DatumErsterwerb = mehrfacheErwerbe.DatumErsterwerb.DBDate2DateTime(),
+                        AnzahlJahre = mehrfacheErwerbe.DatumErsterwerb.DBDate2DateTime().CalculateAgeAt(vorgangStichtag) + 1
                     };
 
                     resultList.Add(mehrfacheErwerbeEntry);
