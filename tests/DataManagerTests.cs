@@ -10,6 +10,7 @@ using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFHausrat;
+using Torderel.DORVAFEN.EFHinzurechnungen;
 using Torderel.DORVAFEN.EFMehrfacheErwerbe;
 using Torderel.DORVAFEN.EFNotierteAnteile;
 using Torderel.DORVAFEN.EFVorerwerbe;
@@ -135,13 +136,25 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Equal(4, gelesen.AnzahlJahre);
         }
 
+        [Fact]
+        public void HinzurechnungIsIndexedToTheCaseEndIndex()
+        {
+            StoreCase();
+            Manager<IERXDataManagerHinzurechnungen>().WriteHinzurechnungen(new EFHinzurechnungenDaten { Bezeichnung = "Schenkung", WertBeiZurechnung = 10000m, PreisIndex = 80m }, Mandant, 3);
+
+            var gelesen = (EFHinzurechnungenDaten)application.RootWorkItem.Services.Get<IEFHinzurechnungenDataHandler>().FillGegenstandsListe(Fall(2), 2, Lesezweck.FuerOberflaeche).Single();
+            Assert.Equal(15000m, gelesen.IndizierterWert);
+        }
+
         /// <summary>
-        /// Case 1 of plan case 1 on 1 January 2026 with the assets of its heir (person 3, assets 2).
+        /// Case 1 of plan case 1 on 1 January 2026 with the price indexes of its marital gain (80 to
+        /// 120), the assets of its heir (person 3, assets 2) and of its gain's person 2 (assets 3).
         /// </summary>
         private void StoreCase()
         {
             DataFolder.Execute(dataPath, "INSERT INTO Vorgang VALUES (7,1,1,'20260101',0,0,'Erbfall',NULL,NULL,1);" +
-                "INSERT INTO VMVerwalt VALUES (7,1,1,3,2,4,3,'20260101',1,8,NULL)");
+                "INSERT INTO VMVerwalt VALUES (7,1,1,3,2,4,3,'20260101',1,8,NULL),(7,1,1,2,3,6,2,'20260101',1,8,NULL);" +
+                "INSERT INTO Zugewinn (IdMandant,IdPlanFall,IdVorgang,AnfVermIndex,EndVermIndex) VALUES (7,1,1,80,120)");
         }
 
         private WorkContextKeys Fall(int idPerson)

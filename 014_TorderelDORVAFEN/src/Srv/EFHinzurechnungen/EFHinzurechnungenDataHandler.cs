@@ -10,6 +10,7 @@ using System.ComponentModel;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Data;
+using Torderel.DORVAFEN.DetailInfos;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFHinzurechnungen;
 using Torderel.DORVAFEN.Srv.Data;
@@ -91,6 +92,9 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
                 return geslistGegenstaende;
             }
 
+            // The end index is the case's, from its marital gain details, where the gain calculation
+            // takes it from for the indexed values.
+            decimal? preisIndexEnde = RootWorkItem.Services.Get<IZugewinnDetailDataHandler>().ReadDetails(startContext).PreisindexEnde;
             foreach (IHinzuRech item in listHinzuRech)
             {
                 EFHinzurechnungenDaten gegenstand = new EFHinzurechnungenDaten
@@ -99,6 +103,7 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
                     WertBeiZurechnung = Math.Round(item.StWert, 0, MidpointRounding.AwayFromZero),
                     Datum = StringEnhancements.DBDate2DateTime(item.Datum),
                     PreisIndex = item.PreisIndex,
+                    PreisIndexEnde = preisIndexEnde,
                     Notiz = item.Notiz,
                     Waehrung = (int)item.Waehrung,
                     DatAenderung = StringEnhancements.DBDate2DateTime(item.DatAenderung),
