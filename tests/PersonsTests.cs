@@ -121,23 +121,21 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Equal(new[] { "1 / 2", "1 / 2", "" }, new[] { quoten["Erika"], quoten["Anna"], quoten["Paul"] });
         }
 
-        // The regime under which the code gives the spouse as many shares as the children get
-        // (QuotenLogik.CalcQuoteGatteOrd1: spouse 1/2 beside one child, 1/3 beside two, 1/4 beside
-        // more; the rule of § 1931 Abs. 4 BGB) is the member Guetergemeinschaft; under
-        // Guetertrennung the code gives the spouse nothing.
+        // The spouse's statutory share beside two children by the owner's property regime
+        // (QuotenLogik.CalcQuoteGatteOrd1): under separation of property as much as each child
+        // (§ 1931 Abs. 4 BGB), under community of property 1/4 with no quarter for accrued gains
+        // (§ 1931 Abs. 1; § 1371 only for the community of accrued gains); for a marriage under
+        // foreign law no statutory share of the spouse is computed.
         [Theory]
-        [InlineData(2, "1 / 3")]
-        [InlineData(1, "1 / 2")]
-        public void SpouseUnderCommunityOfPropertySharesEquallyWithOneOrTwoChildren(int kinder, string quote)
+        [InlineData(Gueterstand.Guetertrennung, "1 / 3", "1 / 3")]
+        [InlineData(Gueterstand.Guetergemeinschaft, "1 / 4", "3 / 8")]
+        [InlineData(Gueterstand.NachAuslaendischemRecht, "", "1 / 2")]
+        public void SpouseBesideTwoChildrenTakesTheShareOfThePropertyRegime(Gueterstand gueterstand, string gatte, string kind)
         {
-            if (kinder == 1)
-            {
-                Start().OnPersonenDelete(this, new DataEventArgs<int>(Id("Paul")));
-            }
-            Bearbeite("Max", max => max.Gueterstand = (short)Gueterstand.Guetergemeinschaft);
+            Bearbeite("Max", max => max.Gueterstand = (short)gueterstand);
 
             var quoten = Quoten(Start());
-            Assert.Equal(new[] { quote, quote }, new[] { quoten["Erika"], quoten["Anna"] });
+            Assert.Equal(new[] { gatte, kind, kind }, new[] { quoten["Erika"], quoten["Anna"], quoten["Paul"] });
         }
 
         [Fact]

@@ -215,8 +215,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                     {
                         // TEILHABE gives the spouse nothing here but leaves the whole 1 for the
                         // relatives.
-                        case Gueterstand.Guetertrennung:
-                            // Gütertrennung
+                        case Gueterstand.NachAuslaendischemRecht:
+                            // Ehe nach ausländischem Recht
                             SetzeQuote(gatte, new Bruch(0), erbBedingung);
                             break;
 
@@ -232,7 +232,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                         // ERBRECHTSREFORM 2010, Seite 16 vorletzter Abschnitt der Übersicht
                         case Gueterstand.Zugewinn:
                         case Gueterstand.GesetzlichDDR:
-                        case Gueterstand.NachAuslaendischemRecht:
+                        case Gueterstand.Guetergemeinschaft:
                         {
                             Bruch pGewinnAnteil;
                 
@@ -371,7 +371,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                         // FORTGESETZTE uses fixed shares. The spouse's renunciation and disclaimer
                         // are not applied in this branch, and the remainder is set to a fixed
                         // value rather than reduced from 1.
-                        case Gueterstand.Guetergemeinschaft:
+                        case Gueterstand.Guetertrennung:
                         {
                             ArrayList pAnkoemmlinge;
                             int iAnzKinder;
@@ -695,7 +695,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // not TEILHABE. Otherwise the grandparents' lines share the estate without a spouse.
             bool bGatteErbt = ((pGatte != null) && (pGatte.IsErbend(erbBedingung)));
 
-            if (bGatteErbt & this.personenContainer.GetGueterstandErblasser() != Gueterstand.Guetertrennung )
+            if (bGatteErbt & this.personenContainer.GetGueterstandErblasser() != Gueterstand.NachAuslaendischemRecht )
             {   
                 // *** Gatte als Erbe ***
 
@@ -705,7 +705,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 // a spouse with 3/4. With FORTGESETZTE or SONDERVERMOEGEN the spouse has 1/2, so
                 // each grandparent starts with 1/8.
                 if (this.personenContainer.GetGueterstandErblasser() == Gueterstand.Guetergemeinschaft ||
-                     this.personenContainer.GetGueterstandErblasser() == Gueterstand.NachAuslaendischemRecht)
+                     this.personenContainer.GetGueterstandErblasser() == Gueterstand.Guetertrennung)
                 {
                     Grosselternquote = 8;
                 }
