@@ -4,6 +4,7 @@
 // his wife and two children).
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Torderel.DORVAFEN.Basis;
@@ -136,6 +137,16 @@ namespace Torderel.DORVAFEN.Tests
 
             var quoten = Quoten(Start());
             Assert.Equal(new[] { gatte, kind, kind }, new[] { quoten["Erika"], quoten["Anna"], quoten["Paul"] });
+        }
+
+        [Fact]
+        public void UnknownOwnerIsAnsweredByTheScreensCheck()
+        {
+            var context = program.RootWorkItem.Services.Get<IApplicationContext>();
+            context.InternalClientNumber = 99;
+            context.IdEigentuemer = 11;
+
+            Assert.Equal("Eigentümer unbekannt.", Assert.Throws<InvalidDataException>(() => Start()).Message);
         }
 
         [Fact]

@@ -178,8 +178,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             if ( maskenDaten.ThePersons.GetPerson( maskenDaten.HandleErblasser ) != null )
             {
                 dataHandler.BerechneQuoten( maskenDaten );
-                maskenDaten.DoQuotenPersonValidation( Services.Get<IValidationManager>() );
             }
+            maskenDaten.DoQuotenPersonValidation( Services.Get<IValidationManager>() );
 
             FillPersonenListe();
             FillSachverhalt();
