@@ -126,6 +126,19 @@ namespace Torderel.Framework.Windows.Controls
     /// <summary>A check box of the entry screens.</summary>
     public class ExtendedCheckBox : CheckBox
     {
+        /// <summary>
+        /// Takes the focus when pressed with the left button, before the click changes it, as
+        /// .NET's check box does (the screens ask only when the box is focused); Mono's leaves it
+        /// unfocused when its container still names it the active control, e.g. after a message box.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && !Focused)
+            {
+                Focus();
+            }
+            base.OnMouseDown(e);
+        }
     }
 
     /// <summary>The button that opens the help; the view handles its Click.</summary>
