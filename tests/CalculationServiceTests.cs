@@ -1,0 +1,193 @@
+// The calculations a host starts through the calculation entry (019 DorvafenCalculations). Each
+// StartXxx method checks the licence, which stays in force (it refuses here); behind the check it
+// takes its service from the root work item of the framework that InitTorderelFramework started and
+// calls it. These tests begin just behind the check: the framework started as InitTorderelFramework
+// starts it (SOLVERIAServiceBase.Initialize: PlugInLoading with the package DORVAFEN.COM.Package),
+// each service taken from its root work item and called with the context its StartXxx method builds,
+// on one stored case (Berechnungsfall.sql). Reports are formatted in the current culture.
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Torderel.DORVAFEN.Basis;
+using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.Basis.Globals;
+using Torderel.DORVAFEN.Srv.Interop;
+using Torderel.DORVAFEN.Srv.Workflow;
+using Torderel.DORVAFEN.UI.UIBeg13abUnternehmensVermEUGmbHService;
+using Torderel.Framework.PresentationModel;
+using Xunit;
+
+namespace Torderel.DORVAFEN.Tests
+{
+    public sealed class CalculationServiceTests : IClassFixture<CalculationServiceTests.Fall>
+    {
+        private readonly Fall fall;
+
+        public CalculationServiceTests(Fall fall)
+        {
+            this.fall = fall;
+        }
+
+        /// <summary>The stored case in its data folder and the framework started over it, once for all tests.</summary>
+        public sealed class Fall : IDisposable
+        {
+            public readonly string DataPath = DataFolder.Create(DataFolder.NewPath(), "D_ER_GES.sql", "Beispieldaten.sql", "Berechnungsfall.sql");
+            private readonly PlugInLoading framework = new PlugInLoading("DORVAFEN.COM.Package");
+
+            public Fall()
+            {
+                framework.BeginRun();
+            }
+
+            public UIWorkItem RootWorkItem => (UIWorkItem)framework.RootWorkItem;
+
+            public void Dispose()
+            {
+                framework.EndRun();
+                DataFolder.Delete(DataPath);
+            }
+        }
+
+        /// <summary>
+        /// The service called as StartXxx calls it (client 1, plan case 1, owner 1; StartNachlass,
+        /// StartReinwert and StartNachlassanalyse name no person: -1); its result map and report.
+        /// </summary>
+        private (string Map, string Bericht) Berechne<T>(int idVorgang, int idPerson, ArtVorgang artVorgang = ArtVorgang.Erbschaft) where T : IERXBerechnungService
+        {
+            var service = fall.RootWorkItem.Services.Get<T>();
+            var datei = Path.Combine(fall.DataPath, typeof(T).Name + ".htm");
+            service.BerechneAndShow(new WorkContextKeys { ArtVorgang = artVorgang, CurrentDataPath = fall.DataPath, IdMandantIntern = 1, IdPlanfall = 1,
+                IdVorgang = idVorgang, IdPerson = idPerson, IdAnkerperson = 1 }, datei);
+            return (service.MinimalResultAsMap(), File.ReadAllText(datei));
+        }
+
+        /// <summary>A figure of a report as its template shows it beside its name.</summary>
+        private static string Zeile(string name, decimal wert)
+        {
+            return name + "</td><td class=\"b\">" + wert.ToString("N2", CultureInfo.CurrentCulture);
+        }
+
+        [Fact]
+        public void NachlassIsTheOwnersAccountWithoutTheOneGivenAwayInHisLifetime()
+        {
+            // 2,010,300 + 450,000 less the call-money account given to Anna (gift case 2) = 2,010,300
+            Assert.Contains("dZuVerteilNachlassNA;2010300;", Berechne<IBerechnungNachlassService>(1, -1).Map);
+        }
+
+        [Fact]
+        public void ReinwertIsTheEstateLessTheLumpSumForEstateCosts()
+        {
+            // 2,010,300 less the lump sum of 10,300 (§ 10 Abs. 5 Nr. 3) = 2,000,000
+            Assert.Contains("dReinwertDesNachlRW;2000000", Berechne<IBerechnungReinwertService>(1, -1).Map);
+        }
+
+        [Fact]
+        public void ErbStOfAChildIsTheTaxOnItsQuarterAboveTheAllowance()
+        {
+            // Anna: 2,000,000 x 1/4 = 500,000, less 400,000 (§ 16) = 100,000, at 11 % (class I up to 300,000) = 11,000
+            Assert.Contains("SteuerZuEntrichten;11000;", Berechne<IBerechnungErbStService>(1, 3).Map);
+        }
+
+        [Fact]
+        public void SchenkStOfAChildIsTheTaxOnTheGiftAboveTheAllowance()
+        {
+            // Anna's call-money account: 450,000 less 400,000 = 50,000, at 7 % = 3,500
+            Assert.Contains("SteuerZuEntrichten;3500;", Berechne<IBerechnungSchenkStService>(2, 3, ArtVorgang.Schenkung).Map);
+        }
+
+        [Fact]
+        public void ZugewinnReportShowsTheNotionalEqualisationClaim()
+        {
+            // Max's gain 2,010,300 - 10,300 = 2,000,000, Erika's 400,000 - 0; half the difference = 800,000
+            Assert.Contains(Zeile("FiktAusglFord", 800000), Berechne<IBerechnungZugewinnService>(1, 2).Bericht);
+        }
+
+        [Fact]
+        public void PersZuwendBelastReportShowsTheChildsShareOfTheEstate()
+        {
+            // Anna: 2,010,300 x 1/4 = 502,575
+            Assert.Contains(Zeile("PAnteilAmNachlassVw", 502575), Berechne<IBerechnungPersZuwendBelastService>(1, 3).Bericht);
+        }
+
+        [Fact]
+        public void ErbStBelastungReportShowsTheTaxOfAllHeirs()
+        {
+            // Erika: 1,000,000 less the tax-free equalisation claim of 800,000 (§ 5), 500,000 (§ 16) and
+            // 256,000 (§ 17): no tax; Anna and Paul 11,000 each: 22,000
+            Assert.Contains(Zeile("GesamtbelastungErbStAlle", 22000), Berechne<IBerechnungErbStGesamtbelastungService>(1, 3).Bericht);
+        }
+
+        [Fact]
+        public void SchenkStBelastungReportShowsTheTaxOfTheGift()
+        {
+            // Anna's gift taxed at 3,500 (see above); the others receive nothing in gift case 2
+            Assert.Contains(Zeile("SummeSteuerBeruecksichtigungPara23", 3500),
+                Berechne<IBerechnungSchenkStGesamtbelastungService>(2, 3, ArtVorgang.Schenkung).Bericht);
+        }
+
+        [Fact]
+        public void BelastungsvergleichReportShowsTheTaxOfInheritanceAndGiftTogether()
+        {
+            // inheritance tax 22,000 + gift tax 3,500 = 25,500
+            Assert.Contains(Zeile("Zu zahlende Steuer gesamt", 25500), Berechne<IBerechnungBelastungungsvergleichService>(1, 3).Bericht);
+        }
+
+        [Fact]
+        public void NachlassanalyseReportShowsTheCompulsoryShareOfAChild()
+        {
+            // A child's row: compulsory quota 1/8 (half its quota), share 502,575,
+            // compulsory share 2,010,300 x 1/8 = 251,287.50, in whole euros 251,287
+            Assert.Contains(Zeile(Zeile("8", 502575), 251287), Berechne<IBerechnungNachlassanalyseService>(1, -1).Bericht);
+        }
+
+        [Fact]
+        public void Beg13abDialogSavesTheFavouredValueOfTheSharesLessTheTaxableAdministrativeAssets()
+        {
+            // StartBeg13abUnternehmensVermEUGmbH, not silent: the dialog for the shares of plan case 2
+            // opens; the user enters the company's value and its securities and presses OK.
+            var service = fall.RootWorkItem.Services.Get<IBeg13abUnternehmensVermEUGmbHService>();
+            var timer = new Timer { Interval = 200 };
+            var eingegeben = false;
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Controls.Find("btnOK", true).Any());
+                if (dialog == null) return;
+                if (eingegeben)
+                {
+                    // Still open: an entry was refused with a message. All is closed, so the test fails and does not hang.
+                    foreach (var form in Application.OpenForms.Cast<Form>().Reverse().ToList()) form.Close();
+                    return;
+                }
+                eingegeben = true;
+                dialog.BeginInvoke(new Action(() =>
+                {
+                    Eingeben(dialog, "txtGemeinerWertDesBetriebsVerm", "3000000");
+                    Eingeben(dialog, "txtWertpapiere", "600000");
+                    ((Button)dialog.Controls.Find("btnOK", true)[0]).PerformClick();
+                }));
+            };
+            timer.Start();
+            service.OpenDialog(fall.RootWorkItem, new WorkContextKeys { CurrentDataPath = fall.DataPath, IdMandantIntern = 1, IdPlanfall = 2, IdVermoegen = 5 },
+                (int)ArtGegenstand.NiNoAntKapitalGesellschaften, 1, Path.Combine(fall.DataPath, "Beg13ab.xml"));
+            timer.Dispose();
+
+            // Administrative assets 600,000 (20 % of 3,000,000, below 90 %); harmless: 10 % of
+            // 3,000,000 - 600,000 = 240,000 (§ 13b Abs. 7); taxable 360,000; favoured
+            // 3,000,000 - 360,000 = 2,640,000
+            Assert.Contains("BegVerm13a;2640000;", service.MinimalResultAsMap());
+        }
+
+        /// <summary>Types a value into a field of the dialog, on its tab page.</summary>
+        private static void Eingeben(Form dialog, string feld, string wert)
+        {
+            var textBox = dialog.Controls.Find(feld, true)[0];
+            var seite = textBox.Parent;
+            while (!(seite is TabPage)) seite = seite.Parent;
+            ((TabControl)seite.Parent).SelectedTab = (TabPage)seite;
+            textBox.Text = wert;
+            textBox.DataBindings["Text"].WriteValue();
+        }
+    }
+}
