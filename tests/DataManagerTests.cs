@@ -1,14 +1,17 @@
-// Data managers of part 013 (DORVAFENDataManager and its per-area managers), taken from the services
-// the program registers, on a data folder made from the table schema D_ER_GES.sql.
+// Data managers of part 013 (DORVAFENDataManager and its per-area managers) and an entry screen's data
+// handler (014), taken from the services the program registers, on a data folder made from the table
+// schema D_ER_GES.sql.
 using System;
 using System.IO;
 using System.Linq;
 using Mono.Data.Sqlite;
+using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFHausrat;
+using Torderel.DORVAFEN.EFKostenGebuehren;
 using Torderel.DORVAFEN.EFMehrfacheErwerbe;
 using Torderel.DORVAFEN.EFNotierteAnteile;
 using Torderel.DORVAFEN.EFVorerwerbe;
@@ -188,6 +191,26 @@ namespace Torderel.DORVAFEN.Tests
 
             Assert.Empty(daten.ReadZuordnungen(Mandant, 1, 0, 4, 2, (int)ArtGegenstand.VorerwerbeErbSchenk));
             Assert.Single(daten.ReadZuordnungen(Mandant, 1, 0, 4, 5, (int)ArtGegenstand.VorerwerbeErbSchenk));
+        }
+
+        [Fact]
+        public void GiftCostsAreSavedAndReadUnderTheDoneesAssets()
+        {
+            // A gift (case 2) to persons 3 and 4, each with the assets of a donee.
+            var daten = Manager<IERXDataManager>();
+            foreach (int person in new[] { 3, 4 })
+            {
+                daten.CreateVermoegenVerwaltEintrag(Mandant, 1, 2, person, ArtVermoegensEigentuemer.Beschenkter, person, "Beschenkter", "20260101", Rechtstand.Ab96, -1);
+            }
+
+            // As the screen does: the donee's list is read, then the typed costs are saved.
+            var kosten = application.RootWorkItem.Services.Get<IEFKostenGebuehrenDataHandler>();
+            Func<int, WorkContextKeys> beschenkter = person => new WorkContextKeys { CurrentDataPath = dataPath, IdMandantIntern = Mandant, IdPlanfall = 1, IdVorgang = 2, IdPerson = person };
+            kosten.FillGegenstandsListe(beschenkter(3), Lesezweck.FuerOberflaeche);
+            kosten.WriteGegenstand(beschenkter(3), new EFKostenGebuehrenDaten { Bezeichnung = "Notar", Steuerwert = 1500m, Verkehrswert = 500m });
+
+            Assert.Equal("Notar", kosten.FillGegenstandsListe(beschenkter(3), Lesezweck.FuerOberflaeche).Cast<EFKostenGebuehrenDaten>().Single().Bezeichnung);
+            Assert.Equal(-1, kosten.FillGegenstandsListe(beschenkter(4), Lesezweck.FuerOberflaeche).Cast<EFKostenGebuehrenDaten>().Single().IdGegenstand);
         }
 
         [Fact]

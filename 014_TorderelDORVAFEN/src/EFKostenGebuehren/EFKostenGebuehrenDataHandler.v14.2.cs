@@ -74,7 +74,7 @@ namespace Torderel.DORVAFEN.EFKostenGebuehren
 			// The land and forestry and encumbrance handlers pass -1 for process and person. Here
 			// the context's process and person ids are passed, so the record found belongs to this
 			// person.
-			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Planfall);
+			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
 			IList<ISchKostGeb> kostenGebuehren = dataManagerKostenGebuehren.ReadKostenGebuehren(startContext.IdMandantIntern, IdVermoegen);
 
 			if (kostenGebuehren.Count == 0)
@@ -130,7 +130,7 @@ namespace Torderel.DORVAFEN.EFKostenGebuehren
 			{
 				// Here the asset id is looked up before the connection is initialised, the reverse
 				// of the order used when reading.
-				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Planfall);
+				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
 				this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
 				// The caller gets the object returned by the data manager, not the one passed in.
@@ -159,7 +159,7 @@ namespace Torderel.DORVAFEN.EFKostenGebuehren
 					return;
 				// Only stored rows reach this point. Unlike the other two handlers, no
 				// dispositions are deleted before the entry itself.
-				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Planfall);
+				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
 				this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
 				// The entry is found by client, asset id and item id; IdRecSet is not passed.
