@@ -173,24 +173,34 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Single(vorerwerbe.ReadVorerwerbe(Mandant, daten.GetIdVermoegen(Mandant, 1, -1, 1, ArtVermoegensEigentuemer.PersVorerwerb)));
         }
 
-        [Fact]
-        public void DeletingAnItemFirstRemovesItsBequestAssignments()
+        [Theory]
+        [InlineData(ArtGegenstand.VorerwerbeErbSchenk)]
+        [InlineData(ArtGegenstand.AndKoerperlGegenstaende)]
+        public void DeletingAnItemFirstRemovesItsBequestAssignments(ArtGegenstand art)
         {
             using (var connection = new SqliteConnection("Data Source=" + Path.Combine(dataPath, "D_ER_GES.MDF")))
             using (var command = connection.CreateCommand())
             {
                 connection.Open();
                 command.CommandText = "INSERT INTO VMZuordnung VALUES (7,1,0,4,1,@Art,2,1,0,3,1,1,NULL),(7,1,0,4,1,@Art,5,1,0,3,1,1,NULL)";
-                command.Parameters.AddWithValue("@Art", (int)ArtGegenstand.VorerwerbeErbSchenk);
+                command.Parameters.AddWithValue("@Art", (int)art);
                 command.ExecuteNonQuery();
             }
 
-            // The first call on a fresh data manager, as when a stored prior gift is the first thing deleted.
+            // The first call on a fresh data manager, as when a stored item is the first thing deleted:
+            // a prior gift's assignments go by the plan case, another tangible item's by its case.
             var daten = Manager<IERXDataManager>();
-            daten.DeleteGegenstandsverfuegungBeiGegenstandDelete(Mandant, 1, 4, 2, (int)ArtGegenstand.VorerwerbeErbSchenk);
+            if (art == ArtGegenstand.VorerwerbeErbSchenk)
+            {
+                daten.DeleteGegenstandsverfuegungBeiGegenstandDelete(Mandant, 1, 4, 2, (int)art);
+            }
+            else
+            {
+                daten.DeleteGegenstandszuordnung(Mandant, 1, 0, 4, 2, (int)art);
+            }
 
-            Assert.Empty(daten.ReadZuordnungen(Mandant, 1, 0, 4, 2, (int)ArtGegenstand.VorerwerbeErbSchenk));
-            Assert.Single(daten.ReadZuordnungen(Mandant, 1, 0, 4, 5, (int)ArtGegenstand.VorerwerbeErbSchenk));
+            Assert.Empty(daten.ReadZuordnungen(Mandant, 1, 0, 4, 2, (int)art));
+            Assert.Single(daten.ReadZuordnungen(Mandant, 1, 0, 4, 5, (int)art));
         }
 
         [Fact]

@@ -2166,8 +2166,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <param name="artGegenstand">Art des Gegenstandes</param>
         public void DeleteGegenstandszuordnung(int mandantIntern, int idPlanfall, int idVorgang, int idVermoegen, int idGegenstand, int artGegenstand)
         {
-            DataAccessVMZuordnung dataAccess = new DataAccessVMZuordnung(context);
             IList<IVMZuordnung> vmZuordnungs = ReadZuordnungen(mandantIntern, idPlanfall, idVorgang, idVermoegen, idGegenstand, artGegenstand);
+            DataAccessVMZuordnung dataAccess = new DataAccessVMZuordnung(context);
             if (vmZuordnungs.Count != 0)
             {
                 foreach (IVMZuordnung zuordnung in vmZuordnungs)
