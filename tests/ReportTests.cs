@@ -1,9 +1,12 @@
 // Reports: a calculation service hands its result table to the report builder (021
 // AuswertungErstellenAnzeigen), which fills the service's template of the Vorlagen folder and
-// writes the file the caller names.
+// writes the file the caller names; an entry screen's evaluation (021 EF*BusinessObjects) gives the
+// rows and totals of its items.
 using System;
 using System.Globalization;
 using System.IO;
+using Torderel.DORVAFEN.EFVorerwerbe;
+using Torderel.DORVAFEN.Srv.EFVorerwerbe;
 using Torderel.DORVAFEN.Srv.Workflow;
 using Torderel.Framework.ApplicationModel;
 using Torderel.Framework.WorkItemModel;
@@ -38,6 +41,18 @@ namespace Torderel.DORVAFEN.Tests
                 application.Terminate();
                 File.Delete(datei);
             }
+        }
+
+        [Fact]
+        public void PriorAcquisitionsEvaluationShowsTheTaxTypedForEach()
+        {
+            // The prior acquisition's screen stores its field "zu entrichtende Steuer" as
+            // SteuerwertVorerwerb; the evaluation's row and total show it.
+            var auswertung = new EFVorerwerbeBusinessObjects();
+            auswertung.Gegenstaende.Add(new EFVorerwerbeDaten { Bezeichnung = "Schenkung 2020", Steuerwert = 500000m, SteuerwertVorerwerb = 15000m });
+            auswertung.Gegenstaende.Add(new EFVorerwerbeDaten { Bezeichnung = "Schenkung 2022", Steuerwert = 100000m });
+
+            Assert.Equal(15000m, auswertung.ErmittleSummen()["dEntrichtSteuer_E"]);
         }
 
         private sealed class ReportApplication : Application<WorkItem>

@@ -219,7 +219,7 @@ using Torderel.DORVAFEN.EFVorerwerbe;
 
             // These three amounts also feed the totals built by ErmittleSummen, so the rows and
             // the totals cover the same fields.
-            zeilenDaten.Add("ENTRICHT_ST", vorerwerbe.EntrichteteSteuer);
+            zeilenDaten.Add("ENTRICHT_ST", vorerwerbe.SteuerwertVorerwerb);
             zeilenDaten.Add("VERBRAUCH_131AC", vorerwerbe.Verbrauch13Abs1A);
             zeilenDaten.Add("VERBRAUCH_131B", vorerwerbe.Verbrauch13Abs1B);
             zeilenDaten.Add("GEGENSTAND", vorerwerbe.BezGegenstand);
@@ -248,14 +248,14 @@ using Torderel.DORVAFEN.EFVorerwerbe;
             Hashtable vorerwerbe = new Hashtable { };
 
             // Totals over all acquisitions, and a null value adds 0. Example: Steuerwert 5000 and
-            // null with EntrichteteSteuer 300 and 200 give 5000 and 500.
+            // null with SteuerwertVorerwerb 300 and 200 give 5000 and 500.
             decimal steuerwert = 0, verkehrswert = 0, entrichteteSteuer = 0, verbrauch13Abs1A = 0, verbrauch13Abs1B = 0;
             // Reads the field directly, which is the same list that Gegenstaende returns.
             foreach (EFVorerwerbeDaten vo in this.gegenstaende)
             {
                 steuerwert += vo.Steuerwert.GetValueOrDefault();
                 verkehrswert += vo.Verkehrswert.GetValueOrDefault();
-                entrichteteSteuer += vo.EntrichteteSteuer.GetValueOrDefault();
+                entrichteteSteuer += vo.SteuerwertVorerwerb.GetValueOrDefault();
                 verbrauch13Abs1A += vo.Verbrauch13Abs1A.GetValueOrDefault();
                 verbrauch13Abs1B += vo.Verbrauch13Abs1B.GetValueOrDefault();
             }

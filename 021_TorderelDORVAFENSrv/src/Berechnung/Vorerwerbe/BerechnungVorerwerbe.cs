@@ -568,7 +568,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe
 						steuerwertVorerwerbe += vorerwerb.Steuerwert.GetValueOrDefault();
 						//Steuerwert  inkl. 13.3 Netto
 						tatsGezSteuerVorerwerbe +=
-							vorerwerb.EntrichteteSteuer.GetValueOrDefault();
+							vorerwerb.SteuerwertVorerwerb.GetValueOrDefault();
 						verbraucherFb13_1A += vorerwerb.Verbrauch13Abs1A.GetValueOrDefault();
 						//inkl. Begünstigungsvolumen   13. Verkehrswert
 						verbraucherFb13_1B += vorerwerb.Verbrauch13Abs1B.GetValueOrDefault();
