@@ -111,6 +111,17 @@ namespace Torderel.Framework.Windows.Controls
         }
 
         /// <summary>
+        /// An auto-sized link is as wide as its image and its text side by side; Mono's label
+        /// measures the text alone and narrower than it draws it, so the text broke under the image.
+        /// </summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size text = TextRenderer.MeasureText(Text, Font);
+            Size image = Image == null ? Size.Empty : Image.Size;
+            return new Size(image.Width + text.Width, Math.Max(image.Height, text.Height));
+        }
+
+        /// <summary>
         /// Mono's LinkLabel lays out a text aligned other than top left outside the field (it shows
         /// none or half of it): the field draws its image and text itself, where .NET shows them.
         /// </summary>

@@ -14,6 +14,31 @@ namespace Torderel.Framework.Windows.Controls
     public class ExtendedTableLayoutPanel : TableLayoutPanel
     {
         /// <summary>
+        /// Takes the column and row styles of settings made by their type converter (a view's .resx),
+        /// as .NET does; Mono's panel refuses such settings.
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public new TableLayoutSettings LayoutSettings
+        {
+            get { return base.LayoutSettings; }
+            set
+            {
+                ColumnStyles.Clear();
+                foreach (ColumnStyle style in value.ColumnStyles)
+                {
+                    ColumnStyles.Add(new ColumnStyle(style.SizeType, style.Width));
+                }
+
+                RowStyles.Clear();
+                foreach (RowStyle style in value.RowStyles)
+                {
+                    RowStyles.Add(new RowStyle(style.SizeType, style.Height));
+                }
+            }
+        }
+
+        /// <summary>
         /// Lays out the cells without the error providers' icons: on .NET an icon is a window of
         /// its own beside its field; Mono's is a child control of the field's parent, which the
         /// table would put into its first free cell (growing that row) and move there.
