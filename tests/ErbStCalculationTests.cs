@@ -1,10 +1,13 @@
-// Inheritance tax calculation (part 021, BerechnungErbSt) on a small estate built in the test.
+// Inheritance tax calculation (part 021, BerechnungErbSt) on a small estate built in the test, and the
+// valuation of a discount paper (BerechnungDiskontpapiere) that gives such a paper its tax value.
 using System;
 using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.EFWertpapiere;
 using Torderel.DORVAFEN.EFZahlungsmittel;
 using Torderel.DORVAFEN.Srv.Berechnung.ErbSt;
 using Torderel.DORVAFEN.Srv.Berechnung.Reinwert;
 using Torderel.DORVAFEN.Srv.Data;
+using Torderel.DORVAFEN.Srv.EFDiskontpapiere;
 using Torderel.DORVAFEN.Srv.EFZahlungsmittel;
 using Torderel.DORVAFEN.Srv.Zugewinn;
 using Xunit;
@@ -95,6 +98,16 @@ namespace Torderel.DORVAFEN.Tests
             var result = new BerechnungErbSt().Start(nachlassInput, reinwertInput, erbStInput, new ZugewinnInput());
 
             Assert.Equal((decimal)steuer, result.ResultErbschaftsteuer.ErbStFinalSw);
+        }
+
+        [Fact]
+        public void DiscountPaperWithoutMonthsAndDaysIsValuedOnItsYears()
+        {
+            // By hand: 1,000 issued at 5 % for 2 years, months and days left empty (as the screen
+            // stores them): 1,000 x 1.05^2 = 1,102.50, rounded to 1,103.
+            var papier = new EFDiskontpapiereDaten { Ausgabewert = 1000m, Emissionsrendite = 5m, AnzahlJahre = 2 };
+
+            Assert.Equal(1103m, new BerechnungDiskontpapiere(null).Start(papier).Ergebnis);
         }
     }
 }

@@ -75,7 +75,7 @@ namespace Torderel.DORVAFEN.Srv.EFDiskontpapiere
             // 3*30+10 = 100, and preis is 1.05^2 = 1.1025. The factor is 5*100/36000+1 = 1.013888,
             // rounded to 1.0139. Then 1.0139*1000*1.1025 = 1117.82475, rounded to 1118. Whole
             // years compound, while the remaining days add linearly.
-            result.Gesamttage = ((input.AnzahlMonate * MonatImEnglischenKontext) + (input.AnzahlTage));
+            result.Gesamttage = (((input.AnzahlMonate ?? 0) * MonatImEnglischenKontext) + (input.AnzahlTage ?? 0));
             decimal? div1 = one + (input.Emissionsrendite / hundred);
             // A missing year count gives exponent 0 and so preis 1. The power is computed in
             // double and rounded to four places away from zero.
