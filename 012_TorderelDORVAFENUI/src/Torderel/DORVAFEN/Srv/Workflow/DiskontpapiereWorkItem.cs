@@ -94,12 +94,12 @@ namespace Torderel.DORVAFEN.Srv.Workflow
         }
 
         /// <summary>
-        /// ProcessStartInfo uses shell execution by default in .NET Framework, so the file opens in
-        /// the program registered for its extension.
+        /// Shown as the program shows its reports (AuswertungAnzeigen: the program registered for
+        /// .htm files); Mono's shell execute refused the file ("Access denied").
         /// </summary>
-        private static void FireTextanzeige(string outFile)
+        private void FireTextanzeige(string outFile)
         {
-            Process.Start(new ProcessStartInfo {FileName = outFile});
+            Services.Get<Torderel.DORVAFEN.Srv.Business.IAuswertungErstellenAnzeigen>(true).AuswertungAnzeigen(outFile);
         }
     }
 
