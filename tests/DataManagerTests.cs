@@ -1,5 +1,6 @@
-// Data managers of part 013 (DORVAFENDataManager and its per-area managers), taken from the services
-// the program registers, on a data folder made from the table schema D_ER_GES.sql.
+// Data managers of part 013 (DORVAFENDataManager and its per-area managers) and an entry screen's data
+// handler (014), taken from the services the program registers, on a data folder made from the table
+// schema D_ER_GES.sql.
 using System;
 using System.IO;
 using System.Linq;
@@ -11,6 +12,7 @@ using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFHausrat;
 using Torderel.DORVAFEN.EFHinzurechnungen;
+using Torderel.DORVAFEN.EFKostenGebuehren;
 using Torderel.DORVAFEN.EFMehrfacheErwerbe;
 using Torderel.DORVAFEN.EFNotierteAnteile;
 using Torderel.DORVAFEN.EFVorerwerbe;
@@ -209,24 +211,54 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Single(vorerwerbe.ReadVorerwerbe(Mandant, daten.GetIdVermoegen(Mandant, 1, -1, 1, ArtVermoegensEigentuemer.PersVorerwerb)));
         }
 
-        [Fact]
-        public void DeletingAnItemFirstRemovesItsBequestAssignments()
+        [Theory]
+        [InlineData(ArtGegenstand.VorerwerbeErbSchenk)]
+        [InlineData(ArtGegenstand.AndKoerperlGegenstaende)]
+        public void DeletingAnItemFirstRemovesItsBequestAssignments(ArtGegenstand art)
         {
             using (var connection = new SqliteConnection("Data Source=" + Path.Combine(dataPath, "D_ER_GES.MDF")))
             using (var command = connection.CreateCommand())
             {
                 connection.Open();
                 command.CommandText = "INSERT INTO VMZuordnung VALUES (7,1,0,4,1,@Art,2,1,0,3,1,1,NULL),(7,1,0,4,1,@Art,5,1,0,3,1,1,NULL)";
-                command.Parameters.AddWithValue("@Art", (int)ArtGegenstand.VorerwerbeErbSchenk);
+                command.Parameters.AddWithValue("@Art", (int)art);
                 command.ExecuteNonQuery();
             }
 
-            // The first call on a fresh data manager, as when a stored prior gift is the first thing deleted.
+            // The first call on a fresh data manager, as when a stored item is the first thing deleted:
+            // a prior gift's assignments go by the plan case, another tangible item's by its case.
             var daten = Manager<IERXDataManager>();
-            daten.DeleteGegenstandsverfuegungBeiGegenstandDelete(Mandant, 1, 4, 2, (int)ArtGegenstand.VorerwerbeErbSchenk);
+            if (art == ArtGegenstand.VorerwerbeErbSchenk)
+            {
+                daten.DeleteGegenstandsverfuegungBeiGegenstandDelete(Mandant, 1, 4, 2, (int)art);
+            }
+            else
+            {
+                daten.DeleteGegenstandszuordnung(Mandant, 1, 0, 4, 2, (int)art);
+            }
 
-            Assert.Empty(daten.ReadZuordnungen(Mandant, 1, 0, 4, 2, (int)ArtGegenstand.VorerwerbeErbSchenk));
-            Assert.Single(daten.ReadZuordnungen(Mandant, 1, 0, 4, 5, (int)ArtGegenstand.VorerwerbeErbSchenk));
+            Assert.Empty(daten.ReadZuordnungen(Mandant, 1, 0, 4, 2, (int)art));
+            Assert.Single(daten.ReadZuordnungen(Mandant, 1, 0, 4, 5, (int)art));
+        }
+
+        [Fact]
+        public void GiftCostsAreSavedAndReadUnderTheDoneesAssets()
+        {
+            // A gift (case 2) to persons 3 and 4, each with the assets of a donee.
+            var daten = Manager<IERXDataManager>();
+            foreach (int person in new[] { 3, 4 })
+            {
+                daten.CreateVermoegenVerwaltEintrag(Mandant, 1, 2, person, ArtVermoegensEigentuemer.Beschenkter, person, "Beschenkter", "20260101", Rechtstand.Ab96, -1);
+            }
+
+            // As the screen does: the donee's list is read, then the typed costs are saved.
+            var kosten = application.RootWorkItem.Services.Get<IEFKostenGebuehrenDataHandler>();
+            Func<int, WorkContextKeys> beschenkter = person => new WorkContextKeys { CurrentDataPath = dataPath, IdMandantIntern = Mandant, IdPlanfall = 1, IdVorgang = 2, IdPerson = person };
+            kosten.FillGegenstandsListe(beschenkter(3), Lesezweck.FuerOberflaeche);
+            kosten.WriteGegenstand(beschenkter(3), new EFKostenGebuehrenDaten { Bezeichnung = "Notar", Steuerwert = 1500m, Verkehrswert = 500m });
+
+            Assert.Equal("Notar", kosten.FillGegenstandsListe(beschenkter(3), Lesezweck.FuerOberflaeche).Cast<EFKostenGebuehrenDaten>().Single().Bezeichnung);
+            Assert.Equal(-1, kosten.FillGegenstandsListe(beschenkter(4), Lesezweck.FuerOberflaeche).Cast<EFKostenGebuehrenDaten>().Single().IdGegenstand);
         }
 
         [Fact]

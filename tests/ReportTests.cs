@@ -1,6 +1,7 @@
 // Reports: a calculation service or an entry screen's business objects hand their result table to
 // the report builder (021 AuswertungErstellenAnzeigen), which fills the template of the Vorlagen
-// folder and writes the file the caller names.
+// folder and writes the file the caller names; an entry screen's evaluation (021 EF*BusinessObjects)
+// gives the rows and totals of its items.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,9 +11,11 @@ using System.Linq;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFGrundvermoegen;
+using Torderel.DORVAFEN.EFVorerwerbe;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.EFGrundvermoegen;
+using Torderel.DORVAFEN.Srv.EFVorerwerbe;
 using Torderel.DORVAFEN.Srv.Workflow;
 using Torderel.Framework.ApplicationModel;
 using Torderel.Framework.WorkItemModel;
@@ -97,6 +100,18 @@ namespace Torderel.DORVAFEN.Tests
 
             var schluessel = new[] { "InlGrundOhneVzgdSatSw", "dInlGrundBeg13dSW_E", "InlGrundOhneVzgdSatVw", "SummeSchuldNiBegInlGrundSw", "dSchuldGrundvermInlandBeg13cSW_E", "AuslGrundOhneVzgdSatSw" };
             Assert.Equal(new object[] { 300000m, 100000m, 320000m, 30000m, 20000m, 250000m }, schluessel.Select(k => summen[k]));
+        }
+
+        [Fact]
+        public void PriorAcquisitionsEvaluationShowsTheTaxTypedForEach()
+        {
+            // The prior acquisition's screen stores its field "zu entrichtende Steuer" as
+            // SteuerwertVorerwerb; the evaluation's row and total show it.
+            var auswertung = new EFVorerwerbeBusinessObjects();
+            auswertung.Gegenstaende.Add(new EFVorerwerbeDaten { Bezeichnung = "Schenkung 2020", Steuerwert = 500000m, SteuerwertVorerwerb = 15000m });
+            auswertung.Gegenstaende.Add(new EFVorerwerbeDaten { Bezeichnung = "Schenkung 2022", Steuerwert = 100000m });
+
+            Assert.Equal(15000m, auswertung.ErmittleSummen()["dEntrichtSteuer_E"]);
         }
 
         private sealed class ReportApplication : Application<WorkItem>
