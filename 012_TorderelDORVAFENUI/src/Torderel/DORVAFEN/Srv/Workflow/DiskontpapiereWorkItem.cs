@@ -1,6 +1,6 @@
 /*
  * Runs the discount-securities calculation for one work context, writes the result to a fresh file
- * in the user's temp working directory and opens that file with the shell. Run(startContext,
+ * in the user's temp working directory and shows it as the program's reports. Run(startContext,
  * maskenDaten) first stores both inputs in properties and then starts the work item, and
  * OnRunStarted reads them back from there. Any exception from calculating or opening is traced and
  * shown, and the work item terminates itself in either case. BerechneSilent does not start the
@@ -8,11 +8,11 @@
  * it.
  */
 using System;
-using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.EFWertpapiere;
+using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.Srv.Business.Helper;
 using Torderel.DORVAFEN.UI.Properties;
 using Torderel.Framework.Diagnostics;
@@ -99,7 +99,7 @@ namespace Torderel.DORVAFEN.Srv.Workflow
         /// </summary>
         private void FireTextanzeige(string outFile)
         {
-            Services.Get<Torderel.DORVAFEN.Srv.Business.IAuswertungErstellenAnzeigen>(true).AuswertungAnzeigen(outFile);
+            Services.Get<IAuswertungErstellenAnzeigen>(true).AuswertungAnzeigen(outFile);
         }
     }
 
