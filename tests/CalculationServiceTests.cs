@@ -91,6 +91,25 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
+        public void ErbStOfAChildIsReducedForAMultipleAcquisitionAsItsScreenStoresIt()
+        {
+            // Anna's asset set and her acquisition from an uncle as the screen stores it: the current value
+            // 120,000 in StWert (VermAktuell empty), debts 20,000; on 15 March 2022 150,000 less 30,000, taxed 9,000
+            DataFolder.Execute(fall.DataPath, "INSERT INTO VMVerwalt VALUES (1,1,1,3,2,4,3,'20260101',1,8,NULL);" +
+                "INSERT INTO MehrfacheErwerbe VALUES (1,1,2,0,1,'Onkel',120000,0,100,NULL,NULL,20000,150000,30000,9000,'202203150000',0)");
+            try
+            {
+                // lower net value 100,000 of 502,575 (500,000 and the costs' share of 2,575) = 19.90 % of 11,000 = 2,189;
+                // 3 full years, so the 4th (§ 27 Abs. 1): 35 % = 767 (cap: 35 % of 9,000); 11,000 - 767 = 10,233
+                Assert.Contains("SteuerZuEntrichten;10233;", Berechne<IBerechnungErbStService>(1, 3).Map);
+            }
+            finally
+            {
+                DataFolder.Execute(fall.DataPath, "DELETE FROM MehrfacheErwerbe; DELETE FROM VMVerwalt WHERE IdVermoegen = 2");
+            }
+        }
+
+        [Fact]
         public void SchenkStOfAChildIsTheTaxOnTheGiftAboveTheAllowance()
         {
             // Anna's call-money account: 450,000 less 400,000 = 50,000, at 7 % = 3,500

@@ -408,8 +408,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 
                 // A missing amount counts as zero in the calculation, but the hashtable receives
                 // the raw nullable value, so display readers may see null.
-                loc.PWertDesVermoegensAktuellerErbfallSw = mehrfErw.VermAktuell ?? 0.0M;
-                hashtable.Add("PWertDesVermoegensAktuellerErbfallSw", mehrfErw.VermAktuell);
+                loc.PWertDesVermoegensAktuellerErbfallSw = mehrfErw.Steuerwert ?? 0.0M;
+                hashtable.Add("PWertDesVermoegensAktuellerErbfallSw", mehrfErw.Steuerwert);
 
                 loc.PDavonBeg13aVermAktuellerErbfallSw = mehrfErw.DavonBeg13aVerm ?? 0.0M;
                 hashtable.Add("PDvaonBeg13aVermAktuellerErbfallSw", mehrfErw.DavonBeg13aVerm);
