@@ -9,6 +9,7 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
+using Torderel.DORVAFEN.EFAndKoerperlGegenstaende;
 using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFHausrat;
 using Torderel.DORVAFEN.EFHinzurechnungen;
@@ -220,13 +221,14 @@ namespace Torderel.DORVAFEN.Tests
             using (var command = connection.CreateCommand())
             {
                 connection.Open();
-                command.CommandText = "INSERT INTO VMZuordnung VALUES (7,1,0,4,1,@Art,2,1,0,3,1,1,NULL),(7,1,0,4,1,@Art,5,1,0,3,1,1,NULL)";
+                command.CommandText = "INSERT INTO VMZuordnung VALUES (7,1,1,4,1,@Art,2,1,0,3,1,1,NULL),(7,1,1,4,1,@Art,5,1,0,3,1,1,NULL);" +
+                    "INSERT INTO VMVerwalt VALUES (7,1,-1,-1,4,1,1,NULL,NULL,8,NULL);INSERT INTO SonstKGegenst VALUES (1,7,4,0,2,'Bild',0,0,100,NULL,NULL,NULL,NULL)";
                 command.Parameters.AddWithValue("@Art", (int)art);
                 command.ExecuteNonQuery();
             }
 
             // The first call on a fresh data manager, as when a stored item is the first thing deleted:
-            // a prior gift's assignments go by the plan case, another tangible item's by its case.
+            // its assignments to case 1's heir go, also when the plan case's screen (case 0) deletes it.
             var daten = Manager<IERXDataManager>();
             if (art == ArtGegenstand.VorerwerbeErbSchenk)
             {
@@ -234,11 +236,12 @@ namespace Torderel.DORVAFEN.Tests
             }
             else
             {
-                daten.DeleteGegenstandszuordnung(Mandant, 1, 0, 4, 2, (int)art);
+                application.RootWorkItem.Services.Get<IEFAndKoerperlGegenstaendeDataHandler>().DeleteGegenstand(
+                    new WorkContextKeys { CurrentDataPath = dataPath, IdMandantIntern = Mandant, IdPlanfall = 1 }, new EFAndKoerperlGegenstaendeDaten { IdGegenstand = 2 });
             }
 
-            Assert.Empty(daten.ReadZuordnungen(Mandant, 1, 0, 4, 2, (int)art));
-            Assert.Single(daten.ReadZuordnungen(Mandant, 1, 0, 4, 5, (int)art));
+            Assert.Empty(daten.ReadZuordnungen(Mandant, 1, 1, 4, 2, (int)art));
+            Assert.Single(daten.ReadZuordnungen(Mandant, 1, 1, 4, 5, (int)art));
         }
 
         [Fact]

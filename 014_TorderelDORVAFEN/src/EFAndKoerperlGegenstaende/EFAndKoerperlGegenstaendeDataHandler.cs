@@ -235,9 +235,9 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
                 // Überprüfen, ob mit richtiger Datenquelle initialisiert ist.
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");    // WorkItem
 
-                // The item's allocation entries for the current case step are removed first and
+                // The item's allocation entries under every case are removed first and
                 // the item itself second. Both calls use the same asset id and item id.
-                this.dataManager.DeleteGegenstandszuordnung(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, IdVermoegen, gegenstand.IdGegenstand, Convert.ToInt32(Basis.Globals.ArtGegenstand.AndKoerperlGegenstaende));
+                this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, IdVermoegen, gegenstand.IdGegenstand, Convert.ToInt32(Basis.Globals.ArtGegenstand.AndKoerperlGegenstaende));
                 this.dataManagerAndKoerperlGegenstaende.DeleteAndKoerperlGegenstaende(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand);
             }
             catch
