@@ -168,6 +168,25 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Equal(new[] { gatte, kind, kind }, new[] { quoten["Erika"], quoten["Anna"], quoten["Paul"] });
         }
 
+        // The married owner left alone: under foreign law, where no statutory shares are computed,
+        // only the hint on it; under separation of property the missing spouse and the state as heir.
+        [Theory]
+        [InlineData(Gueterstand.NachAuslaendischemRecht, true, false, false)]
+        [InlineData(Gueterstand.Guetertrennung, false, true, true)]
+        public void OwnerWithoutSpouseAndHeirsGetsTheNotesOfThePropertyRegime(Gueterstand gueterstand, bool hinweis, bool gatteFehlt, bool fiskus)
+        {
+            Bearbeite("Max", max => max.Gueterstand = (short)gueterstand);
+            foreach (var vorname in new[] { "Erika", "Anna", "Paul" })
+            {
+                Start().OnPersonenDelete(this, new DataEventArgs<int>(Id(vorname)));
+            }
+
+            var meldungen = (IQuotenPersonenMainViewMeldungen)Start().MaskenDaten;
+            var gatte = meldungen.FamilienstandGatteErrorText.ToString();
+            Assert.Equal(new[] { hinweis, gatteFehlt, fiskus },
+                new[] { gatte.Contains("Ehen nach ausländischem Recht"), gatte.Contains("noch nicht erfasst"), meldungen.ErbfallGesamtErrorText.ToString().Contains("Fiskus") });
+        }
+
         [Fact]
         public void UnknownOwnerIsAnsweredByTheScreensCheck()
         {

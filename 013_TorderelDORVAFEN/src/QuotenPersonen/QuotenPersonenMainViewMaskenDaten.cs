@@ -275,8 +275,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // having no spouse.
             IQuotenPerson gatte = this.TheRelations.GetGatte(this.HandleErblasser); // hol' den Ehepartner
             // A remaining share of exactly 1 means nothing was assigned to statutory heirs, so the
-            // state is reported as heir; under separation of property this message is skipped.
-            if (this.ZuVerteilenderRest == new Bruch(1) && erblasser.Gueterstand != Gueterstand.Guetertrennung)
+            // state is reported as heir; under foreign law this message is skipped.
+            if (this.ZuVerteilenderRest == new Bruch(1) && erblasser.Gueterstand != Gueterstand.NachAuslaendischemRecht)
             {
                 // Erbeinsetzung gesamt Errortext
                 this.ErbfallGesamtErrorText.AppendLine("ACHTUNG: Aus den Verwandtschaftsbeziehungen ergibt sich kein gesetzlicher Erbe." +
@@ -284,10 +284,10 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                     "\nist der Fiskus gesetzlicher Erbe.");
             }
 
-            // Married under separation of property gets only the hint that no statutory shares are
+            // Married under foreign law gets only the hint that no statutory shares are
             // computed; ValidateAngabenGatte also leaves this regime out of its missing-spouse
             // check.
-            if (erblasser.Familienstand == Familienstand.Verheiratet && erblasser.Gueterstand == Gueterstand.Guetertrennung)
+            if (erblasser.Familienstand == Familienstand.Verheiratet && erblasser.Gueterstand == Gueterstand.NachAuslaendischemRecht)
             {
                 this.FamilienstandGatteErrorText.AppendLine("Hinweis: Bei Ehen nach ausländischem Recht werden keine gesetzlichen Quoten ermittelt. " +
                     "\nNutzen Sie gewillkürte Quoten in Planszenarien.");
@@ -302,7 +302,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
             // Spouse checks run before the chosen-share checks, so within
             // FamilienstandGatteErrorText these messages follow the hint from the
-            // separation-of-property check above.
+            // foreign-law check above.
             this.ValidateAngabenGatte(validationManager, results);
             this.ValidateGewillkuerteErbfolge(validationManager, results);
 
@@ -409,11 +409,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
             IQuotenPerson gatte = this.TheRelations.GetGatte(this.HandleErblasser);
 
-            // Only regimes other than none, undefined and separation of property need a spouse;
+            // Only regimes other than none, undefined and foreign law need a spouse;
             // for those, a missing or deceased spouse makes the shares be computed as for a single
             // person.
             if (erblasser.Familienstand == Familienstand.Verheiratet
-                && !(erblasser.Gueterstand == Gueterstand.IsUnknown || erblasser.Gueterstand == Gueterstand.IsUndefined || erblasser.Gueterstand == Gueterstand.Guetertrennung))
+                && !(erblasser.Gueterstand == Gueterstand.IsUnknown || erblasser.Gueterstand == Gueterstand.IsUndefined || erblasser.Gueterstand == Gueterstand.NachAuslaendischemRecht))
             {
                 if (gatte == null || !gatte.IsLebend)
                 {
