@@ -144,8 +144,15 @@ namespace Torderel.DORVAFEN.Tests
             StoreCase();
             Manager<IERXDataManagerHinzurechnungen>().WriteHinzurechnungen(new EFHinzurechnungenDaten { Bezeichnung = "Schenkung", WertBeiZurechnung = 10000m, PreisIndex = 80m }, Mandant, 3);
 
-            var gelesen = (EFHinzurechnungenDaten)application.RootWorkItem.Services.Get<IEFHinzurechnungenDataHandler>().FillGegenstandsListe(Fall(2), 2, Lesezweck.FuerOberflaeche).Single();
+            var handler = application.RootWorkItem.Services.Get<IEFHinzurechnungenDataHandler>();
+            var gelesen = (EFHinzurechnungenDaten)handler.FillGegenstandsListe(Fall(2), 2, Lesezweck.FuerOberflaeche).Single();
             Assert.Equal(15000m, gelesen.IndizierterWert);
+
+            // The same typed into the empty item a person without additions reads.
+            var leer = (EFHinzurechnungenDaten)handler.FillGegenstandsListe(Fall(3), 3, Lesezweck.FuerOberflaeche).Single();
+            leer.WertBeiZurechnung = 10000m;
+            leer.PreisIndex = 80m;
+            Assert.Equal(15000m, leer.IndizierterWert);
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 /*
- * Lists, saves and deletes EFMehrfacheErwerbeDaten items and creates blank ones; it derives from
- * IEFDataManager alone.
+ * Lists, saves and deletes EFMehrfacheErwerbeDaten items, creates blank ones and counts an item's
+ * interval; it derives from IEFDataManager alone.
  */
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.EFAllgemein;
@@ -21,6 +21,8 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
 
         void DeleteGegenstand(WorkContextKeys startContext, EFMehrfacheErwerbeDaten gegenstand);
         EFMehrfacheErwerbeDaten LeererGegenstand();
+
+        int AnzahlJahre(WorkContextKeys startContext, System.DateTime? datumErsterwerb);
 
 
     }

@@ -29,6 +29,7 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 	using Torderel.DORVAFEN.Srv.EFHinzurechnungen;
 	using Torderel.DORVAFEN.Basis.Globals;
 	using Torderel.DORVAFEN.EFHinzurechnungen;
+	using Torderel.DORVAFEN.DetailInfos;
 
 	using Torderel.DORVAFEN.Resources;
 	using Torderel.DORVAFEN.EFAllgemein;
@@ -263,6 +264,8 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 
 			// Hier: Model Daten an bestehendes Businessmodel übergeben
 			var leerGegenstand = dataHandler.LeererGegenstand ();
+			// A new addition is indexed to the case's end index, as the read indexes a stored one.
+			leerGegenstand.PreisIndexEnde = RootWorkItem.Services.Get<IZugewinnDetailDataHandler> ().ReadDetails ( StartContext ).PreisindexEnde;
 			// This key carries no module name. The BesAufwendungen work item writes its own
 			// template under the same key.
 			State[ "DORVAFEN.State.EFLeererGegenstand" ] = leerGegenstand;
@@ -314,7 +317,7 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 			try
 			{
 				// Masken auf Anfangsstatus setzen, um eine neue zu übernehmen
-				var haendErfassung = new EFHinzurechnungenDaten ();
+				var haendErfassung = EFHinzurechnungenDaten.CreateCopy ( (EFHinzurechnungenDaten) State[ "DORVAFEN.State.EFLeererGegenstand" ] );
 				TheObjects.Gegenstaende.Add ( haendErfassung );
 				EFAllgemeinListenHuelle.GegenstandsListe.Add ( haendErfassung );
 				FireGegenstandSelektieren ( haendErfassung );

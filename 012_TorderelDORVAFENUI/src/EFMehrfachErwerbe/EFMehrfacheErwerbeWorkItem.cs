@@ -212,6 +212,8 @@ namespace Torderel.DORVAFEN.UI.EFMehrfachErwerbe
             
             //Einen leeren Datensatz als Erfassungsmaskendaten merken
             this.State["DORVAFEN.State.EFMehrfacheErwerbeErfassungMaskenDaten"] = new EFMehrfacheErwerbeDaten();
+            // The case, in which the capture controller counts a typed date's interval.
+            this.State["DORVAFEN.State.WorkContextKey"] = this.StartContext;
 
             // A blank record has just been placed under the capture key, because the capture
             // controller reads its bound values from that key in its parent's State; the list is

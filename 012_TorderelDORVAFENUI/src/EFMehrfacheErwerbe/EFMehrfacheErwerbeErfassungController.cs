@@ -3,11 +3,13 @@
  * item's State. Each property read and write passes straight through, and writes raise
  * PropertyChanged. Because MaskenDaten is looked up on every access, replacing the State entry
  * switches all bound properties to the new record at once. Per-field error texts are filled from
- * the validation service on demand, and IsDirty is answered by the owning work item.
+ * the validation service on demand, and IsDirty is answered by the owning work item. A written
+ * first-acquisition date also sets the interval (Zeitabstand).
  */
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
+using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFMehrfacheErwerbe;
 using Torderel.DORVAFEN.Srv.Business;
@@ -179,9 +181,11 @@ namespace Torderel.DORVAFEN.UI.EFMehrfacheErwerbe
 
             set
             {
-                // The date is stored here but takes no part in validation or the error messages.
+                // The date is stored here but takes no part in validation or the error messages;
+                // the interval follows it, counted in the case as the read counts a stored one's.
                 this.MaskenDaten.DatumErsterwerb = value;
                 this.OnPropertyChanged("DatumErsterwerb");
+                this.AnzahlJahre = ((WorkItem)this.WorkItem).Services.Get<IEFMehrfacheErwerbeDataHandler>().AnzahlJahre(((WorkItem)this.WorkItem).Parent.State["DORVAFEN.State.WorkContextKey"] as WorkContextKeys, value);
             }
         }
 

@@ -71,9 +71,6 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
             }
             else
             {
-                // The interval runs from the first acquisition to the case's reference date, in
-                // the years the inheritance tax calculation counts for it (section 27).
-                var vorgangStichtag = DateTime.Now.FromDbString(dataManager.ReadVorgang(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang).FirstOrDefault()?.Stichtag);
                 foreach (var mehrfacheErwerbe in mehrfacheErwerbeList)
                 {
                     // All amounts use banker's rounding to whole units, for example 2.5 becomes 2
@@ -94,7 +91,7 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
                         SchuldenErsterwerb = Math.Round(mehrfacheErwerbe.SchuldenErsterwerb.GetValueOrDefault(), 0, MidpointRounding.ToEven),
                         SteuerErsterwerb = Math.Round(mehrfacheErwerbe.SteuerErsterwerb.GetValueOrDefault(), 0, MidpointRounding.ToEven),
                         DatumErsterwerb = mehrfacheErwerbe.DatumErsterwerb.DBDate2DateTime(),
-                        AnzahlJahre = mehrfacheErwerbe.DatumErsterwerb.DBDate2DateTime().CalculateAgeAt(vorgangStichtag) + 1
+                        AnzahlJahre = this.AnzahlJahre(startContext, mehrfacheErwerbe.DatumErsterwerb.DBDate2DateTime())
                     };
 
                     resultList.Add(mehrfacheErwerbeEntry);
@@ -120,6 +117,17 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
             }
 
             return mehrfacheErwerbe;
+        }
+
+        /// <summary>
+        /// The interval runs from the first acquisition to the case's reference date, in the years
+        /// the inheritance tax calculation counts for it (section 27); a stored entry is read with
+        /// it, and the screen gives it a typed date.
+        /// </summary>
+        public int AnzahlJahre(WorkContextKeys startContext, DateTime? datumErsterwerb)
+        {
+            var vorgangStichtag = DateTime.Now.FromDbString(dataManager.ReadVorgang(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang).FirstOrDefault()?.Stichtag);
+            return datumErsterwerb.GetValueOrDefault().CalculateAgeAt(vorgangStichtag) + 1;
         }
 
         public EFMehrfacheErwerbeDaten LeererGegenstand()

@@ -42,7 +42,8 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
         }
 
         /// <summary>
-        /// Used as the single placeholder item when a person has no additions.
+        /// An empty item, without the case's end index that the read's placeholder and a new item
+        /// of the screen carry.
         /// </summary>
         public EFHinzurechnungenDaten LeererGegenstand()
         {
@@ -85,16 +86,16 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
 
             IList<IHinzuRech> listHinzuRech = dataManagerHinzurechnungen.ReadHinzurechnungen(startContext.IdMandantIntern, idVermoegen);
 
+            // The end index is the case's, from its marital gain details, where the gain calculation
+            // takes it from for the indexed values; the empty item has it too, as a new one has.
+            decimal? preisIndexEnde = RootWorkItem.Services.Get<IZugewinnDetailDataHandler>().ReadDetails(startContext).PreisindexEnde;
             if (listHinzuRech.Count == 0)
             {
                 // Leerer Gegenstand
-                geslistGegenstaende.Add(this.LeererGegenstand());
+                geslistGegenstaende.Add(new EFHinzurechnungenDaten { PreisIndexEnde = preisIndexEnde });
                 return geslistGegenstaende;
             }
 
-            // The end index is the case's, from its marital gain details, where the gain calculation
-            // takes it from for the indexed values.
-            decimal? preisIndexEnde = RootWorkItem.Services.Get<IZugewinnDetailDataHandler>().ReadDetails(startContext).PreisindexEnde;
             foreach (IHinzuRech item in listHinzuRech)
             {
                 EFHinzurechnungenDaten gegenstand = new EFHinzurechnungenDaten
