@@ -42,8 +42,7 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
         }
 
         /// <summary>
-        /// An empty item, without the case's end index that the read's placeholder and a new item
-        /// of the screen carry.
+        /// Used as the single placeholder item when a person has no additions.
         /// </summary>
         public EFHinzurechnungenDaten LeererGegenstand()
         {
@@ -92,7 +91,9 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
             if (listHinzuRech.Count == 0)
             {
                 // Leerer Gegenstand
-                geslistGegenstaende.Add(new EFHinzurechnungenDaten { PreisIndexEnde = preisIndexEnde });
+                var leererGegenstand = this.LeererGegenstand();
+                leererGegenstand.PreisIndexEnde = preisIndexEnde;
+                geslistGegenstaende.Add(leererGegenstand);
                 return geslistGegenstaende;
             }
 
