@@ -94,7 +94,10 @@ namespace Torderel.Dorvafen.Dbm.Client.Interop.Interface.Operations
             {
                 // The bytes are used as the password directly, one character per byte, and are not
                 // unwrapped with DPAPI first.
-                metaDatenPrivat = multiStreamService.DecryptAndDeserializeSingleObject<string>(shuttleFileMetaDataTrD.CreatorPrivateData.BinaryContent, GetPasswordAsSecureString(passwortBytes), null);
+                using (var passwordAsSecureString = GetPasswordAsSecureString(passwortBytes))
+                {
+                    metaDatenPrivat = multiStreamService.DecryptAndDeserializeSingleObject<string>(shuttleFileMetaDataTrD.CreatorPrivateData.BinaryContent, passwordAsSecureString, null);
+                }
             }
             catch (System.IO.InvalidDataException)
             {
