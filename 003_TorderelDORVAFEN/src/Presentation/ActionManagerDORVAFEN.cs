@@ -165,7 +165,9 @@ namespace Torderel.DORVAFEN.Presentation
                 startinfo.WorkingDirectory = exePath;
                 // The process is started and not waited for; Process.Start throws if the
                 // executable cannot be started.
-                System.Diagnostics.Process.Start(startinfo);
+                using (System.Diagnostics.Process.Start(startinfo))
+                {
+                }
             }
         }
 
