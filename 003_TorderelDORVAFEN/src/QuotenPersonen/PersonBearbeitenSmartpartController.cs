@@ -426,9 +426,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
          }
          set
          {
-            // Compares the stored date, or DateTime.MinValue when none is stored, with the new
-            // nullable value before writing.
-            if (MaskenDaten != null && MaskenDaten.GueterstandSeit.GetValueOrDefault() != value)
+            // Compares the stored nullable date with the new nullable value before writing.
+            if (MaskenDaten != null && MaskenDaten.GueterstandSeit != value)
             {
                MaskenDaten.GueterstandSeit = value;
 
