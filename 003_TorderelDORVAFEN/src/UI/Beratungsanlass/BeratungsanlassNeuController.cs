@@ -113,7 +113,7 @@ namespace Torderel.DORVAFEN.UI.Beratungsanlass
 				this.beratungsanlassNeuData = value;
 				// Aufruf der 'to-STATE-Methode'
                 if(null != this.PropertyChanged)
-				    this.PropertyChanged(this, new PropertyChangedEventArgs("DORVAFEN.State.BeratungsanlassNeuMaskenDaten"));
+				    this.PropertyChanged(this, new PropertyChangedEventArgs("DORVAFEN.State.BeratungsanlassNeuCommunication"));
             }
         }
 
