@@ -169,8 +169,7 @@ namespace Torderel.DORVAFEN.UI.BeratungsanlassNeu
                // take its WorkItem; any exception here is caught and shown below.
                this.ConfigureControls();
 
-               // Only errorProvider1 is realigned; the messages written into errorProvider2 keep
-               // its default icon placement.
+               // Only errorProvider1 is realigned; errorProvider2 carries no messages.
                this.SetErrorProviderAlignmentForControls();
 
                // MandantenNummer
@@ -579,7 +578,7 @@ namespace Torderel.DORVAFEN.UI.BeratungsanlassNeu
 
        /// <summary>
        /// Runs on the UI thread whenever this state entry changes. "1" marks the entered number as
-       /// already taken, "3" marks it as zero or empty, and any other value clears both messages.
+       /// already taken, "3" marks it as zero or empty, and any other value clears its message.
        /// </summary>
        [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]
        [StateChanged("DORVAFEN.State.EnableBeratungsanlassNeuOkButton", ThreadOption.UserInterface)]
@@ -590,12 +589,12 @@ namespace Torderel.DORVAFEN.UI.BeratungsanlassNeu
               if (e != null && e.NewValue as string == "1")
               {
                   this.errorProvider1.SetError(this.idBeratungsanlass, "Diese Lfd. Nummer ist schon vergeben! Vergeben Sie eine freie Lfd.Nr. oder brechen Sie den Vorgang ab.");
-                  this.errorProvider2.SetError(this.fallBezeichnung, string.Empty);
+                  this.SetErrorProviderFallBezeichnung();
               }
               else if (e != null && e.NewValue as string == "3")
               {
                   this.errorProvider1.SetError(this.idBeratungsanlass, "Die Lfd. Nummer darf nicht 0 oder leer sein! Vergeben Sie eine freie Lfd.Nr. oder brechen Sie den Vorgang ab.");
-                  this.errorProvider2.SetError(this.fallBezeichnung, string.Empty);
+                  this.SetErrorProviderFallBezeichnung();
                   // The whole number is selected so the next keystroke replaces it.
                   this.idBeratungsanlass.SelectionStart = 0;
                   this.idBeratungsanlass.SelectionLength = this.idBeratungsanlass.Text.Length;
@@ -603,10 +602,9 @@ namespace Torderel.DORVAFEN.UI.BeratungsanlassNeu
               }
               else
               {
-                  // The case title message is cleared in every branch, so only the number field
-                  // can carry a message from this handler.
+                  // The case title message is refreshed from the current title in every branch.
                   this.errorProvider1.SetError(this.idBeratungsanlass, string.Empty);
-                  this.errorProvider2.SetError(this.fallBezeichnung, string.Empty);
+                  this.SetErrorProviderFallBezeichnung();
               }
           }
           catch (Exception exception)
