@@ -366,6 +366,10 @@ namespace Torderel.DORVAFEN.Basis
 						if (configServerDb != null)
 						{
 							IConfigComponent configComponent = configServerDb.GetComponent(strKomponentId);
+							if (configComponent == null)
+							{
+								continue;
+							}
 							IConfigDataCategory configDataCategory = configComponent.GetDataCategory(dataCategory);
 
 							if (configDataCategory.IsAvailable())
