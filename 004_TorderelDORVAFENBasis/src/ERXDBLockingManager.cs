@@ -36,8 +36,8 @@ namespace Torderel.DORVAFEN.Basis
     /// </summary>
     private ILock lockid;
     /// <summary>
-    /// The lock from a successful IsIdAblageAccessLocked call. It is released only by
-    /// DeleteIdAblageLock.
+    /// The lock from a successful IsIdAblageAccessLocked call. It is released by
+    /// DeleteIdAblageLock or when the work item terminates.
     /// </summary>
     private ILock lockidAblage;
 
@@ -72,9 +72,15 @@ namespace Torderel.DORVAFEN.Basis
       // it's time to release all existing lock in DB
       if (this.lockid != null && this.LockingManager != null)
       {
-        // Only the client lock is released on termination; the lockidAblage lock is not.
+        // The client lock is released on termination.
         this.LockingManager.RemoveLock(LockingKey, this.lockid);
         this.lockid = null;
+      }
+
+      if (this.lockidAblage != null && this.LockingManager != null)
+      {
+        this.LockingManager.RemoveLock(LockingKey, this.lockidAblage);
+        this.lockidAblage = null;
       }
 
       base.OnTerminated();
@@ -179,9 +185,8 @@ namespace Torderel.DORVAFEN.Basis
         ApplicationPartId = applicationPartId
       };
 
-      // Reads the field, not the LockingManager property, so an earlier access through the
-      // property must already have filled it.
-      ILockingResult lockingResult = this.lockingManager.AddLock(LockingKey, constraints);
+      // Reads the LockingManager property, which fetches the manager on first access.
+      ILockingResult lockingResult = this.LockingManager.AddLock(LockingKey, constraints);
       if (lockingResult.ResultType == LockingResultType.Conflict)
       {
         // When several locks conflict, the user and workstation of the last one remain in the
