@@ -287,7 +287,7 @@ namespace Torderel.DORVAFEN.Basis
                         // follows "<body>" (6 characters), so the new text lands inside the body
                         // of the existing document. A tag at index 0, or no tag at all, leaves the
                         // block unchanged.
-                        if (InputWerte.IsAnfuegen)
+                        if (InputWerte.IsAnfuegen && (InputWerte.IsTextNurImHauptspeicher || File.Exists(InputWerte.Ausgabe)))
                         {
                             var positionOfBodyTag = strTxtBstWert.IndexOf("<body>", 0, strTxtBstWert.Length,
                                                                           StringComparison.CurrentCulture);
@@ -340,7 +340,7 @@ namespace Torderel.DORVAFEN.Basis
             int posBstNameUL, posBstNameEck;
 
             posBstNameUL = bufferVorlage.IndexOf("[_", searchPos, bufferVorlage.Length - searchPos, StringComparison.CurrentCulture);
-            posBstNameEck = bufferVorlage.IndexOf(']', searchPos + 3);
+            posBstNameEck = bufferVorlage.IndexOf(']', posBstNameUL + 2);
             Trace.Assert(posBstNameEck != -1);
             string txtbstName = bufferVorlage.Substring(posBstNameUL + 2, posBstNameEck - posBstNameUL - 2);
             searchPos = posBstNameEck;
@@ -503,9 +503,9 @@ namespace Torderel.DORVAFEN.Basis
                             // Replaces every occurrence of the placeholder at once; later finds of
                             // the same placeholder replace nothing more.
                             sbVorlageText.Replace(sValRepl, valRepl);
-                            iRekurionstiefe--;
                         }
                     }
+                    iRekurionstiefe--;
                 }
                 else
                 {
