@@ -4,7 +4,7 @@
  * keeps the parent folder), upper-case the rest, drop every "_XAML.XML" and pass the result to
  * WithoutEnding, which removes the last dot and everything after it. FachDirectory returns only
  * the parent folder, in its stored case. IsExpertise and IsPdf call FachName, so they test the
- * cleaned name, not the raw path.
+ * cleaned name, not the raw path; each also reads the extension of the raw name.
  */
 using System;
 using System.Globalization;
@@ -219,7 +219,7 @@ namespace Torderel.DORVAFEN.UI.Utils
 
             bool returnValue = false;
 
-            fileName = FachName(fileName);
+            fileName = FachName(fileName) + Path.GetExtension(fileName);
 
             // wir brauchen nur uppercase
             fileName = fileName.ToUpper(CultureInfo.InvariantCulture);
