@@ -51,7 +51,7 @@ namespace Torderel.DORVAFEN.UI
         /// On success the API allocates the result buffer itself, and the caller must release it
         /// with WTSFreeMemory.
         /// </summary>
-        [DllImport("Wtsapi32.dll")]
+        [DllImport("Wtsapi32.dll", SetLastError = true)]
         [SuppressMessage("Microsoft.Interoperability", "CA1414:MarkBooleanPInvokeArgumentsWithMarshalAs"), SuppressMessage("Microsoft.Design", "CA1060:MovePInvokesToNativeMethodsClass")]
         private static extern bool WTSQuerySessionInformation(IntPtr hServer, int sessionId, WTS_INFO_CLASS wtsInfoClass, out IntPtr ppBuffer, out uint pBytesReturned);
 
@@ -182,7 +182,8 @@ namespace Torderel.DORVAFEN.UI
         {
                 // SW_RESTORE returns a minimized or maximized window to its normal size and
                 // position.
-                bool ret = WinApi.WindowsMgt.Windowing.ShowWindow(handle, WinApi.WindowsMgt.Windowing.ShowWindowStyles.SW_RESTORE);
+                WinApi.WindowsMgt.Windowing.ShowWindow(handle, WinApi.WindowsMgt.Windowing.ShowWindowStyles.SW_RESTORE);
+                bool ret = !IsIconic(handle);
             if (!ret)
             {
                 int lastError = WinApi.WindowsMgt.Windowing.GetLastError();
@@ -318,7 +319,7 @@ namespace Torderel.DORVAFEN.UI
                 bool ret = WTSQuerySessionInformation(WTS_CURRENT_SERVER_HANDLE, WTS_CURRENT_SESSION, WTS_INFO_CLASS.WTSSessionId, out bufferPointer, out lenBuffer);
                 // The error code is read directly after the query, before any trace call can
                 // change it.
-                int lastError = WinApi.WindowsMgt.Windowing.GetLastError();
+                int lastError = Marshal.GetLastWin32Error();
                 if (ret)
                 {
                     // The session id comes back as a 4-byte integer; any other length is traced as
