@@ -1,7 +1,7 @@
 /*
  * Draws a text label as a transparent panel that can also be painted onto a print page.
  * PaintDirect runs OnPaint on whatever Graphics the caller supplies. If IsPrinting is set first,
- * OnPaint moves the control left by the person spacing and adds the owning GPanel's scroll offset;
+ * OnPaint draws it left by the person spacing and adds the owning GPanel's scroll offset;
  * otherwise it draws at the control's location. CalcTextRect sizes the text box by measuring again
  * and again, and dialog keys are handed to the parent GPanel.
  */
@@ -53,10 +53,12 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
 			int charsFitted, linesFilled;
 			// Counts lines by newlines only, so a text with one newline gives 2. Lines that wrap
-			// are not counted.
-			int lines = this.Text.Split('\n').Length;
+			// are not counted. Trailing newlines are ignored and an empty text has no lines.
+			string trimmedText = this.Text.TrimEnd('\r', '\n');
+			int lines = trimmedText.Length == 0 ? 0 : trimmedText.Split('\n').Length;
+			StringFormat format = new StringFormat();
 
-			SizeF textSize = g.MeasureString(Text,Font,newSize, new StringFormat(), out charsFitted, out linesFilled);
+			SizeF textSize = g.MeasureString(Text,Font,newSize, format, out charsFitted, out linesFilled);
 			bool bAnzFits = true;
 			// Grows the height one pixel per pass until MeasureString fills as many lines as the
 			// text has. The next loop then widens one pixel per pass until every character fits.
@@ -64,12 +66,12 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			{
                 bAnzFits = false;
 				newSize = new SizeF(newSize.Width, newSize.Height + 1);
-				textSize  = g.MeasureString(Text,Font,newSize, new StringFormat(), out charsFitted, out linesFilled);
+				textSize  = g.MeasureString(Text,Font,newSize, format, out charsFitted, out linesFilled);
 			}
 			while(Text.Length > charsFitted)
 			{
 				newSize = new SizeF(newSize.Width + 1,newSize.Height);
-				textSize = g.MeasureString (Text,Font,newSize, new StringFormat(), out charsFitted, out linesFilled);
+				textSize = g.MeasureString (Text,Font,newSize, format, out charsFitted, out linesFilled);
 			}
 			
 			if(bAnzFits==false)
@@ -79,6 +81,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			}
 		
 
+			format.Dispose();
 			// Rounds down and adds one pixel, e.g. a measured 80.6 by 26.2 becomes 81 by 27.
 			return new Size((int)textSize.Width +1,(int)textSize.Height + 1);
 		}
@@ -102,17 +105,18 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 		{
 			Guard.ArgumentNotNull( e, "e" );
 
+			int printOffsetX = 0;
 			if (isPrinting)
 			{
-                // This changes the real Left, which the Location-based offset below then uses.
-                this.Left -= (int)GPanelCalculations.DIST_PERSONS;
+                // This shifts the drawing left without changing the real Left; the offset below uses it.
+                printOffsetX = -(int)GPanelCalculations.DIST_PERSONS;
 			}
 
 			base.OnPaint (e);
 			
 			// OnPaint() gives the text the Physical Size
 			RectangleF rect = new RectangleF(new Point(0,0), CalcTextRect(e.Graphics));
-			rect.Offset(this.Location.X,this.Location.Y);
+			rect.Offset(this.Location.X + printOffsetX,this.Location.Y);
 
 			if (isPrinting)
 			{
