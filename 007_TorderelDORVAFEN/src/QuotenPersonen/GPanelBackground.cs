@@ -93,8 +93,6 @@ namespace Torderel.DORVAFEN.QuotenPersonen
          if ( e.ClipRectangle.X > 10 )
          {
 
-            e.Dispose();
-
             // Widens the clip rectangle by 10 pixels on each side. For example, a clip at X 50 and
             // width 100 becomes X 40 and width 120, and the X > 10 test keeps the new X above
             // zero.
@@ -153,6 +151,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       {
          ( Parent as GPanel ).OnMouseDown( e );
 
+         base.OnMouseDown( e );
       }
 
       private void GPanelBackground_MouseDown( object sender, MouseEventArgs e )
