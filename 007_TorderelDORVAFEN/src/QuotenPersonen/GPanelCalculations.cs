@@ -1137,7 +1137,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
           else if (parents.Count == 1)
           {
             beginX = parents[0].Location.X;
-            endX = parents[0].Location.X + parents[0].Size.Width;
+            endX = parents[0].Location.X + parents[0].coveredArea.Width;
           }
           else
           {
@@ -1186,11 +1186,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
     {
       GArrayPersListCollection collectionOfParents = GetParents(personToGetSiblingsFor);
       GArrayPersListCollection collectionOfChildren = new GArrayPersListCollection();
-      if (collectionOfParents.Count == 2)
+      if (collectionOfParents.Count == 2 && collectionOfParents[0] != null && collectionOfParents[1] != null)
       {
         collectionOfChildren.AddRange(GetChildren(collectionOfParents[0], collectionOfParents[1]));
       }
-      else if (collectionOfParents.Count == 1)
+      else if (collectionOfParents.Count == 1 && collectionOfParents[0] != null)
       {
         collectionOfChildren.AddRange(GetChildren(collectionOfParents[0]));
       }
