@@ -112,14 +112,27 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             int iChildX = m_child.Location.X - this.Location.X + m_child.coveredArea.Width / 2;
             int iChildY = m_child.Location.Y - this.Location.Y + m_child.BitmapCenter.Y;
 
+            if (iX - 12 < iChildX && iX + 12 > iChildX)
+            {
+                iChildX = iX;
+            }
+
             Point OrthoLine = new Point(iChildX - iX, iChildY - iY);
 
             // t is the fraction of the parent-to-child vector up to the foot of the perpendicular
-            // from the point, and p ends as the offset from the point to that foot, so its length
-            // is the distance from the line.
+            // from the point, kept within 0..1 so the foot stays on the drawn segment, and p ends
+            // as the offset from the point to that foot, so its length is the distance from the line.
             int iNenner = GRelation.Skalarprodukt(OrthoLine, OrthoLine);
             int iZaehler = GRelation.Skalarprodukt(OrthoLine, GRelation.Sub(point, new Point(iX, iY)));
             float t = (float)iZaehler / (float)iNenner;
+            if (t < 0)
+            {
+                t = 0;
+            }
+            else if (t > 1)
+            {
+                t = 1;
+            }
 
             Point p = GRelation.Mult(OrthoLine, t);
             p = GRelation.Add(new Point(iX, iY), p);
