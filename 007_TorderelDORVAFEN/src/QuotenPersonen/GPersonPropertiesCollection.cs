@@ -65,7 +65,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
 		public int IndexOf(object value)
 		{
-			return 0;
+			return object.Equals(m_person, value) ? 0 : -1;
 		}
 
 		public void Insert(int index, object value)
