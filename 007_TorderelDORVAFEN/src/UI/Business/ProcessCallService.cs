@@ -165,10 +165,10 @@ namespace Torderel.DORVAFEN.UI.Business
               p.StartInfo.EnvironmentVariables["USERNAME"],
               p.SessionId));
 
-          // Returns true at the first launcher with a different id whose USERNAME environment
-          // entry equals the current process's.
+          // Returns true at the first launcher with a different id that runs in the same session
+          // as the current process.
           if (p.Id != currentProcess.Id &&
-              p.StartInfo.EnvironmentVariables["USERNAME"] == currentProcess.StartInfo.EnvironmentVariables["USERNAME"])
+              p.SessionId == currentProcess.SessionId)
           {
             return true;
           }
@@ -220,6 +220,9 @@ namespace Torderel.DORVAFEN.UI.Business
           // check below returns true.
           applicationContext.ProcessId = 0;
         }
+        if ( process != null && !process.HasExited &&
+             !string.Equals( process.ProcessName, processName, StringComparison.OrdinalIgnoreCase ) )
+          process = null;
         if ( process == null )
         {
           applicationContext.ProcessId = 0;
