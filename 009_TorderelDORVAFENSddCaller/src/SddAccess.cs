@@ -310,10 +310,12 @@ namespace Torderel.DORVAFEN.SddCaller {
 
 
             // nodePersonHistorie ist der letzte Node!!
-            var familienstandHistorieReverse = nodePersonHistorie.ChildNodes.Cast<XmlNode>()
-                .Where(e => e.Name == "PersoenlicheDaten.Familienstand").Reverse();
+            if (nodePersonHistorie != null) {
+                var familienstandHistorieReverse = nodePersonHistorie.ChildNodes.Cast<XmlNode>()
+                    .Where(e => e.Name == "PersoenlicheDaten.Familienstand").Reverse();
 
-            ReadFamilienstandHistorisch(ref sddAdressat, familienstandHistorieReverse);
+                ReadFamilienstandHistorisch(ref sddAdressat, familienstandHistorieReverse);
+            }
 
         }
 
