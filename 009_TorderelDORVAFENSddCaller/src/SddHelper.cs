@@ -90,6 +90,11 @@ namespace Torderel.DORVAFEN.SddCaller
 								System.Collections.IList itemListTarget = item.GetValue(target, null) as System.Collections.IList;
 								if (itemListSource != null && itemListTarget != null)
 								{
+									if (itemListTarget.IsFixedSize)
+									{
+										item.SetValue(target, item_value, null);
+										continue;
+									}
 									itemListTarget.Clear();
 									foreach (object item1 in itemListSource)
 									{
@@ -509,6 +514,10 @@ namespace Torderel.DORVAFEN.SddCaller
 			}
 			jdgsl.Sort();
 			jdgs = jdgsl.ToArray();
+			if (jdgs.Length == 0)
+			{
+				return result;
+			}
 			if (!jdgs[0].HasValue)
 			{
 				jdgs[0] = new System.Nullable<System.DateTime>(System.DateTime.MinValue);
