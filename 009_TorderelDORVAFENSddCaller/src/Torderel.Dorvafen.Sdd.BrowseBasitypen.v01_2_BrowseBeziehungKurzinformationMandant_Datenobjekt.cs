@@ -34,6 +34,7 @@ namespace Torderel.DORVAFEN.SddCaller {
             set {
                 if ((value != this.Item)) {
                     this.itemField = value;
+                    if ((null != value)) {
                     if ((typeof(BrowseBeziehungKurzinformationMandantIndividuell) == value.GetType())) {
                         ((BrowseBeziehungKurzinformationMandantIndividuell)(value)).Parent = this;
                     }
@@ -51,6 +52,7 @@ namespace Torderel.DORVAFEN.SddCaller {
                     }
                     if ((typeof(BrowseBeziehungKurzinformationMandantUnternehmen) == value.GetType())) {
                         ((BrowseBeziehungKurzinformationMandantUnternehmen)(value)).Parent = this;
+                    }
                     }
                     this.NotifyPropertyChanged("Item");
                 }
