@@ -159,10 +159,10 @@ namespace Torderel.DORVAFEN.SddCaller {
             set {
                 if ((value != this.Item)) {
                     this.itemField = value;
-                    if ((typeof(BrowseBeziehungKurzinformationGesetzlicherVertreterVertreteneNatuerlichePerson) == value.GetType())) {
+                    if (((value != null) && (typeof(BrowseBeziehungKurzinformationGesetzlicherVertreterVertreteneNatuerlichePerson) == value.GetType()))) {
                     ((BrowseBeziehungKurzinformationGesetzlicherVertreterVertreteneNatuerlichePerson)(value)).Parent = this;
                     }
-                    if ((typeof(BrowseBeziehungKurzinformationGesetzlicherVertreterVertretenesUnternehmen) == value.GetType())) {
+                    if (((value != null) && (typeof(BrowseBeziehungKurzinformationGesetzlicherVertreterVertretenesUnternehmen) == value.GetType()))) {
                     ((BrowseBeziehungKurzinformationGesetzlicherVertreterVertretenesUnternehmen)(value)).Parent = this;
                     }
                     NotifyPropertyChanged("Item");
