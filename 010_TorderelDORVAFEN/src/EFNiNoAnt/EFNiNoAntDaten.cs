@@ -173,9 +173,9 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                 list.Add(eFSchuldenDatenMitParentInfo);
             }
 
-            // Passes Ausgabeort, false, and whether Abfindungen has a value. HasValue is true even
-            // when 0 was entered.
-            return Torderel.DORVAFEN.Srv.EFSchulden.EFSchuldenBerechnung.ErmittleSummenZugeordneteSchulden(list, gegenstand.Ausgabeort, false, gegenstand.Abfindungen.HasValue);
+            // Passes Ausgabeort, false, and whether Abfindungen is above 0, as set in
+            // infoAusZuordGgst.IsMitAbfindung.
+            return Torderel.DORVAFEN.Srv.EFSchulden.EFSchuldenBerechnung.ErmittleSummenZugeordneteSchulden(list, gegenstand.Ausgabeort, false, infoAusZuordGgst.IsMitAbfindung);
         }
 
         public Torderel.DORVAFEN.NiNoAntErtragswertverfahren.IEFNiNoAntErtragswertMaskenDaten GetBewertungMaskenDaten()
