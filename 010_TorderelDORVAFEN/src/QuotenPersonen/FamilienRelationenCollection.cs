@@ -617,6 +617,14 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// </summary>
         private int IdExistingLoopingElternteil(int handleToCheck, int startHandle)
         {
+            return IdExistingLoopingElternteil(handleToCheck, startHandle, new Hashtable());
+        }
+
+        private int IdExistingLoopingElternteil(int handleToCheck, int startHandle, Hashtable besucht)
+        {
+            if (besucht.ContainsKey(startHandle))
+                return -1;
+            besucht.Add(startHandle, null);
             ArrayList kinderListe;
             // VORVERSTORBEN lists every child regardless of status, so the walk follows all child
             // links.
@@ -627,7 +635,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 {
                     return startHandle;
                 }
-                int id = IdExistingLoopingElternteil(handleToCheck, person.Handle);
+                int id = IdExistingLoopingElternteil(handleToCheck, person.Handle, besucht);
                 if (id > -1)
                 {
                     return id;
