@@ -1,8 +1,8 @@
 /*
  * A value type that carries up to two parent references, a parent count and the id of the person
  * whose parents they are. FamilienRelationenCollection.GetParents fills it in and then reorders
- * the two slots by gender. Equality compares only the father and mother references, while the hash
- * code is the person id.
+ * the two slots by gender. Equality compares only the father and mother references, and so does the
+ * hash code.
  */
 namespace Torderel.DORVAFEN.QuotenPersonen
 {
@@ -72,11 +72,12 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             return !parents1.Equals(parents2);
         }
         /// <summary>
-        /// The hash is just the person id, so results for different persons spread across buckets.
+        /// The hash combines the identities of the father and mother references, matching Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return IdPerson;
+            int hash = System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(father);
+            return unchecked(hash * 31 + System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(mother));
         }
         #endregion
     }
