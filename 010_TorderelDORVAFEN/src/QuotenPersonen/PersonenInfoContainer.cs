@@ -171,7 +171,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 		/// <returns></returns>
 		public int Count()
 		{
-			// CreatePersonHandle derives new handles from this count.
+			// Number of persons currently stored.
 			return TheCollection.Count;
 		}
 
@@ -283,8 +283,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			Trace.Assert(ExistsPerson(handle), "Der Erblasser muss als Person existieren");
 
 			this.Erblasser.HandlePerson = handle;
-			// Returns false on every path, including after the handle has been stored.
-			return false;
+			// Returns true once the handle has been stored.
+			return true;
 		}
 
 		public bool SetErblasser(string vorname, string nachname, System.DateTime gebDatum)
@@ -329,9 +329,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 		/// <returns></returns>
 		public IQuotenPerson GetFirst()
 		{
-			// Needs IteratePersonenPos to hold an enumerator. Reset followed by one MoveNext
-			// positions it on the first person of the collection.
-			IteratePersonenPos.Reset();
+			// A fresh enumerator followed by one MoveNext positions it on the first person of
+			// the collection.
+			IteratePersonenPos = TheCollection.GetEnumerator();
 			if (Count() > 0)
 			{
 				IteratePersonenPos.MoveNext();
@@ -354,6 +354,10 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 		{
 			// Continues the walk started by GetFirst. Once the end is reached, null is returned,
 			// and further calls keep returning null until GetFirst resets the enumerator.
+			if (IteratePersonenPos == null)
+			{
+				IteratePersonenPos = TheCollection.GetEnumerator();
+			}
 			if (IteratePersonenPos.MoveNext())
 			{
 				return (IQuotenPerson)IteratePersonenPos.Current;
@@ -405,8 +409,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 				// Person hat noch keinen gültigen Index
 				if (person.Handle == -1)
 				{
-					// The new handle is Count()+1: with three persons stored, the new person gets
-					// handle 4.
+					// The new handle is one above the highest stored handle: with handles 1 to 3
+					// stored, the new person gets handle 4.
 					person.Handle = CreatePersonHandle();
 				}
 
@@ -676,8 +680,14 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 		/// <returns>Index für Indexierung der Collection</returns>
 		private int CreatePersonHandle()
 		{
-			// New handles follow the current count: with five persons stored, the result is 6.
-			return Count() + 1;
+			// New handles follow the highest stored handle: with handles 1 to 5 stored, the
+			// result is 6.
+			int maxHandle = 0;
+			foreach (IQuotenPerson p in TheCollection)
+			{
+				if (p.Handle > maxHandle) maxHandle = p.Handle;
+			}
+			return maxHandle + 1;
 		}
 
 		/// <summary>
