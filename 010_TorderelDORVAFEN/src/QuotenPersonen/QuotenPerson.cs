@@ -636,7 +636,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             }
             set
             {
-                if (beziehungStKlasse != null && beziehungStKlasse != value)
+                if (beziehungStKlasse != value)
                 {
                     beziehungStKlasse = value;
                 }
@@ -841,6 +841,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             this.geschlecht = person.Geschlecht;
             this.isLebend = person.IsLebend;
             this.gesetzlicheQuote = person.GesetzlicheQuote;
+            this.gewillkuerteQuote = person.GewillkuerteQuote;
             // Reads through the getter, so the copy holds the stored quota only if the source is
             // entitled and alive, and a zero fraction otherwise.
             this.pflichtQuote = person.PflichtQuote;
