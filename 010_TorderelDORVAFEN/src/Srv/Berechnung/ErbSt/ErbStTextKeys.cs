@@ -660,7 +660,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
         /// A value key with no Text key of its own, declared right after the 13c pair. The same
         /// MitOptionAuf100Proz name reappears for the Ermittlung value further down.
         /// </summary>
-        public const string Verschonungsabschlag_13cMitOptionAuf100ProzTextValue = "$$ERBST_Verschonungsabschlag_13cMitOptionAuf00Proz";
+        public const string Verschonungsabschlag_13cMitOptionAuf100ProzTextValue = "$$ERBST_Verschonungsabschlag_13cMitOptionAuf100Proz";
 
 		/// <summary>
 		/// The Abzugsbetrag pair is followed by a separate hint pair. In both pairs the Text string
