@@ -125,8 +125,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Reinwert
         //Innerhalb Deutschland  liegendes nicht notwendiges Privatvermoegen (bei Abfindungslösung)
         public const string BegInlNoAntSw = "BegInlNoAntSW";
 
-        public const string InlNoAntVerwaltVermGr20BisKleiner90Sw = "InlNiNoAntVerwaltVermGr20BisKleiner90Sw";
-        public const string InlNoAntVerwaltVermAb90Sw = "InlNiNoAntVerwaltVermAb90Sw";
+        public const string InlNoAntVerwaltVermGr20BisKleiner90Sw = "InlNoAntVerwaltVermGr20BisKleiner90Sw";
+        public const string InlNoAntVerwaltVermAb90Sw = "InlNoAntVerwaltVermAb90Sw";
 
         //Innerhalb der EU / EWR  belegenes nicht notwendiges Privatvermoegen
         public const string EuewrNoAntSw = "EWREUNoAntSW";
