@@ -25,7 +25,7 @@ namespace Torderel.DORVAFEN.Srv.Data
 		public const string TitelBerechnungNettowertDesNachlassesTextValue = "$$NL_TitelBerechnungNettowertDesNachlasses";
 
 		public const string TitelBerechnungNachErbquoteZuVerteilenderNachlassText = "TXT_NL_BERECHNUNGNACHERBQUOTEZUVERTEILENDERNACHLASS";
-		public const string TitelBerechnungNachErbquoteZuVerteilenderNachlassTextValue = "$$NLNL_BerechnungNachErbquoteZuVerteilenderNachlass";
+		public const string TitelBerechnungNachErbquoteZuVerteilenderNachlassTextValue = "$$NL_BerechnungNachErbquoteZuVerteilenderNachlass";
 
 		/// <summary>
 		/// Asset lines follow, one pair per asset group in NachlassKeys. Hausrat comes before
