@@ -846,7 +846,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         public const string NWBEG13A_TitelNichtBegVerm28a = "NWBEG13A_Titel_nicht_beg_Verm_28a";
         public const string NWBEG13A_NiBeg13aInlLuf28a = "NWBEG13A_Ni_Beg_13a_Inl_Luf_28a";
         public const string NWBEG13A_NiBeg13aEuewrLuf28a = "NWBEG13A_Ni_Beg_13a_Euewr_Luf_28a";
-        public const string NWBEG13A_NiBeg13aInlGrundAnt28a = "NEWBEG13A_Ni_Beg_13a_Inl_Grund_28a";
+        public const string NWBEG13A_NiBeg13aInlGrundAnt28a = "NWBEG13A_Ni_Beg_13a_Inl_Grund_28a";
         public const string NWBEG13A_NiBeg13aInlBetrieb28a = "NWBEG13A_Ni_Beg_13a_Inl_Betrieb_28a";
         public const string NWBEG13A_NiBeg13aEuewrBetrieb28a = "NWBEG13A_Ni_Beg_13a_Euewr_Betrieb_28a";
         public const string NWBEG13A_NiBeg13aAuslBetrieb28a = "NWBEG13A_Ni_Beg_13a_Ausl_Betrieb_28a";
