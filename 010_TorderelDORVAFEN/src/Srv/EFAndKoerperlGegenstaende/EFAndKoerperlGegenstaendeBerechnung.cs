@@ -71,9 +71,8 @@ namespace Torderel.DORVAFEN.Srv.EFAndKoerperlGegenstaende
                 // Passing "0 %" leaves the market value unreduced and only rounds it to whole
                 // euros. Null becomes 0.
                 gegenstaendeInfos.AndGgst1312Vw = VerteilterGegenstand.Zerlegung( gegenstaendeInfos.AndGgst1312Vw, verfuegung, AnzusetzenderSteuerwert( ggst.Verkehrswert, "0 %" ).GetValueOrDefault(), idVorgang, idErwerber );
-                // The full, unreduced tax value goes through the Zerlegung overload that takes no
-                // procedure or acquirer ids.
-                gegenstaendeInfos.AndGgst1312100Sw = VerteilterGegenstand.Zerlegung( gegenstaendeInfos.AndGgst1312100Sw, verfuegung, ggst.Steuerwert.GetValueOrDefault() );
+                // The full, unreduced tax value is distributed with procedure and acquirer ids.
+                gegenstaendeInfos.AndGgst1312100Sw = VerteilterGegenstand.Zerlegung( gegenstaendeInfos.AndGgst1312100Sw, verfuegung, ggst.Steuerwert.GetValueOrDefault(), idVorgang, idErwerber );
             }
         }
         
