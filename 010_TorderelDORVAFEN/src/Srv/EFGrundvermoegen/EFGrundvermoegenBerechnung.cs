@@ -584,8 +584,8 @@ namespace Torderel.DORVAFEN.Srv.EFGrundvermoegen
         private static decimal RestNachProzBefreiung(EFGrundDaten ggst)
         {
             // Returns the part of a value left after a percentage exemption; a null or empty
-            // SteuerbefreitMit returns 0.
-            if (String.IsNullOrEmpty(ggst.SteuerbefreitMit)) { return 0; }
+            // SteuerbefreitMit returns 1.
+            if (String.IsNullOrEmpty(ggst.SteuerbefreitMit)) { return 1; }
 
             int prozent;
             // Strips " %" and parses the rest. The TryParse result is ignored because a failed
