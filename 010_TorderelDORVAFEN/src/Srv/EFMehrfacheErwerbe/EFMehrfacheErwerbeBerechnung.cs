@@ -17,9 +17,9 @@ namespace Torderel.DORVAFEN.Srv.EFMehrfacheErwerbe
         /// <param name="datumErsterwerb">Datum des ersten Erwerbs</param>
         public static int GetJahre(DateTime vorgangStichtag, DateTime datumErsterwerb)
         {
-            // Only the year parts are subtracted, first acquisition minus reference date. December
-            // of one year and January of the next give -1.
-            return ( datumErsterwerb.Year - vorgangStichtag.Year);
+            // Only the year parts are subtracted, reference date minus first acquisition. December
+            // of one year and January of the next give 1.
+            return ( vorgangStichtag.Year - datumErsterwerb.Year);
         }
     }
 }
