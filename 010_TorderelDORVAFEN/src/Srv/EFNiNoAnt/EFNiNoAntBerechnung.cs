@@ -292,15 +292,11 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
             gegenstaendeInfos.AbfindungNiNoAntSw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.AbfindungNiNoAntSw, verfuegung, nni.AbfindungNiNoAntSw, idVorgang, idErwerber);
             gegenstaendeInfos.AbfindungNiNoAntVw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.AbfindungNiNoAntVw, verfuegung, nni.AbfindungNiNoAntVw, idVorgang, idErwerber);
 
-            // Marks a §13a item whose band is not stated. The flag is assigned rather than added
-            // up, so each domestic item passed in overwrites the value left by the previous one.
+            // Marks a §13a item whose band is not stated. Once set, the flag stays set, so a later
+            // domestic item does not clear the value left by an earlier one.
             if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.None && ggst.IsBeguenstNach13a)
             {
                 gegenstaendeInfos.IsNiNoAntInlandVerwaltVermKaSw = true;
-            }
-            else
-            {
-                gegenstaendeInfos.IsNiNoAntInlandVerwaltVermKaSw = false;
             }
 
             // Both upfront-deduction values come from Beg13aVermoegen times VorwegabschlagInProz
@@ -354,15 +350,11 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
             gegenstaendeInfos.NiBeg13aEuewrNiNoAntSw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.NiBeg13aEuewrNiNoAntSw, verfuegung, nni.NiBeg13aEuewrNiNoAntSw, idVorgang, idErwerber);
 
 
-            // Same overwrite-per-item flag as in the domestic branch, kept separately for EU/EEA
-            // items.
+            // Same flag that stays set once raised as in the domestic branch, kept separately for
+            // EU/EEA items.
             if (ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.None && ggst.IsBeguenstNach13a)
             {
                 gegenstaendeInfos.IsNiNoAntEuewrVerwaltVermKaSw = true;
-            }
-            else
-            {
-                gegenstaendeInfos.IsNiNoAntEuewrVerwaltVermKaSw = false;
             }
 
             gegenstaendeInfos.EuewrNiNoAntVorwegabschlagBis20Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.EuewrNiNoAntVorwegabschlagBis20Sw, verfuegung, nni.EuewrNiNoAntVorwegabschlagBis20Sw, idVorgang,
