@@ -512,8 +512,9 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
         {
             get
             {
-                // Reads the backing field directly with no null check, so unlike the other row
-                // getters this one also needs a selected row.
+                // Reads the backing field directly and returns the type's default when no row is
+                // selected.
+                if (selectedSchuldenZeile == null) return default(int);
                 return selectedSchuldenZeile.IdGegenstand;
             }
 
