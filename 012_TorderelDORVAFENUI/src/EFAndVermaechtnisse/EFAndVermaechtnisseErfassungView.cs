@@ -404,7 +404,7 @@ namespace Torderel.DORVAFEN.UI.EFAndVermaechtnisse
             this.markerProvider1.SetNoteText(this.cbBerechtigter, "");
             this.cbBerechtigter.Size = new System.Drawing.Size(400, 23);
             this.cbBerechtigter.TabIndex = 6;
-            this.cbBerechtigter.UseWaitCursor = true;
+            this.cbBerechtigter.UseWaitCursor = false;
             this.cbBerechtigter.ValueMember = "Key";
             // 
             // txtKapitalwertVw
@@ -561,7 +561,7 @@ namespace Torderel.DORVAFEN.UI.EFAndVermaechtnisse
             this.markerProvider1.SetNoteText(this.cbBelasteter, "");
             this.cbBelasteter.Size = new System.Drawing.Size(400, 23);
             this.cbBelasteter.TabIndex = 5;
-            this.cbBelasteter.UseWaitCursor = true;
+            this.cbBelasteter.UseWaitCursor = false;
             this.cbBelasteter.ValueMember = "Key";
             // 
             // markerProvider1
