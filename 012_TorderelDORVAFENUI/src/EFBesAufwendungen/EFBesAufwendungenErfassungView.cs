@@ -117,6 +117,7 @@ namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
 			// refresh.
 			this.SetControllerEvents();
 			this.SetControlToFocus();
+			base.OnLoad(e);
 		}
 
 		/// <summary>
