@@ -169,7 +169,7 @@ namespace Torderel.DORVAFEN.UI.EFEdelmetalle
 			{
 				// GetValueOrDefault turns null into 0, so clearing the field stores 0.
 				MaskenDaten.Steuerwert = value.GetValueOrDefault();
-				OnPropertyChanged("WertAmStichtag");
+				OnPropertyChanged("Steuerwert");
 			}
 		}
 
