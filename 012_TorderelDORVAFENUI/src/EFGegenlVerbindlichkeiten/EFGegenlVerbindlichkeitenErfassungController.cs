@@ -228,7 +228,7 @@ namespace Torderel.DORVAFEN.UI.EFGegenlVerbindlichkeiten
             set
             {
                 this.MaskenDaten.Steuerwert = value;
-                OnPropertyChanged("WertAmStichtag");
+                OnPropertyChanged("Steuerwert");
             }
         }
 
