@@ -92,7 +92,7 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
             gridColumnIdRecSet.Caption = "Id RecSet Schuld";
             gridColumnIdRecSet.Visible = false;
             GridColumn gridColumnIdGegenstand = gridSchulden.GetColumn(0, "IdGegenstand");
-            gridColumnIdGegenstand.Caption = "Gläubiger";
+            gridColumnIdGegenstand.Caption = "Id Gegenstand";
             gridColumnIdGegenstand.Visible = false;
             GridColumn gridColumnAnteilZaehlerSchuld = gridSchulden.GetColumn(0, "AnteilZaehlerSchuld");
             gridColumnAnteilZaehlerSchuld.Caption = "Anteil Zähler Schuld";
