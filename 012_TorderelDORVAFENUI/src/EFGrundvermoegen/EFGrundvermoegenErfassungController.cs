@@ -937,9 +937,9 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
             }
             set
             {
-                // The setter has no null guard: it needs a first debt row to exist and writes
-                // straight into it.
-                MaskenDatenSchulden.Bezeichnung = value;
+                // The setter writes into the first debt row only when that row exists.
+                if (MaskenDatenSchulden != null)
+                    MaskenDatenSchulden.Bezeichnung = value;
                 OnPropertyChanged("BezeichnungSchuld");
             }
         }
@@ -956,7 +956,8 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
             get { return MaskenDatenSchulden?.BeschreibungSchuld; }
             set
             {
-                MaskenDatenSchulden.BeschreibungSchuld = value;
+                if (MaskenDatenSchulden != null)
+                    MaskenDatenSchulden.BeschreibungSchuld = value;
                 OnPropertyChanged("BeschreibungSchuld");
             }
         }
@@ -965,11 +966,12 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
         [TypeConverter(typeof(DataelementValueTypeConverter))]
         public string Glaeubiger
         {
-            // Creditor of the first debt row; the setter needs that row to exist.
+            // Creditor of the first debt row; the setter writes only when that row exists.
             get { return MaskenDatenSchulden?.Glaeubiger; }
             set
             {
-                MaskenDatenSchulden.Glaeubiger = value;
+                if (MaskenDatenSchulden != null)
+                    MaskenDatenSchulden.Glaeubiger = value;
                 OnPropertyChanged("Glaeubiger");
             }
         }
@@ -988,7 +990,8 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
             {
                 // Raises "VerkehrswertSchuld", not "Verkehrswert", so only controls bound to the
                 // debt amount refresh.
-                MaskenDatenSchulden.Verkehrswert = value;
+                if (MaskenDatenSchulden != null)
+                    MaskenDatenSchulden.Verkehrswert = value;
                 OnPropertyChanged("VerkehrswertSchuld");
             }
         }
@@ -1005,7 +1008,8 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
             get { return MaskenDatenSchulden?.AnteilNennerSchuld; }
             set
             {
-                MaskenDatenSchulden.AnteilNennerSchuld = value;
+                if (MaskenDatenSchulden != null)
+                    MaskenDatenSchulden.AnteilNennerSchuld = value;
                 OnPropertyChanged("AnteilNennerSchuld");
             }
         }
@@ -1021,7 +1025,8 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
             get { return MaskenDatenSchulden?.AnteilZaehlerSchuld; }
             set
             {
-                MaskenDatenSchulden.AnteilZaehlerSchuld = value;
+                if (MaskenDatenSchulden != null)
+                    MaskenDatenSchulden.AnteilZaehlerSchuld = value;
                 OnPropertyChanged("AnteilZaehlerSchuld");
             }
         }
@@ -1036,7 +1041,8 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
             get { return MaskenDatenSchulden?.DavonWohnzweckeSchuld; }
             set
             {
-                MaskenDatenSchulden.DavonWohnzweckeSchuld = value;
+                if (MaskenDatenSchulden != null)
+                    MaskenDatenSchulden.DavonWohnzweckeSchuld = value;
                 OnPropertyChanged("DavonWohnzweckeSchuld");
             }
         }
@@ -1052,7 +1058,8 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
             get { return MaskenDatenSchulden?.DavonBetriebsvermoegenSchuld; }
             set
             {
-                MaskenDatenSchulden.DavonBetriebsvermoegenSchuld = value;
+                if (MaskenDatenSchulden != null)
+                    MaskenDatenSchulden.DavonBetriebsvermoegenSchuld = value;
                 OnPropertyChanged("DavonBetriebsvermoegenSchuld");
             }
         }
