@@ -130,8 +130,8 @@ namespace Torderel.DORVAFEN.UI.EFHausrat
             set
             {
                 this.MaskenDaten.Steuerwert = value;
-                // The notification is raised under the name WertAmStichtag, not Steuerwert.
-                OnPropertyChanged("WertAmStichtag");
+                // The notification is raised under the name Steuerwert.
+                OnPropertyChanged("Steuerwert");
             }
         }
 
