@@ -137,13 +137,13 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
         }
 
         /// <summary>
-        /// Only the description and value fields are updated here; the date error is refreshed only
-        /// by TxtDatumValidated.
+        /// The description, value and date fields are updated here.
         /// </summary>
         private void SetErrorWarningInfoProviderMessages(Boolean empty = false)
         {
             this.SetErrorProviderBezeichnung(empty);
             this.SetErrorProviderVerkehrswert(empty);
+            this.SetErrorProviderDatum(empty);
         }
 
         private void SetErrorProviderBezeichnung(Boolean clear = false)
