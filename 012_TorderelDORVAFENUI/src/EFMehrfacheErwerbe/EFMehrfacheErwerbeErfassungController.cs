@@ -223,7 +223,7 @@ namespace Torderel.DORVAFEN.UI.EFMehrfacheErwerbe
             set
             {
                 this.MaskenDaten.VermErsterwerb = value;
-                this.OnPropertyChanged("VermoegenErsterwerb");
+                this.OnPropertyChanged("VermErsterwerb");
             }
         }
 
