@@ -331,7 +331,7 @@ namespace Torderel.DORVAFEN.UI.EFMittelbareGrundstSchenk
             set
             {
                 MaskenDaten.SteuerwertBerechneVorUmbau = value;
-                OnPropertyChanged("SteuerwertBerechnetVorUmbau");
+                OnPropertyChanged(nameof(SteuerwertBerechneVorUmbau));
             }
         }
 
