@@ -752,9 +752,9 @@ namespace Torderel.DORVAFEN.UI.EFNotierteAnteile
 
     internal void Duplizieren()
     {
-      // The count check only rules out an empty list. The copy is taken from
+      // The check rules out an empty list and a missing selection. The copy is taken from
       // SelectedSchuldenZeile.
-      if (GetSchuldenListe().Count != 0)
+      if (GetSchuldenListe().Count != 0 && SelectedSchuldenZeile != null)
       {
         EFNotierteAnteileSchuldenZeile schulden = EFNotierteAnteileSchuldenZeile.CreateCopy(SelectedSchuldenZeile);
         // Resets both identifiers to -1 and clears the change date, so the copy carries none of
