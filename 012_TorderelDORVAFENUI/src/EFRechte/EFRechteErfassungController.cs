@@ -129,9 +129,8 @@ namespace Torderel.DORVAFEN.UI.EFRechte
             set
             {
                 MaskenDaten.Steuerwert = value;
-                // The notification uses the name WertAmStichtag, which matches the
-                // WertAmStichtagError provider field rather than this property's own name.
-                OnPropertyChanged("WertAmStichtag");
+                // The notification uses this property's own name.
+                OnPropertyChanged("Steuerwert");
             }
         }
         [Dataelement(30015, "Torderel.DORVAFEN.DEProjectInventory")]
