@@ -84,7 +84,7 @@ namespace Torderel.DORVAFEN.UI.EFSchulden
 		/// </summary>
 		/// <param name="datenSatz">die zu validierenden Datensatz</param>
 		/// <returns>Validierende Informationen</returns>
-		private static bool HasWarnings(EFSchuldenDaten datenSatz)
+		private bool HasWarnings(EFSchuldenDaten datenSatz)
 		{
 			Guard.ArgumentNotNull(datenSatz, "datenSatz");
 			// The single warning check concerns the Anmerkungen text.
