@@ -202,7 +202,7 @@ namespace Torderel.DORVAFEN.UI.EFVersicherungenRenten
             }
             private set
             {
-                // Private, so the name changes only when IdBerechtigter finds a matching person.
+                // Private, so the name is set only by IdBerechtigter.
                 MaskenDaten.Berechtigter = value;
                 OnPropertyChanged("Berechtigter");
             }
@@ -222,15 +222,16 @@ namespace Torderel.DORVAFEN.UI.EFVersicherungenRenten
                 // The id is stored before the lookup, because the lookup below reads the id back
                 // through the getter.
                 MaskenDaten.IdBerechtigter = value;
-                // For an id of 0 or less the lookup is skipped, and Berechtigter keeps whatever
-                // name it had before.
+                // The name is cleared first; for an id of 0 or less the lookup is skipped, and
+                // Berechtigter stays empty.
+                Berechtigter = string.Empty;
                 if (IdBerechtigter > 0)
                 {
                     // aus der Liste der verfügbaren Berechtigten den Namen draus ziehen
                     foreach (var person in PersonenListe)
                     {
                         // Example: id 7 picks the name stored under key 7; if no key equals 7, the
-                        // earlier name remains next to the new id.
+                        // name stays empty.
                         if (person.Key == IdBerechtigter)
                         {
                             Berechtigter = person.Value;
