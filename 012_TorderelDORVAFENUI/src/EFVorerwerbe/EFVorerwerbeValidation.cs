@@ -118,9 +118,9 @@ namespace Torderel.DORVAFEN.UI.EFVorerwerbe
 		/// </summary>
         public String ZeitpunktZuwendungErrorText(DateTime zeitpunktZuwendung)
         {
-            // Formats the date as day, month and two-digit year in the current culture and treats
-            // any non-empty result as a date that was entered.
-            if (!string.IsNullOrEmpty(zeitpunktZuwendung.ToString("ddMMyy", CultureInfo.CurrentCulture)))
+            // A date still at the default minimum value counts as not entered; any other date
+            // counts as entered.
+            if (zeitpunktZuwendung != DateTime.MinValue)
                 return string.Empty;
 
             return "Geben Sie ein Datum ein.";
