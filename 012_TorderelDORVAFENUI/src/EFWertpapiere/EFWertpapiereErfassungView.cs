@@ -433,7 +433,10 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere
             base.Dispose(disposing);
             // Removing the handler stops the controller from keeping this view alive and from
             // raising grid refreshes through a disposed form.
-            controller.PropertyChanged -= ControllerPropertyChanged;
+            if (disposing && controller != null)
+            {
+                controller.PropertyChanged -= ControllerPropertyChanged;
+            }
         }
 
         #region Vom Windows Form-Designer generierter Code
