@@ -49,9 +49,11 @@ namespace Torderel.DORVAFEN.UI.HinweisAltdaten
 			IConfigComponent component = configDBManager.ConfigDB.GetComponent(componentKey);
 			ConfigKeySection configKeySection = component.GetAppSectionCurrentUser(ConfigKeySection.SETTINGS);
 			ConfigKey configKeyUserOutputSettings = configKeySection.GetKey("SuppressHinweisAltdaten");
-			// Whether the entry exists alone decides the result, and the stored version is not
-			// read; with no catch here, exceptions reach the caller.
-			return configKeyUserOutputSettings.ExistsEntry(componentKey);
+			// The entry decides the result only if its stored version is the component's current
+			// version; with no catch here, exceptions reach the caller.
+			return configKeyUserOutputSettings.ExistsEntry(componentKey)
+				&& string.Equals(Convert.ToString(configKeyUserOutputSettings.GetEntry(componentKey).Value),
+					Convert.ToString(component.CompVersion), StringComparison.Ordinal);
 		}
 	}
 }
