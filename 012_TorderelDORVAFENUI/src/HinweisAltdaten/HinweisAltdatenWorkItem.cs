@@ -219,7 +219,7 @@ namespace Torderel.DORVAFEN.UI.HinweisAltdaten
                 {
                     return;
                 }
-                shellWorkItem.Shell.SmartPartClosed -= onSmartPartClosed;
+                workspace.SmartPartClosed -= onSmartPartClosed;
                 // Ends the work item after the notice view is closed.
                 Terminate();
             }
