@@ -88,9 +88,9 @@ namespace Torderel.DORVAFEN.UI.HinweisAltdaten
             catch (Exception exc)
             {
                 DORVAFENExceptionHandler.TraceAndShowException(exc, "Torderel.DORVAFEN.Presentation");
+                progPath = string.Empty;
             }
-            // On an exception, the value reached so far is returned, which is the empty start
-            // value if ProgPath could not be read.
+            // On an exception, the empty string is returned.
             return progPath;
         }
     }
