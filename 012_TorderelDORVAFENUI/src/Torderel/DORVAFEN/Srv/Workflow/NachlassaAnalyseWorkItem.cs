@@ -75,7 +75,12 @@ namespace Torderel.DORVAFEN.Srv.Workflow
                 // Opens the output with the shell's default program for its type. An empty name
                 // makes Process.Start throw, and that exception is caught below like any kernel
                 // failure.
-                Process.Start(new ProcessStartInfo {FileName = resultFilename});
+                // A negative code is a failed calculation, whose error the kernel has shown; it
+                // leaves no result to open.
+                if ( returnCode >= 0 )
+                {
+                    using ( Process.Start(new ProcessStartInfo {FileName = resultFilename}) ) { }
+                }
             }
             catch ( Exception e )
             {
