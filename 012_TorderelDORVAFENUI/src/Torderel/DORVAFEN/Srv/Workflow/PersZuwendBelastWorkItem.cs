@@ -67,7 +67,12 @@ namespace Torderel.DORVAFEN.Srv.Workflow
                     StartContext.IdPlanfall, StartContext.IdVorgang, StartContext.IdPerson, StartContext.IdAnkerperson, 0, out returnCode, out errorCode, out resultFilename );
                 // Shell execution opens the file with its registered program; a failure here is
                 // handled by the same catch.
-                Process.Start( new ProcessStartInfo {FileName = resultFilename} );
+                // A negative code is a failed calculation, whose error the kernel has shown; it
+                // leaves no result to open.
+                if ( returnCode >= 0 )
+                {
+                    using ( Process.Start( new ProcessStartInfo {FileName = resultFilename} ) ) { }
+                }
             }
             catch ( Exception e )
             {
