@@ -65,7 +65,12 @@ namespace Torderel.DORVAFEN.Srv.Workflow
                     StartContext.IdPlanfall, StartContext.IdVorgang, 0, out returnCode, out errorCode, out resultFilename );
                 // Opens the output in the program registered for its file type; an empty name
                 // throws into the catch below.
-                Process.Start(new ProcessStartInfo {FileName = resultFilename});
+                // A negative code is a failed calculation, whose error the kernel has shown; it
+                // leaves no result to open.
+                if ( returnCode >= 0 )
+                {
+                    using ( Process.Start(new ProcessStartInfo {FileName = resultFilename}) ) { }
+                }
             }
             catch ( Exception e )
             {
