@@ -66,7 +66,12 @@ namespace Torderel.DORVAFEN.Srv.Workflow
                     StartContext.IdAnkerperson, 0, out returnCode, out errorCode, out resultFilename );
                 // Opens the result in its registered program; an empty name throws and is handled
                 // below.
-                Process.Start( new ProcessStartInfo {FileName = resultFilename} );
+                // A negative code is a failed calculation, whose error the kernel has shown; it
+                // leaves no result to open.
+                if ( returnCode >= 0 )
+                {
+                    using ( Process.Start( new ProcessStartInfo {FileName = resultFilename} ) ) { }
+                }
             }
             catch ( Exception e )
             {
