@@ -73,7 +73,12 @@ namespace Torderel.DORVAFEN.Srv.Workflow
                     StartContext.IdPlanfall, StartContext.IdVorgang, StartContext.IdPerson, StartContext.IdAnkerperson, 0, out returnCode, out errorCode, out resultFilename );
                 // The shell opens the result in the program registered for its extension; a
                 // missing file or an empty name throws and is handled below.
-                Process.Start(new ProcessStartInfo {FileName = resultFilename});
+                // A negative code is a failed calculation, whose error the kernel has shown; it
+                // leaves no result to open.
+                if ( returnCode >= 0 )
+                {
+                    using (Process.Start(new ProcessStartInfo {FileName = resultFilename})) { }
+                }
             }
             catch ( Exception e )
             {
