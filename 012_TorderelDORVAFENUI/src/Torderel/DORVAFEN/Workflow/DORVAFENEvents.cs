@@ -336,13 +336,16 @@ namespace Torderel.DORVAFEN.Workflow
 				{
 					service.DeleteDatabaseLock();
 				}
-				// base.OnTerminated sits inside the try after the lock removal, so it runs only
-				// when getting the service and deleting the lock did not throw.
-				base.OnTerminated();
 			}
 			catch (Exception ex)
 			{
 				DORVAFENExceptionHandler.TraceAndShowException(ex, "Torderel.DORVAFEN.Workflow");
+			}
+			finally
+			{
+				// base.OnTerminated sits in the finally block, so it runs even when getting the
+				// service or deleting the lock throws.
+				base.OnTerminated();
 			}
 		}
 
@@ -599,7 +602,7 @@ namespace Torderel.DORVAFEN.Workflow
 								+ ((int)startContext.WorkContext.ArtVorgang) + " "
 								+ startContext.WorkContext.IdAnkerperson + " "
 								+ "0" + "  "
-								+ startContext.WorkContext.CurrentDataPath + " "
+								+ "\"" + startContext.WorkContext.CurrentDataPath + "\" "
 								+ "Beispiel Anna fallbez"
 					;
 
@@ -910,7 +913,7 @@ namespace Torderel.DORVAFEN.Workflow
 				{
 					aWorkItem.Run(startContext.WorkContext, startContext.IdTask);
 				}
-				catch (Exception)
+				finally
 				{
 					aWorkItem.Terminate();
 				}
