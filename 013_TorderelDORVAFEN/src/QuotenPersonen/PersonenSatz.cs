@@ -16,91 +16,117 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// <summary>
         /// Gets or sets Name
         /// </summary>
-        public string Name { get; set; }
+        private string name;
+        public string Name { get { return this.name; } set { this.name = value; this.OnPropertyChanged("Name"); } }
 
         /// <summary>
         /// Gets or sets Beziehung
         /// </summary>
-        public string Beziehung { get; set; }
+        private string beziehung;
+        public string Beziehung { get { return this.beziehung; } set { this.beziehung = value; this.OnPropertyChanged("Beziehung"); } }
 
         /// <summary>
         /// Gets or sets Steuerklasse
         /// </summary>
-        public string Steuerklasse { get; set; }
+        private string steuerklasse;
+        public string Steuerklasse { get { return this.steuerklasse; } set { this.steuerklasse = value; this.OnPropertyChanged("Steuerklasse"); } }
 
         /// <summary>
         /// Gets or sets ErbOrdnung
         /// </summary>
-        public ErbOrdnung ErbOrdnung { get; set; }
+        private ErbOrdnung erbOrdnung;
+        public ErbOrdnung ErbOrdnung { get { return this.erbOrdnung; } set { this.erbOrdnung = value; this.OnPropertyChanged("ErbOrdnung"); } }
 
         /// <summary>
         /// Gets or sets GesetzlicheQuote
         /// </summary>
-        public string GesetzlicheQuote { get; set; }
+        private string gesetzlicheQuote;
+        public string GesetzlicheQuote { get { return this.gesetzlicheQuote; } set { this.gesetzlicheQuote = value; this.OnPropertyChanged("GesetzlicheQuote"); } }
 
         /// <summary>
         /// Gets or sets PflichtQuote
         /// </summary>
-        public string PflichtQuote { get; set; }
+        private string pflichtQuote;
+        public string PflichtQuote { get { return this.pflichtQuote; } set { this.pflichtQuote = value; this.OnPropertyChanged("PflichtQuote"); } }
 
         /// <summary>
         /// Gets or sets GewillkuerteQuote
         /// </summary>
-        public string GewillkuerteQuote { get; set; }
+        private string gewillkuerteQuote;
+        public string GewillkuerteQuote { get { return this.gewillkuerteQuote; } set { this.gewillkuerteQuote = value; this.OnPropertyChanged("GewillkuerteQuote"); } }
 
         /// <summary>
         /// Gets or sets Lebend
         /// </summary>
-        public string Lebend { get; set; }
+        private string lebend;
+        public string Lebend { get { return this.lebend; } set { this.lebend = value; this.OnPropertyChanged("Lebend"); } }
 
         /// <summary>
         /// Gets or sets Ausschlagung
         /// </summary>
-        public string Ausschlagung { get; set; }
+        private string ausschlagung;
+        public string Ausschlagung { get { return this.ausschlagung; } set { this.ausschlagung = value; this.OnPropertyChanged("Ausschlagung"); } }
 
         /// <summary>
         /// Gets or sets ArtVerzicht
         /// </summary>
-        public string ArtVerzicht { get; set; }
+        private string artVerzicht;
+        public string ArtVerzicht { get { return this.artVerzicht; } set { this.artVerzicht = value; this.OnPropertyChanged("ArtVerzicht"); } }
 
         /// <summary>
         /// Gets or sets Pflichtteilsverzicht
         /// </summary>
-        public string Pflichtteilsverzicht { get; set; }
+        private string pflichtteilsverzicht;
+        public string Pflichtteilsverzicht { get { return this.pflichtteilsverzicht; } set { this.pflichtteilsverzicht = value; this.OnPropertyChanged("Pflichtteilsverzicht"); } }
 
         /// <summary>
         /// Gets or sets Gatte
         /// </summary>
-        public string Gatte { get; set; }
+        private string gatte;
+        public string Gatte { get { return this.gatte; } set { this.gatte = value; this.OnPropertyChanged("Gatte"); } }
 
         /// <summary>
         /// Gets or sets Vater
         /// </summary>
-        public string Vater { get; set; }
+        private string vater;
+        public string Vater { get { return this.vater; } set { this.vater = value; this.OnPropertyChanged("Vater"); } }
 
         /// <summary>
         /// Gets or sets Mutter
         /// </summary>
-        public string Mutter { get; set; }
+        private string mutter;
+        public string Mutter { get { return this.mutter; } set { this.mutter = value; this.OnPropertyChanged("Mutter"); } }
 
         /// <summary>
         /// Gets or sets Handle
         /// </summary>
-        public int Handle { get; set; }
+        private int handle;
+        public int Handle { get { return this.handle; } set { this.handle = value; this.OnPropertyChanged("Handle"); } }
 
         /// <summary>
         /// Gets or sets DbIndex
         /// </summary>
-        public int DbIndex { get; set; }
+        private int dbIndex;
+        public int DbIndex { get { return this.dbIndex; } set { this.dbIndex = value; this.OnPropertyChanged("DbIndex"); } }
 
         /// <summary>
         /// Gets or sets the QuotenPerson of this QuotenPersonen.
         /// </summary>
-        public QuotenPerson TheQuotenPerson { get; set; }
+        private QuotenPerson theQuotenPerson;
+        public QuotenPerson TheQuotenPerson { get { return this.theQuotenPerson; } set { this.theQuotenPerson = value; this.OnPropertyChanged("TheQuotenPerson"); } }
 
         /// <summary>
         /// Tritt auf, wenn sich ein Eigenschaftswert ändert.
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged;
+
+        private void OnPropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler handler = this.PropertyChanged;
+            if (handler != null)
+            {
+                handler(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }
