@@ -195,12 +195,11 @@ namespace Torderel.DORVAFEN.Srv.Data
             // handed to the debt manager.
             foreach (EFAndKoerperlGegenstaendeSchuldenZeile schuldenzeileAndVerm in gegenstand.GetSchuldenListe())
             {
-                // Stops at the first row whose description is null or empty. That row and every
-                // row after it are neither written nor updated. For example, with rows A, empty,
-                // B, only A is saved.
+                // Skips every row whose description is null or empty. That row is neither written
+                // nor updated. For example, with rows A, empty, B, A and B are saved.
                 if (string.IsNullOrEmpty(schuldenzeileAndVerm.Bezeichnung))
                 {
-                    return gegenstand;
+                    continue;
                 }
 
                 // A copy is written, and the values the debt manager returns are then written back
@@ -268,7 +267,9 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
                     // Existing item: loaded by client, estate and item id, and the assignments
                     // below overwrite its fields.
-                    koerperlGegenstand = this.ReadAndKoerperlGegenstaende(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    ISonstKGegenst geladenerGegenstand = this.ReadAndKoerperlGegenstaende(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    koerperlGegenstand.Dispose();
+                    koerperlGegenstand = geladenerGegenstand;
                 }
 
                 koerperlGegenstand.Bezeich = gegenstand.Bezeichnung;
@@ -303,7 +304,11 @@ namespace Torderel.DORVAFEN.Srv.Data
             }
             catch (Exception)
             {
-                koerperlGegenstand.Dispose();
+                if (koerperlGegenstand != null)
+                {
+                    koerperlGegenstand.Dispose();
+                }
+
                 throw;
             }
         }
