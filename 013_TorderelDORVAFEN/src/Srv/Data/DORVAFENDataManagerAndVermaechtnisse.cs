@@ -170,7 +170,9 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
 					// The stored entry is looked up by IdGegenstand; the single-entry read returns
 					// null unless exactly one row matches.
+					IVermaechtnis vorlage = dataObject;
 					dataObject = ReadAndVermaechtnisse(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+					vorlage.Dispose();
                 }
 
 
@@ -211,7 +213,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
  
                 // The data object is disposed on failure as well before the exception is rethrown.
-                dataObject.Dispose();
+                if (dataObject != null)
+                {
+                    dataObject.Dispose();
+                }
                 throw;
             }
         }
