@@ -138,6 +138,8 @@ namespace Torderel.DORVAFEN.Srv.Data
                 }
                 else
                 {
+                    af.Dispose();
+                    af = null;
                     af = this.ReadAnfangsvermoegen(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
                 }
 
@@ -166,7 +168,11 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 // Disposes the record on failure and rethrows, so the exception reaches the caller
                 // unchanged.
-                af.Dispose();
+                if (af != null)
+                {
+                    af.Dispose();
+                }
+
                 throw;
             }
         }
