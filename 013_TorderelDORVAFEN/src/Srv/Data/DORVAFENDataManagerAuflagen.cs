@@ -153,7 +153,7 @@ namespace Torderel.DORVAFEN.Srv.Data
             Guard.ArgumentNotNull(idMandantIntern, "idMandantIntern");
             Guard.ArgumentNotNull(idVermoegen, "idVermoegen");
 
-            // Created before the try so the catch always has an object to dispose. The update path
+            // Created before the try so the catch can dispose it. The update path disposes it and
             // replaces it with the loaded record.
             IAuflagen auflage = this.CreateInstance<IAuflagen>();
 
@@ -174,7 +174,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
                     // Existing condition: loaded by client, estate and item id before its fields
                     // are overwritten below.
+                    auflage.Dispose();
+                    auflage = null;
                     auflage = this.ReadAuflagen(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    if (auflage == null)
+                    {
+                        throw new InvalidOperationException("Die Auflage wurde nicht eindeutig gefunden.");
+                    }
                 }
 
                 auflage.Bezeich = gegenstand.Bezeichnung;
@@ -209,7 +215,11 @@ namespace Torderel.DORVAFEN.Srv.Data
             }
             catch (Exception)
             {
-                auflage.Dispose();
+                if (auflage != null)
+                {
+                    auflage.Dispose();
+                }
+
                 throw;
             }
         }
