@@ -73,6 +73,7 @@ namespace Torderel.DORVAFEN.Srv.Data
             // SetBegUnternehmensvermoegen with false, where the write paths pass true.
             dataobject.Delete();
             dataAccess.SetBegUnternehmensvermoegen(false, dataobject);
+            dataobject.Dispose();
         }
 
         /// <summary>
@@ -288,8 +289,14 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // starts again at 1 for each estate.
                 cmd.CommandText = @"SELECT Max(""IdBegUnternehmensvermoegen"") FROM TORDEREL.BegUnternehmensvermoegen where IdMandant = @IdMandant and IdVermoegen = @IdVermoegen";
                 TorderelConnection.Connection.Open();
-                returncode = cmd.ExecuteScalar();
-                TorderelConnection.Connection.Close();
+                try
+                {
+                    returncode = cmd.ExecuteScalar();
+                }
+                finally
+                {
+                    TorderelConnection.Connection.Close();
+                }
             }
             // Max over no rows gives SQL NULL, which ExecuteScalar returns as DBNull.Value; that
             // case yields 1, as for the first record of an estate.
