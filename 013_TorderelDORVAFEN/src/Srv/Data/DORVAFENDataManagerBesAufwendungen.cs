@@ -167,7 +167,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
 					// The stored entry is looked up by IdGegenstand; the single-entry read returns
 					// null unless exactly one row matches.
-					dataObject = ReadBesAufwendungen(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+					IErbBesAufwend stored = ReadBesAufwendungen(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+					if (stored == null)
+					{
+						throw new InvalidOperationException("ErbBesAufwend entry not found or not unique.");
+					}
+					dataObject.Dispose();
+					dataObject = stored;
                 }
 
 
