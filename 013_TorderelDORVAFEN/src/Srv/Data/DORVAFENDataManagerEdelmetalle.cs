@@ -179,7 +179,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                 }
                 else
                 {
-                    tabZeile = ReadEdelmetalle( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
+                    IEdelMtSt gelesen = ReadEdelmetalle( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
+                    if( gelesen == null )
+                    {
+                        throw new InvalidOperationException( "No single stored EdelMtSt row found for the given ids." );
+                    }
+                    tabZeile.Dispose();
+                    tabZeile = gelesen;
                 }
                 tabZeile.Bezeich = gegenstand.Bezeichnung;
                 // A null Steuerwert or Verkehrswert is written as its type's default value.
