@@ -170,7 +170,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
 					// The stored entry is found by IdGegenstand; the single-entry read gives null
 					// unless exactly one row matches.
-					dataObject = ReadErbfallkosten(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+					IErbfallKosten storedObject = ReadErbfallkosten(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+					if (storedObject == null)
+					{
+						throw new InvalidOperationException("Erbfallkosten entry not found or not unique.");
+					}
+					dataObject.Dispose();
+					dataObject = storedObject;
                 }
 
 
