@@ -135,6 +135,9 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // closed again after the rows are read.
                 command.Connection = TorderelConnection.Connection;
                 command.Connection.Open();
+                SqlDataReader reader = null;
+                try
+                {
                 // Returns rows whose IdBerecht is the given person, on assets whose VMVerwalt
                 // entry in the same planning case and process names a different person with owner
                 // type Uebernehmer. Example: when querying person 7, a row with IdBerecht 7 is
@@ -167,7 +170,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                     new SqlParameter("@ArtEigentuemer", ArtVermoegensEigentuemer.Beschenkter),
                 });
 
-                var reader = command.ExecuteReader();
+                reader = command.ExecuteReader();
                 while (reader.Read())
                 {
                     var item = (ISchGegenleiVerbind)dataObjectFactory.CreateInstance(typeof(SchGegenleiVerbind));
@@ -194,9 +197,16 @@ namespace Torderel.DORVAFEN.Srv.Data
                     res.Add(item);
                 }
 
+                }
+                finally
+                {
                 // The reader is closed before the connection it reads from.
-                reader.Close();
+                if (reader != null)
+                {
+                    reader.Close();
+                }
                 command.Connection.Close();
+                }
             }
 
             return res;
@@ -235,8 +245,8 @@ namespace Torderel.DORVAFEN.Srv.Data
             Guard.ArgumentNotNull(idMandantIntern, "idMandantIntern");
             Guard.ArgumentNotNull(idVermoegen, "idVermoegen");
 
-            // Created before the try so the catch always has an instance to dispose. For an
-            // existing record it is replaced by the loaded one.
+            // Created before the try so the catch can dispose it. For an existing record it is
+            // disposed and replaced by the loaded one.
             var schGegenleiVerbind = CreateInstance<ISchGegenleiVerbind>();
 
             try
@@ -255,7 +265,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                 }
                 else
                 {
+                    schGegenleiVerbind.Dispose();
+                    schGegenleiVerbind = null;
                     schGegenleiVerbind = ReadGegenlVerbindlichkeiten(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    if (schGegenleiVerbind == null)
+                    {
+                        throw new InvalidOperationException("SchGegenleiVerbind record not found or not unique.");
+                    }
                 }
 
                 schGegenleiVerbind.Bezeich = gegenstand.Bezeichnung;
@@ -284,7 +300,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             }
             catch (Exception)
             {
-                schGegenleiVerbind.Dispose();
+                if (schGegenleiVerbind != null)
+                {
+                    schGegenleiVerbind.Dispose();
+                }
                 throw;
             }
         }
