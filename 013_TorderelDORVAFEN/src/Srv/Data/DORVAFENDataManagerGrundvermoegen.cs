@@ -172,7 +172,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                 else
                 {
                     // ReadGrundGegenstand returns null unless exactly one row matches.
-                    grund = ReadGrundGegenstand( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
+                    IGrund gelesen = ReadGrundGegenstand( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
+                    if( gelesen == null )
+                    {
+                        throw new InvalidOperationException( "The Grund row could not be read as a single row." );
+                    }
+                    grund.Dispose();
+                    grund = gelesen;
                 }
                 grund.Bezeich = gegenstand.Bezeichnung;
                 grund.StWert = gegenstand.Steuerwert.GetValueOrDefault();
@@ -272,13 +278,13 @@ namespace Torderel.DORVAFEN.Srv.Data
 
             foreach( var schulde in gegenstand.GetSchuldenListe() )
             {
-                // The first debt without a Bezeichnung ends the method. That debt and every later
-                // one are not written and keep their ids, while earlier ones are already stored.
-                // For example, with debts A, an empty one and C, only A is written.
+                // A debt without a Bezeichnung is skipped. It is not written and keeps its id,
+                // while the other debts are stored.
+                // For example, with debts A, an empty one and C, A and C are written.
                 if( string.IsNullOrEmpty( schulde.Bezeichnung ) )
                 {
                     // Gegenstände ohne Bezeichnung werden nicht gespeichert
-                    return gegenstand;
+                    continue;
                 }
 
                 // The original list entry is changed only afterwards, field by field, from the
