@@ -116,7 +116,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                 }
                 else
                 {
+                    hinzuRech.Dispose();
+                    hinzuRech = null;
                     hinzuRech = ReadHinzurechnungen(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    if (hinzuRech == null)
+                    {
+                        throw new InvalidOperationException("Der Datensatz der Hinzurechnung wurde nicht eindeutig gefunden.");
+                    }
                 }
 
                 hinzuRech.Bezeich = gegenstand.Bezeichnung;
@@ -145,7 +151,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             }
             catch
             {
-                hinzuRech.Dispose();
+                if (hinzuRech != null)
+                {
+                    hinzuRech.Dispose();
+                }
                 throw;
             }
         }
