@@ -157,8 +157,8 @@ namespace Torderel.DORVAFEN.Srv.Data
             Guard.ArgumentNotNull(idVermoegen, "idVermoegen");
             #endregion
 
-            // A blank row is created before the try, so the catch block always has an object to
-            // dispose. For a stored claim it is replaced by the row read back.
+            // A blank row is created before the try. For a stored claim it is disposed and
+            // replaced by the row read back.
             IForderung tabZeile = CreateInstance<IForderung>();
             try
             {
@@ -179,7 +179,14 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
                     // The single-item read returns null unless exactly one row matches mandant,
                     // Vermoegen and item id.
+                    IForderung neueZeile = tabZeile;
+                    tabZeile = null;
+                    neueZeile.Dispose();
                     tabZeile = ReadKapitalforderungen(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    if (tabZeile == null)
+                    {
+                        throw new InvalidOperationException("No single stored Forderung matches the given mandant, Vermoegen and item id.");
+                    }
                 }
                 tabZeile.Bezeich = gegenstand.Bezeichnung;
                 // The claim kind is stored as its short value.
@@ -209,7 +216,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 // Disposes the row whether it was created here or read back, then rethrows so the
                 // caller sees the original exception.
-                tabZeile.Dispose();
+                if (tabZeile != null)
+                {
+                    tabZeile.Dispose();
+                }
                 throw;
             }
         }
