@@ -147,7 +147,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                 }
                 else
                 {
-                    schKostGeb = ReadKostenGebuehren(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    var vorhanden = ReadKostenGebuehren(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    schKostGeb.Dispose();
+                    schKostGeb = vorhanden;
+                    if (schKostGeb == null)
+                    {
+                        throw new InvalidOperationException("Kein eindeutiger Datensatz für den Gegenstand gefunden.");
+                    }
                 }
 
                 schKostGeb.Bezeich = gegenstand.Bezeichnung;
@@ -175,7 +181,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             }
             catch (Exception)
             {
-                schKostGeb.Dispose();
+                if (schKostGeb != null)
+                {
+                    schKostGeb.Dispose();
+                }
                 throw;
             }
         }
