@@ -173,7 +173,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                     // For an existing entry the stored record is reloaded through the single-item
                     // read, which takes the place of the instance created above. Columns not
                     // assigned below are therefore taken from the loaded record.
+                    IMehrfacheErwerbe createdObject = dataObject;
                     dataObject = ReadMehrfacheErwerbe(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    createdObject.Dispose();
+                    if (dataObject == null)
+                    {
+                        throw new InvalidOperationException("MehrfacheErwerbe entry not found or not unique: " + gegenstand.IdGegenstand.ToString(CultureInfo.InvariantCulture));
+                    }
                 }
 
                 dataObject.Bezeich = gegenstand.Bezeichnung;
@@ -215,7 +221,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 // On any failure the data object is disposed before the exception is rethrown, so
                 // both exits release it.
-                dataObject.Dispose();
+                if (dataObject != null)
+                {
+                    dataObject.Dispose();
+                }
                 throw;
             }
         }
