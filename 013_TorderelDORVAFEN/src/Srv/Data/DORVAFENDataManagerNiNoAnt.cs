@@ -159,7 +159,12 @@ namespace Torderel.DORVAFEN.Srv.Data
                     tabelleAntKapGNN.IdVermoegen = idVermoegen;
                 }
                 else
+                {
+                    tabelleAntKapGNN.Dispose();
                     tabelleAntKapGNN = ReadNiNoAntGegenstand(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    if (tabelleAntKapGNN == null)
+                        throw new InvalidOperationException("AntKapGNN row for the given IdGegenstand was not found exactly once.");
+                }
 
                 // hier alle allgemeinen Dateneinträge anlegen
                 tabelleAntKapGNN.Bezeich = gegenstand.Bezeichnung;
@@ -196,7 +201,8 @@ namespace Torderel.DORVAFEN.Srv.Data
             }
             catch (Exception)
             {
-                tabelleAntKapGNN.Dispose();
+                if (tabelleAntKapGNN != null)
+                    tabelleAntKapGNN.Dispose();
                 throw;
             }
 
@@ -223,10 +229,9 @@ namespace Torderel.DORVAFEN.Srv.Data
 
             foreach (EFNiNoAntSchuldenZeile zeile in gegenstand.GetSchuldenListe())
             {
-                // The first row without a Bezeichnung ends the whole method, so later rows are not
-                // written: with rows A, empty, B, only A is saved.
+                // A row without a Bezeichnung is skipped: with rows A, empty, B, A and B are saved.
                 if (string.IsNullOrEmpty(zeile.Bezeichnung))
-                    return gegenstand;
+                    continue;
 
                 // Converts the row into EFSchuldenDaten, the type the debts manager writes.
                 EFSchuldenDaten schuldAufGgst = EFSchuldenDaten.CreateCopy(zeile);
