@@ -137,6 +137,9 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // after reading.
                 command.Connection = TorderelConnection.Connection;
                 command.Connection.Open();
+                SqlDataReader reader = null;
+                try
+                {
                 // A row matches when the person is either IdBeguenst or IdBerecht2, and the
                 // asset's VMVerwalt entry in the same planning case and process names another
                 // person with owner type Uebernehmer. Example: for person 7, a row with IdBerecht2
@@ -169,7 +172,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                     new SqlParameter("@ArtEigentuemer", ArtVermoegensEigentuemer.Beschenkter),
                 });
 
-                var reader = command.ExecuteReader();
+                reader = command.ExecuteReader();
                 while (reader.Read())
                 {
                     var item = (ISchNiessbrauch)dataObjectFactory.CreateInstance(typeof(SchNiessbrauch));
@@ -194,10 +197,16 @@ namespace Torderel.DORVAFEN.Srv.Data
 
                     res.Add(item);
                 }
-
-                // The reader is closed before its connection.
-                reader.Close();
-                command.Connection.Close();
+                }
+                finally
+                {
+                    // The reader is closed before its connection.
+                    if (reader != null)
+                    {
+                        reader.Close();
+                    }
+                    command.Connection.Close();
+                }
             }
 
             return res;
@@ -256,7 +265,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                 }
                 else
                 {
+                    var created = schNiessbrauch;
                     schNiessbrauch = ReadNiessbrauchWohnrecht(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    created.Dispose();
+                    if (schNiessbrauch == null)
+                    {
+                        throw new InvalidOperationException("Kein eindeutiger Niessbrauch-/Wohnrecht-Datensatz zum Gegenstand gefunden.");
+                    }
                 }
 
                 schNiessbrauch.Bezeich = gegenstand.Bezeichnung;
@@ -297,7 +312,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             }
             catch
             {
-                schNiessbrauch.Dispose();
+                if (schNiessbrauch != null)
+                {
+                    schNiessbrauch.Dispose();
+                }
                 throw;
             }
         }
