@@ -144,14 +144,13 @@ namespace Torderel.DORVAFEN.Srv.Data
             // geloeschte loeschen
             dataManagerSchulden.GeloeschteSchuldenAusDBEntfernen(gegenstand.GetSchuldenListe(), gegenstand.IdGegenstand, idMandantIntern, idVermoegen, ArtGegenstand.NoAntKapitalGesellschaften);
 
-            // Processing ends at the first row whose Bezeichnung is empty or null, and the method
-            // returns at once. With rows named A, empty and C, only A is saved, and C keeps its
-            // incoming values.
+            // Rows whose Bezeichnung is empty or null are skipped. With rows named A, empty and C,
+            // A and C are saved.
             foreach (EFNotierteAnteileSchuldenZeile schuld in gegenstand.GetSchuldenListe())
             {
                 if (string.IsNullOrEmpty(schuld.Bezeichnung))
                 {
-                    return gegenstand;
+                    continue;
                 }
                 // The row is copied into the debt manager's own data type. The result must cast
                 // back to EFSchuldenDaten, otherwise an InvalidCastException leaves the loop.
@@ -169,7 +168,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 schuld.BeschreibungSchulden = schuldenDaten.Beschreibung;
             }
 
-            // Reached when every row had a description. The same gegenstand instance is returned,
+            // Reached after every row has been handled. The same gegenstand instance is returned,
             // updated in place.
             return gegenstand;
         }
@@ -212,6 +211,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 else
                 {
                     // An existing share is reloaded by its item id. No single match gives null.
+                    loader.Dispose();
                     loader = ReadNotierteAnteileGegenstand( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
                 }
 
@@ -254,7 +254,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             catch ( Exception )
             {
                 // Disposes the object on failure as well, then rethrows the exception unchanged.
-                loader.Dispose();
+                if ( loader != null )
+                {
+                    loader.Dispose();
+                }
                 throw;
             }
         }
