@@ -127,7 +127,9 @@ namespace Torderel.DORVAFEN.Srv.Data
 				}
 				else
 				{
+					IPflichtteileBeanspr neu = pflichtteil;
 					pflichtteil = ReadPflichtteil(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+					neu.Dispose();
 				}
 
 				pflichtteil.Bezeich = gegenstand.Bezeichnung;
@@ -150,7 +152,10 @@ namespace Torderel.DORVAFEN.Srv.Data
 			}
 			catch (Exception)
 			{
-				pflichtteil.Dispose();
+				if (pflichtteil != null)
+				{
+					pflichtteil.Dispose();
+				}
 				throw;
 			}
 		}
