@@ -166,7 +166,9 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
                     // An existing entry is reloaded by its item id. No single match leaves loader
                     // null.
+                    IPflichtteileBeanspr created = loader;
                     loader = ReadPflichtteile( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
+                    created.Dispose();
                 }
 
                 loader.Bezeich = gegenstand.Bezeichnung;
@@ -197,7 +199,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 // Also disposed when anything in the try fails, after which the exception reaches
                 // the caller unchanged.
-                loader.Dispose();
+                if ( loader != null )
+                {
+                    loader.Dispose();
+                }
                 throw;
             }
         }
