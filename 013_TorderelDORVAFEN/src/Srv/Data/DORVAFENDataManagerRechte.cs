@@ -166,6 +166,8 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
                     // An existing entry is reloaded by its item id. No single match leaves loader
                     // null.
+                    loader.Dispose();
+                    loader = null;
                     loader = ReadRechte( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
                 }
 
@@ -195,7 +197,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             catch ( Exception )
             {
                 // Disposed on failure too, then the exception is rethrown unchanged.
-                loader.Dispose();
+                if ( loader != null )
+                {
+                    loader.Dispose();
+                }
                 throw;
             }
         }
