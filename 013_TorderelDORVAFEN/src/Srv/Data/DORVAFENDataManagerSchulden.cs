@@ -250,6 +250,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         _isSchuldZuGgst.IdSchuld = idSchuld;
         var _da = new DataAccessSchuldZuGgst(context);
         _da.SetSchuldZuGgst(true, _isSchuldZuGgst as DataObject);
+        _isSchuldZuGgst.Dispose();
       }
       catch
       {
@@ -335,6 +336,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         _isSchuldZuGgst.IdSchuld = idSchuld;
         var _da = new DataAccessSchuldZuGgst(context);
         _da.SetSchuldZuGgst(true, _isSchuldZuGgst as DataObject);
+        _isSchuldZuGgst.Dispose();
       }
       catch
       {
