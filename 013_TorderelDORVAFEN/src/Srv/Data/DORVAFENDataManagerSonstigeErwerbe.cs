@@ -133,7 +133,13 @@ namespace Torderel.DORVAFEN.Srv.Data
         }
         else
         {
-          _isErwerbe = ReadSonstigeErwerbe(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+          var _vorhanden = ReadSonstigeErwerbe(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+          _isErwerbe.Dispose();
+          _isErwerbe = _vorhanden;
+          if (_isErwerbe == null)
+          {
+            throw new InvalidOperationException("Sonstiger Erwerb nicht eindeutig gefunden.");
+          }
         }
 
         _isErwerbe.Bezeich = gegenstand.Bezeichnung;
@@ -164,7 +170,10 @@ namespace Torderel.DORVAFEN.Srv.Data
       catch (Exception)
       {
         // The record object is disposed on failure as well, and then the exception is rethrown.
-        _isErwerbe.Dispose();
+        if (_isErwerbe != null)
+        {
+          _isErwerbe.Dispose();
+        }
         throw;
       }
     }
