@@ -167,7 +167,9 @@ namespace Torderel.DORVAFEN.Srv.Data
                     // For an existing entry the stored record is reloaded through the single-item
                     // read, which takes the place of the instance created above. Columns that this
                     // method does not assign are therefore taken from the loaded record.
-                    dataObject = ReadSonstigeErwerbeErbSt(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    IErbSonstErwerb loaded = ReadSonstigeErwerbeErbSt(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    dataObject.Dispose();
+                    dataObject = loaded;
                 }
                 
                 dataObject.Bezeich = gegenstand.Bezeichnung;
@@ -196,7 +198,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 // On failure the data object is also disposed before the exception is rethrown, so
                 // both exits release it.
-                dataObject.Dispose();
+                if (dataObject != null)
+                {
+                    dataObject.Dispose();
+                }
                 throw;
             }
         }
