@@ -123,6 +123,9 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // the connection again after reading the rows.
                 command.Connection = this.TorderelConnection.Connection;
                 command.Connection.Open();
+                SqlDataReader sqlDataReader = null;
+                try
+                {
 
                 // Selects the client's obligations in which the person is the first or second
                 // beneficiary. Only assets are included that VMVerwalt lists, for the given plan
@@ -157,7 +160,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                     new SqlParameter("@ArtEigentuemer", ArtVermoegensEigentuemer.Beschenkter)
                 });
 
-                var sqlDataReader = command.ExecuteReader();
+                sqlDataReader = command.ExecuteReader();
 
                 while (sqlDataReader.Read())
                 {
@@ -190,10 +193,16 @@ namespace Torderel.DORVAFEN.Srv.Data
 
                     result.Add(item); 
                 }
-
-                // The reader is closed first, and then the connection that was opened above.
-                sqlDataReader.Close();
-                command.Connection.Close();
+                }
+                finally
+                {
+                    // The reader is closed first, and then the connection that was opened above.
+                    if (sqlDataReader != null)
+                    {
+                        sqlDataReader.Close();
+                    }
+                    command.Connection.Close();
+                }
             }
 
             return result;
@@ -262,7 +271,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                     // For an existing obligation the stored record is reloaded through the
                     // single-item read, which takes the place of the instance created above.
                     // Columns not assigned below are therefore taken from the loaded record.
+                    dataObject.Dispose();
+                    dataObject = null;
                     dataObject = ReadVerpflAusWiederkLeistungen(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    if (dataObject == null)
+                    {
+                        throw new InvalidOperationException("Die Verpflichtung wurde nicht eindeutig gefunden.");
+                    }
                 }
 
                 dataObject.Bezeich = gegenstand.Bezeichnung;
@@ -298,7 +313,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 // On failure the data object is also disposed before the exception is rethrown, so
                 // both exits release it.
-                dataObject.Dispose();
+                if (dataObject != null)
+                {
+                    dataObject.Dispose();
+                }
                 throw;
             }
         }
