@@ -171,7 +171,9 @@ namespace Torderel.DORVAFEN.Srv.Data
                     // For an existing entry the stored record is reloaded through the single-item
                     // read, which takes the place of the instance created above. Columns not
                     // assigned below are therefore taken from the loaded record.
-                    dataObject = ReadVersicherungenRenten(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    IVersich geladen = ReadVersicherungenRenten(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    dataObject.Dispose();
+                    dataObject = geladen;
                 }
                 
                 dataObject.Bezeich = gegenstand.Bezeichnung;
@@ -207,9 +209,12 @@ namespace Torderel.DORVAFEN.Srv.Data
             }
             catch (System.Exception)
             {
-                // On failure the data object is also disposed before the exception is rethrown, so
-                // both exits release it.
-                dataObject.Dispose();
+                // On failure the data object, if present, is also disposed before the exception is
+                // rethrown, so both exits release it.
+                if (dataObject != null)
+                {
+                    dataObject.Dispose();
+                }
                 throw;
             }
         }
