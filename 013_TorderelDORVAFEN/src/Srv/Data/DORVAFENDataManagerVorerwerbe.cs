@@ -161,7 +161,9 @@ namespace Torderel.DORVAFEN.Srv.Data {
                     // as stored and only the fields assigned below change. When not exactly one
                     // row matches, the read returns null and the next assignment throws
                     // NullReferenceException before anything is saved.
-                    vorerwerb = this.ReadVorerwerbe(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    IVorerwerbe gespeicherterVorerwerb = this.ReadVorerwerbe(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    vorerwerb.Dispose();
+                    vorerwerb = gespeicherterVorerwerb;
                 }
 
                 vorerwerb.IdAusVorgang = gegenstand.IdAusVorgang;
@@ -201,7 +203,9 @@ namespace Torderel.DORVAFEN.Srv.Data {
             } catch {
                 // The row is disposed on failure as well, then the exception is rethrown
                 // unchanged.
-                vorerwerb.Dispose();
+                if (vorerwerb != null) {
+                    vorerwerb.Dispose();
+                }
                 throw;
             }
 
