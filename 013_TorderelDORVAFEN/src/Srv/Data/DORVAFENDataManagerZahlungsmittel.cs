@@ -85,6 +85,7 @@ namespace Torderel.DORVAFEN.Srv.Data {
                     // A stored holding is reloaded by item id. ReadZahlungsmittel returns null
                     // unless exactly one row matches, and the assignments below then throw
                     // NullReferenceException before anything is saved.
+                    zahlungsmittel.Dispose();
                     zahlungsmittel = this.ReadZahlungsmittel(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
                 }
 
@@ -109,7 +110,9 @@ namespace Torderel.DORVAFEN.Srv.Data {
                 zahlungsmittel.Dispose();
             } catch (Exception) {
                 // On failure the row is disposed before the exception is rethrown unchanged.
-                zahlungsmittel.Dispose();
+                if (zahlungsmittel != null) {
+                    zahlungsmittel.Dispose();
+                }
                 throw;
             }
 
