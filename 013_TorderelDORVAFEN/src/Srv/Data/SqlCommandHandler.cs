@@ -299,10 +299,13 @@ namespace Torderel.DORVAFEN.Srv.Data {
                     }
                 }
                 command.CommandText = commandText;
-                command.ExecuteNonQuery();
-                // The connection is closed after execution, including when it had already been
-                // open before the call.
-                command.Connection.Close();
+                try {
+                    command.ExecuteNonQuery();
+                } finally {
+                    // The connection is closed after execution, including when it had already been
+                    // open before the call.
+                    command.Connection.Close();
+                }
             }
         }
 
@@ -311,22 +314,25 @@ namespace Torderel.DORVAFEN.Srv.Data {
         /// </summary>
         /// <param name="connectionKey">Der Schlüssel der Verbindung.</param>
         public void CloseAndClearConnection(string connectionKey) {
-            // Nothing happens when no connection is registered under the key. Note that the
-            // connection closed below is the one cached for this handler's ConnectionKey.
+            // Nothing happens when no connection is registered under the key. The connection
+            // closed below is the one registered under the passed key.
             if (this.ConnectionManager.ContainsKey(connectionKey)) {
-                if (this.TorderelConnection != null && this.TorderelConnection.Connection != null && this.TorderelConnection.Connection.State == ConnectionState.Open) {
-                    this.TorderelConnection.Connection.Close();
+                ITorderelSqlConnection connection = this.ConnectionManager.Get(connectionKey);
+                if (connection != null && connection.Connection != null && connection.Connection.State == ConnectionState.Open) {
+                    connection.Connection.Close();
                 }
-                if (this.TorderelConnection != null && this.TorderelConnection.Connection != null) {
+                if (connection != null && connection.Connection != null) {
                     // Clearing the pool discards the pooled connections for this connection
                     // string, so no idle pooled connection remains open on the database file.
-                    SqlConnection.ClearPool(this.TorderelConnection.Connection);
-                    this.TorderelConnection.Connection.Close();
+                    SqlConnection.ClearPool(connection.Connection);
+                    connection.Connection.Close();
                 }
                 // The manager entry is removed first. The cached reference is then closed and
                 // cleared so that no stale connection is reused.
                 this.ConnectionManager.Remove(connectionKey);
-                this.CloseAndInvalidateTorderelSqlConnection();
+                if (connectionKey == this.ConnectionKey && this.torderelSqlConnection != null) {
+                    this.CloseAndInvalidateTorderelSqlConnection();
+                }
             }
         }
 
