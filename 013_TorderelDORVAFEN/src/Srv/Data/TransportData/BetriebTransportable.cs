@@ -54,7 +54,7 @@ namespace Torderel.DORVAFEN.Srv.Data.TransportData
             this.VKWert = value.VKWert;
             this.Waehrung = value.Waehrung;
             this.DatAenderung = value.DatAenderung;
-            this.IdBewert = this.IdBewert;
+            this.IdBewert = value.IdBewert;
             // The nullable flags from here on keep a null from the source as null rather than
             // turning it into 0.
             this.IsAusland = value.IsAusland;
