@@ -92,7 +92,13 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
                 {
                     // For an existing item the stored record is loaded and then overwritten field
                     // by field below, so fields not set here keep their stored values.
+                    gegenstandLandforst.Dispose();
+                    gegenstandLandforst = null;
                     gegenstandLandforst = this.ReadLandForstGegenstand(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    if (gegenstandLandforst == null)
+                    {
+                        throw new InvalidOperationException("LandForst-Gegenstand " + gegenstand.IdGegenstand + " nicht eindeutig gefunden.");
+                    }
                 }
 
                 gegenstandLandforst.IdRecSet = gegenstand.IdRecSet;
@@ -147,7 +153,11 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
             {
                 // The record is disposed on failure too, and the bare throw rethrows the original
                 // exception with its stack trace.
-                gegenstandLandforst.Dispose();
+                if (gegenstandLandforst != null)
+                {
+                    gegenstandLandforst.Dispose();
+                }
+
                 throw;
             }
 
