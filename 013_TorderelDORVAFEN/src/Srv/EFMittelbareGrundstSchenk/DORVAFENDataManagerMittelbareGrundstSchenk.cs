@@ -197,7 +197,12 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
                 {
                     // Existing record: loaded by client, estate and item id. The fields set below
                     // overwrite its stored values.
+                    mittelbareGrundstSchenk.Dispose();
                     mittelbareGrundstSchenk = this.ReadMittelbareGrundstSchenk(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                    if (mittelbareGrundstSchenk == null)
+                    {
+                        throw new InvalidOperationException("MittGrundSch not found: " + gegenstand.IdGegenstand);
+                    }
                 }
 
                 mittelbareGrundstSchenk.Bezeich = gegenstand.Bezeichnung;
@@ -205,7 +210,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
                 gegenstand.DatAenderung = DateTime.Now;
                 // Both timestamps come from one DateTime.Now reading. The stored form is a
                 // 12-digit year-month-day-hour-minute string, so seconds are dropped.
-                mittelbareGrundstSchenk.DatAenderung = gegenstand.DatAenderung.Value.ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
+                mittelbareGrundstSchenk.DatAenderung = gegenstand.DatAenderung.Value.ToString("yyyyMMddHHmm", CultureInfo.InvariantCulture);
                 // Always stored as 0, and the currency as euro, on both new and updated records.
                 mittelbareGrundstSchenk.IsPauschalwert = 0;
                 mittelbareGrundstSchenk.ArtZuwendung = (short)gegenstand.ArtZuwendung;
@@ -240,7 +245,11 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
             }
             catch (Exception)
             {
-                mittelbareGrundstSchenk.Dispose();
+                if (mittelbareGrundstSchenk != null)
+                {
+                    mittelbareGrundstSchenk.Dispose();
+                }
+
                 throw;
             }
         }
