@@ -213,10 +213,14 @@ namespace Torderel.DORVAFEN.EFSchulden
             var gegListe = FillGegenstandsListe(workContext, Lesezweck.InterneListe);
             foreach (EFSchuldenDaten gegenstand in gegListe)
             {
+                if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
+                {
+                    continue;
+                }
                 GegenstandMitVerfuegungInfo gmvi = new GegenstandMitVerfuegungInfo();                
                 // Each debt is wrapped in EFSchuldenDatenMitParentInfo, while the values are read
-                // from the unwrapped row with null taken as 0. With no stored debts, the single
-                // blank row gives one entry with both values 0.
+                // from the unwrapped row with null taken as 0. A blank row without stored ids
+                // gives no entry.
                 gmvi.Gegenstand = new EFSchuldenDatenMitParentInfo((EFSchuldenDaten)gegenstand);                
                 gmvi.Verkehrswert = gegenstand.Verkehrswert.GetValueOrDefault();
                 gmvi.Steuerwert = gegenstand.Steuerwert.GetValueOrDefault();
