@@ -106,7 +106,7 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
                 foreach (var vrtg in versiRentenList)
                 {
                     // A missing claim type becomes enum value 0, and a missing beneficiary becomes
-                    // id 0, which matches no name unless a person has key 0.
+                    // id -1, the "no beneficiary" key.
                     // Hinterbliebenenbezuege is true only when IsSteuerpflichtig is exactly 1, so
                     // null or other values give false. Jahreswert stays null when absent;
                     // otherwise it is rounded to even, for example 1500.5 becomes 1500.
@@ -117,7 +117,7 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
                             Bezeichnung = vrtg.Bezeich,
                             ArtDesAnspruchs = (ArtDesAnspruchs)vrtg.ArtAnspruch.GetValueOrDefault(),
                             Versicherungsnummer = vrtg.VersichNummer,
-                            IdBerechtigter = vrtg.IdBeguenst.GetValueOrDefault(),
+                            IdBerechtigter = vrtg.IdBeguenst.GetValueOrDefault(-1),
                             Steuerwert = Math.Round(vrtg.StWert, 0, MidpointRounding.ToEven),
                             Verkehrswert = Math.Round(vrtg.VKWert, 0, MidpointRounding.ToEven),
                             DatAenderung = vrtg.DatAenderung.DBDate2DateTime(),
