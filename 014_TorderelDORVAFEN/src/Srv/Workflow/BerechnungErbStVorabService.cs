@@ -197,8 +197,11 @@ namespace Torderel.DORVAFEN.Srv.Workflow
             // As in the displayed variant, inputHash ends up holding the table from
             // ErmittleReinwertInput.
             var reinwertInput = ErmittleReinwertInput(wertEingaben, out inputHash);
-            // No accrued-gain value is set here, unlike StartSchnellberechnungAndShow.
-            var zugewinnInput = new ZugewinnInput();
+            // The tax-free accrued-gain claim is set as in StartSchnellberechnungAndShow.
+            var zugewinnInput = new ZugewinnInput
+            {
+                 SteuerfreieAusgleichsforderungSelbstErmittelterWert = (decimal)(inputHash.GetIntAt("dSteuerfrAusglFordFuerBerechnung"))
+            };
 
             var berechnungErbSt = new BerechnungErbSt(workContext);
             // The results are stored for MinimalResultAsMap; nothing is rendered, and the method
