@@ -34,10 +34,8 @@ namespace Torderel.DORVAFEN.Srv.Workflow {
     public BerechneteWerteErtragswert BerechneSilent(WorkContextKeys workContext, EFErtragswertMaskenDaten maskenDaten) {
       // The calculation object is disposed when the using block ends, including when Start throws.
       using (var ewBerechnung = new BerechnungErtragswert(workContext)) {
-        ewBerechnung.Start(maskenDaten);
+        return ewBerechnung.Start(maskenDaten);
       }
-
-      return null;
     }
 
     public StringBuilder BerechneAndShow(WorkContextKeys workContext, EFErtragswertMaskenDaten maskenDaten, string outFileName) {
