@@ -325,17 +325,21 @@ namespace TORDEREL.ERBEX.ERProgCaller
         {
             //Set up Management Search
             string query = "Select * From Win32_Process Where ProcessID = " + processId;
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher(query);
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(query))
+            using (ManagementObjectCollection results = searcher.Get())
             {
-                foreach (ManagementObject obj in searcher.Get())
+                foreach (ManagementObject obj in results)
                 {
-                    string[] owner = { string.Empty, string.Empty };  //One is username and one is domain
-                    // GetOwner fills the array in place, user at index 0 and domain at index 1,
-                    // and returns 0 on success.
-                    int response = Convert.ToInt32(obj.InvokeMethod("GetOwner", owner));
-                    if (response == 0)
+                    using (obj)
                     {
-                        return owner[1] + "\\" + owner[0];
+                        string[] owner = { string.Empty, string.Empty };  //One is username and one is domain
+                        // GetOwner fills the array in place, user at index 0 and domain at index 1,
+                        // and returns 0 on success.
+                        int response = Convert.ToInt32(obj.InvokeMethod("GetOwner", owner));
+                        if (response == 0)
+                        {
+                            return owner[1] + "\\" + owner[0];
+                        }
                     }
                 }
             }
