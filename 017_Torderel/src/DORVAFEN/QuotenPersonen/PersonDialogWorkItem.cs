@@ -331,9 +331,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             try
             {
                 EventHandler<DataEventArgs<PersonAnlegenEventArgs>> handler = PersonSpeichernEvent;
-                // Wraps the current dialog data, with IsNeuanlage set to true on every call.
+                // Wraps the current dialog data; IsNeuanlage is true unless a positive DbIndex marks an existing record.
                 var arguments = new DataEventArgs<PersonAnlegenEventArgs>( 
-                    new PersonAnlegenEventArgs{ PersonDialogMaskenDaten = PersonDialogMaskenDaten, IsNeuanlage = true } );
+                    new PersonAnlegenEventArgs{ PersonDialogMaskenDaten = PersonDialogMaskenDaten, IsNeuanlage = PersonDialogMaskenDaten == null || PersonDialogMaskenDaten.DbIndex <= 0 } );
                 if ( handler != null )
                 {
                     handler( this, arguments );
