@@ -1053,9 +1053,8 @@ namespace Torderel.DORVAFEN.Srv.Interop
                         IdPerson = idPerson
                     };
 
-                // Uses the same file prefix "PersZuwendBelast" as StartPersZuwendungBelastung, so
-                // the output names of both calculations start alike.
-                resultFilepath = Path.Combine(currentUserMdtPath, FileNameCreator.CreateOutputFileName("PersZuwendBelast"));
+                // Output file prefix "Zugewinn".
+                resultFilepath = Path.Combine(currentUserMdtPath, FileNameCreator.CreateOutputFileName("Zugewinn"));
 
                 // Service for the gains calculation from the shared root work item.
                 IBerechnungZugewinnService service = SOLVERIAServiceBase.RootWorkItem.Services.Get<IBerechnungZugewinnService>();
