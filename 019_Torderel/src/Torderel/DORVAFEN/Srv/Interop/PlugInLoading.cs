@@ -37,6 +37,10 @@ namespace Torderel.DORVAFEN.Srv.Interop
     /// Start blocks on this event, which keeps Run from returning until EndRun sets it.
     /// </summary>
     private ManualResetEvent eventAppClose = new ManualResetEvent(false);
+    /// <summary>
+    /// Holds an exception thrown by Run before Start was reached, so BeginRun can report it.
+    /// </summary>
+    private Exception runException;
 
     public PlugInLoading(string initialPlugInPackage)
     {
@@ -89,8 +93,12 @@ namespace Torderel.DORVAFEN.Srv.Interop
       // Start running the application.
       RunApplicationThread.Start();
 
-      // Blocks the calling thread until Start has set the ready event.
+      // Blocks the calling thread until Start has set the ready event, or Run has failed before it.
       eventAppReady.WaitOne();
+      if (runException != null)
+      {
+        throw new InvalidOperationException(runException.Message, runException);
+      }
     }
 
     public void EndRun()
@@ -102,7 +110,19 @@ namespace Torderel.DORVAFEN.Srv.Interop
     private void OnRunApplicationThread()
     {
       // Run the application.
-      this.Run();
+      try
+      {
+        this.Run();
+      }
+      catch (Exception ex)
+      {
+        if (eventAppReady.WaitOne(0, false))
+        {
+          throw;
+        }
+        runException = ex;
+        eventAppReady.Set();
+      }
     }
 
     #region IDisposable
@@ -126,11 +146,13 @@ namespace Torderel.DORVAFEN.Srv.Interop
       {
         if (eventAppClose != null)
         {
+          eventAppClose.Close();
           eventAppClose = null;
         }
 
         if (eventAppReady != null)
         {
+          eventAppReady.Close();
           eventAppReady = null;
         }
       }
