@@ -77,10 +77,11 @@ namespace Torderel.Dorvafen.Dbm.Client.Interop
                 }
                 catch (Exception ex)
                 {
-                    // Failures here are reported and traced but not rethrown, so InitClient still
-                    // finishes normally even when a service lookup failed.
+                    // Failures here are reported, traced and rethrown, so InitClient fails when a
+                    // service lookup failed.
                     InvokeOnExceptionOccurredEvent("Exception im AuditProxy-Start.", ex);
                     TraceEvent.Trace(RttClientInteropComponent.RttStartupModule.Start, ex.Message);
+                    throw;
                 }
             }
         }
