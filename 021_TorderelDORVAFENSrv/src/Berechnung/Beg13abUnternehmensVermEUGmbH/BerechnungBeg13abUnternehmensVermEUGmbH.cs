@@ -412,11 +412,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                                                                              berechneteWerteBeg13abUnternehmensVermEUGmbH.AnteiligesVermoegenUndSchulden.AnteiligeFinanzmittel,
                                                                              berechneteWerteBeg13abUnternehmensVermEUGmbH.AnteiligesVermoegenUndSchulden.AnteiligeJungeFinanzmittel,
                                                                              berechneteWerteBeg13abUnternehmensVermEUGmbH.AnteiligesVermoegenUndSchulden.AnteiligeSchulden,
-                                                                             berechneteWerteBeg13abUnternehmensVermEUGmbH.UebrigesVerwaltVermImSBV.VerwaltVermOhneFinanzmittelSBV,
-                                                                             berechneteWerteBeg13abUnternehmensVermEUGmbH.JungesUebrigesVerwaltVermImSBV.JungesUebrigesVerwaltvermNachPara13bAbs7S2SBV,
-                                                                             berechneteWerteBeg13abUnternehmensVermEUGmbH.FinanzmittelImSBV.FinanzmittelSBV,
-                                                                             berechneteWerteBeg13abUnternehmensVermEUGmbH.JungeFinanzmittelImSBV.AnteilDerJungenFinanzmittelSBV,
-                                                                             berechneteWerteBeg13abUnternehmensVermEUGmbH.SchuldenImSBV.SummeSchuldenSBV, beg13abUnternehmensVermEUGmbHInput.Rechtsform,
+                                                                             decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero,
+                                                                             decimal.Zero, beg13abUnternehmensVermEUGmbHInput.Rechtsform,
                                                                              beg13abUnternehmensVermEUGmbHInput.IsSBVVorhanden);
                 }
 
@@ -624,10 +621,9 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 // Rebuilds the handed-on values with the first run's quotes and privileged value,
                 // but with the second run's privileged value as BegVerm13aFuerGesamthand.
                 berechneteWerteBeg13abUnternehmensVermEUGmbH.UebergabeWerteAnEF =
-                    ErmittleUebergabeWerteAnEF(berechneteWerteBeg13abUnternehmensVermEUGmbH.VerwaltVermQuoteZurPruefungDer20ProzGrenze
-                                                   .AnteilVerwaltVermAmBegFaehigenVermDesBetriebs,
-                                               berechneteWerteBeg13abUnternehmensVermEUGmbH.PruefungDer90ProzGrenze.AnteilBruttoVerwaltVermAmBegFaehigenVermDesBetriebs,
-                                               berechneteWerteBeg13abUnternehmensVermEUGmbH.ErmittlungDesBegVermNachPara13bAbs2ErbStG.BegVermNachPara13bAbs2ErbStG,
+                    ErmittleUebergabeWerteAnEF(berechneteWerteBeg13abUnternehmensVermEUGmbH.UebergabeWerteAnEF.ProzGrenze20,
+                                               berechneteWerteBeg13abUnternehmensVermEUGmbH.UebergabeWerteAnEF.ProzGrenze90,
+                                               berechneteWerteBeg13abUnternehmensVermEUGmbH.UebergabeWerteAnEF.BegVerm13a,
                                                begVerm13aFuerVorwegabschlagPersGesMitSBV);
             }
             // Returns the shared field instance itself, not a copy.
