@@ -100,13 +100,13 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 			// object holds both figures.
 			erbStSchuldBeg13dInlGrund.SchuldBeg13dInlGrundOhneVzgdSatVmSw = schuldBeg13dInlGrundOhneVzgdSatVmSw;
 
-			// Divides by the denominator before multiplying by the numerator, then rounds any
+			// Multiplies by the numerator before dividing by the denominator, then rounds any
 			// fraction up. Example: 1000 with quota 1/3 gives 333.333… and becomes 334; with quota
 			// 2/3 the result becomes 667. For negative amounts Ceiling rounds toward zero (-333.3
 			// becomes -333). A zero ErbquoteNenner makes the decimal division throw
 			// DivideByZeroException.
 			erbStSchuldBeg13dInlGrund.PSchuldBeg13dInlGrundOhneVzgdSatVmSw = 
-				Math.Ceiling(erbStSchuldBeg13dInlGrund.SchuldBeg13dInlGrundOhneVzgdSatVmSw / erbStInput.ErbquoteNenner * erbStInput.ErbquoteZaehler);
+				Math.Ceiling(erbStSchuldBeg13dInlGrund.SchuldBeg13dInlGrundOhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
 			// The three components are copied as they stand and are not multiplied by the heir
 			// quota, unlike the share computed just above.
@@ -152,11 +152,11 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 			// the quota share derived from it.
 			erbStSchuldBeg13dEuewrGrund.SchuldBeg13dEuewrGrundOhneVzgdSatVmSw = schuldBeg13dEuewrGrundOhneVzgdSatVmSw;
 
-			// Same rule as the InlGrund share: divide by ErbquoteNenner, multiply by
-			// ErbquoteZaehler, then round up. Example: 250 with quota 1/2 gives exactly 125, which
+			// Same rule as the InlGrund share: multiply by ErbquoteZaehler, divide by
+			// ErbquoteNenner, then round up. Example: 250 with quota 1/2 gives exactly 125, which
 			// Ceiling leaves unchanged; 251 gives 125.5, which becomes 126.
 			erbStSchuldBeg13dEuewrGrund.PSchuldBeg13dEuewrGrundOhneVzgdSatVmSw =
-				Math.Ceiling(erbStSchuldBeg13dEuewrGrund.SchuldBeg13dEuewrGrundOhneVzgdSatVmSw / erbStInput.ErbquoteNenner * erbStInput.ErbquoteZaehler);
+				Math.Ceiling(erbStSchuldBeg13dEuewrGrund.SchuldBeg13dEuewrGrundOhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
 			// Taken from PersGgst without quota scaling, just like the InlGrund counterpart.
 			erbStSchuldBeg13dEuewrGrund.PSatSchuldBeg13dEuewrGrundSw =
