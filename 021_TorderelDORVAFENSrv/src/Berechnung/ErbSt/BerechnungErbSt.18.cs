@@ -492,7 +492,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 				// With prior acquisitions and no minimum amount, the tax already falling on those
 				// acquisitions is removed from the numerator. This replaces the default share.
 				if (erbStSteuerwertVorerwerb.PErfassterSteuerwertVorerwerbSw > 0
-					&& !erbStErbStNachMindestbetrag.IsMindestbetragAnzusetzen)
+					&& !erbStErbStNachMindestbetrag.IsMindestbetragAnzusetzen
+					&& erbStAnteilErbStAmErwerb.PSteuerpflichtigerErwerbFuerKapitalwertSw != 0)
 				{
 					erbStAnteilErbStAmErwerb.AnteilDerErbStAmErwerb =
 						(erbStErbStNachHaerteausgleich.PErbStNachHaerteausgleichSw -
@@ -503,7 +504,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 				// Under the cap the capped tax is spread over the cap base. Because this block
 				// runs last, it overrides both earlier share formulas.
 				if (erbStSteuerwertVorerwerb.PErfassterSteuerwertVorerwerbSw > 0 &&
-					erbStErbStNachHoechstbetrag.IstDerHoechstbetragAnzusetzen)
+					erbStErbStNachHoechstbetrag.IstDerHoechstbetragAnzusetzen &&
+					erbStAnteilErbStAmErwerb.PSteuerpflichtigerErwerbFuerKapitalwertSw != 0)
 				{
 					erbStAnteilErbStAmErwerb.AnteilDerErbStAmErwerb =
 						erbStErbStNachHoechstbetrag.PFestzusetzendeErbStNachHoechstbetragSw /
