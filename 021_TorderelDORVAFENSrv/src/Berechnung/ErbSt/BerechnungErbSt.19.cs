@@ -70,12 +70,12 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                 // counted up from zero.
                 erbStRatenberechnungRenten.FaelligkeitDerErstenRate = 0;
                 // Each pass adds one annual rent value and counts one year, until the running
-                // value is above zero; an exact zero still takes another pass. The running value
+                // value is no longer below zero; an exact zero ends the loop. The running value
                 // is written back into erbStErbStNachKapitalwert, so the caller's object holds the
                 // positive remainder afterwards. Example: −25000 with an annual value of 10000
                 // gives −15000, −5000, then 5000 after three passes, so FaelligkeitDerErstenRate
                 // is 3.
-                while (erbStErbStNachKapitalwert.ErwerbOhneKapitalwertUndFb1617Sw <= 0)
+                while (erbStErbStNachKapitalwert.ErwerbOhneKapitalwertUndFb1617Sw < 0)
                 {
                     erbStErbStNachKapitalwert.ErwerbOhneKapitalwertUndFb1617Sw = erbStErbStNachKapitalwert.ErwerbOhneKapitalwertUndFb1617Sw + erbStKapitalwert.PJahreswertDerRenteSw;
                     erbStRatenberechnungRenten.FaelligkeitDerErstenRate++;
@@ -287,12 +287,12 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             //1. Ermittlung des Vermögensanfalls
             erbStVermoegensanfall.VermoegensanfallSw = gesamtwertVermSw - sachvermaechtGesamtSw + schuldSachvermaechtGesamtSw;
             // The person's share is taken only for a non-zero quota numerator; otherwise
-            // PVermoegensanfallSw is not assigned here. The value is divided by the denominator,
-            // multiplied by the numerator and floored to a whole amount. Example: 100000 with
-            // quota 2/3 gives 33333.33… × 2 = 66666.66…, floored to 66666.
+            // PVermoegensanfallSw is not assigned here. The value is multiplied by the numerator,
+            // divided by the denominator and floored to a whole amount. Example: 100000 with
+            // quota 2/3 gives 200000 / 3 = 66666.66…, floored to 66666.
             if (erbquoteZaehler != 0)
             {
-                erbStVermoegensanfall.PVermoegensanfallSw = Math.Floor(erbStVermoegensanfall.VermoegensanfallSw / erbquoteNenner * erbquoteZaehler);
+                erbStVermoegensanfall.PVermoegensanfallSw = Math.Floor(erbStVermoegensanfall.VermoegensanfallSw * erbquoteZaehler / erbquoteNenner);
             }
 
             //2. Vermoegensanfall gesamt
