@@ -134,10 +134,9 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                     // ErbquoteZaehler is zero or less.
                     return false;
                 }
-                // This test reads only the Vzgd, Sat and Vm parts of six persGgst properties. The
-                // eight passed Bis20 decimals and the Beg13aInlNoAnt and Beg13aEuewrNoAnt Bis20
-                // properties are not read here, so nonzero values in them do not block a true
-                // result in this branch.
+                // This test reads only the Vzgd, Sat and Vm parts of the eight persGgst properties.
+                // The eight passed Bis20 decimals are not read here, so nonzero values in them do
+                // not block a true result in this branch.
                 if (persGgst.InlLufVerwaltVermBis20Sw.Vzgd == 0
                     && persGgst.InlLufVerwaltVermBis20Sw.Sat == 0
                     && persGgst.InlLufVerwaltVermBis20Sw.Vm == 0
@@ -156,10 +155,16 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                     && persGgst.Beg13aEuewrNiNoAntVerwaltVermBis20Sw.Vzgd == 0
                     && persGgst.Beg13aEuewrNiNoAntVerwaltVermBis20Sw.Sat == 0
                     && persGgst.Beg13aEuewrNiNoAntVerwaltVermBis20Sw.Vm == 0
+                    && persGgst.Beg13aInlNoAntVerwaltVermBis20Sw.Vzgd == 0
+                    && persGgst.Beg13aInlNoAntVerwaltVermBis20Sw.Sat == 0
+                    && persGgst.Beg13aInlNoAntVerwaltVermBis20Sw.Vm == 0
+                    && persGgst.Beg13aEuewrNoAntVerwaltVermBis20Sw.Vzgd == 0
+                    && persGgst.Beg13aEuewrNoAntVerwaltVermBis20Sw.Sat == 0
+                    && persGgst.Beg13aEuewrNoAntVerwaltVermBis20Sw.Vm == 0
                     )
                 {
                     // Checks the same 32 values as the first Gr20BisKleiner90 test. Example:
-                    // ErbquoteZaehler 0, the six checked Bis20 properties all zero,
+                    // ErbquoteZaehler 0, the eight checked Bis20 properties all zero,
                     // beg13aInlNoAntVerwaltVermBis20OhneVzgdSatVmSw = 300 and
                     // euewrLufVerwaltVermGr20BisKleiner90OhneVzgdSatVmSw = 1 returns true.
                     if (persGgst.InlLufVerwaltVermGr20BisKleiner90Sw.Vzgd > 0
