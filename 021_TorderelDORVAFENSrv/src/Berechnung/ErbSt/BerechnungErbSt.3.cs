@@ -76,11 +76,11 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             erbStBerechnung.ErbStNachHaerteausgleich = BerechneErbStNachHaerteausgleich(erbStBerechnung.SteuersatzNachTabelle.UntereWertgrenze, erbStBerechnung.SteuersatzNachTabelle.SteuersatzFuerUntereWertgrenze, erbStBerechnung.ErbStVorHaerteausgleich, erbStBerechnung.SteuersatzNachTabelle, erbStBerechnung.BMGErwerbFuerTabelle);
             BerechneteWerteErbSt.AddErbStNachHaerteausgleichToHash(erbStBerechnung.ErbStNachHaerteausgleich);
 
-            erbStBerechnung.SteuersatzNachTabelle = ErmittleSteuersatzNachTabelle(erbStBerechnung.BMGErwerbFuerTabelle, Steuerklasse.I);
+            var steuersatzNachTabelleStKlI = ErmittleSteuersatzNachTabelle(erbStBerechnung.BMGErwerbFuerTabelle, Steuerklasse.I);
 
-            erbStBerechnung.ErbStVorHaerteausgleich = BerechneErbStVorHaerteausgleich(erbStResultBerechnungDesSteuerpflichtigenErwerbs.SteuerpflichtigerErwerb.PSteuerpflichtigerErwerbAbgerundetSw, erbStBerechnung.SteuersatzNachTabelle);
+            var erbStVorHaerteausgleichStKlI = BerechneErbStVorHaerteausgleich(erbStResultBerechnungDesSteuerpflichtigenErwerbs.SteuerpflichtigerErwerb.PSteuerpflichtigerErwerbAbgerundetSw, steuersatzNachTabelleStKlI);
 
-            erbStBerechnung.ErbStNachHaertausgleichStKlI = BerechneErbStNachHaerteausgleich(erbStBerechnung.SteuersatzNachTabelle.UntereWertgrenze, erbStBerechnung.SteuersatzNachTabelle.SteuersatzFuerUntereWertgrenze, erbStBerechnung.ErbStVorHaerteausgleich, erbStBerechnung.SteuersatzNachTabelle, erbStBerechnung.BMGErwerbFuerTabelle);
+            erbStBerechnung.ErbStNachHaertausgleichStKlI = BerechneErbStNachHaerteausgleich(steuersatzNachTabelleStKlI.UntereWertgrenze, steuersatzNachTabelleStKlI.SteuersatzFuerUntereWertgrenze, erbStVorHaerteausgleichStKlI, steuersatzNachTabelleStKlI, erbStBerechnung.BMGErwerbFuerTabelle);
 
             //[7]
             if (vorerwerbsSummen.SummeSteuerwertVorerwerb > 0)
@@ -189,7 +189,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                 erbStBerechnung.AufVorerwerbeEntfallendeSteuer.PAnzusetzendeSteuerAufVorerwerbe);
 
             //[12]
-            erbStBerechnung.PGesamterwerbFuerMehrfacherwerb27Sw = BerechneGesamterwerbFuerMehrfacherwerb27(Math.Round(BerechneteWerteReinwert.Schulden.Erbfallkosten.AnsetzbareErbfallkostenSw / (decimal)ErbStInput.ErbquoteNenner * (decimal)ErbStInput.ErbquoteZaehler),
+            erbStBerechnung.PGesamterwerbFuerMehrfacherwerb27Sw = BerechneGesamterwerbFuerMehrfacherwerb27(Math.Round(BerechneteWerteReinwert.Schulden.Erbfallkosten.AnsetzbareErbfallkostenSw * (decimal)ErbStInput.ErbquoteZaehler / (decimal)ErbStInput.ErbquoteNenner),
                 erbStResultBerechnungDesSteuerpflichtigenErwerbs.ErwerbInsgesamt.PErwerbInsgesamtSw,
                 erbStResultBerechnungDesSteuerpflichtigenErwerbs.Verschonungsabschlag13a.PVerschonungsabschlag13aSw,
                 erbStResultBerechnungDesSteuerpflichtigenErwerbs.Verschonungsabschlag13c.PVerschonungsabschlag13cSw,
@@ -212,9 +212,9 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                 // The §27 reduction is computed only if MehrfacheErwerbeListe has entries. With an
                 // empty list, Steuerermaessigung27 is never assigned here, yet [14], [15], the
                 // §28a hash record and the minimum tax still read it. The total passed in comes
-                // from [12], where estate costs are scaled to the heir's share by dividing first
-                // and then multiplying, with Math.Round to whole units. With 10,000 costs and
-                // share 2/3, 10,000/3 = 3,333.33… becomes 6,666.66… and rounds to 6,667. With
+                // from [12], where estate costs are scaled to the heir's share by multiplying first
+                // and then dividing, with Math.Round to whole units. With 10,000 costs and
+                // share 2/3, 20,000/3 = 6,666.66… rounds to 6,667. With
                 // share 1/3 the result is 3,333. An ErbquoteNenner of 0 throws on that division.
                 erbStBerechnung.Steuerermaessigung27 = BerechneSteuerermaessigung27(erbStBerechnung.ErbStFuerWeiterenErwerb.PErbStFuerWeiterenErwerbSw,
                     erbStBerechnung.PGesamterwerbFuerMehrfacherwerb27Sw,
@@ -225,12 +225,12 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             erbStBerechnung.ErbStNachAuslErbSt = BerechneErbStNachAuslErbSt(erbStBerechnung.ErbStFuerWeiterenErwerb,
                 erbStBerechnung.Steuerermaessigung27, ErbStInput);
 
-            // The §28a block requires IsAntrag28a and a §13a favoured base of at least 26,000,000
-            // in PBeg13aVermoegenBMGSw, so a base of exactly 26,000,000 enters and 25,999,999 does
+            // The §28a block requires IsAntrag28a and a §13a favoured base above 26,000,000
+            // in PBeg13aVermoegenBMGSw, so a base of 26,000,001 enters and exactly 26,000,000 does
             // not. The §13c base plays no part in this test, unlike the test before [9]. When the
             // block is skipped, every §28a field stays as the new result object created it, and
             // [18] subtracts that field's ZuErlassendeSteuer28aSw as it is.
-            if (ErbStInput.IsAntrag28a && erbStResultBerechnungDesSteuerpflichtigenErwerbs.Verschonungsabschlag13a.PBeg13aVermoegenBMGSw >= new decimal(26000000))
+            if (ErbStInput.IsAntrag28a && erbStResultBerechnungDesSteuerpflichtigenErwerbs.Verschonungsabschlag13a.PBeg13aVermoegenBMGSw > new decimal(26000000))
             {
                 if (!erbStBerechnung.VermoegensanfallBerechnet) // wenn wir den Vermoegensanfall nicht schon in [10] berechnet haben. Also kein [10].
                 {
