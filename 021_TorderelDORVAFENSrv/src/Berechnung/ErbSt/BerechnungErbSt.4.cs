@@ -76,10 +76,10 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             var erbStPflichtteilsberechnungen = new ErbStPflichtteilsberechnungen();
 
             erbStPflichtteilsberechnungen.PflichtteilGesamtSw = pflichtteilGesamtSw;
-            // The total is divided by the denominator first and then multiplied by the numerator,
-            // the reverse of the share methods. The next line rounds up to a whole amount.
+            // The total is multiplied by the numerator first and then divided by the denominator,
+            // as in the share methods. The next line rounds up to a whole amount.
             // Example: 1000 with quota 2/3 gives 666.67 here and 667 after rounding.
-            erbStPflichtteilsberechnungen.PAbgezogenePflichtteilsanspruecheSw = erbStPflichtteilsberechnungen.PflichtteilGesamtSw / erbStInput.ErbquoteNenner * erbStInput.ErbquoteZaehler;
+            erbStPflichtteilsberechnungen.PAbgezogenePflichtteilsanspruecheSw = erbStPflichtteilsberechnungen.PflichtteilGesamtSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner;
             erbStPflichtteilsberechnungen.PAbgezogenePflichtteilsanspruecheSw = Math.Ceiling(erbStPflichtteilsberechnungen.PAbgezogenePflichtteilsanspruecheSw);
             // The deductible burden receives the same rounded claim, so these two properties
             // always hold equal values when the method returns.
