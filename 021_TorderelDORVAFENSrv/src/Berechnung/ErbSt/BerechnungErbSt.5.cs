@@ -380,7 +380,9 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
               verschonungsabschlag13cGrosserwerb.SProzentsatzBeguenstigung13cVorAbschlag = "100";
               verschonungsabschlag13cGrosserwerb.ProzSatzBeguenstigung13c = 100m - verschonungsabschlag13cGrosserwerb.KuerzungProzPunkte;
               verschonungsabschlag13cGrosserwerb.SProzSatzBeguenstigung13c = " " + verschonungsabschlag13cGrosserwerb.ProzSatzBeguenstigung13c + " %";
-              verschonungsabschlag13cGrosserwerb.PVerschonungsabschlag13cSw = verschonungsabschlag13cGrosserwerb.PBeg13aVermoegenBMGSw;
+              verschonungsabschlag13cGrosserwerb.PVerschonungsabschlag13cSw = verschonungsabschlag13cGrosserwerb.PBeg13aVermoegenBMGSw
+                                                                            * verschonungsabschlag13cGrosserwerb.ProzSatzBeguenstigung13c
+                                                                            / 100m;
             }
             else
             {
@@ -473,7 +475,9 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
               verschonungsabschlag13cGrosserwerb.SProzentsatzBeguenstigung13cVorAbschlag = "100";
               verschonungsabschlag13cGrosserwerb.ProzSatzBeguenstigung13c = 100m - verschonungsabschlag13cGrosserwerb.KuerzungProzPunkte;
               verschonungsabschlag13cGrosserwerb.SProzSatzBeguenstigung13c = " " + verschonungsabschlag13cGrosserwerb.ProzSatzBeguenstigung13c + " %";
-              verschonungsabschlag13cGrosserwerb.PVerschonungsabschlag13cSw = verschonungsabschlag13cGrosserwerb.PBeg13aVermoegenBMGSw;
+              verschonungsabschlag13cGrosserwerb.PVerschonungsabschlag13cSw = verschonungsabschlag13cGrosserwerb.PBeg13aVermoegenBMGSw
+                                                                            * verschonungsabschlag13cGrosserwerb.ProzSatzBeguenstigung13c
+                                                                            / 100m;
             }
             else
             {
