@@ -292,7 +292,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Nachlass
             var pflichtteil = new NachlassPflichtteilsansprueche();
         BerechneteWerteNachlass.Pflichtteilsansprueche = BerechnePflichtteil(nachlassInput);
 
-            return pflichtteil;
+            return BerechneteWerteNachlass.Pflichtteilsansprueche;
         }
 
         /// <summary>
