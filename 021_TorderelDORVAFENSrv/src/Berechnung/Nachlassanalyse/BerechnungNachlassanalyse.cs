@@ -254,11 +254,11 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Nachlassanalyse {
                 decimal pflichtteilsrestanspruch = GetPflichtteilsrestanspruch(pflichtteilRechnerisch, erbteilRechnerisch, vermaechtnisOhneLast, personenZeilenDaten);
                 pflichtteilsrestanspruch = pflichtteilsrestanspruch.AsZeroIfNegative();
                 // With a zero compulsory quote the floored portion is already 0, so the remaining
-                // claim becomes 0. With a waiver, the remaining claim is set to the full portion
-                // and is not reduced by share, legacies or settlement.
+                // claim becomes 0. With a waiver, the remaining claim and the portion counted in
+                // the total are both set to 0.
                 if (personenZeilenDaten.Pflichtquote.Zaehler == 0 || personenZeilenDaten.IsPflichtverzicht) {
-                    pflichtteilsrestanspruch = pflichtteilRechnerisch.AsZeroIfNegative();
-                    pflichtteilRechnerisch = pflichtteilRechnerisch.AsZeroIfNegative();
+                    pflichtteilsrestanspruch = decimal.Zero;
+                    pflichtteilRechnerisch = decimal.Zero;
                 }
                 eintrag.Add("ERW_PFLICHTANSPRUCH_REST", pflichtteilsrestanspruch);
                 // The warning is added only for a positive remaining claim of a person who has not
@@ -278,7 +278,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Nachlassanalyse {
                     eintrag.Add("TRENNER_TAB2", "$$BST_TRENNER");
                 }
                 // These totals use the values after the waiver adjustment above, so a waiving
-                // person adds the zero-clamped portion to SummePflichtteile.
+                // person adds zero to SummePflichtteile.
                 result.SummeAnteilRechnerisch += erbteilRechnerisch;
                 result.SummePflichtteile += pflichtteilRechnerisch;
                 result.SummePflichtErbersatz += personenZeilenDaten.ErwPflichtteilAbfindung;
