@@ -80,9 +80,9 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Reinwert
             // unchanged to the BerechnungZugewinn it creates.
             WorkContext = workContext;
             // ReinwertGegenstaende stays null until Start or StartVermoegen assigns it.
-            // StartPflichtteil, StartSchulden and the InlGrund100Sw lines of
-            // BerechneInlGrundvermoegen read the instance property rather than a parameter, so
-            // they depend on one of those two methods having run first on this instance.
+            // StartPflichtteil and StartSchulden read the instance property rather than a
+            // parameter, so they depend on one of those two methods having run first on this
+            // instance.
             ReinwertGegenstaende = null;
         }
 
@@ -181,8 +181,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Reinwert
 
             // Assigning the parameter to the instance property changes shared state. A direct call
             // to StartVermoegen also redirects later StartPflichtteil and StartSchulden calls to
-            // this input. BerechneInlGrundvermoegen reads InlGrund100Sw from the property, so this
-            // assignment must come before the group calculations below.
+            // this input.
             ReinwertGegenstaende = reinwertGegenstaende;
             // Each group helper reads only the input, so the computed values do not depend on the
             // order of these calls. The order does decide the sequence in which the helpers'
@@ -681,8 +680,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Reinwert
         /// <returns>Eine Auflistung der Verbindlichkeiten des Gegenstand "INL Grundvermögen"</returns>
         public ReinwertInlGrund BerechneInlGrundvermoegen(ReinwertInput reinwertGegenstaende)
         {
-            // Checks the parameter. The two InlGrund100 lines further down still read the instance
-            // property, not this parameter.
+            // Checks the parameter before any of its values are read.
             Guard.ArgumentNotNull(reinwertGegenstaende, "reinwertGegenstaende");
 
             // The plain value uses AbzueglichVzgdSat. The 13a share is kept in both variants, and
@@ -698,11 +696,9 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Reinwert
             // AbzueglichVzgdSatVm. Example: 500000 - 200000 = 300000. The 13d share is not
             // subtracted here.
             inlGrund.NiBeg13aInlGrundOhneVzgdSatVmSw = inlGrund.InlGrundOhneVzgdSatSw - inlGrund.Beg13AInlGrundOhneVzgdSatVmSw;
-            // These two lines read InlGrund100Sw from the instance property ReinwertGegenstaende
-            // rather than from the parameter. The property must therefore already hold the input;
-            // StartVermoegen assigns it before calling here.
-            inlGrund.InlGrund100SwOhneVzgdSatSw = ReinwertGegenstaende.InlGrund100Sw.AbzueglichVzgdSat;
-            inlGrund.InlGrund100OhneVzgdSatVmSw = ReinwertGegenstaende.InlGrund100Sw.AbzueglichVzgdSatVm;
+            // These two lines read InlGrund100Sw from the parameter, like the values above.
+            inlGrund.InlGrund100SwOhneVzgdSatSw = reinwertGegenstaende.InlGrund100Sw.AbzueglichVzgdSat;
+            inlGrund.InlGrund100OhneVzgdSatVmSw = reinwertGegenstaende.InlGrund100Sw.AbzueglichVzgdSatVm;
 
             // BERECHNETE WERTE, CALLBACK
             BerechneteWerteReinwert.AddReinwertInlGrundToHash(inlGrund);
