@@ -703,10 +703,10 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
 
             if (!this.SchenkStGegenstaende.IsOptionsantrag13a100Prozent)
             {
-                // In this branch the Vorwegabschlaege are deducted first. The 26000000 test uses
-                // beg13aVerm, but the excess is measured after that deduction.
+                // In this branch the Vorwegabschlaege are deducted first. The 26000000 test and
+                // the excess both use the amount after that deduction.
                 result.BeguenstigtesVermoegen13aNachAbzugVorwegabschlag = beg13aVerm - summeDerVorwegabschlaege;
-                if (beg13aVerm > 26000000)
+                if (result.BeguenstigtesVermoegen13aNachAbzugVorwegabschlag > 26000000)
                 {
                     result.Den26MioUebersteigendenBetragSw = result.BeguenstigtesVermoegen13aNachAbzugVorwegabschlag - 26000000;
                     // Example: beg13aVerm of 30000000 with no Vorwegabschlag leaves an excess of
