@@ -638,7 +638,7 @@ public SchenkStBerSteuerNormal BerSteuerNormal(decimal begVermRw, decimal vermoe
 	}
 
 	// VERTEILUNG:
-	if (vermoegensanfall + uebernommeneSchSt > 0)
+	if (vermoegensanfall > 0)
 	{
 		// Rounds the key up to four decimals and caps it at 1, as BerAufteilung does.
 		schenkStBerSteuerNormal.Aufteilungsschluessel = Math.Ceiling(zaehler / vermoegensanfall * 10000);
