@@ -398,6 +398,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe
 						schenkStVorerwerb.VerbrauchterPersFbKumuliert =
 							schenkStVorerwerb.VerbrauchterPersFbKumuliert -
 							datensatz.VerbrauchterPersFb;
+						datensatz.VerbrauchterPersFb = 0.0M;
 						schenkStVorerwerb.VerfuegbarerPersFb = damaligerPersFb -
 						                                       schenkStVorerwerb.
 						                                       VerbrauchterPersFbKumuliert;
