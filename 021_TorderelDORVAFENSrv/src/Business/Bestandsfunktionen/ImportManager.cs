@@ -217,6 +217,7 @@ namespace Torderel.DORVAFEN.Srv.Business.Bestandsfunktionen
           // The message is stored before rethrowing. The outer handlers below then set ErrorMsg
           // again from the same exception.
           result.ErrorMsg = ce.Message;
+          _dbmService.CloseTransmission(transDesc.TransmissionId);
           throw;
         }
 
