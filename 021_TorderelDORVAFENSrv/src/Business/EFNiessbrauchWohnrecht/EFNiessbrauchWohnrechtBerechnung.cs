@@ -98,6 +98,7 @@ namespace Torderel.DORVAFEN.Srv.Business.EFNiessbrauchWohnrecht
 			{
 				if (ggst.KapWertBerecht1 == 0 && ggst.KapWertBerecht1 != null)
 				{
+					InitSonstigerErwerbVonDritten(schenkStInput);
 					schenkStInput.SonstigerErwerbSw += ggst.Steuerwert ?? 0M;
 				}
 				else
