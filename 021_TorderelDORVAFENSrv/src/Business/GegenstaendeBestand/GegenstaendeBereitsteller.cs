@@ -93,30 +93,38 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
             // so entries from the previous case never mix with the new ones.
             gegenstaende.Clear();
             // A copy is stored so that later changes to the caller's keys do not alter the
-            // remembered context. The keys are stored before loading, so if a handler throws part
-            // way, a later call for the same case with the partly filled collection returns early.
+            // remembered context. The keys are stored before loading; if a handler throws part
+            // way, the collection is emptied again, so a later call for the same case reloads.
             LastActiveWorkContext = WorkContextKeys.CreateCopy(currentWorkContext);
-            // Kinds are added in this fixed order, which is also the order in which later loops
-            // see them; a kind whose handler is not obtained simply adds nothing.
-            FillGegenstandZuordnungsListe<IEFLandForstDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFGrundvermoegenDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFBetriebsvermoegenDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFNiNoAntDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFNotierteAnteileDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFWertpapiereDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFKapitalforderungenDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFVersicherungenRentenDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFZahlungsmittelDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFEdelmetalleDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFHausratDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFAndKoerperlGegenstaendeDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFRechteDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFSchuldenDataHandler>(currentWorkContext, gegenstaende);
-            FillGegenstandZuordnungsListe<IEFLastenDataHandler>(currentWorkContext, gegenstaende);
-            // Dispositions are attached only after every kind has been loaded, so the dispositions
-            // handler works on the complete collection.
-            IVerfuegungenHandler verfuegungenHandler = workItem.Services.Get<IVerfuegungenHandler>();
-            verfuegungenHandler.AddGegenstandsverfuegungen(currentWorkContext, gegenstaende);
+            try
+            {
+                // Kinds are added in this fixed order, which is also the order in which later loops
+                // see them; a kind whose handler is not obtained simply adds nothing.
+                FillGegenstandZuordnungsListe<IEFLandForstDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFGrundvermoegenDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFBetriebsvermoegenDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFNiNoAntDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFNotierteAnteileDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFWertpapiereDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFKapitalforderungenDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFVersicherungenRentenDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFZahlungsmittelDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFEdelmetalleDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFHausratDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFAndKoerperlGegenstaendeDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFRechteDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFSchuldenDataHandler>(currentWorkContext, gegenstaende);
+                FillGegenstandZuordnungsListe<IEFLastenDataHandler>(currentWorkContext, gegenstaende);
+                // Dispositions are attached only after every kind has been loaded, so the dispositions
+                // handler works on the complete collection.
+                IVerfuegungenHandler verfuegungenHandler = workItem.Services.Get<IVerfuegungenHandler>();
+                verfuegungenHandler.AddGegenstandsverfuegungen(currentWorkContext, gegenstaende);
+            }
+            catch
+            {
+                gegenstaende.Clear();
+                throw;
+            }
         }
 
         /// <summary>
