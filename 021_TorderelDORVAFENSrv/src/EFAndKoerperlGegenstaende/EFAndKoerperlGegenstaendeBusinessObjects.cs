@@ -280,14 +280,13 @@ namespace Torderel.DORVAFEN.Srv.EFAndKoerperlGegenstaende
             decimal? anzusetzenderSteuerwert = decimal.Zero;
             foreach (var zeile in andKoerperlGegenstaende.GetSchuldenListe())
             {
-                // This is lifted nullable addition: a null Verkehrswert on any entry makes the
-                // running sum null, and it stays null. For example, entries of 100, null and 50
-                // give null here, while ErmittleSummen counts 150.
-                verkehrswert = verkehrswert + zeile.Verkehrswert;
-                // The helper's result follows the same rule: a single null return makes
-                // VK_SC_BEGUEN null for the row.
+                // A null Verkehrswert on an entry counts as 0, as in ErmittleSummen. For example,
+                // entries of 100, null and 50 give 150 here, the same as ErmittleSummen counts.
+                verkehrswert = verkehrswert + zeile.Verkehrswert.GetValueOrDefault();
+                // The helper's result follows the same rule: a null return counts as 0 for
+                // VK_SC_BEGUEN.
                 anzusetzenderSteuerwert = anzusetzenderSteuerwert + 
-                    EFAndKoerperlGegenstaendeBerechnung.AnzusetzenderSteuerwertSchulden(zeile.Steuerwert, andKoerperlGegenstaende.SteuerbefreitMit);
+                    EFAndKoerperlGegenstaendeBerechnung.AnzusetzenderSteuerwertSchulden(zeile.Steuerwert, andKoerperlGegenstaende.SteuerbefreitMit).GetValueOrDefault();
             }
             zeilenDaten.Add(SchuldenWertTabellenzeile, verkehrswert);
             zeilenDaten.Add(SchuldenBeguenstigTabellenzeile, anzusetzenderSteuerwert);
