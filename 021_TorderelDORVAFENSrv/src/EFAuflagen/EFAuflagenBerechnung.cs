@@ -66,9 +66,9 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
             Guard.ArgumentNotNull(ggst, "ggst");
             Guard.ArgumentNotNull(persoenlicheAuflagen, "persoenlicheAuflagen");
 
-            // The whole body runs only when the administrative-assets band is none of the three
-            // listed values; an item in one of those bands adds nothing to the per-person totals
-            // here.
+            // The totals below run only when the administrative-assets band is none of the three
+            // listed values; an item in one of those bands adds only to the per-band totals of the
+            // 4. Posten below.
             if ((ggst.VerwaltVermInProz != ArtHoeheDesVerwaltVermoegens.Bis20) &&
                 (ggst.VerwaltVermInProz != ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90) &&
                 (ggst.VerwaltVermInProz != ArtHoeheDesVerwaltVermoegens.Ab90))
@@ -128,136 +128,136 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                         persoenlicheAuflagen.PZuLeistendeAuflagenSw = persoenlicheAuflagen.PZuLeistendeAuflagenSw.GetValueOrDefault() + ggst.Steuerwert.GetValueOrDefault();
                         persoenlicheAuflagen.PZuLeistendeAuflagenVw = persoenlicheAuflagen.PZuLeistendeAuflagenVw.GetValueOrDefault() + ggst.Verkehrswert.GetValueOrDefault();
                     }
-
-                    // --- 4.Posten ---------------------
-                    if (ggst.IdBeguenstigter == idPerson)
-                    {
-                        switch (ggst.VerwaltVermInProz)
-                        {
-                            case ArtHoeheDesVerwaltVermoegens.Bis20:
-                                // Wert des Gesamthandsvermögens
-                                persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenBis20Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
-
-                                // Wert des anteiligen Nettoverwaltungsvermögens
-                                persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenBis20Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
-
-                                // Kapitalwert persönlichkeitsbezogener Auflagen
-                                if (ggst.IsMuEigenschaft1NiessbrBerechtigter)
-                                {
-                                    if (ggst.KapWertBerecht1 == null)
-                                    {
-                                        persoenlicheAuflagen.KapWertPersGesAntAuflagenBis20Sw += ggst.Steuerwert.GetValueOrDefault();
-                                    }
-                                    else
-                                    {
-                                        persoenlicheAuflagen.KapWertPersGesAntAuflagenBis20Sw += ggst.KapWertBerecht1.GetValueOrDefault();
-                                    }
-                                }
-                                break;
-                            case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
-                                persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenGr20BisKleiner90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
-                                persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenGr20BisKleiner90Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
-                                if (ggst.IsMuEigenschaft1NiessbrBerechtigter)
-                                {
-                                    if (ggst.KapWertBerecht1 == null)
-                                    {
-                                        persoenlicheAuflagen.KapWertPersGesAntAuflagenGr20BisKleiner90Sw += ggst.Steuerwert.GetValueOrDefault();
-                                    }
-                                    else
-                                    {
-                                        persoenlicheAuflagen.KapWertPersGesAntAuflagenGr20BisKleiner90Sw += ggst.KapWertBerecht1.GetValueOrDefault();
-                                    }
-                                }
-                                break;
-                            case ArtHoeheDesVerwaltVermoegens.Ab90:
-
-                                // Wert des Gesamthandsvermögens
-                                persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenAb90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
-
-                                // Wert des anteiligen Nettoverwaltungsvermögens
-                                persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenAb90Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
-
-                                // Kapitalwert persönlichkeitsbezogener Auflagen
-                                if (ggst.IsMuEigenschaft1NiessbrBerechtigter)
-                                {
-                                    if (ggst.KapWertBerecht1 == null)
-                                    {
-                                        persoenlicheAuflagen.KapWertPersGesAntAuflagenAb90Sw += ggst.Steuerwert.GetValueOrDefault();
-                                    }
-                                    else
-                                    {
-                                        persoenlicheAuflagen.KapWertPersGesAntAuflagenAb90Sw += ggst.KapWertBerecht1.GetValueOrDefault();
-                                    }
-                                }
-                                break;
-                        }
-                    }
-
-                    // 2. Post
-                    if (ggst.IdBerechtigter2 == idPerson)
-                    {
-                        switch (ggst.VerwaltVermInProz)
-                        {
-                            case ArtHoeheDesVerwaltVermoegens.Bis20:
-
-                                // Wert des Gesamthandsvermögens beim Niessbrauchsberechtigten
-                                persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenBis20Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
-
-                                // Wert des anteiligen Nettoverwaltungsvermögens beim Niessbrauchsberechtigten
-                                persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenBis20Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
-
-                                // Kapitalwert persönlichkeitsbezogener Auflagen
-                                if (ggst.IsMuEigenschaft2NiessbrBerechtigter)
-                                {
-                                    if (ggst.KapWertBerecht2 == null)
-                                    {
-                                        persoenlicheAuflagen.KapWertPersGesAntAuflagenBis20Sw += ggst.Steuerwert.GetValueOrDefault();
-                                    }
-                                    else
-                                    {
-                                        persoenlicheAuflagen.KapWertPersGesAntAuflagenBis20Sw += ggst.KapWertBerecht2.GetValueOrDefault();
-                                    }
-                                }
-                                break;
-                            case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
-                                persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenGr20BisKleiner90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
-                                persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenGr20BisKleiner90Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
-                                if (ggst.IsMuEigenschaft2NiessbrBerechtigter)
-                                {
-                                    if (ggst.KapWertBerecht2 == null)
-                                    {
-                                        persoenlicheAuflagen.KapWertPersGesAntAuflagenGr20BisKleiner90Sw += ggst.Steuerwert.GetValueOrDefault();
-                                    }
-                                    else
-                                    {
-                                        persoenlicheAuflagen.KapWertPersGesAntAuflagenGr20BisKleiner90Sw += ggst.KapWertBerecht2.GetValueOrDefault();
-                                    }
-                                }
-                                break;
-                            case ArtHoeheDesVerwaltVermoegens.Ab90:
-
-                                // Wert des Gesamthandsvermögens beim Niessbrauchsberechtigten
-                                persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenAb90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
-
-                                // Wert des anteiligen Nettoverwaltungsvermögens beim Niessbrauchsberechtigten
-                                persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenAb90Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
-
-                                // Kapitalwert persönlichkeitsbezogener Auflagen
-                                if (ggst.IsMuEigenschaft1NiessbrBerechtigter)
-                                {
-                                    if (ggst.KapWertBerecht2 == null)
-                                    {
-                                        persoenlicheAuflagen.KapWertPersGesAntAuflagenAb90Sw += ggst.Steuerwert.GetValueOrDefault();
-                                    }
-                                    else
-                                    {
-                                        persoenlicheAuflagen.KapWertPersGesAntAuflagenAb90Sw += ggst.KapWertBerecht2.GetValueOrDefault();
-                                    }
-                                }
-                                break;
-                        }
-                    }
                 }
+
+            // --- 4.Posten ---------------------
+            if (ggst.IdBeguenstigter == idPerson)
+            {
+                switch (ggst.VerwaltVermInProz)
+                {
+                    case ArtHoeheDesVerwaltVermoegens.Bis20:
+                        // Wert des Gesamthandsvermögens
+                        persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenBis20Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
+
+                        // Wert des anteiligen Nettoverwaltungsvermögens
+                        persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenBis20Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
+
+                        // Kapitalwert persönlichkeitsbezogener Auflagen
+                        if (ggst.IsMuEigenschaft1NiessbrBerechtigter)
+                        {
+                            if (ggst.KapWertBerecht1 == null)
+                            {
+                                persoenlicheAuflagen.KapWertPersGesAntAuflagenBis20Sw += ggst.Steuerwert.GetValueOrDefault();
+                            }
+                            else
+                            {
+                                persoenlicheAuflagen.KapWertPersGesAntAuflagenBis20Sw += ggst.KapWertBerecht1.GetValueOrDefault();
+                            }
+                        }
+                        break;
+                    case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
+                        persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenGr20BisKleiner90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
+                        persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenGr20BisKleiner90Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
+                        if (ggst.IsMuEigenschaft1NiessbrBerechtigter)
+                        {
+                            if (ggst.KapWertBerecht1 == null)
+                            {
+                                persoenlicheAuflagen.KapWertPersGesAntAuflagenGr20BisKleiner90Sw += ggst.Steuerwert.GetValueOrDefault();
+                            }
+                            else
+                            {
+                                persoenlicheAuflagen.KapWertPersGesAntAuflagenGr20BisKleiner90Sw += ggst.KapWertBerecht1.GetValueOrDefault();
+                            }
+                        }
+                        break;
+                    case ArtHoeheDesVerwaltVermoegens.Ab90:
+
+                        // Wert des Gesamthandsvermögens
+                        persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenAb90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
+
+                        // Wert des anteiligen Nettoverwaltungsvermögens
+                        persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenAb90Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
+
+                        // Kapitalwert persönlichkeitsbezogener Auflagen
+                        if (ggst.IsMuEigenschaft1NiessbrBerechtigter)
+                        {
+                            if (ggst.KapWertBerecht1 == null)
+                            {
+                                persoenlicheAuflagen.KapWertPersGesAntAuflagenAb90Sw += ggst.Steuerwert.GetValueOrDefault();
+                            }
+                            else
+                            {
+                                persoenlicheAuflagen.KapWertPersGesAntAuflagenAb90Sw += ggst.KapWertBerecht1.GetValueOrDefault();
+                            }
+                        }
+                        break;
+                }
+            }
+
+            // 2. Post
+            if (ggst.IdBerechtigter2 == idPerson)
+            {
+                switch (ggst.VerwaltVermInProz)
+                {
+                    case ArtHoeheDesVerwaltVermoegens.Bis20:
+
+                        // Wert des Gesamthandsvermögens beim Niessbrauchsberechtigten
+                        persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenBis20Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
+
+                        // Wert des anteiligen Nettoverwaltungsvermögens beim Niessbrauchsberechtigten
+                        persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenBis20Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
+
+                        // Kapitalwert persönlichkeitsbezogener Auflagen
+                        if (ggst.IsMuEigenschaft2NiessbrBerechtigter)
+                        {
+                            if (ggst.KapWertBerecht2 == null)
+                            {
+                                persoenlicheAuflagen.KapWertPersGesAntAuflagenBis20Sw += ggst.Steuerwert.GetValueOrDefault();
+                            }
+                            else
+                            {
+                                persoenlicheAuflagen.KapWertPersGesAntAuflagenBis20Sw += ggst.KapWertBerecht2.GetValueOrDefault();
+                            }
+                        }
+                        break;
+                    case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
+                        persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenGr20BisKleiner90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
+                        persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenGr20BisKleiner90Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
+                        if (ggst.IsMuEigenschaft2NiessbrBerechtigter)
+                        {
+                            if (ggst.KapWertBerecht2 == null)
+                            {
+                                persoenlicheAuflagen.KapWertPersGesAntAuflagenGr20BisKleiner90Sw += ggst.Steuerwert.GetValueOrDefault();
+                            }
+                            else
+                            {
+                                persoenlicheAuflagen.KapWertPersGesAntAuflagenGr20BisKleiner90Sw += ggst.KapWertBerecht2.GetValueOrDefault();
+                            }
+                        }
+                        break;
+                    case ArtHoeheDesVerwaltVermoegens.Ab90:
+
+                        // Wert des Gesamthandsvermögens beim Niessbrauchsberechtigten
+                        persoenlicheAuflagen.WertDesAnteilsGesamthandsvermoegenAuflagenAb90Sw += ggst.Gesamthandsvermoegen.GetValueOrDefault();
+
+                        // Wert des anteiligen Nettoverwaltungsvermögens beim Niessbrauchsberechtigten
+                        persoenlicheAuflagen.AnteiligesNettoVerwaltVermAuflagenAb90Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
+
+                        // Kapitalwert persönlichkeitsbezogener Auflagen
+                        if (ggst.IsMuEigenschaft2NiessbrBerechtigter)
+                        {
+                            if (ggst.KapWertBerecht2 == null)
+                            {
+                                persoenlicheAuflagen.KapWertPersGesAntAuflagenAb90Sw += ggst.Steuerwert.GetValueOrDefault();
+                            }
+                            else
+                            {
+                                persoenlicheAuflagen.KapWertPersGesAntAuflagenAb90Sw += ggst.KapWertBerecht2.GetValueOrDefault();
+                            }
+                        }
+                        break;
+                }
+            }
         }
 
         // 3. Post -> in Formel intern erledigt!
@@ -439,7 +439,7 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
                         result.AnteiligesNettoVerwaltVermAuflagenAb90Sw += ggst.NettoVerwaltVerm.GetValueOrDefault();
 
                         // Kapitalwert persönlichkeitsbezogener Auflagen
-                        if (ggst.IsMuEigenschaft1NiessbrBerechtigter)
+                        if (ggst.IsMuEigenschaft2NiessbrBerechtigter)
                         {
                             if (ggst.KapWertBerecht2 == null)
                             {
