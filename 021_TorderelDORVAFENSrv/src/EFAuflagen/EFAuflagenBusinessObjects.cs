@@ -120,20 +120,20 @@ namespace Torderel.DORVAFEN.Srv.EFAuflagen
             zeilenDaten.Add("BEZEICH", auflagen.Bezeichnung);
             zeilenDaten.Add("BELAST", auflagen.Belasteter);
             zeilenDaten.Add("BERECHT", auflagen.Berechtigter);
-            zeilenDaten.Add("BERECHT", auflagen.ZweiterBerechtigter);
+            zeilenDaten.Add("BERECHT2", auflagen.ZweiterBerechtigter);
 
             zeilenDaten.Add("JRWERT", auflagen.Jahreswert);
             zeilenDaten.Add("VKWERT", auflagen.Verkehrswert);
             zeilenDaten.Add("STWERT", auflagen.Steuerwert);
 
-            zeilenDaten.Add(string.Empty, auflagen.IsMuEigenschaft1NiessbrBerechtigter);
-            zeilenDaten.Add(string.Empty, auflagen.IsMuEigenschaft2NiessbrBerechtigter);
-            zeilenDaten.Add(string.Empty, auflagen.IsMuEigenschaftAnteilseigner);
+            zeilenDaten[string.Empty] = auflagen.IsMuEigenschaft1NiessbrBerechtigter;
+            zeilenDaten[string.Empty] = auflagen.IsMuEigenschaft2NiessbrBerechtigter;
+            zeilenDaten[string.Empty] = auflagen.IsMuEigenschaftAnteilseigner;
 
-            zeilenDaten.Add(string.Empty, auflagen.Gesamthandsvermoegen);
+            zeilenDaten[string.Empty] = auflagen.Gesamthandsvermoegen;
 
-            zeilenDaten.Add(string.Empty, auflagen.VerwaltVermInProz);
-            zeilenDaten.Add(string.Empty, auflagen.NettoVerwaltVerm);
+            zeilenDaten[string.Empty] = auflagen.VerwaltVermInProz;
+            zeilenDaten[string.Empty] = auflagen.NettoVerwaltVerm;
 
             zeilenDaten.Add("UNDEFINED", "-");
         }
