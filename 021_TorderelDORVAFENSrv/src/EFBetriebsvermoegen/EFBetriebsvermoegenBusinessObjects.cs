@@ -350,11 +350,11 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
                         anteilVermoegenSumme += gegenstand.AnteilBeguenstigt;
                     }
 
-                    // Splits items on IsAbfindung: the true branch feeds InlBetriebOhneVzgdSatSw
-                    // and InlBetriebOhneVzgdSatVw plus the two dNiBegInl totals, and the false
+                    // Splits items on IsAbfindung: the false branch feeds InlBetriebOhneVzgdSatSw
+                    // and InlBetriebOhneVzgdSatVw plus the two dNiBegInl totals, and the true
                     // branch feeds AbfindBetriebOhneVzgdSatSw, S_BETR_ABF_INL_ST and
                     // S_BETR_ABF_INL_VK.
-                    if (EFBetriebsvermoegenBerechnung.IsAbfindung(gegenstand.Abfindungen))
+                    if (!EFBetriebsvermoegenBerechnung.IsAbfindung(gegenstand.Abfindungen))
                     {
                         // Nur Taste NettoVerwaltVerm für Summe
                         if (gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.None && gegenstand.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
@@ -374,8 +374,8 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
                     }
                     else
                     {
-                        // For example, an item in this branch with Abfindungen null, Steuerwert
-                        // 800 and Verkehrswert 900 adds 0, 800 and 900 to the three sums.
+                        // For example, an item in this branch with Abfindungen 5000, Steuerwert
+                        // 800 and Verkehrswert 900 adds 5000, 800 and 900 to the three sums.
                         abfindungenSumme += gegenstand.Abfindungen ?? 0;
                         abfindungenSummeSw += gegenstand.Steuerwert ?? 0;
                         abfindungenSummeVw += gegenstand.Verkehrswert ?? 0;
