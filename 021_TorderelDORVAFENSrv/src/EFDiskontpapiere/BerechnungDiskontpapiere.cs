@@ -76,7 +76,7 @@ namespace Torderel.DORVAFEN.Srv.EFDiskontpapiere
             // rounded to 1.0139. Then 1.0139*1000*1.1025 = 1117.82475, rounded to 1118. Whole
             // years compound, while the remaining days add linearly.
             result.Gesamttage = (((input.AnzahlMonate ?? 0) * MonatImEnglischenKontext) + (input.AnzahlTage ?? 0));
-            decimal? div1 = one + (input.Emissionsrendite / hundred);
+            decimal? div1 = one + ((input.Emissionsrendite ?? 0) / hundred);
             // A missing year count gives exponent 0 and so preis 1. The power is computed in
             // double and rounded to four places away from zero.
             decimal preis = Convert.ToDecimal(Math.Round(Math.Pow((double) div1, input.AnzahlJahre ?? 0), 4, MidpointRounding.AwayFromZero));
