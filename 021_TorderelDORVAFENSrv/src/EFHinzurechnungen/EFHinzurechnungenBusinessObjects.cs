@@ -197,7 +197,7 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
 				// PreisindexAmEnde. Example: an existing HinzurechnEigentuemer of 5000 plus a
 				// WertBeiZurechnung of 2000 leaves 7000.
 				zugewinnInput.HinzurechnEigentuemerIndiziert = zugewinnInput.HinzurechnEigentuemerIndiziert.GetValueOrDefault() + Zugewinn.IndizierterWert.Berechne(hinzurechnungen.WertBeiZurechnung.GetValueOrDefault(), hinzurechnungen.PreisIndex, zugewinnInput.PreisindexAmEnde);
-				zugewinnInput.HinzurechnEigentuemer = zugewinnInput.HinzurechnEigentuemer.GetValueOrDefault(Decimal.Zero) + hinzurechnungen.WertBeiZurechnung;
+				zugewinnInput.HinzurechnEigentuemer = zugewinnInput.HinzurechnEigentuemer.GetValueOrDefault(Decimal.Zero) + hinzurechnungen.WertBeiZurechnung.GetValueOrDefault();
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
 			if (!string.IsNullOrEmpty(hinzurechnungen.Bezeichnung))
 			{
 				zugewinnInput.HinzurechnGatteLebenspartnIndiziert = zugewinnInput.HinzurechnGatteLebenspartnIndiziert.GetValueOrDefault() + Zugewinn.IndizierterWert.Berechne(hinzurechnungen.WertBeiZurechnung.GetValueOrDefault(), hinzurechnungen.PreisIndex, zugewinnInput.PreisindexAmEnde);
-				zugewinnInput.HinzurechnGatteLebenspartn = zugewinnInput.HinzurechnGatteLebenspartn.GetValueOrDefault(Decimal.Zero) + hinzurechnungen.WertBeiZurechnung;
+				zugewinnInput.HinzurechnGatteLebenspartn = zugewinnInput.HinzurechnGatteLebenspartn.GetValueOrDefault(Decimal.Zero) + hinzurechnungen.WertBeiZurechnung.GetValueOrDefault();
 			}
 		}
 
