@@ -37,13 +37,13 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
         public static decimal? BerechneVwKaufpreis(decimal? zuwendungKaufpreis, decimal? zuwendungHerstellungskosten, decimal? gesamtpreis, decimal? verkehrswert)
         {
             // The share starts at 0, so a null gesamtpreis yields 0. Inside the branch a null gift
-            // amount makes the sum and the share null, which also ends as 0. A gesamtpreis of 0
+            // amount counts as 0 in the sum, as in BerechneZuwendungKaufpreis. A gesamtpreis of 0
             // with a non-null sum throws DivideByZeroException.
             decimal? errechneterWertVwKaufpreis = decimal.Zero;
 
             if (gesamtpreis != null)
             {
-                decimal? zuwendungPreis = zuwendungHerstellungskosten + zuwendungKaufpreis;
+                decimal? zuwendungPreis = (zuwendungHerstellungskosten ?? 0) + (zuwendungKaufpreis ?? 0);
                 var ergebnisDivision = zuwendungPreis / gesamtpreis;
 
                 errechneterWertVwKaufpreis = ergebnisDivision;
@@ -74,13 +74,13 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
         /// <param name="steuerwert">Steuerwert des Grundstück [Euro].</param>
         public static decimal? BerechneSwKaufpreis(decimal? zuwendungKaufpreis, decimal? zuwendungHerstellungskosten, decimal? gesamtpreis, decimal? steuerwert)
         {
-            // Same steps as BerechneVwKaufpreis, applied to the tax value, and null inputs give 0.
+            // Same steps as BerechneVwKaufpreis, applied to the tax value, and a null gesamtpreis or steuerwert gives 0.
             // Example: share 0.6667 times Steuerwert 240,000 gives 160,008.
             decimal? errechneterWertSwKaufpreis = decimal.Zero;
 
             if (gesamtpreis != null)
             {
-                decimal? zuwendungPreis = zuwendungHerstellungskosten + zuwendungKaufpreis;
+                decimal? zuwendungPreis = (zuwendungHerstellungskosten ?? 0) + (zuwendungKaufpreis ?? 0);
                 var ergebnisDivision = zuwendungPreis / gesamtpreis;
 
                 errechneterWertSwKaufpreis = ergebnisDivision;
