@@ -294,7 +294,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
 
           // Whether Abfindungen is set at all, not its amount, decides which group of totals takes
           // this holding's tax and market values; a settlement of zero still counts as set.
-          if (akt.Abfindungen != null)
+          if (akt.Abfindungen == null)
           {
             if (akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.None && akt.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Undefined)
             {
@@ -393,6 +393,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiNoAnt
           }
           // Unlike the domestic totals, the EU/EEA market value and debts are added without regard
           // to whether a settlement is set.
+          dBetSW_E += akt.Steuerwert.GetValueOrDefault(0M);
           dEUEWR_VZGLWDBA_VW_E += akt.Verkehrswert.GetValueOrDefault(0M);
           dSchuldenUngekuerztSW_E += akt.SchuldenSummeSteuerwert.GetValueOrDefault(0M);
           dSchuldenUngekuerztVW_E += akt.SchuldenSummeVerkehrswert.GetValueOrDefault(0M);
