@@ -25,20 +25,21 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
             Guard.ArgumentNotNull(ggst, "ggst");
             Guard.ArgumentNotNull(schenkStInput, "schenkStInput");
 
-            // Records in one of the three administrative-asset share bands add nothing here. Any
-            // other value of ArtHoeheDesVerwaltVerm goes on to be booked.
+            // Records in one of the three administrative-asset share bands add nothing to the
+            // overall totals. Every record goes on to be booked.
             if (ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Bis20
                 && ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90
                 && ggst.ArtHoeheDesVerwaltVerm != ArtHoeheDesVerwaltVermoegens.Ab90)
             {
                 schenkStInput.NiessbrauchGesamtVw += ggst.Verkehrswert ?? 0;
                 schenkStInput.NiessbrauchGesamtSw += ggst.Steuerwert ?? 0;
-                // LastAnDritte acts only when idPerson is neither entitled party, and
-                // ErwerbVonDritten only when it is one of them. For one person at most one of the
-                // two books anything.
-                LastAnDritte(ggst, schenkStInput, idPerson, idEigentuemer, idGatte);
-                ErwerbVonDritten(ggst, schenkStInput, idPerson);
             }
+
+            // LastAnDritte acts only when idPerson is neither entitled party, and
+            // ErwerbVonDritten only when it is one of them. For one person at most one of the
+            // two books anything.
+            LastAnDritte(ggst, schenkStInput, idPerson, idEigentuemer, idGatte);
+            ErwerbVonDritten(ggst, schenkStInput, idPerson);
         }
 
         /// <summary>
@@ -88,6 +89,7 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
                 // party gets the record's tax value and its market-value total is left unchanged.
                 if (ggst.KapWertBerecht1 == 0)
                 {
+                    InitSonstigerErwerbVonDritten(schenkStInput);
                     schenkStInput.SonstigerErwerbSw = schenkStInput.SonstigerErwerbSw + (ggst.Steuerwert ?? 0);
                 }
                 else
@@ -130,8 +132,9 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
             if (ggst.IdBeguenstigter != idPerson && ggst.IdBerechtigter2 != idPerson)
             {
                 // A zero first capital value is replaced by the tax value on the record object
-                // itself. The charge totals below then use it, and the replacement stays for every
-                // later call with this object.
+                // itself. The charge totals below then use it, and the original value is put back
+                // afterwards.
+                var kapWertBerecht1 = ggst.KapWertBerecht1;
                 if (ggst.KapWertBerecht1 == 0)
                 {
                     ggst.KapWertBerecht1 = ggst.Steuerwert;
@@ -151,6 +154,8 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
                         BerechneLastAnDritteKeinBeg(ggst, schenkStInput, idEigentuemer, idGatte);
                         break;
                 }
+
+                ggst.KapWertBerecht1 = kapWertBerecht1;
             }
         }
 
