@@ -1,9 +1,9 @@
 /*
  * Adds one other acquisition to the gift-tax input, split by favoured status. Objects whose
- * administrative-asset category is one of the three thresholds contribute nothing. All others add
- * their capital tax value to either the favoured or the non-favoured total, and their capital tax
- * and market values to the individual-recording totals. Calls for several objects accumulate into
- * the same SchenkStInput.
+ * administrative-asset category is one of the three thresholds add only to the co-entrepreneur
+ * band totals. All others add their capital tax value to either the favoured or the non-favoured
+ * total, and their capital tax and market values to the individual-recording totals. Calls for
+ * several objects accumulate into the same SchenkStInput.
  */
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFSonstigeErwerbe;
@@ -35,28 +35,6 @@ namespace Torderel.DORVAFEN.Srv.EFSonstigeErwerbe
                     schenkStInput.SonstigerErwerbSwNiBeg += ggst.KapitalwertSw ?? 0;
                 }
 
-                if (ggst.IsMitunternehmerNiessbrauch)
-                {
-                    switch (ggst.ArtHoeheDesVerwaltVerm)
-                    {
-                        case ArtHoeheDesVerwaltVermoegens.Bis20:
-                            schenkStInput.WertDesAnteilsGesamthandsvermoegenSonstErwerbBis20Sw += ggst.Gesamthandvermoegen ?? 0;
-                            schenkStInput.AnteiligesNettoVerwaltVermSonstErwerbBis20Sw += ggst.NettoVerwaltVerm ?? 0;
-                            schenkStInput.KapWertPersGesAntSonstErwerbBis20Sw += ggst.KapitalwertSw ?? 0;
-                            break;
-                        case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
-                            schenkStInput.WertDesAnteilsGesamthandsvermoegenSonstErwerbGr20BisKleiner90Sw += ggst.Gesamthandvermoegen ?? 0;
-                            schenkStInput.AnteiligesNettoVerwaltVermSonstErwerbGr20BisKleiner90Sw += ggst.NettoVerwaltVerm ?? 0;
-                            schenkStInput.KapWertPersGesAntSonstErwerbGr20BisKleiner90Sw += ggst.KapitalwertSw ?? 0;
-                            break;
-                        case ArtHoeheDesVerwaltVermoegens.Ab90:
-                            schenkStInput.WertDesAnteilsGesamthandsvermoegenSonstErwerbGr20BisKleiner90Sw = schenkStInput.WertDesAnteilsGesamthandsvermoegenSonstErwerbAb90Sw + (ggst.Gesamthandvermoegen ?? 0);
-                            schenkStInput.AnteiligesNettoVerwaltVermSonstErwerbAb90Sw += ggst.NettoVerwaltVerm ?? 0;
-                            schenkStInput.KapWertPersGesAntSonstErwerbAb90Sw += ggst.KapitalwertSw ?? 0;
-                            break;
-                    }
-                }
-
                 // These totals take the capital values regardless of favour, so each object adds
                 // the same tax amount here as to its favoured or non-favoured total. Example: a
                 // favoured object with KapitalwertSw 10000 and KapitalwertVw 12000 adds 10000 to
@@ -64,6 +42,28 @@ namespace Torderel.DORVAFEN.Srv.EFSonstigeErwerbe
                 // total.
                 schenkStInput.SonstigerErwerbAusEinzelerfassungSw += ggst.KapitalwertSw ?? 0;
                 schenkStInput.SonstigerErwerbAusEinzelerfassungVw += ggst.KapitalwertVw ?? 0;
+            }
+
+            if (ggst.IsMitunternehmerNiessbrauch)
+            {
+                switch (ggst.ArtHoeheDesVerwaltVerm)
+                {
+                    case ArtHoeheDesVerwaltVermoegens.Bis20:
+                        schenkStInput.WertDesAnteilsGesamthandsvermoegenSonstErwerbBis20Sw += ggst.Gesamthandvermoegen ?? 0;
+                        schenkStInput.AnteiligesNettoVerwaltVermSonstErwerbBis20Sw += ggst.NettoVerwaltVerm ?? 0;
+                        schenkStInput.KapWertPersGesAntSonstErwerbBis20Sw += ggst.KapitalwertSw ?? 0;
+                        break;
+                    case ArtHoeheDesVerwaltVermoegens.Gr20BisKleiner90:
+                        schenkStInput.WertDesAnteilsGesamthandsvermoegenSonstErwerbGr20BisKleiner90Sw += ggst.Gesamthandvermoegen ?? 0;
+                        schenkStInput.AnteiligesNettoVerwaltVermSonstErwerbGr20BisKleiner90Sw += ggst.NettoVerwaltVerm ?? 0;
+                        schenkStInput.KapWertPersGesAntSonstErwerbGr20BisKleiner90Sw += ggst.KapitalwertSw ?? 0;
+                        break;
+                    case ArtHoeheDesVerwaltVermoegens.Ab90:
+                        schenkStInput.WertDesAnteilsGesamthandsvermoegenSonstErwerbAb90Sw += ggst.Gesamthandvermoegen ?? 0;
+                        schenkStInput.AnteiligesNettoVerwaltVermSonstErwerbAb90Sw += ggst.NettoVerwaltVerm ?? 0;
+                        schenkStInput.KapWertPersGesAntSonstErwerbAb90Sw += ggst.KapitalwertSw ?? 0;
+                        break;
+                }
             }
         }
     }
