@@ -57,7 +57,12 @@ namespace Torderel.DORVAFEN.Srv.EFVerpflAusWiederkLeistungen
             if (ggst.IdBerechtigter2 == idPerson)
             {
                 if (ggst.KapWertBerecht2 == 0)
+                {
+                    schenkStInput.SonstigerErwerbSw ??= 0;
+                    schenkStInput.SonstigerErwerbVw ??= 0;
                     schenkStInput.SonstigerErwerbSw += ggst.Steuerwert ?? 0;
+                    schenkStInput.SonstigerErwerbVw += ggst.Verkehrswert ?? 0;
+                }
                 else
                 {
                     schenkStInput.SonstigerErwerbSw ??= 0;
