@@ -1107,10 +1107,10 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                         persZuwendBelastInput.PZuLeistendeAuflagenVw.GetValueOrDefault();
 
                     this.NachlassverbindlichkeitenBereitsteller.FillWithRelevantInfoAusNachlassverbindlichkeiten(
-                        WorkContext,
+                        wcLocal,
                         NachlassverbindlichkeitenListe,
                         persZuwendBelastInput,
-                        WorkContext.IdPerson);
+                        wcLocal.IdPerson);
 
                     vorgangDaten.Pflichtquote = new Bruch(person.PflichtQuote);
 
