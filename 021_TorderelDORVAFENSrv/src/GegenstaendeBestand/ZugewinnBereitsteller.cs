@@ -5,7 +5,7 @@
  * caller owns, and those lists are reused while the context and the person stay the same. The
  * Werte methods then pass each listed entry to the calculation class for its kind, which writes
  * into the input. FillInputIsEnterbt finally derives the disinherited flag from values already on
- * the input. The owner and spouse caches share one stored work context.
+ * the input. The owner and spouse caches each keep their own stored work context.
  */
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -36,8 +36,12 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
         private readonly WorkItem workItem;
 
         /// <summary>
-        /// Work context of the last list fill, shared by the owner and spouse caches; each refill
-        /// of either list overwrites it.
+        /// Work context of the last spouse list fill; each refill of the spouse list overwrites it.
+        /// </summary>
+        private WorkContextKeys lastActiveWorkContextGatte = new WorkContextKeys();
+
+        /// <summary>
+        /// Work context of the last owner list fill; each refill of the owner list overwrites it.
         /// </summary>
         internal WorkContextKeys LastActiveWorkContext
         {
@@ -128,20 +132,19 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
         }
 
         /// <summary>
-        /// Spouse counterpart of FillListeEigentuemer, with LastGatte as the person cache. Because
-        /// LastActiveWorkContext is shared, a refill of the owner list also sets the context this
-        /// check compares against.
+        /// Spouse counterpart of FillListeEigentuemer, with LastGatte as the person cache and its
+        /// own stored context, so a refill of the owner list does not affect this check.
         /// </summary>
         internal void FillListeEhegatteLebenspartner(WorkContextKeys currentWorkContext, List<IEFCommonData> zugewinnGegenstaendeListeEhegatteLebenspartner, int idGatte)
         {
-            if (WorkContextKeys.AreEqualMandantPlanfall(this.LastActiveWorkContext, currentWorkContext) &&
+            if (WorkContextKeys.AreEqualMandantPlanfall(this.lastActiveWorkContextGatte, currentWorkContext) &&
                 zugewinnGegenstaendeListeEhegatteLebenspartner.Count > 0 && this.LastGatte == idGatte)
             {
                 return;
             }
 
             zugewinnGegenstaendeListeEhegatteLebenspartner.Clear();
-            this.LastActiveWorkContext = WorkContextKeys.CreateCopy(currentWorkContext);
+            this.lastActiveWorkContextGatte = WorkContextKeys.CreateCopy(currentWorkContext);
             this.LastGatte = idGatte;
             zugewinnGegenstaendeListeEhegatteLebenspartner.Clear();
             this.FillGegenstaendeListe<IEFAnfangsvermoegenDataHandler>(currentWorkContext, zugewinnGegenstaendeListeEhegatteLebenspartner, idGatte);
