@@ -914,7 +914,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                     // becomes 1/8.
                     if (erbBedingung == ErbBedingung.Erbteile && anzahl_Kinder_andere_seite.Greater(0))
                     {
-                        m_htHinweise.Add("HINWEIS_ORD3_ABK", "$$TXT_HINWEIS_ORD3_ABK");
+                        m_htHinweise["HINWEIS_ORD3_ABK"] = "$$TXT_HINWEIS_ORD3_ABK";
                     }
                     else
                     {
@@ -1396,6 +1396,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
             if (m_iLoopCount > 10)
             {
+                m_iLoopCount--;
                 return zuVerteilen;
             }
 
@@ -1733,7 +1734,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             {
                 Bruch valZufallende_quote = zuVerteilen.Mult(BehaltAusVerzichtsAnteil(person));
                 restloserl_TT = zuVerteilen.Sub(valZufallende_quote);
-                person.GesetzlicheQuote = person.GesetzlicheQuote.Add(person.GesetzlicheQuote.Add(valZufallende_quote));
+                person.GesetzlicheQuote = person.GesetzlicheQuote.Add(valZufallende_quote);
             }
 
             // The rest goes to the head's descendants unless the renunciation is
