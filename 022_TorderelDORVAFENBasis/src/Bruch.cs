@@ -124,6 +124,10 @@ namespace Torderel.DORVAFEN.Basis
 			{
 				derZaehler = int.Parse(zaehler, CultureInfo.InvariantCulture);
 				derNenner = int.Parse(nenner, CultureInfo.InvariantCulture);
+				if (derNenner==0)
+				{
+					throw new DivideByZeroException();
+				}
 			}
 			Vereinfache();
 		}
@@ -170,6 +174,10 @@ namespace Torderel.DORVAFEN.Basis
 					{
 						derZaehler = int.Parse(temp[0], CultureInfo.InvariantCulture);
 						derNenner = int.Parse(temp[1], CultureInfo.InvariantCulture);
+						if (derNenner==0)
+						{
+							throw new DivideByZeroException();
+						}
 					}
 					else
 					{
@@ -369,8 +377,8 @@ namespace Torderel.DORVAFEN.Basis
 		/// <returns>neuer Bruch</returns>
 		public Bruch Add(Bruch bruch)
 		{
-			int zaehler = 0;
-			int nenner = 1;
+			int zaehler = derZaehler;
+			int nenner = derNenner;
 
 			if((object)bruch != null)
 			{
@@ -520,6 +528,10 @@ namespace Torderel.DORVAFEN.Basis
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1704:IdentifiersShouldBeSpelledCorrectly", MessageId = "Div")]
 		public Bruch Div(Bruch bruch)
 		{
+			if((object)bruch == null)
+			{
+				throw new System.ArgumentNullException("bruch");
+			}
 			int zaehler = 0;
 			int nenner = 1;
 
@@ -675,8 +687,8 @@ namespace Torderel.DORVAFEN.Basis
 			if((object)bruch != null)
 			{
 				// Cross-multiplies instead of dividing: 2/3 > 3/5 because 2*5 = 10 and 3*3 = 9.
-				long dummy = bruch.Zaehler * derNenner;
-				return this.derZaehler * bruch.Nenner > dummy;
+				long dummy = (long)bruch.Zaehler * derNenner * Math.Sign(derNenner) * Math.Sign(bruch.Nenner);
+				return (long)this.derZaehler * bruch.Nenner * Math.Sign(derNenner) * Math.Sign(bruch.Nenner) > dummy;
 			}
 			else
 			{
@@ -740,8 +752,8 @@ namespace Torderel.DORVAFEN.Basis
 			if((object)bruch != null)
 			{
 				// Cross-multiplies like Greater: 1/4 < 1/3 because 1*3 = 3 is less than 1*4 = 4.
-				long dummy = bruch.Zaehler * derNenner;
-				return this.derZaehler * bruch.Nenner < dummy;
+				long dummy = (long)bruch.Zaehler * derNenner * Math.Sign(derNenner) * Math.Sign(bruch.Nenner);
+				return (long)this.derZaehler * bruch.Nenner * Math.Sign(derNenner) * Math.Sign(bruch.Nenner) < dummy;
 			}
 			else
 			{
@@ -774,8 +786,8 @@ namespace Torderel.DORVAFEN.Basis
 			{
 				// Uses the same cross product as Lt but with <=, so equal values pass: 1/2 against
 				// 1/2 gives 2 <= 2.
-				long dummy = bruch.Zaehler * derNenner;
-				return this.derZaehler * bruch.Nenner <= dummy;
+				long dummy = (long)bruch.Zaehler * derNenner * Math.Sign(derNenner) * Math.Sign(bruch.Nenner);
+				return (long)this.derZaehler * bruch.Nenner * Math.Sign(derNenner) * Math.Sign(bruch.Nenner) <= dummy;
 			}
 			else
 			{
@@ -950,7 +962,7 @@ namespace Torderel.DORVAFEN.Basis
 		/// <returns>gekürzter Bruch</returns>
 		public static Bruch operator / (Bruch bruch1, Bruch bruch2)
 		{
-			if(bruch1 == null)
+			if((object)bruch1 == null)
 				throw new ArgumentNullException("bruch1");
 
 			return new Bruch(bruch1.Div(bruch2));
@@ -1076,9 +1088,9 @@ namespace Torderel.DORVAFEN.Basis
 		public static bool operator == (Bruch bruch1, Bruch bruch2)
 		{
 			//cast definitly to object, otherwise recursion 
-			if ((object)bruch1==null || (object)bruch2==null) return false;
+			if ((object)bruch1==null || (object)bruch2==null) return (object)bruch1==(object)bruch2;
 
-			// Either side being null gives false, even when both are null. Otherwise the result
+			// Two nulls are equal, and exactly one null side gives false. Otherwise the result
 			// follows Equals, which ignores names.
 			return bruch1.Equals(bruch2);
 		}
@@ -1092,7 +1104,7 @@ namespace Torderel.DORVAFEN.Basis
 		public static bool operator != (Bruch bruch1, Bruch bruch2)
 		{
 			//cast definitly to object, otherwise recursion 
-			return (! ((object)bruch1==null || (object)bruch2==null || bruch1.Equals(bruch2)));
+			return ((object)bruch1==null || (object)bruch2==null) ? (object)bruch1!=(object)bruch2 : !bruch1.Equals(bruch2);
 		}
 
 		#endregion
