@@ -181,9 +181,9 @@ namespace Torderel.DORVAFEN.Basis
     }
     private void CheckStartContextEigentuemerOk()
     {
-      // Only the equality with the anchor person is rejected. IdPerson 0 with IdAnkerperson 5
-      // passes this check.
-      if (WorkContext.IdPerson == WorkContext.IdAnkerperson)
+      // The person must be set: the owner or the spouse, whose id the context does not hold.
+      // IdPerson 0 fails this check.
+      if (WorkContext.IdPerson <= 0)
         throw new System.ArgumentException("Eigentümer oder Gatte erforderlich (Gatte im Testlauncher nicht wählbar)");
     }
     private void CheckStartContextArtVorgangOk(Definitions.ArtVorgang art)
