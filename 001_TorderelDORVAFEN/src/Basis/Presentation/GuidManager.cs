@@ -216,7 +216,9 @@ namespace Torderel.DORVAFEN.Basis.Presentation
         {
             // SecurityElement.Escape keeps the request valid XML: a number "A&B" is sent as
             // "A&amp;B" inside DocumentNumber.
-            Process.Start(LexConPro, String.Format(CultureInfo.CurrentCulture, ParamLexConPro, SecurityElement.Escape(dokumentNr)));
+            using (Process.Start(LexConPro, String.Format(CultureInfo.CurrentCulture, ParamLexConPro, SecurityElement.Escape(dokumentNr))))
+            {
+            }
         }
 
         public void ShowWwwLink(string linkZiel)
