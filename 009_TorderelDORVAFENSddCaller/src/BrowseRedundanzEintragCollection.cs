@@ -29,7 +29,7 @@ namespace Torderel.DORVAFEN.SddCaller
 		public BrowseRedundanzEintrag this[int idx]
 		{
 			get { return Items[idx]; }
-			set { Items[idx] = value;
+			set { base[idx] = value;
 				if (value != null)
 				{
 					value.Parent = this;
