@@ -23,7 +23,7 @@ namespace Torderel.DORVAFEN.SddCaller
             get => Items[idx];
 	        set
             {
-                Items[idx] = value;
+                base[idx] = value;
                 if (value != null) value.Parent = this;
             }
         }
