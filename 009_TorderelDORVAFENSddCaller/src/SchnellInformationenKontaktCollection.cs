@@ -32,7 +32,7 @@ namespace Torderel.DORVAFEN.SddCaller
             }
             set
             {
-                Items[idx] = value;
+                base[idx] = value;
                 if ((value != null))
                 {
                     value.Parent = this;
