@@ -152,6 +152,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
                     // Loads the stored row through the single-item read, which returns null unless
                     // exactly one row matches.
+                    tabZeile.Dispose();
                     tabZeile = ReadHausrat(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
                 }
                 tabZeile.Bezeich = gegenstand.Bezeichnung;
@@ -177,7 +178,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 // Disposes the row whether it was created here or read back, then rethrows the
                 // original exception.
-                tabZeile.Dispose();
+                if (tabZeile != null)
+                {
+                    tabZeile.Dispose();
+                }
                 throw;
             }
         }
