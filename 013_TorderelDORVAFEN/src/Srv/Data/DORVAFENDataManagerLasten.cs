@@ -167,6 +167,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
                     // For an existing entry, the stored row is reloaded by its item id. If that
                     // read finds no single match, loader becomes null.
+                    loader.Dispose();
                     loader = ReadLasten( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
                 }
 
@@ -203,7 +204,10 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 // Disposes the object on failure as well, then rethrows the original exception to
                 // the caller.
-                loader.Dispose();
+                if ( loader != null )
+                {
+                    loader.Dispose();
+                }
                 throw;
             }
         }
