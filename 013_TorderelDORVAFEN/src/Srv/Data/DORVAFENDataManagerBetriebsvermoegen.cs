@@ -152,7 +152,10 @@ namespace Torderel.DORVAFEN.Srv.Data
                     tabelleBetrieb.IdVermoegen = idVermoegen;
                 }
                 else
+                {
+                    tabelleBetrieb.Dispose();
                     tabelleBetrieb = ReadBetriebGegenstand(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
+                }
 
                 // hier alle allgemeinen Dateneinträge anlegen
                 tabelleBetrieb.Bezeich = gegenstand.Bezeichnung;
@@ -194,7 +197,8 @@ namespace Torderel.DORVAFEN.Srv.Data
             }
             catch (Exception)
             {
-                tabelleBetrieb.Dispose();
+                if (tabelleBetrieb != null)
+                    tabelleBetrieb.Dispose();
                 throw;
             }
 
@@ -254,6 +258,7 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 // Reloads the item row saved by WriteBetrieb, found through the IdGegenstand set
                 // there for new items, and changes only IdBewert.
+                tabelleBetrieb.Dispose();
                 tabelleBetrieb = ReadBetriebGegenstand(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
                 tabelleBetrieb.IdBewert = gegenstand.IdBewertung;
                 DataAccessBetrieb DABetrieb = new DataAccessBetrieb(this.context);
@@ -263,7 +268,8 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 // Disposes whatever object the variable holds at this point, which after a
                 // successful read is the loaded row.
-                tabelleBetrieb.Dispose();
+                if (tabelleBetrieb != null)
+                    tabelleBetrieb.Dispose();
             }
         }
 
