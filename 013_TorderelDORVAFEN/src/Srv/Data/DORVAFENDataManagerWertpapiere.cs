@@ -96,6 +96,7 @@ namespace Torderel.DORVAFEN.Srv.Data {
                     // A stored security is reloaded by item id. If no row matches, ReadWertpapiere
                     // throws ArgumentOutOfRangeException from its list index, and the write stops
                     // before anything is saved.
+                    wertpapier.Dispose();
                     wertpapier = this.ReadWertpapiere(idMandantIntern, idVermoegen, gegenstand.IdGegenstand);
                 }
 
@@ -141,6 +142,7 @@ namespace Torderel.DORVAFEN.Srv.Data {
                         diskont.IdBewert = wertpapier.IdBewert;
                     } else {
                         // Bestehenden Gegenstand laden
+                        diskont.Dispose();
                         diskont = this.ReadDiskont(idMandantIntern, idVermoegen, gegenstand.IdBewertung.GetValueOrDefault());
                     }
 
@@ -176,7 +178,9 @@ namespace Torderel.DORVAFEN.Srv.Data {
             } catch (Exception) {
                 // On failure both rows are disposed before the exception is rethrown unchanged.
                 wertpapier.Dispose();
-                diskont.Dispose();
+                if (diskont != null) {
+                    diskont.Dispose();
+                }
                 throw;
             }
 
