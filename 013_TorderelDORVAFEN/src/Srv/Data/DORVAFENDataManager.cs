@@ -689,8 +689,14 @@ namespace Torderel.DORVAFEN.Srv.Data
                         string strCommandName = string.Format(CultureInfo.CurrentCulture, "delete from {0} where idMandant = @IdMandant", vollerTabellenname);
                         command.CommandText = strCommandName;
                         TorderelConnection.Connection.Open();
-                        command.ExecuteNonQuery();
-                        TorderelConnection.Connection.Close();
+                        try
+                        {
+                            command.ExecuteNonQuery();
+                        }
+                        finally
+                        {
+                            TorderelConnection.Connection.Close();
+                        }
                     }
                 }
 
@@ -701,8 +707,14 @@ namespace Torderel.DORVAFEN.Srv.Data
                     command.Parameters.Add("@IdMandant", SqlDbType.Int).Value = mandantIntern;
                     command.CommandText = "delete from TORDEREL.Beratungsanlass where idMandant = @IdMandant";
                     TorderelConnection.Connection.Open();
-                    command.ExecuteNonQuery();
-                    TorderelConnection.Connection.Close();
+                    try
+                    {
+                        command.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        TorderelConnection.Connection.Close();
+                    }
                 }
 
                 // Ehe löschen
@@ -712,8 +724,14 @@ namespace Torderel.DORVAFEN.Srv.Data
                     command.Parameters.Add("@IdMandant", SqlDbType.Int).Value = mandantIntern;
                     command.CommandText = "delete from TORDEREL.Ehen where idMandant = @IdMandant";
                     TorderelConnection.Connection.Open();
-                    command.ExecuteNonQuery();
-                    TorderelConnection.Connection.Close();
+                    try
+                    {
+                        command.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        TorderelConnection.Connection.Close();
+                    }
                 }
 
                 // MandantLeistungen löschen
@@ -723,8 +741,14 @@ namespace Torderel.DORVAFEN.Srv.Data
                     command.Parameters.Add("@IdMandant", SqlDbType.Int).Value = mandantIntern;
                     command.CommandText = "delete from TORDEREL.MandantLeistungen where IdMandantIntern = @IdMandant";
                     TorderelConnection.Connection.Open();
-                    command.ExecuteNonQuery();
-                    TorderelConnection.Connection.Close();
+                    try
+                    {
+                        command.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        TorderelConnection.Connection.Close();
+                    }
                 }
 
                 // MandantVerwaltInfo löschen
@@ -734,8 +758,14 @@ namespace Torderel.DORVAFEN.Srv.Data
                     command.Parameters.Add("@IdMandant", SqlDbType.Int).Value = mandantIntern;
                     command.CommandText = "delete from TORDEREL.MandantVerwaltInfo where IdMandant = @IdMandant";
                     TorderelConnection.Connection.Open();
-                    command.ExecuteNonQuery();
-                    TorderelConnection.Connection.Close();
+                    try
+                    {
+                        command.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        TorderelConnection.Connection.Close();
+                    }
                 }
             }
             catch (Exception)
@@ -1095,8 +1125,14 @@ namespace Torderel.DORVAFEN.Srv.Data
                 command.Connection = TorderelConnection.Connection;
                 command.CommandText = "SELECT Max(\"IdRecSet\") FROM " + fullTableName;
                 TorderelConnection.Connection.Open();
-                maxIdRecSet = command.ExecuteScalar();
-                TorderelConnection.Connection.Close();
+                try
+                {
+                    maxIdRecSet = command.ExecuteScalar();
+                }
+                finally
+                {
+                    TorderelConnection.Connection.Close();
+                }
             }
 
             if (maxIdRecSet == DBNull.Value)
@@ -1129,8 +1165,14 @@ namespace Torderel.DORVAFEN.Srv.Data
                 command.Parameters.Add("@IdVermoegen", SqlDbType.Int).Value = idVermoegen;
                 command.CommandText = "SELECT Max(\"IdBewert\") FROM " + fullTableName + " where IdMandant = @IdMandant and IdVermoegen = @IdVermoegen";
                 TorderelConnection.Connection.Open();
-                maxidBewert = command.ExecuteScalar();
-                TorderelConnection.Connection.Close();
+                try
+                {
+                    maxidBewert = command.ExecuteScalar();
+                }
+                finally
+                {
+                    TorderelConnection.Connection.Close();
+                }
             }
 
             if (maxidBewert == DBNull.Value)
@@ -1161,8 +1203,14 @@ namespace Torderel.DORVAFEN.Srv.Data
                 command.Parameters.Add("@IdVermoegen", SqlDbType.Int).Value = idVermoegen;
                 command.CommandText = "SELECT Max(\"IdGgst\") FROM " + fullTableName + " where IdMandant = @IdMandant and IdVermoegen = @IdVermoegen";
                 TorderelConnection.Connection.Open();
-                maxIdGgst = command.ExecuteScalar();
-                TorderelConnection.Connection.Close();
+                try
+                {
+                    maxIdGgst = command.ExecuteScalar();
+                }
+                finally
+                {
+                    TorderelConnection.Connection.Close();
+                }
             }
 
             if (maxIdGgst == DBNull.Value)
@@ -1183,9 +1231,15 @@ namespace Torderel.DORVAFEN.Srv.Data
                 command.CommandText = sqlStatement;
                 command.Connection = ConnectionManager.Get("Torderel.DORVAFEN.Data.Einspielen").Connection;
                 command.Connection.Open();
-                // Löschung ausführen
-                command.ExecuteNonQuery();
-                command.Connection.Close();
+                try
+                {
+                    // Löschung ausführen
+                    command.ExecuteNonQuery();
+                }
+                finally
+                {
+                    command.Connection.Close();
+                }
             }
         }
 
@@ -1240,9 +1294,15 @@ namespace Torderel.DORVAFEN.Srv.Data
                 }
 
                 command.Connection.Open();
-                // Datensatzeinfügung ausführen
-                command.ExecuteNonQuery();
-                command.Connection.Close();
+                try
+                {
+                    // Datensatzeinfügung ausführen
+                    command.ExecuteNonQuery();
+                }
+                finally
+                {
+                    command.Connection.Close();
+                }
             }
         }
 
@@ -2253,13 +2313,17 @@ namespace Torderel.DORVAFEN.Srv.Data
                 command.Parameters.Add("@ArtEigentuemer", SqlDbType.Int).Value = (int)artVermoegensEigentuemer;
 
                 command.Connection.Open();
+                try
+                {
+                    object result = command.ExecuteScalar();
 
-                object result = command.ExecuteScalar();
-
-                if (result != null)
-                    idVermoegenTemp = (int)result;
-
-                command.Connection.Close();
+                    if (result != null)
+                        idVermoegenTemp = (int)result;
+                }
+                finally
+                {
+                    command.Connection.Close();
+                }
             }
 
             return idVermoegenTemp;
@@ -2294,13 +2358,17 @@ namespace Torderel.DORVAFEN.Srv.Data
                 command.Parameters.Add("@IdPerson", SqlDbType.Int).Value = idPerson;
 
                 command.Connection.Open();
+                try
+                {
+                    object result = command.ExecuteScalar();
 
-                object result = command.ExecuteScalar();
-
-                if (result != null)
-                    idVermoegenTemp = (int)result;
-
-                command.Connection.Close();
+                    if (result != null)
+                        idVermoegenTemp = (int)result;
+                }
+                finally
+                {
+                    command.Connection.Close();
+                }
             }
 
             return idVermoegenTemp;
