@@ -114,6 +114,21 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
+        public void DebtsAfterADebtWithoutADescriptionAreSavedToo()
+        {
+            var grundvermoegen = Manager<IERXDataManagerGrundvermoegen>();
+            var haus = new EFGrundDaten { Bezeichnung = "Haus" };
+            foreach (string bezeichnung in new[] { "Hypothek", "", "Darlehen" })
+            {
+                haus.GetSchuldenListe().Add(new EFGrundvermoegenSchuldenZeile { Bezeichnung = bezeichnung, Verkehrswert = 100m });
+            }
+            grundvermoegen.WriteGrundvermoegen(haus, Mandant, 3);
+
+            var schulden = grundvermoegen.ReadSchuldZuGegenstand(Mandant, 3, haus.IdGegenstand, (short)ArtGegenstand.Grund);
+            Assert.Equal(new[] { "Darlehen", "Hypothek" }, schulden.Select(s => s.Bezeich).OrderBy(b => b));
+        }
+
+        [Fact]
         public void MehrfacherErwerbIsSavedWithAllItsFiguresAndDeleted()
         {
             var erwerbe = Manager<IERXDataManagerMehrfacheErwerbe>();
