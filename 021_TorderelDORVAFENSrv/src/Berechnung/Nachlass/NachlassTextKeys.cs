@@ -31,7 +31,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Nachlass
     /// <summary>Textsymbol für die Überschrift der Berechnung Nach Erbquote zu verteilender Nachlass</summary>
     public const string TitelBerechnungNachErbquoteZuVerteilenderNachlassText = "TXT_NL_BERECHNUNGNACHERBQUOTEZUVERTEILENDERNACHLASS";
     /// <summary>Textsymbol für die Überschrift der Berechnung Nach Erbquote zu verteilender Nachlass</summary>
-    public const string TitelBerechnungNachErbquoteZuVerteilenderNachlassTextValue = "$$NLNL_BerechnungNachErbquoteZuVerteilenderNachlass";
+    public const string TitelBerechnungNachErbquoteZuVerteilenderNachlassTextValue = "$$NL_BerechnungNachErbquoteZuVerteilenderNachlass";
 
     /// <summary>Textsymbol für Zeile Inländisches land- und forstwirtschaftliches Vermögen</summary>
     public const string InlLufText = "TXT_NL_INLLUF";
