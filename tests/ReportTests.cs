@@ -103,6 +103,19 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
+        public void LandReportKeepsTheFullValueOfALandStoredWithoutExemption()
+        {
+            // A stored row without an exemption percentage is read with SteuerbefreitMit null.
+            var grund = new EFGrundvermoegenBusinessObjects();
+            grund.Gegenstaende.Add(new EFGrundDaten { ArtLageGrund = ArtLand.Inland, Steuerwert = 300000m, SteuerbefreitMit = null });
+
+            var summen = new Hashtable();
+            grund.FillAusgabeListen(summen, new Dictionary<string, ArrayList>());
+
+            Assert.Equal(300000m, summen["InlGrundOhneVzgdSatSw"]);
+        }
+
+        [Fact]
         public void PriorAcquisitionsEvaluationShowsTheTaxTypedForEach()
         {
             // The prior acquisition's screen stores its field "zu entrichtende Steuer" as
