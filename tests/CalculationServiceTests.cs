@@ -84,6 +84,22 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
+        public void ReinwertIsNotComputedWhileAHoldingLacksItsAdministrativeAssetsBand()
+        {
+            // Two holdings in companies not listed: the first without its band of administrative assets, the second up to 20 %
+            DataFolder.Execute(fall.DataPath, "INSERT INTO AntKapGNN (IdRecSet,IdMandant,IdVermoegen,IsPauschalwert,IdGgst,Bezeich,StWert,VKWert,Waehrung,IsVerwaltVermGr50Proz) " +
+                "VALUES (2,1,1,0,1,'A GmbH',100000,100000,100,0),(3,1,1,0,2,'B GmbH',100000,100000,100,1)");
+            try
+            {
+                Assert.Contains("Keine Angabe vorhanden", Berechne<IBerechnungReinwertService>(1, -1).Bericht);
+            }
+            finally
+            {
+                DataFolder.Execute(fall.DataPath, "DELETE FROM AntKapGNN WHERE IdVermoegen = 1");
+            }
+        }
+
+        [Fact]
         public void ErbStOfAChildIsTheTaxOnItsQuarterAboveTheAllowance()
         {
             // Anna: 2,000,000 x 1/4 = 500,000, less 400,000 (§ 16) = 100,000, at 11 % (class I up to 300,000) = 11,000
