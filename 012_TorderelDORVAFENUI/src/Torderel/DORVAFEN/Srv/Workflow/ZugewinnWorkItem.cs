@@ -59,14 +59,19 @@ namespace Torderel.DORVAFEN.Srv.Workflow
                 int returnCode;
                 string errorCode;
                 string resultFilename;
-                // The outputs come back through out parameters, and only resultFilename is used
-                // afterwards.
+                // The outputs come back through out parameters; returnCode and resultFilename are
+                // used afterwards.
                 dorvafenRechenKern.StartZugewinn( applicationContext.DataPath,
                     applicationContext.UserTempWorkingDirectory, StartContext.IdMandantIntern,
                     StartContext.IdPlanfall, StartContext.IdVorgang, StartContext.IdPerson, StartContext.IdAnkerperson, 0, out returnCode, out errorCode, out resultFilename );
                 // Opens through shell execution; an empty or invalid name throws and is caught
                 // below.
-                Process.Start( new ProcessStartInfo {FileName = resultFilename} );
+                // A negative code is a failed calculation, whose error the kernel has shown; it
+                // leaves no result to open.
+                if ( returnCode >= 0 )
+                {
+                    using ( Process.Start( new ProcessStartInfo {FileName = resultFilename} ) ) { }
+                }
             }
             catch ( Exception e )
             {
