@@ -182,7 +182,7 @@ namespace Torderel.DORVAFEN.Srv.Business
             var startInfo = System.Environment.OSVersion.Platform == System.PlatformID.Unix
                 ? new ProcessStartInfo("xdg-open", "\"" + file + "\"") { UseShellExecute = false }
                 : new ProcessStartInfo(file) { UseShellExecute = true };
-            Process.Start(startInfo);
+            using (Process.Start(startInfo)) { }
         }
 
         private static string FallArt(ArtPlanfall artPlanfall)
