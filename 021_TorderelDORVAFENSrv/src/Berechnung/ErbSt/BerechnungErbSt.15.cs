@@ -261,11 +261,11 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             // The household value that excludes the disposition parts is kept on the result, so
             // the estate share can be derived from it.
             erbStFreibetrag13Abs1Nr1a.HausratOhneVzgdSatSw = hausratOhneVzgdSatVmSw;
-            // The acquirer's share divides by ErbquoteNenner first and then multiplies by
-            // ErbquoteZaehler. A zero denominator throws a DivideByZeroException for decimal. For
-            // example, 90000 / 3 * 1 = 30000.
-            erbStFreibetrag13Abs1Nr1a.PAnteilHausratRwSw = erbStFreibetrag13Abs1Nr1a.HausratOhneVzgdSatSw / erbStInput.ErbquoteNenner * erbStInput.ErbquoteZaehler;
-            // The share is rounded to whole units. For example, 100000 / 3 * 1 = 33333.33… becomes
+            // The acquirer's share multiplies by ErbquoteZaehler first and then divides by
+            // ErbquoteNenner. A zero denominator throws a DivideByZeroException for decimal. For
+            // example, 90000 * 1 / 3 = 30000.
+            erbStFreibetrag13Abs1Nr1a.PAnteilHausratRwSw = erbStFreibetrag13Abs1Nr1a.HausratOhneVzgdSatSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner;
+            // The share is rounded to whole units. For example, 100000 * 1 / 3 = 33333.33… becomes
             // 33333.
             erbStFreibetrag13Abs1Nr1a.PAnteilHausratRwSw = erbStFreibetrag13Abs1Nr1a.PAnteilHausratRwSw.CommercialRound(0);
             // The Vzgd, Sat and Vm household values from dispositions are added to the rounded
@@ -310,10 +310,10 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             var erbStFreibetrag13Abs1Nr1b = new ErbStFreibetrag13Abs1Nr1b();
 
             erbStFreibetrag13Abs1Nr1b.AndBeweglKoerperlGgstOhneVzgdSatSw = andKoerperlGgstOhneVzgdSatVm;
-            // The share follows the same formula as the household share: divide by the
-            // denominator, then multiply by the numerator. A zero denominator throws here as well.
-            erbStFreibetrag13Abs1Nr1b.PAnteilAndBeweglKoerperlGgstRwSw = erbStFreibetrag13Abs1Nr1b.AndBeweglKoerperlGgstOhneVzgdSatSw /
-                                                                         erbStInput.ErbquoteNenner * erbStInput.ErbquoteZaehler;
+            // The share follows the same formula as the household share: multiply by the
+            // numerator, then divide by the denominator. A zero denominator throws here as well.
+            erbStFreibetrag13Abs1Nr1b.PAnteilAndBeweglKoerperlGgstRwSw = erbStFreibetrag13Abs1Nr1b.AndBeweglKoerperlGgstOhneVzgdSatSw *
+                                                                         erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner;
             erbStFreibetrag13Abs1Nr1b.PAnteilAndBeweglKoerperlGgstRwSw = erbStFreibetrag13Abs1Nr1b.PAnteilAndBeweglKoerperlGgstRwSw.CommercialRound(0);
             // The disposition values are added to the rounded share. This total is what
             // BerechneSteuerwertVorerwerb tests against 12000.
@@ -364,11 +364,11 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             var erbStFreibetrag13Abs1Nr1c = new ErbStFreibetrag13Abs1Nr1c();
 
             // Household goods and other movable items are pooled before the estate share is taken,
-            // and the share is rounded down with Math.Floor. For example, (9000 + 3000) / 2 * 1 =
+            // and the share is rounded down with Math.Floor. For example, (9000 + 3000) * 1 / 2 =
             // 6000, and a share of 6000.5 becomes 6000. All six disposition values are then added.
             erbStFreibetrag13Abs1Nr1c.PHausratUndAndBeweglKoerperlGgstSummeSw =
-                Math.Floor((hausratOhneVzgdSatVmSw + andBeweglKoerperlGgstOhneVzgdSatVmSw) /
-                erbStInput.ErbquoteNenner * erbStInput.ErbquoteZaehler) + hausratVerfueg.PVzgdHausratSw +
+                Math.Floor((hausratOhneVzgdSatVmSw + andBeweglKoerperlGgstOhneVzgdSatVmSw) *
+                erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner) + hausratVerfueg.PVzgdHausratSw +
                 hausratVerfueg.PSatHausratSw + hausratVerfueg.PVmHausratSw +
                 andBeweglKoerperlGgstVerfueg.PVzgdAndBeweglKoerperlGgstSw +
                 andBeweglKoerperlGgstVerfueg.PSatAndBeweglKoerperlGgstSw +
