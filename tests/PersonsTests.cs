@@ -237,6 +237,14 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
+        public void WilledShareUnderStatutorySuccessionIsWarnedOf()
+        {
+            Bearbeite("Erika", erika => { erika.GewillkuerteQuoteZaehler = 1; erika.GewillkuerteQuoteNenner = 2; });
+
+            Assert.Contains("gewillkürte Quoten erfasst", ((IQuotenPersonenMainViewMeldungen)Start().MaskenDaten).ErbeinsetzungWarnungText.ToString());
+        }
+
+        [Fact]
         public void PersonDeletedIsGoneAndTheOtherChildTakesTheChildrensHalf()
         {
             Start().OnPersonenDelete(this, new DataEventArgs<int>(4));
