@@ -61,10 +61,18 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
             LastActiveWorkContext = WorkContextKeys.CreateCopy(workContext);
             // The call order sets the list order: bequests, then conditions, then estate costs,
             // then compulsory portions.
-            FillNachlassverbindlichkeitenListe<IEFAndVermaechtnisseDataHandler>(workContext, nachlassverbindlichkeitenListe);
-            FillNachlassverbindlichkeitenListe<IEFAuflagenDataHandler>(workContext, nachlassverbindlichkeitenListe);
-            FillNachlassverbindlichkeitenListe<IEFErbfallkostenDataHandler>(workContext, nachlassverbindlichkeitenListe);
-            FillNachlassverbindlichkeitenListe<IEFPflichtteileDataHandler>(workContext, nachlassverbindlichkeitenListe);
+            try
+            {
+                FillNachlassverbindlichkeitenListe<IEFAndVermaechtnisseDataHandler>(workContext, nachlassverbindlichkeitenListe);
+                FillNachlassverbindlichkeitenListe<IEFAuflagenDataHandler>(workContext, nachlassverbindlichkeitenListe);
+                FillNachlassverbindlichkeitenListe<IEFErbfallkostenDataHandler>(workContext, nachlassverbindlichkeitenListe);
+                FillNachlassverbindlichkeitenListe<IEFPflichtteileDataHandler>(workContext, nachlassverbindlichkeitenListe);
+            }
+            catch
+            {
+                nachlassverbindlichkeitenListe.Clear();
+                throw;
+            }
         }
 
         [SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
