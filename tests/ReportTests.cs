@@ -10,10 +10,14 @@ using System.IO;
 using System.Linq;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.EFAuflagen;
+using Torderel.DORVAFEN.EFBetriebsvermoegen;
 using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFVorerwerbe;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.Srv.Data;
+using Torderel.DORVAFEN.Srv.EFAuflagen;
+using Torderel.DORVAFEN.Srv.EFBetriebsvermoegen;
 using Torderel.DORVAFEN.Srv.EFGrundvermoegen;
 using Torderel.DORVAFEN.Srv.EFVorerwerbe;
 using Torderel.DORVAFEN.Srv.Workflow;
@@ -125,6 +129,32 @@ namespace Torderel.DORVAFEN.Tests
             auswertung.Gegenstaende.Add(new EFVorerwerbeDaten { Bezeichnung = "Schenkung 2022", Steuerwert = 100000m });
 
             Assert.Equal(15000m, auswertung.ErmittleSummen()["dEntrichtSteuer_E"]);
+        }
+
+        [Fact]
+        public void ConditionsEvaluationGivesARowPerItemWithItsEntitledPersons()
+        {
+            var auswertung = new EFAuflagenBusinessObjects();
+            auswertung.Gegenstaende.Add(new EFAuflagenDaten { Bezeichnung = "Pflege", Berechtigter = "Anna", ZweiterBerechtigter = "Paul", Steuerwert = 12000m });
+            var zeilen = new Dictionary<string, ArrayList>();
+            auswertung.FillAusgabeListen(new Hashtable(), zeilen);
+
+            var zeile = (Hashtable)zeilen["GGST_ZEILE"].Cast<object>().Single();
+            Assert.Equal(new object[] { "Pflege", "Anna", 12000m }, new[] { zeile["BEZEICH"], zeile["BERECHT"], zeile["STWERT"] });
+        }
+
+        [Fact]
+        public void BusinessAssetsReportPutsASettledBusinessUnderTheSettlementTotals()
+        {
+            // A domestic business settled at 50,000 (tax value 80,000, market value 90,000) and one
+            // without settlement (tax value 300,000, market value 320,000).
+            var betriebe = new EFBetriebsvermoegenBusinessObjects();
+            betriebe.Gegenstaende.Add(new EFBetriebDaten { ArtLandBetrieb = ArtLand.Inland, Abfindungen = 50000m, Steuerwert = 80000m, Verkehrswert = 90000m });
+            betriebe.Gegenstaende.Add(new EFBetriebDaten { ArtLandBetrieb = ArtLand.Inland, Steuerwert = 300000m, Verkehrswert = 320000m });
+
+            var summen = betriebe.ErmittleInlandSummen();
+            var schluessel = new[] { "InlBetriebOhneVzgdSatSw", "InlBetriebOhneVzgdSatVw", "AbfindBetriebOhneVzgdSatSw", "S_BETR_ABF_INL_ST", "S_BETR_ABF_INL_VK" };
+            Assert.Equal(new object[] { 300000m, 320000m, 50000m, 80000m, 90000m }, schluessel.Select(k => summen[k]));
         }
 
         private sealed class ReportApplication : Application<WorkItem>
