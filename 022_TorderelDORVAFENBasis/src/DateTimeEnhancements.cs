@@ -150,7 +150,8 @@ namespace Torderel.DORVAFEN.Basis
       if (12 - birthDate.Month + referenceDate.Month > 12)
       {
         //Jahr dazurechnen: Fällig am 22.01.2000 und Geburtstag am 30.11.1995, dann ist eine Person 5,16 Jahre alt!
-        age += 1;
+        if (referenceDate.Year != birthDate.Year)
+          age += 1;
         // The fraction is in months. For birth 10.03.2000 and reference 15.07.2005: 4, then 16 >
         // 12 gives 4+1+4/12, which is 5.3333 after rounding. The day of the month is not
         // considered here.
