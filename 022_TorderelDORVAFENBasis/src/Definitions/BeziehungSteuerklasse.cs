@@ -346,7 +346,7 @@ namespace Torderel.DORVAFEN.Basis.Definitions
                 case BeziehungZuAnkerperson.Sonstige:
                 case BeziehungZuAnkerperson.OtherSteuerklasseZwei:
                 {
-                    Trace.Assert(true, "sollte nicht kommen");
+                    Trace.Assert(false, "sollte nicht kommen");
                     // Relationships with no descendant form here, and any unlisted value through
                     // the default, return the input unchanged.
                     return artVorgaenger;
