@@ -201,8 +201,9 @@ namespace Torderel.DORVAFEN.Basis
         
         if (list[2] != null && list[2].Length == 2)
         {
-          // A two-digit year gets the prefix "19", so "98" becomes 1998 and "05" becomes 1905.
-          DBDate = "19" + list[2]; //wird bis zum Jahre 2100 sicher so sein (ohne Gewähr)
+          // A two-digit year is expanded by the calendar's two-digit-year rule, so "98" becomes 1998
+          // and "05" becomes 2005.
+          DBDate = CultureInfo.CurrentCulture.Calendar.ToFourDigitYear(int.Parse(list[2], CultureInfo.CurrentCulture)).ToString(CultureInfo.InvariantCulture);
         }
         else
         {
