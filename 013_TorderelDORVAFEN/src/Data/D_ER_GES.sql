@@ -1471,7 +1471,7 @@ CREATE TABLE [Zugewinn] (
   [MinderungenBezugsperson_StWert] decimal(19,4)
 );
 
--- The procedure that reads the consultation cases of a central client (SPInfoProvider.3.cs).
+-- The procedure that reads the consultation cases of a central client (SPInfoProvider.Constructor.cs).
 CREATE VIEW [p_p_u_er_GetFallAnlegenBySddMandantGUID] AS
   SELECT b.*, m.[SddMandantGUID] FROM [Beratungsanlass] b
   JOIN [MandantLeistungen] m ON m.[IdMandantLeistungen] = b.[IdMandantLeistungen];
