@@ -1092,7 +1092,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// </summary>
         public const string FestzusetzendeSteuerNachMindestansatz = "FestzusetzendeSteuerNachMindestansatz";
 
-        //--- ZVE --- #2164 ---
+        //--- ZVE ---
         public const string SchenkStFinalSw = "SchenkStFinalSw";
         /// <summary>
         /// SummeDerVorwegabschlaege stores one total. This class keeps no list of the single

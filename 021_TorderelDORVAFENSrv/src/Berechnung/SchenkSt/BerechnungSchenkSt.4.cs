@@ -379,7 +379,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
 			BerechneteWerte.Hinweis2ToHash(SchenkStGegenstaende.UebertragDritte13D.HasValue, erg.SummeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S5Sw, BerechneteWerte.Zuwendung.Verschonungsabschlag13d.Faktor13d);
 
 			// *****************************************************************
-			// * Nachricht: #8231
+			// * Unbeschränkt und beschränkt abziehbare Gegenleistungen ohne Zuordnung
 			// *****************************************************************
 
 			erg.BerechnungDerUnbeschrBeschrAbziehbarenGegenleistungenEtcOhneZuordnung = BerechnungDerUnbeschrBeschrAbziehbarenGegenleistungenEtcOhneZuordnung(BerechneteWerte.Zuwendung.Zuwendung, SchenkStGegenstaende.GegenleistungenVerbindlichkeitenSw,
