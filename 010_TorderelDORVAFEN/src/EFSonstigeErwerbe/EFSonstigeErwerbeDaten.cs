@@ -63,8 +63,8 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
 		#endregion
 
 		/// <summary>
-		/// ArtDerBeguenstigung is set to the enum's 0, the same as its default, while
-		/// ArtHoeheDesVerwaltVerm starts at -1 cast to the enum. The two bools are set false, which
+		/// ArtDerBeguenstigung is set to Einmalerwerbe (0), the same as its default, while
+		/// ArtHoeheDesVerwaltVerm starts at Undefined (-1). The two bools are set false, which
 		/// is also their default.
 		/// </summary>
 		public EFSonstigeErwerbeDaten()
@@ -72,8 +72,8 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
 			IdGegenstand = -1;
 			IdRecSet = -1;
 			IsDirty = false;
-			ArtDerBeguenstigung = (ArtBeguenstigung) 0;
-			ArtHoeheDesVerwaltVerm = (ArtHoeheDesVerwaltVermoegens) (-1);
+			ArtDerBeguenstigung = ArtBeguenstigung.Einmalerwerbe;
+			ArtHoeheDesVerwaltVerm = ArtHoeheDesVerwaltVermoegens.Undefined;
 			IsMitunternehmerAnteil = false;
 			IsMitunternehmerNiessbrauch = false;
 		}

@@ -1257,11 +1257,11 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                             ZugewinnInput zugewinnInput = null;
 
 
-                            // For ArtVorgang 0 the estate inputs are filled before the person
-                            // loop. For values other than 0 and 1 they are filled at the first
-                            // person on the inheritance path. Value 1 takes the gift tax path,
-                            // which does not use them.
-                            if (vorgang1.ArtVorgang == 0)
+                            // For an Erbschaft the estate inputs are filled before the person
+                            // loop. For values other than Erbschaft and Schenkung they are filled
+                            // at the first person on the inheritance path. A Schenkung takes the
+                            // gift tax path, which does not use them.
+                            if (vorgang1.ArtVorgang == (short)ArtVorgang.Erbschaft)
                             {
                                 nachlassInput = new NachlassInput();
                                 reinwertInput = new ReinwertInput();
@@ -1299,7 +1299,7 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                                     wcLocal1.IdVorgang = vorgang1.IdVorgang;
                                     wcLocal1.IdPlanfall = planfall.IdPlanFall;
 
-                                    if (vorgang1.ArtVorgang == 1)
+                                    if (vorgang1.ArtVorgang == (short)ArtVorgang.Schenkung)
                                     {
                                         var schenkStInput = new SchenkStInput();
                                         FillSchenkStInput(schenkStInput, wcLocal1);
@@ -1318,9 +1318,9 @@ namespace Torderel.DORVAFEN.Srv.GegenstaendeBestand
                                     }
                                     else
                                     {
-                                        // Reached only for Vorgang types other than 0 and 1. The
-                                        // estate inputs are filled once per Vorgang with its
-                                        // context and then reused for the remaining persons.
+                                        // Reached for every Vorgang type but Schenkung. Unless
+                                        // filled for an Erbschaft above, the estate inputs are filled
+                                        // once per Vorgang and reused for the remaining persons.
                                         if (nachlassInput == null)
                                         {
                                             nachlassInput = new NachlassInput();
