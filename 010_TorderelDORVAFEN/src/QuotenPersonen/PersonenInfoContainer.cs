@@ -179,7 +179,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 		/// Toggle read and flipped by AnzahlEbenen. It starts true, so the first call after
 		/// construction returns 4.
 		/// </summary>
-		private bool test = true;
+		private bool naechsteAnzahlIstVier = true;
 
 		#endregion
 		#region Konstruktoren *******************************************************
@@ -2220,14 +2220,14 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 		public int AnzahlEbenen()
 		{
 			// The answer comes only from the toggle field and does not depend on the persons.
-			if (test)
+			if (naechsteAnzahlIstVier)
 			{
-				test = false;
+				naechsteAnzahlIstVier = false;
 				return 4;
 			}
 			else
 			{
-				test = true;
+				naechsteAnzahlIstVier = true;
 				return 3;
 			}
 		}

@@ -68,7 +68,7 @@ namespace Torderel.DORVAFEN.Srv.EFDiskontpapiere
         {
             const int one = 1;
             const int hundred = 100;
-            const int thirthysix = 36000;
+            const int hundredTimesDaysPerYear = 36000;
             Guard.ArgumentNotNull(input, "input");
             Guard.ArgumentNotNull(result, "result");
             // Example: 2 years, 3 months, 10 days, yield 5 and issue value 1000. Total days are
@@ -76,11 +76,11 @@ namespace Torderel.DORVAFEN.Srv.EFDiskontpapiere
             // rounded to 1.0139. Then 1.0139*1000*1.1025 = 1117.82475, rounded to 1118. Whole
             // years compound, while the remaining days add linearly.
             result.Gesamttage = (((input.AnzahlMonate ?? 0) * MonatImEnglischenKontext) + (input.AnzahlTage ?? 0));
-            decimal? div1 = one + ((input.Emissionsrendite ?? 0) / hundred);
+            decimal? zinsfaktor = one + ((input.Emissionsrendite ?? 0) / hundred);
             // A missing year count gives exponent 0 and so preis 1. The power is computed in
             // double and rounded to four places away from zero.
-            decimal preis = Convert.ToDecimal(Math.Round(Math.Pow((double) div1, input.AnzahlJahre ?? 0), 4, MidpointRounding.AwayFromZero));
-            result.Ergebnis = (input.Emissionsrendite * result.Gesamttage) / thirthysix + one;
+            decimal preis = Convert.ToDecimal(Math.Round(Math.Pow((double) zinsfaktor, input.AnzahlJahre ?? 0), 4, MidpointRounding.AwayFromZero));
+            result.Ergebnis = (input.Emissionsrendite * result.Gesamttage) / hundredTimesDaysPerYear + one;
             // All roundings here go away from zero, and a null reaching these steps becomes 0.
             result.Ergebnis = (Math.Round(result.Ergebnis ?? 0, 4, MidpointRounding.AwayFromZero));
             result.Ergebnis = ((result.Ergebnis * input.Ausgabewert) * preis);

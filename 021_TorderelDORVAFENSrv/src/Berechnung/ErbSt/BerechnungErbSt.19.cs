@@ -296,11 +296,11 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             }
 
             //2. Vermoegensanfall gesamt
-            decimal miZeQ111555 = pVzgdSatVmSchuldNiBegSummeSw - pSatNiBegSonstigeSchuldSw - pVzgdNiBegSonstigeSchuldSw;
-            // miZeQ111555 holds the non-favoured debt sum, less the two other-debt amounts, plus
+            decimal unbeschraenktAbziehbareSchuldenAusDirektenVerfuegungen = pVzgdSatVmSchuldNiBegSummeSw - pSatNiBegSonstigeSchuldSw - pVzgdNiBegSonstigeSchuldSw;
+            // This holds the non-favoured debt sum, less the two other-debt amounts, plus
             // pVmLastenSw. It is subtracted as one block in both formulas below and is also passed
             // on for output.
-            miZeQ111555 += pVmLastenSw;
+            unbeschraenktAbziehbareSchuldenAusDirektenVerfuegungen += pVmLastenSw;
 
             // Both branches build the same total except for the exemptions. For a Steuerklasse III
             // heir, pFreibetrag13Abs1Nr1aSw and pFreibetrag13Abs1Nr1bSw are not subtracted, while
@@ -312,7 +312,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                                                                   pAbzugsbetragDerSchulden13aAusErbfallSw -
                                                                   pSchuldBeg13dSummeRwSw +
                                                                   pVzgdSatVmSonstigeErwerbeAusVerfuegungenSw -
-                                                                  (miZeQ111555) -
+                                                                  (unbeschraenktAbziehbareSchuldenAusDirektenVerfuegungen) -
                                                                   pAbzugsbetragDerSchulden13aAusVerfuegungenSw -
                                                                   pAbzugsbetragDerSchulden13dAusVerfuegungenSw -
                                                                   pVerschonungsabschlag13aSw -
@@ -336,7 +336,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                                                                   pAbzugsbetragDerSchulden13aAusErbfallSw -
                                                                   pSchuldBeg13dSummeRwSw +
                                                                   pVzgdSatVmSonstigeErwerbeAusVerfuegungenSw -
-                                                                  (miZeQ111555) -
+                                                                  (unbeschraenktAbziehbareSchuldenAusDirektenVerfuegungen) -
                                                                   pAbzugsbetragDerSchulden13aAusVerfuegungenSw -
                                                                   pAbzugsbetragDerSchulden13dAusVerfuegungenSw -
                                                                   pVerschonungsabschlag13aSw -
@@ -447,7 +447,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 
             // Dienen der Ausgabe bei Selbstberechnung
             BerechneteWerteErbSt.AddErbStVermoegensanfallToHash(erbStVermoegensanfall, gesamtwertVermSw, sachvermaechtGesamtSw, schuldSachvermaechtGesamtSw, erbquoteZaehler, erbquoteNenner, pAbzugsbetragDerSchulden13aAusErbfallSw,
-                pSchuldBeg13dSummeRwSw, pVzgdSatVmSonstigeErwerbeAusVerfuegungenSw, miZeQ111555, pAbzugsbetragDerSchulden13aAusVerfuegungenSw, pAbzugsbetragDerSchulden13dAusVerfuegungenSw, pVerschonungsabschlag13aSw,
+                pSchuldBeg13dSummeRwSw, pVzgdSatVmSonstigeErwerbeAusVerfuegungenSw, unbeschraenktAbziehbareSchuldenAusDirektenVerfuegungen, pAbzugsbetragDerSchulden13aAusVerfuegungenSw, pAbzugsbetragDerSchulden13dAusVerfuegungenSw, pVerschonungsabschlag13aSw,
                 pVerschonungsabschlag13cSw, pAbzugsbetragNach13aAnsatzSw, summeVorwegabschlaegeRwUndVerfueg, pVerschonungabschlag13dSw, pFreibetrag13Abs1Nr1aSw, pFreibetrag13Abs1Nr1bSw, pFreibetrag13Abs1Nr1cSw,
                 pSonstigeFreibetraege13Ab1Nr2, pSonstigeErwerbeSw, gesamtwertNiBegSchuldMitZuordnungSw, pErwerbeAusAuflagenSw, pBegAndVermaechtSw);
 

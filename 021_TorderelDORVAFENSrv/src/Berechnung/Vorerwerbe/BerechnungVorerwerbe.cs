@@ -214,28 +214,28 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe
 			BerechneteWerteVorerwerb vorerwerb)
 		{
 			Guard.ArgumentNotNull(vorerwerb, "vorerwerb");
-			decimal hilf1 = vorerwerb.StSatzUwg * vorerwerb.UntereWertgrenzeVorerwerb / 100;
-			decimal hilf2 = vorerwerb.SteuerVorHaerteausgleich - hilf1;
-			decimal hilf3 = vorerwerb.SteuerpflichtigerWertVorerwerbGerundet -
+			decimal erbStUwg = vorerwerb.StSatzUwg * vorerwerb.UntereWertgrenzeVorerwerb / 100;
+			decimal diffSteuern = vorerwerb.SteuerVorHaerteausgleich - erbStUwg;
+			decimal diffErwerbe = vorerwerb.SteuerpflichtigerWertVorerwerbGerundet -
 			                vorerwerb.UntereWertgrenzeVorerwerb;
 			// For a rate above 50 this stays zero, so the capped tax would be the floor tax alone.
-			decimal hilf4 = 0.0M;
+			decimal diffErwerbeAnt = 0.0M;
 			if (vorerwerb.StSatzVorerwerb <= 30)
 			{
-				hilf4 = hilf3 / 2;
+				diffErwerbeAnt = diffErwerbe / 2;
 			}
 			if ((vorerwerb.StSatzVorerwerb > 30) && (vorerwerb.StSatzVorerwerb <= 50))
 			{
-				hilf4 = hilf3 * 3 / 4;
+				diffErwerbeAnt = diffErwerbe * 3 / 4;
 			}
-			// Example continued: tax before relief 310000 * 15 / 100 = 46500, so hilf2 is 13500;
+			// Example continued: tax before relief 310000 * 15 / 100 = 46500, so diffSteuern is 13500;
 			// the excess 10000 halved gives 5000, which is lower, so the tax becomes 33000 + 5000
 			// = 38000 and the relief is 8500. At 350000 the halved excess 25000 is not below
 			// 19500, so no relief applies.
-			if (hilf4 < hilf2)
+			if (diffErwerbeAnt < diffSteuern)
 			{
-				vorerwerb.SteuerNachHaerteausgleich = hilf1 + hilf4;
-				vorerwerb.Haerteausgleich = hilf2 - hilf4;
+				vorerwerb.SteuerNachHaerteausgleich = erbStUwg + diffErwerbeAnt;
+				vorerwerb.Haerteausgleich = diffSteuern - diffErwerbeAnt;
 			}
 			else
 			{

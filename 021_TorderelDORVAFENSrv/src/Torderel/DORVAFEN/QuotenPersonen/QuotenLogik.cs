@@ -1725,7 +1725,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             }
 
             IQuotenPerson person = this.personenContainer.GetPerson(handle);
-            Bruch restloserl_TT = zuVerteilen;
+            Bruch restZuVerteilen = zuVerteilen;
 
             // An inheriting head of the line keeps zuVerteilen times BehaltAusVerzichtsAnteil: 1/4
             // with ErbverzichtAnteil 1/2 keeps 1/8 and leaves 1/8 to distribute. A head who does
@@ -1733,19 +1733,19 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             if (person.IsErbend(erbBedingung))
             {
                 Bruch valZufallende_quote = zuVerteilen.Mult(BehaltAusVerzichtsAnteil(person));
-                restloserl_TT = zuVerteilen.Sub(valZufallende_quote);
+                restZuVerteilen = zuVerteilen.Sub(valZufallende_quote);
                 person.GesetzlicheQuote = person.GesetzlicheQuote.Add(valZufallende_quote);
             }
 
             // The rest goes to the head's descendants unless the renunciation is
             // VERZICHT_PFLICHTTEIL. In that case what VerteileAnKinder reports as fallen back is
             // returned; otherwise the undistributed rest is returned.
-            if (restloserl_TT.Greater(0) && (person.ArtErbverzicht != ArtErbverzicht.ErbverzichtGanzerStamm ))
+            if (restZuVerteilen.Greater(0) && (person.ArtErbverzicht != ArtErbverzicht.ErbverzichtGanzerStamm ))
             {
-                return VerteileAnKinder(handle, restloserl_TT, erbBedingung, out ZurueckgefalleneAnteile);
+                return VerteileAnKinder(handle, restZuVerteilen, erbBedingung, out ZurueckgefalleneAnteile);
             }
 
-            return restloserl_TT;
+            return restZuVerteilen;
         }
 
         /// <summary>
