@@ -678,8 +678,7 @@ namespace Torderel.DORVAFEN.Srv.Business.Bestandsfunktionen
       transLockUser = string.Empty;
       transLockDate = DateTime.Now;
 
-      bool retVal = false;
-      return retVal;
+      return false;
     }
 
     /// <summary>

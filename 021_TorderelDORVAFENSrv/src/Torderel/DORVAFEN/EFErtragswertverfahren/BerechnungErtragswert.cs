@@ -135,9 +135,7 @@ namespace Torderel.DORVAFEN.EFErtragswertverfahren
 				}
 				else
 				{
-					decimal temp1 = vorlaeufigerErtragswert.GetValueOrDefault(0);
-					decimal temp2 = gemeinerWert.GetValueOrDefault(0);
-					werteUnternehmenPersGes.VereinfachterErtragswertPG = temp1 + temp2;
+					werteUnternehmenPersGes.VereinfachterErtragswertPG = vorlaeufigerErtragswert.GetValueOrDefault(0) + gemeinerWert.GetValueOrDefault(0);
 				}
 
 				if (substanzwertPersGes != null)
@@ -161,9 +159,7 @@ namespace Torderel.DORVAFEN.EFErtragswertverfahren
 				}
 				else
 				{
-					decimal temp1 = werteUnternehmenPersGes.UnternehmenswertPG.GetValueOrDefault(0);
-					decimal temp2 = kapitalkontenGesamt.GetValueOrDefault(0);
-					werteUnternehmenPersGes.VerbleibenderWert = temp1 - temp2;
+					werteUnternehmenPersGes.VerbleibenderWert = werteUnternehmenPersGes.UnternehmenswertPG.GetValueOrDefault(0) - kapitalkontenGesamt.GetValueOrDefault(0);
 				}
 
 
@@ -280,9 +276,7 @@ namespace Torderel.DORVAFEN.EFErtragswertverfahren
 				}
 				else
 				{
-					decimal temp1 = vorlaeufigerErtragswert.GetValueOrDefault(0);
-					decimal temp2 = gemeinerWert.GetValueOrDefault(0);
-					werteUnternehmenKapGes.VereinfachterErtragswertKG = temp1 + temp2;
+					werteUnternehmenKapGes.VereinfachterErtragswertKG = vorlaeufigerErtragswert.GetValueOrDefault(0) + gemeinerWert.GetValueOrDefault(0);
 				}
 
 				if (substanzwertKapGes != null)
