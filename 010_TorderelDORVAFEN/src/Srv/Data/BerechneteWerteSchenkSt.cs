@@ -500,8 +500,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// Methode AddToHash - Add values from the BerechneteWerteSchenkSt
         /// instance to the berechnete Werte Hash
         /// </summary>
-        /// <param name="key">Transbstkey</param>
-        /// <param name="value">Transbstvalue</param>
+        /// <param name="key">Schlüssel des Eintrags.</param>
+        /// <param name="value">Wert des Eintrags.</param>
         public void AddToHash(string key, string value)
         {
             // Hashtable.Add throws ArgumentException when the key is already present and
@@ -517,8 +517,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// Methode AddToHash - Add values from the BerechneteWerteSchenkSt
         /// instance to the berechnete Werte Hash
         /// </summary>
-        /// <param name="key">Transbstkey</param>
-        /// <param name="value">Transbstvalue</param>
+        /// <param name="key">Schlüssel des Eintrags.</param>
+        /// <param name="value">Wert des Eintrags.</param>
         public void AddToHash(string key, decimal value)
         {
             // Convert.ToString with the current culture keeps the decimal's scale and uses that
@@ -533,7 +533,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode RemoveFromHash - Remove a value from the berechnete Werte Hash
         /// </summary>
-        /// <param name="key">Transbstkey</param>
+        /// <param name="key">Schlüssel des Eintrags.</param>
         public void RemoveFromHash(string key)
         {
             // Hashtable.Remove does nothing when the key is absent, so this call never fails for a
@@ -576,8 +576,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="inlLufSw">Transbstllufsw</param>
-        /// <param name="begInlLufSw">decimalegbllufsw</param>
+        /// <param name="inlLufSw">Steuerwert des land- und forstwirtschaftlichen Vermögens (Inland).</param>
+        /// <param name="begInlLufSw">Davon begünstigter Steuerwert des land- und forstwirtschaftlichen Vermögens (Inland).</param>
         public void AddSchStInlLufToHash(decimal inlLufSw, decimal begInlLufSw)
         {
             // The asset-class writers share this pattern. The TXT_SCH_ marker is written only for
@@ -595,8 +595,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="euewrLufSw">Transbsteuewrllufsw</param>
-        /// <param name="begEuewrLufSw">decimaleuebgllufsw</param>
+        /// <param name="euewrLufSw">Steuerwert des land- und forstwirtschaftlichen Vermögens (EU/EWR).</param>
+        /// <param name="begEuewrLufSw">Davon begünstigter Steuerwert des land- und forstwirtschaftlichen Vermögens (EU/EWR).</param>
         public void AddSchStEuewrLufToHash(decimal euewrLufSw, decimal begEuewrLufSw)
         {
             // This follows the same gating as the domestic variant. Note the key layout: the
@@ -614,7 +614,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="auslLufSw">Transbstausllufsw</param>
+        /// <param name="auslLufSw">Steuerwert des land- und forstwirtschaftlichen Vermögens (Ausland).</param>
         public void AddSchStAuslLufToHash(decimal auslLufSw)
         {
             // Only one amount is taken for this class, so no relief counterpart key is written.
@@ -630,9 +630,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="inlGrundSw">Transbstinlgrundsw</param>
-        /// <param name="begGrundvermSw">decimalegbgrundvermsw</param>
-        /// <param name="vermietetesGrundvermoegenSw">decimalermietetesgrundvermoegensw</param>
+        /// <param name="inlGrundSw">Steuerwert des Grundvermögens (Inland).</param>
+        /// <param name="begGrundvermSw">Davon nach § 13a ErbStG begünstigter Steuerwert des Grundvermögens (Inland).</param>
+        /// <param name="vermietetesGrundvermoegenSw">Davon nach § 13d ErbStG begünstigter Steuerwert des vermieteten Grundvermögens (Inland).</param>
         public void AddSchStInlGrundToHash(decimal inlGrundSw, decimal begGrundvermSw, decimal vermietetesGrundvermoegenSw)
         {
             // One total and two partial amounts come in. The second parameter is stored as
@@ -651,9 +651,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="euewrGrundSw">Transbsteuewrgrundsw</param>
-        /// <param name="euewrGrundLufSw">decimaleuewrgrundlufsw</param>
-        /// <param name="euewrVermietetesGrundvermoegenSw">decimaleuewrvermietetesgrundvermoegensw</param>
+        /// <param name="euewrGrundSw">Steuerwert des Grundvermögens (EU/EWR).</param>
+        /// <param name="euewrGrundLufSw">Davon nach § 13a ErbStG begünstigter Steuerwert des Grundvermögens (EU/EWR).</param>
+        /// <param name="euewrVermietetesGrundvermoegenSw">Davon nach § 13d ErbStG begünstigter Steuerwert des vermieteten Grundvermögens (EU/EWR).</param>
         public void AddSchStEuewrGrundToHash(decimal euewrGrundSw, decimal euewrGrundLufSw, decimal euewrVermietetesGrundvermoegenSw)
         {
             // This mirrors the domestic land method for the Euewr class. euewrGrundLufSw lands
@@ -671,7 +671,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="mittelbareSw">Transbstmittelbaresw</param>
+        /// <param name="mittelbareSw">Steuerwert der mittelbaren Grundstücksschenkung.</param>
         public void AddSchStMittelbareGsToHash(decimal mittelbareSw)
         {
             // Unlike the neighbouring asset methods, MittelbareSw is written only inside the
@@ -688,7 +688,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="auslGrundSw">Transbstauslgrundsw</param>
+        /// <param name="auslGrundSw">Steuerwert des Grundvermögens (Ausland).</param>
         public void AddSchStAuslGrundToHash(decimal auslGrundSw)
         {
             // The amount is stored unconditionally. The marker needs a strictly positive value, so
@@ -703,8 +703,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="inlBetriebSw">Transbstinlbetriebsw</param>
-        /// <param name="begInlBetriebSw">decimalegbinlbetriebsw</param>
+        /// <param name="inlBetriebSw">Steuerwert des Betriebsvermögens (Inland).</param>
+        /// <param name="begInlBetriebSw">Davon begünstigter Steuerwert des Betriebsvermögens (Inland).</param>
         public void AddSchStInlBetriebToHash(decimal inlBetriebSw, decimal begInlBetriebSw)
         {
             // Two values per call: the total under InlBetriebSw and the second argument under
@@ -720,8 +720,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="euewrBetriebSw">Transbsteuewrbetriebsw</param>
-        /// <param name="begEuewrBetriebSw">decimalegbeuewrbetriebsw</param>
+        /// <param name="euewrBetriebSw">Steuerwert des Betriebsvermögens (EU/EWR).</param>
+        /// <param name="begEuewrBetriebSw">Davon begünstigter Steuerwert des Betriebsvermögens (EU/EWR).</param>
         public void AddSchStEuewrBetriebToHash(decimal euewrBetriebSw, decimal begEuewrBetriebSw)
         {
             // This is the Euewr counterpart of the business-asset writer, with the relief value
@@ -738,7 +738,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="auslBetriebSw">Transbstauslbetriebsw</param>
+        /// <param name="auslBetriebSw">Steuerwert des Betriebsvermögens (Ausland).</param>
         public void AddSchStAuslBetriebToHash(decimal auslBetriebSw)
         {
             // A single-amount variant. AuslBetriebSw is written whether or not the marker is.
@@ -752,8 +752,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="inlNiNoAntSw">Transbstinlninoantsw</param>
-        /// <param name="begInlNiNoAntSw">decimalegbinlninoantsw</param>
+        /// <param name="inlNiNoAntSw">Steuerwert der nicht notierten Anteile an Kapitalgesellschaften (Inland).</param>
+        /// <param name="begInlNiNoAntSw">Davon begünstigter Steuerwert der nicht notierten Anteile an Kapitalgesellschaften (Inland).</param>
         public void AddSchStInlNiNoAntToHash(decimal inlNiNoAntSw, decimal begInlNiNoAntSw)
         {
             // The marker key ends in RW while the value keys end in Sw, so the two families must
@@ -770,8 +770,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="inlNoAntSw">Transbstinlnoantsw</param>
-        /// <param name="begInlNoAntSw">decimalegbinlnoantsw</param>
+        /// <param name="inlNoAntSw">Steuerwert der notierten Anteile an Kapitalgesellschaften (Inland).</param>
+        /// <param name="begInlNoAntSw">Davon begünstigter Steuerwert der notierten Anteile an Kapitalgesellschaften (Inland).</param>
         public void AddSchStInlNoAntToHash(decimal inlNoAntSw, decimal begInlNoAntSw)
         {
             // This has the same shape as the NiNoAnt writer, for the NoAnt class. Both keys are
@@ -787,8 +787,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="euewrNiNoAntSw">Transbsteuewrninoantsw</param>
-        /// <param name="begEuewrNiNoAntSw">decimaleuebgninoantsw</param>
+        /// <param name="euewrNiNoAntSw">Steuerwert der nicht notierten Anteile an Kapitalgesellschaften (EU/EWR).</param>
+        /// <param name="begEuewrNiNoAntSw">Davon begünstigter Steuerwert der nicht notierten Anteile an Kapitalgesellschaften (EU/EWR).</param>
         public void AddBerechneteWerteEuewrNiNoAntToHash(decimal euewrNiNoAntSw, decimal begEuewrNiNoAntSw)
         {
             // The method name departs from the AddSchSt... family, but the keys follow its
@@ -805,8 +805,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="euewrNoAntSw">Transbsteuewrnoantsw</param>
-        /// <param name="begEuewrNoAntSw">decimaleuebgnoantsw</param>
+        /// <param name="euewrNoAntSw">Steuerwert der notierten Anteile an Kapitalgesellschaften (EU/EWR).</param>
+        /// <param name="begEuewrNoAntSw">Davon begünstigter Steuerwert der notierten Anteile an Kapitalgesellschaften (EU/EWR).</param>
         public void AddBerechneteWerteEuewrNoAntToHash(decimal euewrNoAntSw, decimal begEuewrNoAntSw)
         {
             // This writes exactly the same three keys as AddSchStEuewrNoAntToHash. Only one of the
@@ -823,7 +823,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="auslNiNoAntSw">Transbstauslninoantsw</param>
+        /// <param name="auslNiNoAntSw">Steuerwert der nicht notierten Anteile an Kapitalgesellschaften (Ausland).</param>
         public void AddSchStAuslNiNoAntToHash(decimal auslNiNoAntSw)
         {
             // The single amount is stored whether or not it is positive. The marker key,
@@ -840,9 +840,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
         /// <param name="isDatumVor1996"></param>
-        /// <param name="steuerVorerwerbTats">Transbststeuervorerwerbtats</param>
-        /// <param name="verbrauchterFb1311A">decimalerbrauchterfb1311a</param>
-        /// <param name="verbrauchterFb1311B">decimalerbrauchterfb1311b</param>
+        /// <param name="steuerVorerwerbTats">Tatsächlich entrichtete Steuer für die Vorerwerbe.</param>
+        /// <param name="verbrauchterFb1311A">Verbrauchter Freibetrag nach § 13 Abs. 1 Nr. 1 Buchst. a ErbStG.</param>
+        /// <param name="verbrauchterFb1311B">Verbrauchter Freibetrag nach § 13 Abs. 1 Nr. 1 Buchst. b ErbStG.</param>
         public void AddSchStVorerwerbeToHash(bool isDatumVor1996, decimal steuerVorerwerbTats, decimal verbrauchterFb1311A, decimal verbrauchterFb1311B)
         {
             // SHINWEIS_VORERWERBE is written in both branches, so exactly one entry exists after
@@ -872,8 +872,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="euewrNoAntSw">Transbsteuewrnoantsw</param>
-        /// <param name="begEuewrNoAntSw">decimaleuebgnoantsw</param>
+        /// <param name="euewrNoAntSw">Steuerwert der notierten Anteile an Kapitalgesellschaften (EU/EWR).</param>
+        /// <param name="begEuewrNoAntSw">Davon begünstigter Steuerwert der notierten Anteile an Kapitalgesellschaften (EU/EWR).</param>
         public void AddSchStEuewrNoAntToHash(decimal euewrNoAntSw, decimal begEuewrNoAntSw)
         {
             // These are the same keys as AddBerechneteWerteEuewrNoAntToHash, so only one of the
@@ -890,7 +890,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="auslNoAntSw">Transbstauslnoantsw</param>
+        /// <param name="auslNoAntSw">Steuerwert der notierten Anteile an Kapitalgesellschaften (Ausland).</param>
         public void AddSchStAuslNoAntToHash(decimal auslNoAntSw)
         {
             // The foreign NoAnt amount has no relief counterpart. AuslNoAntSw is always written,
@@ -905,7 +905,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="uebrVermSw">Transbstuebrvermsw</param>
+        /// <param name="uebrVermSw">Steuerwert des übrigen Vermögens.</param>
         public void AddSchStUebrigesVermoegenToHash(decimal uebrVermSw)
         {
             // The value key is UebrVermRW, ending in RW, although the parameter ends in Sw. A
@@ -920,7 +920,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="wpVermSw">Transbstwpvermsw</param>
+        /// <param name="wpVermSw">Steuerwert der Wertpapiere.</param>
         public void AddSchStWertpapiToHash(decimal wpVermSw)
         {
             // The value is stored as WertpapiSw. The marker key uses WPVERMRW, so the two keys
@@ -935,7 +935,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="kapForderSw">Transbstkapforderungrw</param>
+        /// <param name="kapForderSw">Steuerwert der Kapitalforderungen.</param>
         public void AddSchStKapforderToHash(decimal kapForderSw)
         {
             // This follows the usual gate: the marker for a positive amount, and KapforderSw
@@ -950,7 +950,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="versichSw">Transbstversichrw</param>
+        /// <param name="versichSw">Steuerwert der Versicherungen.</param>
         public void AddSchStVersicherToHash(decimal versichSw)
         {
             // The amount is kept even at zero, so a report can show a zero line while its marker,
@@ -965,7 +965,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="rentenSw">Transbstrentenrw</param>
+        /// <param name="rentenSw">Steuerwert der Renten.</param>
         public void AddSchStRentenToHash(decimal rentenSw)
         {
             // RentenSw is always written. The rente capital-value logic elsewhere in the class
@@ -980,7 +980,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="zahlmitSw">Transbstzahlmittelrw</param>
+        /// <param name="zahlmitSw">Steuerwert der Zahlungsmittel.</param>
         public void AddSchStZahlmitToHash(decimal zahlmitSw)
         {
             // This follows the same positive-only marker rule; ZahlmitSw holds whatever the caller
@@ -995,7 +995,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="edelSw">Transbstedelsw</param>
+        /// <param name="edelSw">Steuerwert der Edelmetalle.</param>
         public void AddSchStEdelmetToHash(decimal edelSw)
         {
             // EdelmetSw is written unconditionally, and the marker only for a strictly positive
@@ -1010,7 +1010,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="hausratSw">Transbsthausratsw</param>
+        /// <param name="hausratSw">Steuerwert des Hausrats.</param>
         public void AddSchStHausratToHash(decimal hausratSw)
         {
             // HausratSw is always stored. The household-goods allowance is written separately by
@@ -1025,7 +1025,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="sonstigeGegenst1311Sw">Transbstsonstigegegenst1311sw</param>
+        /// <param name="sonstigeGegenst1311Sw">Sonstige Gegenstände nach § 13 Abs. 1 Nr. 1 ErbStG, Steuerwert.</param>
         public void AddSchStAndBeweglKoerperlGgstToHash(decimal sonstigeGegenst1311Sw)
         {
             // The value key keeps the 1311 suffix of the parameter. The 1312 writer uses distinct
@@ -1040,7 +1040,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="sonstigeGegenst1312Sw">Transbstsonstigegegenst1312sw</param>
+        /// <param name="sonstigeGegenst1312Sw">Sonstige Gegenstände nach § 13 Abs. 1 Nr. 2 ErbStG, Steuerwert.</param>
         public void AddSchStAndGgst1312ToHash(decimal sonstigeGegenst1312Sw)
         {
             // This is the 1312 counterpart: a separate marker and value key, with the same
@@ -1055,7 +1055,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="rechteSw">Transbstrechtesw</param>
+        /// <param name="rechteSw">Steuerwert der Rechte.</param>
         public void AddSchStRechteToHash(decimal rechteSw)
         {
             // RechteSw is always written. TXT_SCH_RECHTESW appears only for a positive amount.
@@ -1086,13 +1086,13 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="gesamtwertVermSw">Transbstgesamtwertzuwsw</param>
-        /// <param name="begVermRw">decimalegbvermrw</param>
-        /// <param name="uebertragDritte">decimalebertragdritte</param>
-        /// <param name="begVermRwNachAbzugUebertragDritte">decimaleinlundeuewr13dsw</param>
-        /// <param name="vermietetesGrundvermoegenInlUndEuewr">decimalermietetesgrundvermoegeninlundewr</param>
-        /// <param name="uebertragDritte13D">decimalebertragdritte13d</param>
-        /// <param name="vermietetesGrundvermoegenInlUndEuewrNachAbzugUebertragDritte">decimalermietetesgrundvermae13d</param>
+        /// <param name="gesamtwertVermSw">Gesamtwert des Vermögens, Steuerwert.</param>
+        /// <param name="begVermRw">Begünstigtes Vermögen, Reinwert.</param>
+        /// <param name="uebertragDritte">Auf Dritte übertragenes begünstigtes Vermögen.</param>
+        /// <param name="begVermRwNachAbzugUebertragDritte">Begünstigtes Vermögen, Reinwert, nach Abzug der Übertragung auf Dritte.</param>
+        /// <param name="vermietetesGrundvermoegenInlUndEuewr">Vermietetes Grundvermögen im Inland und in der EU/im EWR.</param>
+        /// <param name="uebertragDritte13D">Auf Dritte übertragenes nach § 13d ErbStG begünstigtes Vermögen.</param>
+        /// <param name="vermietetesGrundvermoegenInlUndEuewrNachAbzugUebertragDritte">Vermietetes Grundvermögen im Inland und in der EU/im EWR nach Abzug der Übertragung auf Dritte.</param>
         public void AddSchStGesamtwertDerZuwendungToHash(decimal gesamtwertVermSw, decimal begVermRw, decimal uebertragDritte, decimal begVermRwNachAbzugUebertragDritte, decimal vermietetesGrundvermoegenInlUndEuewr, decimal uebertragDritte13D, decimal vermietetesGrundvermoegenInlUndEuewrNachAbzugUebertragDritte)
         {
             Guard.ArgumentNotNull(gesamtwertVermSw, "gesamtwertVermSw");
@@ -1137,7 +1137,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="unbeschrAbzugsfaehigeVerbindlichkeitenUndAuflagenSw">Transbstunbeschrabzugsfverb</param>
+        /// <param name="unbeschrAbzugsfaehigeVerbindlichkeitenUndAuflagenSw">Unbeschränkt abzugsfähige Verbindlichkeiten und Auflagen, Steuerwert.</param>
         public void AddSchStUnbeschrAbziehbareVerbindlichkUndNutzungenSoweitSieDemVermoegenUnmittelbarZugeordnetWurdenToHash(decimal unbeschrAbzugsfaehigeVerbindlichkeitenUndAuflagenSw)
         {
             // Only a title marker is written here; the sum itself is stored by
@@ -1163,10 +1163,10 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="abzugsfVerbindlichkUndAuflagenNachPara10Abs6S590ProzSw">Transbstabzugsfverbind</param>
-        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S5Sw">Transbstsummeabzugsfver</param>
-        /// <param name="faktor13DSchuldabzug">decimalektor13dschuldabzug</param>
-        /// <param name="nichtAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S510ProzSw">Transbstnichtabzugsf</param>
+        /// <param name="abzugsfVerbindlichkUndAuflagenNachPara10Abs6S590ProzSw">Nach § 10 Abs. 6 S. 5 ErbStG zu 90 % abzugsfähige Verbindlichkeiten und Auflagen, Steuerwert.</param>
+        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S5Sw">Summe der abzugsfähigen Verbindlichkeiten und Auflagen nach § 10 Abs. 6 S. 5 ErbStG, Steuerwert.</param>
+        /// <param name="faktor13DSchuldabzug">Faktor für den Schuldenabzug nach § 13d ErbStG.</param>
+        /// <param name="nichtAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S510ProzSw">Nach § 10 Abs. 6 S. 5 ErbStG zu 10 % nicht abzugsfähige Verbindlichkeiten und Auflagen, Steuerwert.</param>
         public void SchuldAbzugsfaehigeVerbindlichkeitenUndAuflagenNachPara10Abs6S5ToHash(decimal abzugsfVerbindlichkUndAuflagenNachPara10Abs6S590ProzSw, decimal summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S5Sw, decimal faktor13DSchuldabzug, decimal nichtAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S510ProzSw)
         {
             // All five entries depend on the first argument alone. With the 90-percent amount at
@@ -1189,7 +1189,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="abzugsfVerbindlichkUndAuflagenNachPara10Abs6S590ProzSw">Transbstabzugsfverbind2</param>
+        /// <param name="abzugsfVerbindlichkUndAuflagenNachPara10Abs6S590ProzSw">Nach § 10 Abs. 6 S. 5 ErbStG zu 90 % abzugsfähige Verbindlichkeiten und Auflagen, Steuerwert.</param>
         public void TitelBeschrAbziehbareVerbindlichkNutzungsUndDuldungsauflagenEtc13DToHash(decimal abzugsfVerbindlichkUndAuflagenNachPara10Abs6S590ProzSw)
         {
             // This is gated by the same 90-percent amount as the previous writer but adds only a
@@ -1204,11 +1204,11 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="isUebertragDritte13Ab">Transbstuebertraege13a</param>
-        /// <param name="summeAbzugsfVerbindlichkGegenleistungenUndAuflagenSw">Transbstsummeabzugfver4</param>
-        /// <param name="verhaeltnisVorUndNach13A">decimalerhaeltnisvorundnach13a</param>
-        /// <param name="isUebertragDritte13D">Transbstuebertraege13d</param>
-        /// <param name="quotientSchuldenabzug13D">decimaleotientschuldenabzug13d</param>
+        /// <param name="isUebertragDritte13Ab">Ob nach §§ 13a, 13b ErbStG begünstigtes Vermögen auf Dritte übertragen wird.</param>
+        /// <param name="summeAbzugsfVerbindlichkGegenleistungenUndAuflagenSw">Summe der abzugsfähigen Verbindlichkeiten, Gegenleistungen und Auflagen, Steuerwert.</param>
+        /// <param name="verhaeltnisVorUndNach13A">Verhältnis des Vermögens vor und nach § 13a ErbStG.</param>
+        /// <param name="isUebertragDritte13D">Ob nach § 13d ErbStG begünstigtes Vermögen auf Dritte übertragen wird.</param>
+        /// <param name="quotientSchuldenabzug13D">Quotient für den Schuldenabzug nach § 13d ErbStG.</param>
         public void Hinweis5ToHash(bool isUebertragDritte13Ab, decimal summeAbzugsfVerbindlichkGegenleistungenUndAuflagenSw, decimal verhaeltnisVorUndNach13A, bool isUebertragDritte13D, decimal quotientSchuldenabzug13D)
         {
             // The note appears when either relief path has third-party transfers, a positive debt
@@ -1225,10 +1225,10 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="abzugsfWertDerSonstigenLastenSw">Transbstabzugsfwertdersonstigenlasten</param>
-        /// <param name="abzugsfWertDerSonstigenLastenAnteil13ASw">Transbstabzugsfwertdersonstigenlasten2</param>
-        /// <param name="abzugsfWertDerSonstigenLastenAnteil13DSw">Transbstabzugsfwertdersonstigenlasten3</param>
-        /// <param name="abzugsfWertDerSonstigenLastenNiBegVermSw">Transbstabzugsfwertdersonstigenlasten4</param>
+        /// <param name="abzugsfWertDerSonstigenLastenSw">Abzugsfähiger Wert der sonstigen Lasten, Steuerwert.</param>
+        /// <param name="abzugsfWertDerSonstigenLastenAnteil13ASw">Abzugsfähiger Wert der sonstigen Lasten, Anteil des nach § 13a ErbStG begünstigten Vermögens, Steuerwert.</param>
+        /// <param name="abzugsfWertDerSonstigenLastenAnteil13DSw">Abzugsfähiger Wert der sonstigen Lasten, Anteil des nach § 13d ErbStG begünstigten Vermögens, Steuerwert.</param>
+        /// <param name="abzugsfWertDerSonstigenLastenNiBegVermSw">Abzugsfähiger Wert der sonstigen Lasten, Anteil des nicht begünstigten Vermögens, Steuerwert.</param>
         public void AbzugsfWertDerSonstigenLastenSwToHash(decimal abzugsfWertDerSonstigenLastenSw, decimal abzugsfWertDerSonstigenLastenAnteil13ASw, decimal abzugsfWertDerSonstigenLastenAnteil13DSw, decimal abzugsfWertDerSonstigenLastenNiBegVermSw)
         {
             // Only the total is written outside the gate; the three shares need a positive total.
@@ -1247,10 +1247,10 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="abzugsfWertDerSonstigenSchuldenSw">Transbstabzugsfwertdersonstigenschul</param>
-        /// <param name="abzugsfWertDerSonstigenSchuldenAnteil13ASw">Transbstabzugsfwertdersonstigenschul2</param>
-        /// <param name="abzugsfWertDerSonstigenSchuldenAnteil13DSw">Transbstabzugsfwertdersonstigenschul3</param>
-        /// <param name="abzugsfWertDerSonstigenSchuldenNiBegVermSw">Transbstabzugsfwertdersonstigenschul4</param>
+        /// <param name="abzugsfWertDerSonstigenSchuldenSw">Abzugsfähiger Wert der sonstigen Schulden, Steuerwert.</param>
+        /// <param name="abzugsfWertDerSonstigenSchuldenAnteil13ASw">Abzugsfähiger Wert der sonstigen Schulden, Anteil des nach § 13a ErbStG begünstigten Vermögens, Steuerwert.</param>
+        /// <param name="abzugsfWertDerSonstigenSchuldenAnteil13DSw">Abzugsfähiger Wert der sonstigen Schulden, Anteil des nach § 13d ErbStG begünstigten Vermögens, Steuerwert.</param>
+        /// <param name="abzugsfWertDerSonstigenSchuldenNiBegVermSw">Abzugsfähiger Wert der sonstigen Schulden, Anteil des nicht begünstigten Vermögens, Steuerwert.</param>
         public void AbzugsfWertDerSonstigenSchuldenSwToHash(decimal abzugsfWertDerSonstigenSchuldenSw, decimal abzugsfWertDerSonstigenSchuldenAnteil13ASw, decimal abzugsfWertDerSonstigenSchuldenAnteil13DSw, decimal abzugsfWertDerSonstigenSchuldenNiBegVermSw)
         {
             // Unlike the Lasten writer, the total itself is inside the gate here. For zero or less
@@ -1269,10 +1269,10 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="abzugsfWertDerWiederkehrendenLeistungenSw">Transbstabzugsfwertderwiederkehr</param>
-        /// <param name="abzugsfWertDerWiederkehrendenLeistungenAnteil13ASw">Transbstabzugsfwertderwiederkehr2</param>
-        /// <param name="abzugsfWertDerWiederkehrendenLeistungenAnteil13DSw">Transbstabzugsfwertderwiederkehr3</param>
-        /// <param name="abzugsfWertDerWiederkehrendenLeistungenNiBegVermSw">Transbstabzugsfwertderwiederkehr4</param>
+        /// <param name="abzugsfWertDerWiederkehrendenLeistungenSw">Abzugsfähiger Wert der wiederkehrenden Leistungen, Steuerwert.</param>
+        /// <param name="abzugsfWertDerWiederkehrendenLeistungenAnteil13ASw">Abzugsfähiger Wert der wiederkehrenden Leistungen, Anteil des nach § 13a ErbStG begünstigten Vermögens, Steuerwert.</param>
+        /// <param name="abzugsfWertDerWiederkehrendenLeistungenAnteil13DSw">Abzugsfähiger Wert der wiederkehrenden Leistungen, Anteil des nach § 13d ErbStG begünstigten Vermögens, Steuerwert.</param>
+        /// <param name="abzugsfWertDerWiederkehrendenLeistungenNiBegVermSw">Abzugsfähiger Wert der wiederkehrenden Leistungen, Anteil des nicht begünstigten Vermögens, Steuerwert.</param>
         public void AbzugsfWertDerWiederkehrendenLeistungenSwToHash(decimal abzugsfWertDerWiederkehrendenLeistungenSw, decimal abzugsfWertDerWiederkehrendenLeistungenAnteil13ASw, decimal abzugsfWertDerWiederkehrendenLeistungenAnteil13DSw, decimal abzugsfWertDerWiederkehrendenLeistungenNiBegVermSw)
         {
             // The total and its three shares are stored together with the marker, and only for a
@@ -1290,10 +1290,10 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="abzugsfWertDerGegenleistungenUndVerbindlichkeitenSw">Transbstabzugsfwertdergegen</param>
-        /// <param name="abzugsfWertDerGegenleistungenVerbindlichkeitenAnteil13ASw">Transbstabzugsfwertdergegen2</param>
-        /// <param name="abzugsfWertDerGegenleistungenVerbindlichkeitenAnteil13DSw">Transbstabzugsfwertdergegen3</param>
-        /// <param name="abzugsfWertDerGegenleistungenVerbindlichkeitenNiBegVermSw">Transbstabzugsfwertdergegen4</param>
+        /// <param name="abzugsfWertDerGegenleistungenUndVerbindlichkeitenSw">Abzugsfähiger Wert der Gegenleistungen und Verbindlichkeiten, Steuerwert.</param>
+        /// <param name="abzugsfWertDerGegenleistungenVerbindlichkeitenAnteil13ASw">Abzugsfähiger Wert der Gegenleistungen und Verbindlichkeiten, Anteil des nach § 13a ErbStG begünstigten Vermögens, Steuerwert.</param>
+        /// <param name="abzugsfWertDerGegenleistungenVerbindlichkeitenAnteil13DSw">Abzugsfähiger Wert der Gegenleistungen und Verbindlichkeiten, Anteil des nach § 13d ErbStG begünstigten Vermögens, Steuerwert.</param>
+        /// <param name="abzugsfWertDerGegenleistungenVerbindlichkeitenNiBegVermSw">Abzugsfähiger Wert der Gegenleistungen und Verbindlichkeiten, Anteil des nicht begünstigten Vermögens, Steuerwert.</param>
         public void AbzugsfWertDerGegenleistungenUndVerbindlichkeitenSwToHash(decimal abzugsfWertDerGegenleistungenUndVerbindlichkeitenSw, decimal abzugsfWertDerGegenleistungenVerbindlichkeitenAnteil13ASw, decimal abzugsfWertDerGegenleistungenVerbindlichkeitenAnteil13DSw, decimal abzugsfWertDerGegenleistungenVerbindlichkeitenNiBegVermSw)
         {
             // This follows the same all-or-nothing rule as the Schulden and Leistungen writers.
@@ -1311,7 +1311,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeAbzugsfVerbindlichkGegenleistungenUndAuflagenSw">Transbstsummeabzugsfver5</param>
+        /// <param name="summeAbzugsfVerbindlichkGegenleistungenUndAuflagenSw">Summe der abzugsfähigen Verbindlichkeiten, Gegenleistungen und Auflagen, Steuerwert.</param>
         public void SummeAbzugsfVerbindlichkGegenleistungenUndAuflagenSwToHash(decimal summeAbzugsfVerbindlichkGegenleistungenUndAuflagenSw)
         {
 
@@ -1333,8 +1333,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S5Sw">Transbstsummeabzugsfver6</param>
-        /// <param name="quotientSchuldenabzug13d">decimaleotientschuldenabzug13d</param>
+        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S5Sw">Summe der abzugsfähigen Verbindlichkeiten und Auflagen nach § 10 Abs. 6 S. 5 ErbStG, Steuerwert.</param>
+        /// <param name="quotientSchuldenabzug13d">Quotient für den Schuldenabzug nach § 13d ErbStG.</param>
         public void Hinweis4ToHash(decimal summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S5Sw, decimal quotientSchuldenabzug13d)
         {
             // This fires only when the sum is positive and the quotient is exactly one.
@@ -1350,9 +1350,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="isUebertragDritte13D">Transbstuebertraege13d2</param>
-        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S5Sw">Transbstsummeabzugsfver7</param>
-        /// <param name="quotientSchuldenabzug13D">decimaleotientschuldenabzug13d2</param>
+        /// <param name="isUebertragDritte13D">Ob nach § 13d ErbStG begünstigtes Vermögen auf Dritte übertragen wird.</param>
+        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S5Sw">Summe der abzugsfähigen Verbindlichkeiten und Auflagen nach § 10 Abs. 6 S. 5 ErbStG, Steuerwert.</param>
+        /// <param name="quotientSchuldenabzug13D">Quotient für den Schuldenabzug nach § 13d ErbStG.</param>
         public void Hinweis2ToHash(bool isUebertragDritte13D, decimal summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S5Sw, decimal quotientSchuldenabzug13D)
         {
             // All three conditions must hold: the 13D transfer flag, a positive S5 sum, and a
@@ -1368,7 +1368,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldBeg13DNutzungsUndDuldungsauflagenSw">Transbstschuldbeg13dnutzung</param>
+        /// <param name="schuldBeg13DNutzungsUndDuldungsauflagenSw">Nutzungs- und Duldungsauflagen als Schulden des nach § 13d ErbStG begünstigten Vermögens, Steuerwert.</param>
         public void SchuldBeg13DNutzungsUndDuldungsauflagenSwToHash(decimal schuldBeg13DNutzungsUndDuldungsauflagenSw)
         {
             // The marker and the amount come together, only for a positive value.
@@ -1382,7 +1382,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldBeg13DEuewrGrundSw">Transbstschuldbeg13deuewrgrundsw</param>
+        /// <param name="schuldBeg13DEuewrGrundSw">Dem nach § 13d ErbStG begünstigten Vermögen zuzuordnende Schulden bei Grundvermögen (EU/EWR), Steuerwert.</param>
         public void SchuldBeg13DEuewrGrundSwToHash(decimal schuldBeg13DEuewrGrundSw)
         {
             // This follows the same all-or-nothing rule, with the amount under
@@ -1397,7 +1397,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldBeg13DInlGrundSw">Transbstschuldbeg13dinlgrundsw</param>
+        /// <param name="schuldBeg13DInlGrundSw">Dem nach § 13d ErbStG begünstigten Vermögen zuzuordnende Schulden bei Grundvermögen (Inland), Steuerwert.</param>
         public void SchuldBeg13DInlGrundSwToHash(decimal schuldBeg13DInlGrundSw)
         {
             // The domestic 13D land debt has the same gate: both entries, or none for zero or
@@ -1412,8 +1412,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4Sw">Transbstsummeabzugsfver8</param>
-        /// <param name="verhaeltnisVorUndNach13a">decimalerhaeltnisvorundnach13a</param>
+        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4Sw">Summe der abzugsfähigen Verbindlichkeiten und Auflagen nach § 10 Abs. 6 S. 4 ErbStG, Steuerwert.</param>
+        /// <param name="verhaeltnisVorUndNach13a">Verhältnis des Vermögens vor und nach § 13a ErbStG.</param>
         public void Hinweis3ToHash(decimal summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4Sw, decimal verhaeltnisVorUndNach13a)
         {
             // This complements Hinweis1ToHash. Here the ratio must equal one exactly, while
@@ -1428,9 +1428,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="isUebertragDritte13Ab">Transbstuebertraege13a2</param>
-        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4Sw">Transbstsummeabzugsfver9</param>
-        /// <param name="verhaeltnisVorUndNach13A">decimalerhaeltnisvorundnach13a2</param>
+        /// <param name="isUebertragDritte13Ab">Ob nach §§ 13a, 13b ErbStG begünstigtes Vermögen auf Dritte übertragen wird.</param>
+        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4Sw">Summe der abzugsfähigen Verbindlichkeiten und Auflagen nach § 10 Abs. 6 S. 4 ErbStG, Steuerwert.</param>
+        /// <param name="verhaeltnisVorUndNach13A">Verhältnis des Vermögens vor und nach § 13a ErbStG.</param>
         public void Hinweis1ToHash(bool isUebertragDritte13Ab, decimal summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4Sw, decimal verhaeltnisVorUndNach13A)
         {
             // This needs the 13a/b transfer flag, a positive S4 sum and a ratio other than one.
@@ -1445,9 +1445,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4Sw">Transbstsummeabzugsfver10</param>
-        /// <param name="nichtAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4NichtAbzugsfaehigSw">Transbstnichtabzugsf2</param>
-        /// <param name="abzugsfVerbindlichkUndAuflagenNachPara10Abs6S4AbzugsfaehigSw">Transbstabzugsfverbind3</param>
+        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4Sw">Summe der abzugsfähigen Verbindlichkeiten und Auflagen nach § 10 Abs. 6 S. 4 ErbStG, Steuerwert.</param>
+        /// <param name="nichtAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4NichtAbzugsfaehigSw">Nach § 10 Abs. 6 S. 4 ErbStG nicht abzugsfähige Verbindlichkeiten und Auflagen, Steuerwert.</param>
+        /// <param name="abzugsfVerbindlichkUndAuflagenNachPara10Abs6S4AbzugsfaehigSw">Nach § 10 Abs. 6 S. 4 ErbStG abzugsfähige Verbindlichkeiten und Auflagen, Steuerwert.</param>
         public void SummeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4SwToHash(decimal summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4Sw, decimal nichtAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4NichtAbzugsfaehigSw, decimal abzugsfVerbindlichkUndAuflagenNachPara10Abs6S4AbzugsfaehigSw)
         {
             // The S4 sum decides everything: the marker, the sum, and the split into
@@ -1465,10 +1465,10 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldBeg13ANutzungsUndDuldungsauflagenSw">Transbstschuldbeg13anutzung</param>
-        /// <param name="schuldBeg13ALufNutzungsUndDuldungsauflagenSw">Transbstschuldbeg13alufnut</param>
-        /// <param name="schuldBeg13ABvNutzungsUndDuldungsauflagenSw">Transbstschuldbeg13abvnutzung</param>
-        /// <param name="schuldBeg13AAntNutzungsUndDuldungsauflagenSw">Transbstschuldbeg13aantnutz</param>
+        /// <param name="schuldBeg13ANutzungsUndDuldungsauflagenSw">Nutzungs- und Duldungsauflagen als Schulden des nach § 13a ErbStG begünstigten Vermögens, Steuerwert.</param>
+        /// <param name="schuldBeg13ALufNutzungsUndDuldungsauflagenSw">Nutzungs- und Duldungsauflagen als Schulden des nach § 13a ErbStG begünstigten Vermögens beim land- und forstwirtschaftlichen Vermögen, Steuerwert.</param>
+        /// <param name="schuldBeg13ABvNutzungsUndDuldungsauflagenSw">Nutzungs- und Duldungsauflagen als Schulden des nach § 13a ErbStG begünstigten Vermögens beim Betriebsvermögen, Steuerwert.</param>
+        /// <param name="schuldBeg13AAntNutzungsUndDuldungsauflagenSw">Nutzungs- und Duldungsauflagen als Schulden des nach § 13a ErbStG begünstigten Vermögens bei Anteilen an Kapitalgesellschaften, Steuerwert.</param>
         public void SchuldBeg13ANutzungsUndDuldungsauflagenSwToHash(decimal schuldBeg13ANutzungsUndDuldungsauflagenSw, decimal schuldBeg13ALufNutzungsUndDuldungsauflagenSw, decimal schuldBeg13ABvNutzungsUndDuldungsauflagenSw, decimal schuldBeg13AAntNutzungsUndDuldungsauflagenSw)
         {
             // The Luf, Bv and Ant parts follow the total's gate. They are stored only when the
@@ -1486,9 +1486,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldBeg13AEuewrNiNoAntSw">Transbstschuldbeg13aeuewrninoantsw</param>
-        /// <param name="schuldBeg13AEuewrNiNoAntSwBer">decimalchuldbeg13aeuewrninoantswber</param>
-        /// <param name="isOptionsantrag13a100Prozent">Transbstoptionsantrag13a100proz</param>
+        /// <param name="schuldBeg13AEuewrNiNoAntSw">Dem nach § 13a ErbStG begünstigten Vermögen zuzuordnende Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert.</param>
+        /// <param name="schuldBeg13AEuewrNiNoAntSwBer">Dem nach § 13a ErbStG begünstigten Vermögen zuzuordnende Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert beim Optionsantrag auf 100 % ohne D-Klausel.</param>
+        /// <param name="isOptionsantrag13a100Prozent">Ob der Optionsantrag auf 100 % Verschonung nach § 13a ErbStG gestellt ist.</param>
         public void SchuldBeg13aEWREUNiNoAntSWToHash(decimal schuldBeg13AEuewrNiNoAntSw, decimal schuldBeg13AEuewrNiNoAntSwBer, bool isOptionsantrag13a100Prozent)
         {
             // The option flag selects which of the two amounts both decides the entry and is
@@ -1517,9 +1517,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldBeg13aEuewrNoAntSw">Transbstschuldbeg13aeuewrnoantsw</param>
-        /// <param name="schuldBeg13aEuewrNoAntSwBer">decimalchuldbeg13aeuewrnoantswber</param>
-        /// <param name="isOptionsantrag13a100Prozent">Transbstoptionsantrag13a100proz2</param>
+        /// <param name="schuldBeg13aEuewrNoAntSw">Dem nach § 13a ErbStG begünstigten Vermögen zuzuordnende Schulden bei notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert.</param>
+        /// <param name="schuldBeg13aEuewrNoAntSwBer">Dem nach § 13a ErbStG begünstigten Vermögen zuzuordnende Schulden bei notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert beim Optionsantrag auf 100 % ohne D-Klausel.</param>
+        /// <param name="isOptionsantrag13a100Prozent">Ob der Optionsantrag auf 100 % Verschonung nach § 13a ErbStG gestellt ist.</param>
         public void SchuldBeg13aEuewrNoAntSwToHash(decimal schuldBeg13aEuewrNoAntSw, decimal schuldBeg13aEuewrNoAntSwBer, bool isOptionsantrag13a100Prozent)
         {
             // Flag false uses schuldBeg13aEuewrNoAntSw and flag true uses the Ber amount. Either
@@ -1547,9 +1547,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldBeg13AInlNiNoAntSw">Transbstschuldbeg13ainlninoantsw</param>
-        /// <param name="schuldBeg13AInlNiNoAntSwBer">decimalchuldbeg13ainlninoantswber</param>
-        /// <param name="isOptionsantrag13a100Prozent">Transbstoptionsantrag13a100proz3</param>
+        /// <param name="schuldBeg13AInlNiNoAntSw">Dem nach § 13a ErbStG begünstigten Vermögen zuzuordnende Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert.</param>
+        /// <param name="schuldBeg13AInlNiNoAntSwBer">Dem nach § 13a ErbStG begünstigten Vermögen zuzuordnende Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert beim Optionsantrag auf 100 % ohne D-Klausel.</param>
+        /// <param name="isOptionsantrag13a100Prozent">Ob der Optionsantrag auf 100 % Verschonung nach § 13a ErbStG gestellt ist.</param>
         public void SchuldBeg13aInlNiNoAntSWToHash(decimal schuldBeg13AInlNiNoAntSw, decimal schuldBeg13AInlNiNoAntSwBer, bool isOptionsantrag13a100Prozent)
         {
             // The choice is the same as in the Euewr variants, for the domestic NiNoAnt debts. For
@@ -1578,9 +1578,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldBeg13aInlNoAntSw">Transbstschuldbeg13ainlnoantsw</param>
-        /// <param name="schuldBeg13aInlNoAntSwBer">decimalchuldbeg13ainlnoantswber</param>
-        /// <param name="isOptionsantrag13a100Prozent">Transbstoptionsantrag13a100proz4</param>
+        /// <param name="schuldBeg13aInlNoAntSw">Dem nach § 13a ErbStG begünstigten Vermögen zuzuordnende Schulden bei notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert.</param>
+        /// <param name="schuldBeg13aInlNoAntSwBer">Dem nach § 13a ErbStG begünstigten Vermögen zuzuordnende Schulden bei notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert beim Optionsantrag auf 100 % ohne D-Klausel.</param>
+        /// <param name="isOptionsantrag13a100Prozent">Ob der Optionsantrag auf 100 % Verschonung nach § 13a ErbStG gestellt ist.</param>
         public void SchuldBeg13aInlNoAntSwToHash(decimal schuldBeg13aInlNoAntSw, decimal schuldBeg13aInlNoAntSwBer, bool isOptionsantrag13a100Prozent)
         {
             // This is the domestic NoAnt counterpart. The flag picks the source amount, and only a
@@ -1608,7 +1608,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldBeg13AEuewrGrundSw">Transbstschuldbeg13aeuewrgrundsw</param>
+        /// <param name="schuldBeg13AEuewrGrundSw">Dem nach § 13a ErbStG begünstigten Vermögen zuzuordnende Schulden bei Grundvermögen (EU/EWR), Steuerwert.</param>
         public void SchuldBeg13AEuewrGrundSwToHash(decimal schuldBeg13AEuewrGrundSw)
         {
             // Marker and amount are written together for a positive value; zero or less writes
@@ -1623,7 +1623,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldBeg13AInlGrundSw">Transbstschuldbeg13ainlgrundsw</param>
+        /// <param name="schuldBeg13AInlGrundSw">Dem nach § 13a ErbStG begünstigten Vermögen zuzuordnende Schulden bei Grundvermögen (Inland), Steuerwert.</param>
         public void SchuldBeg13AInlGrundSwToHash(decimal schuldBeg13AInlGrundSw)
         {
             // This follows the same rule for domestic land, with the value key spelt
@@ -1639,7 +1639,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4Sw">Transbstsummeabzugsfver11</param>
+        /// <param name="summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4Sw">Summe der abzugsfähigen Verbindlichkeiten und Auflagen nach § 10 Abs. 6 S. 4 ErbStG, Steuerwert.</param>
         public void BeschrAbziehbareVerbindlichkNutzungsUndDuldungsauflagenEtc13AToHash(decimal summeAbzugsfVerbindlichkUndAuflagenNachPara10Abs6S4Sw)
         {
             // Only a title marker is written. It is gated by the same S4 sum as
@@ -1657,7 +1657,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeUnbeschrAbziehbVerbindlichkeitenUndAuflagenSw">Transbstsumm12</param>
+        /// <param name="summeUnbeschrAbziehbVerbindlichkeitenUndAuflagenSw">Summe der unbeschränkt abziehbaren Verbindlichkeiten und Auflagen, Steuerwert.</param>
         public void SummeUnbeschrAbziehbVerbindlichkeitenNutzungsUndDuldungsauflagenSwToHash(decimal summeUnbeschrAbziehbVerbindlichkeitenUndAuflagenSw)
         {
             // The sum is stored under UnbeschrAbzugsfaehigeVerbindlichkeitenUndAuflagenSw, not
@@ -1672,7 +1672,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldNiBegNutzungsUndDuldungsauflagenSw">Transbstschuldnibegnutzungs</param>
+        /// <param name="schuldNiBegNutzungsUndDuldungsauflagenSw">Nutzungs- und Duldungsauflagen als Schulden des nicht begünstigten Vermögens, Steuerwert.</param>
         public void SchuldNiBegNutzungsUndDuldungsauflagenSwToHash(decimal schuldNiBegNutzungsUndDuldungsauflagenSw)
         {
             // Both entries exist only for a positive amount.
@@ -1686,7 +1686,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldSonstigeGegenst1312Sw">Transbstschuldsonstigegegenst1312</param>
+        /// <param name="schuldSonstigeGegenst1312Sw">Schulden der sonstigen Gegenstände nach § 13 Abs. 1 Nr. 2 ErbStG, Steuerwert.</param>
         public void SchuldSonstigeGegenst1312SwToHash(decimal schuldSonstigeGegenst1312Sw)
         {
             // The 1312 debt writer: marker and value appear together, for a positive amount only.
@@ -1700,7 +1700,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldSonstigeGegenst1311Sw">Transbstschuldsonstigegegenst1311</param>
+        /// <param name="schuldSonstigeGegenst1311Sw">Schulden der sonstigen Gegenstände nach § 13 Abs. 1 Nr. 1 ErbStG, Steuerwert.</param>
         public void SchuldSonstigeGegenst1311SwToHash(decimal schuldSonstigeGegenst1311Sw)
         {
             // This is the 1311 counterpart, with separate keys, so both debt writers can run on
@@ -1715,7 +1715,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldNiBegAuslNoAntSw">Transbstschuldnibegauslnoantsw</param>
+        /// <param name="schuldNiBegAuslNoAntSw">Nicht begünstigte Schulden bei notierten Anteilen an Kapitalgesellschaften (Ausland), Steuerwert.</param>
         public void SchuldNiBegAuslNoAntSWToHash(decimal schuldNiBegAuslNoAntSw)
         {
             // A zero or negative foreign NoAnt debt leaves both keys absent.
@@ -1731,7 +1731,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeSchuldNiBegEWREUNoAntSw">Transbstsummeschuldnibegeuewrnoantsw</param>
+        /// <param name="summeSchuldNiBegEWREUNoAntSw">Summe der nicht begünstigten Schulden bei notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert.</param>
         public void SummeSchuldNiBegEWREUNoAntSWToHash(decimal summeSchuldNiBegEWREUNoAntSw)
         {
             // The value key spells the class Euewr while the marker key uses EWREU, so each must
@@ -1746,7 +1746,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeSchuldNiBegInlNoAntSw">Transbstsummeschuldnibeginlnoantsw</param>
+        /// <param name="summeSchuldNiBegInlNoAntSw">Summe der nicht begünstigten Schulden bei notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert.</param>
         public void SummeSchuldNiBegInlNoAntSWToHash(decimal summeSchuldNiBegInlNoAntSw)
         {
             // Marker and sum are written together, only for a positive sum.
@@ -1762,7 +1762,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldNiBegAuslNiNoAntSw">Transbstschuldnibegauslninoantsw</param>
+        /// <param name="schuldNiBegAuslNiNoAntSw">Nicht begünstigte Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (Ausland), Steuerwert.</param>
         public void SchuldNiBegAuslNiNoAntSWToHash(decimal schuldNiBegAuslNiNoAntSw)
         {
             // This follows the usual gate for the foreign NiNoAnt debt.
@@ -1778,7 +1778,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeSchuldNiBegEWREUNiNoAntSw">Transbstsummeschuldnibegeuewrninoantsw</param>
+        /// <param name="summeSchuldNiBegEWREUNiNoAntSw">Summe der nicht begünstigten Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert.</param>
         public void SummeSchuldNiBegEWREUNiNoAntSWToHash(decimal summeSchuldNiBegEWREUNiNoAntSw)
         {
             // The value is stored as SummeSchuldNiBegEuewrNiNoAntSw, again Euewr in the value key
@@ -1794,7 +1794,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeSchuldNiBegInlNiNoAntSw">Transbstsummeschuldnibeginlninoantsw</param>
+        /// <param name="summeSchuldNiBegInlNiNoAntSw">Summe der nicht begünstigten Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert.</param>
         public void SummeSchuldNiBegInlNiNoAntSWToHash(decimal summeSchuldNiBegInlNiNoAntSw)
         {
             // The domestic NiNoAnt sum: both entries for a positive sum, none otherwise.
@@ -1809,7 +1809,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schuldNiBegAuslGrundSw">Transbstschuldnibegauslgrundsw</param>
+        /// <param name="schuldNiBegAuslGrundSw">Nicht begünstigte Schulden bei Grundvermögen (Ausland), Steuerwert.</param>
         public void SchuldNiBegAuslGrundSwToHash(decimal schuldNiBegAuslGrundSw)
         {
             // Only a positive foreign land debt produces entries.
@@ -1824,7 +1824,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeSchuldNiBegEuewrGrundSw">Transbstsummeschuldnibegeuewrgrundsw</param>
+        /// <param name="summeSchuldNiBegEuewrGrundSw">Summe der nicht begünstigten Schulden bei Grundvermögen (EU/EWR), Steuerwert.</param>
         public void SummeSchuldNiBegEuewrGrundSwToHash(decimal summeSchuldNiBegEuewrGrundSw)
         {
             // The same pairing of marker and value, gated on a positive sum.
@@ -1839,7 +1839,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeSchuldNiBegInlGrundSw">Transbstsummeschuldnibeginlgrundsw</param>
+        /// <param name="summeSchuldNiBegInlGrundSw">Summe der nicht begünstigten Schulden bei Grundvermögen (Inland), Steuerwert.</param>
         public void SummeSchuldNiBegInlGrundSwToHash(decimal summeSchuldNiBegInlGrundSw)
         {
             // The domestic land sum follows the same positive-only rule as the other sum writers.
@@ -1854,8 +1854,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Berechnung in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="resultWertDesErwerbs">Transbstresultwertdeserwerbs</param>
-        /// <param name="kapWertRente">decimalapwertrente</param>
+        /// <param name="resultWertDesErwerbs">Ergebnis der Berechnung des Werts des Erwerbs.</param>
+        /// <param name="kapWertRente">Kapitalwert der Rente.</param>
         public void AddSchStBerechnungWertDesErwerbsToHash(SchenkStWertDesErwerbs resultWertDesErwerbs, decimal kapWertRente)
         {
             // The result object goes through Guard.ArgumentNotNull before any key is written. The
@@ -1886,7 +1886,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="steuerZuEntrichten">Transbststeuerzuentrichten</param>
+        /// <param name="steuerZuEntrichten">Zu entrichtende Steuer.</param>
         public void VorerwerbAnhang1ToHash(decimal steuerZuEntrichten)
         {
             // Both entries are unconditional, so SteuerZuEntrichten is stored even when zero and
@@ -1898,7 +1898,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="mittelbareSw">Transbstmittelbaresw</param>
+        /// <param name="mittelbareSw">Steuerwert der mittelbaren Grundstücksschenkung.</param>
         public void MittelbareToHash(decimal mittelbareSw)
         {
             // This uses a note key different from AddSchStMittelbareGsToHash. Calling both with
@@ -1912,8 +1912,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="resultWertDesErwerbs">Transbstresultwertdeserwerbs2</param>
-        /// <param name="kapWertRente">decimalapwertrente2</param>
+        /// <param name="resultWertDesErwerbs">Ergebnis der Berechnung des Werts des Erwerbs.</param>
+        /// <param name="kapWertRente">Kapitalwert der Rente.</param>
         private void KapwertVorhandenAberKeineSteuerToHash(SchenkStWertDesErwerbs resultWertDesErwerbs, decimal kapWertRente)
         {
             // This marks a positive rente capital value whose SteuerAufKapWert in the result
@@ -1930,12 +1930,12 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="schStRate1FaelligNach">Transbstschstrate1faellignach</param>
-        /// <param name="schStErsteRate">decimalchsterste</param>
-        /// <param name="schStWeitereRaten">decimalchweiterste</param>
-        /// <param name="jahreswertNutz">decimalahreswertnutz</param>
-        /// <param name="steuerAufKapWert">decimalteuerufkapwert</param>
-        /// <param name="rateWeitereFaelligNach">decimalateweitereaelligach</param>
+        /// <param name="schStRate1FaelligNach">Fälligkeit der ersten Rate der Schenkungsteuer.</param>
+        /// <param name="schStErsteRate">Erste Rate der Schenkungsteuer.</param>
+        /// <param name="schStWeitereRaten">Weitere Raten der Schenkungsteuer.</param>
+        /// <param name="jahreswertNutz">Jahreswert der Nutzung.</param>
+        /// <param name="steuerAufKapWert">Steuer auf den Kapitalwert.</param>
+        /// <param name="rateWeitereFaelligNach">Fälligkeit der weiteren Raten.</param>
         public void RenteToHash(decimal schStRate1FaelligNach, decimal schStErsteRate, decimal schStWeitereRaten, decimal jahreswertNutz, decimal steuerAufKapWert, decimal rateWeitereFaelligNach)
         {
             // Nothing is written unless tax on the capital value is positive. The due-date
@@ -1972,9 +1972,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="isMindestansatzAnzusetzen">Transbstmindestansatzanzusetzen</param>
-        /// <param name="steuerAufKapWert">decimalteuerufkapwert2</param>
-        /// <param name="steuerwertVorerwerb">decimalteuerwertorerwerb</param>
+        /// <param name="isMindestansatzAnzusetzen">Ob der Mindestansatz anzusetzen ist.</param>
+        /// <param name="steuerAufKapWert">Steuer auf den Kapitalwert.</param>
+        /// <param name="steuerwertVorerwerb">Steuerwert der Vorerwerbe.</param>
         public void MindestansatzVorErwerbToHash(bool isMindestansatzAnzusetzen, decimal steuerAufKapWert, decimal steuerwertVorerwerb)
         {
 
@@ -2009,8 +2009,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="isHoechstbetragAnzusetzen">Transbsthoechstbetraganzusetzen</param>
-        /// <param name="steuerAufKapWert">decimalteuerufkapwert3</param>
+        /// <param name="isHoechstbetragAnzusetzen">Ob der Höchstbetrag anzusetzen ist.</param>
+        /// <param name="steuerAufKapWert">Steuer auf den Kapitalwert.</param>
         public void HoechstbetragVorErwerbToHash(bool isHoechstbetragAnzusetzen, decimal steuerAufKapWert)
         {
             // This has the same shape as the minimum writer for the maximum-amount case. When the
@@ -2036,8 +2036,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="isHoechstbetragAnzusetzen">Transbsthoechstbetraganzusetzen2</param>
-        /// <param name="isMindestansatzAnzusetzen">Transbstmindestansatzanzusetzen2</param>
+        /// <param name="isHoechstbetragAnzusetzen">Ob der Höchstbetrag anzusetzen ist.</param>
+        /// <param name="isMindestansatzAnzusetzen">Ob der Mindestansatz anzusetzen ist.</param>
         public void SteuerZuZahlenToHash(bool isHoechstbetragAnzusetzen, bool isMindestansatzAnzusetzen, decimal kapWertRente)
         {
             // TXT_SCH_STEUERZUZAHLEN is written in every case, with one of three markers chosen by
@@ -2062,8 +2062,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="steuerNachHaerteVorTarifAusw">Transbststeuernachhaertevortarifausw2</param>
-        /// <param name="abzugsbetragAnzNeu">decimalbzugsbetraganzneu</param>
+        /// <param name="steuerNachHaerteVorTarifAusw">Steuer nach Härteausgleich vor Tarifbegrenzung, für die Auswertung.</param>
+        /// <param name="abzugsbetragAnzNeu">Neu anzusetzender Abzugsbetrag.</param>
         public void AbzugsbetragAnzNeuToHash(decimal steuerNachHaerteVorTarifAusw, decimal abzugsbetragAnzNeu)
         {
             // All three entries depend on the tax after hardship relief being positive. A nonzero
@@ -2080,8 +2080,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="steuerAufKapWert">decimalteuerufkapwert4</param>
-        /// <param name="steuerBeruecksichtigungPara23">decimalteuerruecksichtigungpara23</param>
+        /// <param name="steuerAufKapWert">Steuer auf den Kapitalwert.</param>
+        /// <param name="steuerBeruecksichtigungPara23">Nach § 23 ErbStG zu berücksichtigende Steuer.</param>
         public void SteuerAufKapWertToHash(decimal steuerAufKapWert, decimal steuerBeruecksichtigungPara23)
         {
             // The marker for the capital-value tax, the marker for the tax after Para23, and both
@@ -2098,7 +2098,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="anrechenbAuslSteuer">decimalnrechenbauslsteuer</param>
+        /// <param name="anrechenbAuslSteuer">Anrechenbare ausländische Steuer.</param>
         public void AnrechenbAuslSteuerToHash(decimal anrechenbAuslSteuer)
         {
             // Marker and amount are written only for a positive creditable foreign tax.
@@ -2112,7 +2112,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="resultWertDesErwerbs">Transbstresultwertdeserwerbs3</param>
+        /// <param name="resultWertDesErwerbs">Ergebnis der Berechnung des Werts des Erwerbs.</param>
         private void SteuerNachHaerteVorTarifAuswToHash(SchenkStWertDesErwerbs resultWertDesErwerbs)
         {
             // This reads SteuerNachHaerteVorTarifAusw from the result object and adds only the
@@ -2130,7 +2130,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="haerteEndguelt">decimalaerteendguelt</param>
+        /// <param name="haerteEndguelt">Endgültiger Härteausgleich.</param>
         public void HaerteEndgueltToHash(decimal haerteEndguelt)
         {
             // Marker and final hardship amount are written for a positive value only.
@@ -2144,7 +2144,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verschonungsabschlag13DNetto">decimalerschonungsabschlag13dnetto</param>
+        /// <param name="verschonungsabschlag13DNetto">Verschonungsabschlag nach § 13d ErbStG, netto.</param>
         public void Verschonungsabschlag13DNettoToHash(decimal verschonungsabschlag13DNetto)
         {
             // The 13D net relief is stored with its marker when positive. The gross figure is
@@ -2159,7 +2159,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="abzugsbetrag13A">decimalbzugsbetrag13a</param>
+        /// <param name="abzugsbetrag13A">Abzugsbetrag nach § 13a Abs. 2 ErbStG.</param>
         public void Abzugsbetrag13AToHash(decimal abzugsbetrag13A)
         {
             // Only the marker is written; the amount itself is never stored by this method.
@@ -2172,7 +2172,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verschonungsabschlag13A">decimalerschonungsabschlag13a</param>
+        /// <param name="verschonungsabschlag13A">Verschonungsabschlag nach § 13a ErbStG.</param>
         public void Verschonungsabschlag13AToHash(decimal verschonungsabschlag13A)
         {
             // The marker and value key Verschonungsabschlag13A appear together, for a positive
@@ -2188,9 +2188,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verschonungsabschlag13c">Transbstverschonungsabschlag13c2</param>
-        /// <param name="beg13aVermoegenGesamtAutomatischErmitteltSw">decimalegbvermoegengesamtautomati2</param>
-        /// <param name="isOptionsantrag13a100Prozent">Transbstoptionsantrag13a100proz5</param>
+        /// <param name="verschonungsabschlag13c">Verschonungsabschlag nach § 13c ErbStG.</param>
+        /// <param name="beg13aVermoegenGesamtAutomatischErmitteltSw">Automatisch ermitteltes nach § 13a ErbStG begünstigtes Vermögen insgesamt, Steuerwert.</param>
+        /// <param name="isOptionsantrag13a100Prozent">Ob der Optionsantrag auf 100 % Verschonung nach § 13a ErbStG gestellt ist.</param>
         public void AddVerschonungsabschlag13cToHash(SchenkStVerschonungsabschlag13cGrosserwerb verschonungsabschlag13c, decimal beg13aVermoegenGesamtAutomatischErmitteltSw, bool isOptionsantrag13a100Prozent)
         {
             // The 13c object goes through Guard.ArgumentNotNull before it is read. Its values come
@@ -2250,7 +2250,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="fb13">decimalb13</param>
+        /// <param name="fb13">Freibetrag nach § 13 ErbStG.</param>
         public void Fb13ToHash(decimal fb13)
         {
             // The Fb13 marker and value are written for a positive allowance. The separate
@@ -2265,7 +2265,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="fBAndGegenst">decimalbandgegenst</param>
+        /// <param name="fBAndGegenst">Freibetrag für andere Gegenstände nach § 13 Abs. 1 Nr. 1 ErbStG.</param>
         public void FbAndGegenstToHash(decimal fBAndGegenst)
         {
             // Both entries are written only when the allowance for other items is positive.
@@ -2279,7 +2279,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="fBHausrat">decimalbhausrat</param>
+        /// <param name="fBHausrat">Freibetrag für Hausrat nach § 13 Abs. 1 Nr. 1 ErbStG.</param>
         public void FbHausratToHash(decimal fBHausrat)
         {
             // The household-goods allowance follows the same gate, under FbHausrat.
@@ -2294,7 +2294,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="uebernommeneSchSt">Transbstuebernommeneschst</param>
+        /// <param name="uebernommeneSchSt">Übernommene Schenkungsteuer.</param>
         public void UebernommeneSchStToHash(decimal uebernommeneSchSt)
         {
             // The gift tax taken over is stored with its marker when positive. The apportionment
@@ -2342,7 +2342,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="ansatzSteuerwertVorerwerb">decimalnsatzsteuerwertvorerwerb</param>
+        /// <param name="ansatzSteuerwertVorerwerb">Anzusetzender Steuerwert der Vorerwerbe.</param>
         public void SteuerwertVorerwerbToHash(decimal ansatzSteuerwertVorerwerb)
         {
             // A positive amount writes TXT_SCH_STEUERWERTVORERWERB.
@@ -2358,7 +2358,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="stBKostenSchenker">decimaltbkostenschenker</param>
+        /// <param name="stBKostenSchenker">Steuerberatungskosten des Schenkers.</param>
         public void StBKostenSchenkerToHash(decimal stBKostenSchenker)
         {
             // The tax-adviser costs borne by the giver are stored with their marker when positive.
@@ -2372,7 +2372,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="kostenSchenker">decimalostenschenker</param>
+        /// <param name="kostenSchenker">Kosten des Schenkers.</param>
         public void KostenSchenkerToHash(decimal kostenSchenker)
         {
             // The giver's other costs follow the same gate, with their own keys.
@@ -2386,7 +2386,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="stBKosten">decimaltbkosten</param>
+        /// <param name="stBKosten">Steuerberatungskosten.</param>
         public void StBKostenToHash(decimal stBKosten)
         {
             // The tax-adviser costs appear only when positive. The Schenker variant uses distinct
@@ -2401,7 +2401,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="abzugsfKosten">decimalbzugsfkosten</param>
+        /// <param name="abzugsfKosten">Abzugsfähige Kosten.</param>
         public void AbzugsfKostenToHash(decimal abzugsfKosten)
         {
             // The deductible costs: marker and value together, positive only.
@@ -2416,24 +2416,24 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="resultWertDesErwerbs">Transbstresultwertdeserwerbs4</param>
-        /// <param name="stKl">Transbststkl</param>
-        /// <param name="begVermRw">decimalegbvermrw2</param>
-        /// <param name="stBKostenSchenker">decimaltbkostenschenker2</param>
-        /// <param name="kostenSchenker">decimalostenschenker2</param>
-        /// <param name="fbAndGegenst">decimalbandgegenst2</param>
-        /// <param name="fbHausrat">decimalbhausrat2</param>
-        /// <param name="verschonungsabschlag13A">decimalerschonungsabschlag13a2</param>
-        /// <param name="vermoegensanfall">decimalermoegensanfall</param>
-        /// <param name="vorwegabschlag">decimalorwegabschlag</param>
-        /// <param name="verschonungsabschlag13c">decimalerschonungsabschlag13c3</param>
-        /// <param name="verschonungsabschlag13DNetto">decimalerschonungsabschlag13dnetto2</param>
-        /// <param name="fb13">decimalb132</param>
-        /// <param name="wertDerNachPara10Abs6AbzugsfaehigenVerbindlichkeitenGegenleistungenAuflagenSw">decimalertdernachpara10abs6</param>
-        /// <param name="zaehler">decimalaehler</param>
-        /// <param name="abzugsbetrag13A">decimalbzugsbetrag13a2</param>
-        /// <param name="isAntrag28a">Transbstantrag28a</param>
-        /// <param name="steuerNachTarifbegrenzung">decimalteuernachtarifbegrenzung</param>
+        /// <param name="resultWertDesErwerbs">Ergebnis der Berechnung des Werts des Erwerbs.</param>
+        /// <param name="stKl">Steuerklasse des Erwerbers.</param>
+        /// <param name="begVermRw">Begünstigtes Vermögen, Reinwert.</param>
+        /// <param name="stBKostenSchenker">Steuerberatungskosten des Schenkers.</param>
+        /// <param name="kostenSchenker">Kosten des Schenkers.</param>
+        /// <param name="fbAndGegenst">Freibetrag für andere Gegenstände nach § 13 Abs. 1 Nr. 1 ErbStG.</param>
+        /// <param name="fbHausrat">Freibetrag für Hausrat nach § 13 Abs. 1 Nr. 1 ErbStG.</param>
+        /// <param name="verschonungsabschlag13A">Verschonungsabschlag nach § 13a ErbStG.</param>
+        /// <param name="vermoegensanfall">Vermögensanfall.</param>
+        /// <param name="vorwegabschlag">Vorwegabschlag.</param>
+        /// <param name="verschonungsabschlag13c">Verschonungsabschlag nach § 13c ErbStG.</param>
+        /// <param name="verschonungsabschlag13DNetto">Verschonungsabschlag nach § 13d ErbStG, netto.</param>
+        /// <param name="fb13">Freibetrag nach § 13 ErbStG.</param>
+        /// <param name="wertDerNachPara10Abs6AbzugsfaehigenVerbindlichkeitenGegenleistungenAuflagenSw">Wert der nach § 10 Abs. 6 ErbStG abzugsfähigen Verbindlichkeiten, Gegenleistungen und Auflagen, Steuerwert.</param>
+        /// <param name="zaehler">Zähler des Aufteilungsschlüssels.</param>
+        /// <param name="abzugsbetrag13A">Abzugsbetrag nach § 13a Abs. 2 ErbStG.</param>
+        /// <param name="isAntrag28a">Ob ein Antrag nach § 28a ErbStG gestellt ist.</param>
+        /// <param name="steuerNachTarifbegrenzung">Steuer nach Tarifbegrenzung.</param>
         public void AddSchStAnhangToHash(SchenkStWertDesErwerbs resultWertDesErwerbs, Steuerklasse stKl, decimal begVermRw, decimal stBKostenSchenker, decimal kostenSchenker, decimal fbAndGegenst, decimal fbHausrat, decimal verschonungsabschlag13A, decimal vermoegensanfall, decimal vorwegabschlag,  decimal verschonungsabschlag13c, decimal verschonungsabschlag13DNetto, decimal fb13, decimal wertDerNachPara10Abs6AbzugsfaehigenVerbindlichkeitenGegenleistungenAuflagenSw, decimal zaehler, decimal abzugsbetrag13A, bool isAntrag28a, decimal steuerNachTarifbegrenzung)
         {
             // The result object goes through Guard.ArgumentNotNull first.
@@ -2486,14 +2486,14 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeSchuldNiBegEWREUNiNoAntSW">Transbstsummeschuldnibegeuewrninoantsw2</param>
-        /// <param name="isOptionsantrag13a100Prozent">Transbstoptionsantrag13a100proz6</param>
-        /// <param name="isDKlausel">Transbstklausel2</param>
-        /// <param name="SchuldEuewrNiNoAntGr20BisKleiner90Sw">decimalchuldeuewrninoantg</param>
-        /// <param name="schuldNiBegEuewrNiNoAntSw">decimalchuldnibegeuewrninoantsw</param>
-        /// <param name="schuldNiBegEuewrNiNoAntVerwaltVermSw">decimalchuldnibegeuewrninoant2</param>
-        /// <param name="schuldNiBegEuewrNiNoAntNettoVermSw">decimalchuldnibegeuewrninoant3</param>
-        /// <param name="schuldNiBegEuewrNiNoAntNettoVermSwBer">decimalchuldnibegeuewrninoantt</param>
+        /// <param name="summeSchuldNiBegEWREUNiNoAntSW">Summe der nicht begünstigten Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert.</param>
+        /// <param name="isOptionsantrag13a100Prozent">Ob der Optionsantrag auf 100 % Verschonung nach § 13a ErbStG gestellt ist.</param>
+        /// <param name="isDKlausel">Ob die D-Klausel gilt.</param>
+        /// <param name="SchuldEuewrNiNoAntGr20BisKleiner90Sw">Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (EU/EWR) mit einem Verwaltungsvermögen über 20 bis unter 90 %, Steuerwert.</param>
+        /// <param name="schuldNiBegEuewrNiNoAntSw">Nicht begünstigte Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert.</param>
+        /// <param name="schuldNiBegEuewrNiNoAntVerwaltVermSw">Nicht begünstigte Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (EU/EWR), Anteil des Verwaltungsvermögens, Steuerwert.</param>
+        /// <param name="schuldNiBegEuewrNiNoAntNettoVermSw">Nicht begünstigte Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (EU/EWR), Anteil des Nettovermögens, Steuerwert.</param>
+        /// <param name="schuldNiBegEuewrNiNoAntNettoVermSwBer">Nicht begünstigte Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (EU/EWR), Anteil des Nettovermögens, Steuerwert beim Optionsantrag auf 100 % ohne D-Klausel.</param>
         public void DetailsEuewrNiNoAntToHash(decimal summeSchuldNiBegEWREUNiNoAntSW, bool isOptionsantrag13a100Prozent, bool isDKlausel, decimal SchuldEuewrNiNoAntGr20BisKleiner90Sw, decimal schuldNiBegEuewrNiNoAntSw, decimal schuldNiBegEuewrNiNoAntVerwaltVermSw, decimal schuldNiBegEuewrNiNoAntNettoVermSw, decimal schuldNiBegEuewrNiNoAntNettoVermSwBer)
         {
             // Nothing is written unless the debt sum is positive. Inside, the heading marker is
@@ -2525,14 +2525,14 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeSchuldNiBegEWREUNoAntSw">Transbstsummeschuldnibegeuewrnoantsw2</param>
-        /// <param name="isOptionsantrag13a100Prozent">Transbstoptionsantrag13a100proz7</param>
-        /// <param name="isDKlausel">Transbstklausel3</param>
-        /// <param name="SchuldEuewrNoAntGr20BisKleiner90Sw">decimalchuldeuewrnoantg</param>
-        /// <param name="schuldNiBegEuewrNoAntSw">decimalchuldnibegeuewrnoantsw</param>
-        /// <param name="schuldNiBegEuewrNoAntVerwaltVermSw">decimalchuldnibegeuewrnoant2</param>
-        /// <param name="schuldNiBegEuewrNoAntNettoVermSw">decimalchuldnibegeuewrnoant3</param>
-        /// <param name="schuldNiBegEuewrNoAntNettoVermSwBer">decimalchuldnibegeuewrnoantt</param>
+        /// <param name="summeSchuldNiBegEWREUNoAntSw">Summe der nicht begünstigten Schulden bei notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert.</param>
+        /// <param name="isOptionsantrag13a100Prozent">Ob der Optionsantrag auf 100 % Verschonung nach § 13a ErbStG gestellt ist.</param>
+        /// <param name="isDKlausel">Ob die D-Klausel gilt.</param>
+        /// <param name="SchuldEuewrNoAntGr20BisKleiner90Sw">Schulden bei notierten Anteilen an Kapitalgesellschaften (EU/EWR) mit einem Verwaltungsvermögen über 20 bis unter 90 %, Steuerwert.</param>
+        /// <param name="schuldNiBegEuewrNoAntSw">Nicht begünstigte Schulden bei notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert.</param>
+        /// <param name="schuldNiBegEuewrNoAntVerwaltVermSw">Nicht begünstigte Schulden bei notierten Anteilen an Kapitalgesellschaften (EU/EWR), Anteil des Verwaltungsvermögens, Steuerwert.</param>
+        /// <param name="schuldNiBegEuewrNoAntNettoVermSw">Nicht begünstigte Schulden bei notierten Anteilen an Kapitalgesellschaften (EU/EWR), Anteil des Nettovermögens, Steuerwert.</param>
+        /// <param name="schuldNiBegEuewrNoAntNettoVermSwBer">Nicht begünstigte Schulden bei notierten Anteilen an Kapitalgesellschaften (EU/EWR), Anteil des Nettovermögens, Steuerwert beim Optionsantrag auf 100 % ohne D-Klausel.</param>
         public void DetailsEuewrNoAntToHash(decimal summeSchuldNiBegEWREUNoAntSw, bool isOptionsantrag13a100Prozent, bool isDKlausel, decimal SchuldEuewrNoAntGr20BisKleiner90Sw, decimal schuldNiBegEuewrNoAntSw, decimal schuldNiBegEuewrNoAntVerwaltVermSw, decimal schuldNiBegEuewrNoAntNettoVermSw, decimal schuldNiBegEuewrNoAntNettoVermSwBer)
         {
             // The same structure applies to the Euewr NoAnt debts: a positive sum writes the
@@ -2562,14 +2562,14 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeSchuldNiBegInlNiNoAntSW">Transbstsummeschuldnibeginlnine</param>
-        /// <param name="isOptionsantrag13a100Prozent">Transbstoptionsantrag13a100proz8</param>
-        /// <param name="isDKlausel">Transbstklausel4</param>
-        /// <param name="SchuldInlNiNoAntGr20BisKleiner90Sw">decimalchuldinlninoantgr20b</param>
-        /// <param name="schuldNiBegInlNiNoAntSw">decimalchuldnibeginlninoantsw</param>
-        /// <param name="schuldNiBegInlNiNoAntVerwaltVermSw">decimalchuldnibeginlni4</param>
-        /// <param name="schuldNiBegInlNiNoAntNettoVermSw">decimalchuldnibeginlni5</param>
-        /// <param name="schuldNiBegInlNiNoAntNettoVermSwBer">decimalchuldnibeginlni6</param>
+        /// <param name="summeSchuldNiBegInlNiNoAntSW">Summe der nicht begünstigten Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert.</param>
+        /// <param name="isOptionsantrag13a100Prozent">Ob der Optionsantrag auf 100 % Verschonung nach § 13a ErbStG gestellt ist.</param>
+        /// <param name="isDKlausel">Ob die D-Klausel gilt.</param>
+        /// <param name="SchuldInlNiNoAntGr20BisKleiner90Sw">Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (Inland) mit einem Verwaltungsvermögen über 20 bis unter 90 %, Steuerwert.</param>
+        /// <param name="schuldNiBegInlNiNoAntSw">Nicht begünstigte Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert.</param>
+        /// <param name="schuldNiBegInlNiNoAntVerwaltVermSw">Nicht begünstigte Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (Inland), Anteil des Verwaltungsvermögens, Steuerwert.</param>
+        /// <param name="schuldNiBegInlNiNoAntNettoVermSw">Nicht begünstigte Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (Inland), Anteil des Nettovermögens, Steuerwert.</param>
+        /// <param name="schuldNiBegInlNiNoAntNettoVermSwBer">Nicht begünstigte Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (Inland), Anteil des Nettovermögens, Steuerwert beim Optionsantrag auf 100 % ohne D-Klausel.</param>
         public void DetailsInlNiNoAntToHash(decimal summeSchuldNiBegInlNiNoAntSW, bool isOptionsantrag13a100Prozent, bool isDKlausel, decimal SchuldInlNiNoAntGr20BisKleiner90Sw, decimal schuldNiBegInlNiNoAntSw, decimal schuldNiBegInlNiNoAntVerwaltVermSw, decimal schuldNiBegInlNiNoAntNettoVermSw, decimal schuldNiBegInlNiNoAntNettoVermSwBer)
         {
             // The domestic NiNoAnt details follow the same rule: a positive sum opens the block,
@@ -2599,14 +2599,14 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeSchuldNiBegInlNoAntSW">Transbstsummeschuldnibeginlno</param>
-        /// <param name="isOptionsantrag13a100Prozent">Transbstoptionsantrag13a100proz9</param>
-        /// <param name="isDKlausel">Transbstklausel5</param>
-        /// <param name="SchuldInlNoAntGr20BisKleiner90Sw">decimalchuldnibeginlnoantsw2</param>
-        /// <param name="schuldNiBegInlNoAntSw">decimalchuldinlnoantgr20b</param>
-        /// <param name="schuldNiBegInlNoAntVerwaltVermSw">decimalchuldnibeginlno2</param>
-        /// <param name="schuldNiBegInlNoAntNettoVermSw">decimalchuldnibeginlno3</param>
-        /// <param name="schuldNiBegInlNoAntNettoVermSwBer">decimalchuldnibeginlno4</param>
+        /// <param name="summeSchuldNiBegInlNoAntSW">Summe der nicht begünstigten Schulden bei notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert.</param>
+        /// <param name="isOptionsantrag13a100Prozent">Ob der Optionsantrag auf 100 % Verschonung nach § 13a ErbStG gestellt ist.</param>
+        /// <param name="isDKlausel">Ob die D-Klausel gilt.</param>
+        /// <param name="SchuldInlNoAntGr20BisKleiner90Sw">Schulden bei notierten Anteilen an Kapitalgesellschaften (Inland) mit einem Verwaltungsvermögen über 20 bis unter 90 %, Steuerwert.</param>
+        /// <param name="schuldNiBegInlNoAntSw">Nicht begünstigte Schulden bei notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert.</param>
+        /// <param name="schuldNiBegInlNoAntVerwaltVermSw">Nicht begünstigte Schulden bei notierten Anteilen an Kapitalgesellschaften (Inland), Anteil des Verwaltungsvermögens, Steuerwert.</param>
+        /// <param name="schuldNiBegInlNoAntNettoVermSw">Nicht begünstigte Schulden bei notierten Anteilen an Kapitalgesellschaften (Inland), Anteil des Nettovermögens, Steuerwert.</param>
+        /// <param name="schuldNiBegInlNoAntNettoVermSwBer">Nicht begünstigte Schulden bei notierten Anteilen an Kapitalgesellschaften (Inland), Anteil des Nettovermögens, Steuerwert beim Optionsantrag auf 100 % ohne D-Klausel.</param>
         public void DetailsInlNoAntToHash(decimal summeSchuldNiBegInlNoAntSW, bool isOptionsantrag13a100Prozent, bool isDKlausel, decimal SchuldInlNoAntGr20BisKleiner90Sw, decimal schuldNiBegInlNoAntSw, decimal schuldNiBegInlNoAntVerwaltVermSw, decimal schuldNiBegInlNoAntNettoVermSw, decimal schuldNiBegInlNoAntNettoVermSwBer)
         {
             // The domestic NoAnt details follow the same rule, under their own keys.
@@ -2634,10 +2634,10 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeSchuldNiBegInlNiNoAntSw">Transbstsummeschuldnibeginlnine2</param>
-        /// <param name="summeSchuldNiBegEuewrNiNoAntSw">Transbstsummeschuldnibegeuewrnine</param>
-        /// <param name="summeSchuldNiBegInlNoAntSw">Transbstsummeschuldnibeginlno2</param>
-        /// <param name="summeSchuldNiBegEuewrNoAntSw">Transbstsummeschuldnibegeuewrnoan</param>
+        /// <param name="summeSchuldNiBegInlNiNoAntSw">Summe der nicht begünstigten Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert.</param>
+        /// <param name="summeSchuldNiBegEuewrNiNoAntSw">Summe der nicht begünstigten Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert.</param>
+        /// <param name="summeSchuldNiBegInlNoAntSw">Summe der nicht begünstigten Schulden bei notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert.</param>
+        /// <param name="summeSchuldNiBegEuewrNoAntSw">Summe der nicht begünstigten Schulden bei notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert.</param>
         public void TitelDetailsErmittlungUnbeschrAbziehbarerVerbindlichkeitenToHash(decimal summeSchuldNiBegInlNiNoAntSw, decimal summeSchuldNiBegEuewrNiNoAntSw, decimal summeSchuldNiBegInlNoAntSw, decimal summeSchuldNiBegEuewrNoAntSw)
         {
             // A positive value in any one of the four sums is enough for the title. Each sum's own
@@ -2651,7 +2651,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="wertDerNachPara10Abs6AbzugsfaehigenVerbindlichkeitenGegenleistungenAuflagenSw">decimalertdernachpara10abs62</param>
+        /// <param name="wertDerNachPara10Abs6AbzugsfaehigenVerbindlichkeitenGegenleistungenAuflagenSw">Wert der nach § 10 Abs. 6 ErbStG abzugsfähigen Verbindlichkeiten, Gegenleistungen und Auflagen, Steuerwert.</param>
         public void AufteilungsschluesselWertPara10Abs6ToHash(decimal wertDerNachPara10Abs6AbzugsfaehigenVerbindlichkeitenGegenleistungenAuflagenSw)
         {
             // The apportionment marker for the Para10 Abs6 value, written for a positive amount
@@ -2666,7 +2666,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="fb13">decimalb134</param>
+        /// <param name="fb13">Freibetrag nach § 13 ErbStG.</param>
         public void AufteilungsschluesselFb13Abs1Nr2ToHash(decimal fb13)
         {
             // This is also used by AddSchStAnhangToHash; a separate call with a positive allowance
@@ -2680,7 +2680,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="fBAndGegenst">decimalbandgegenst2</param>
+        /// <param name="fBAndGegenst">Freibetrag für andere Gegenstände nach § 13 Abs. 1 Nr. 1 ErbStG.</param>
         public void AufteilungsschluesselFbAndGegstToHash(decimal fBAndGegenst)
         {
             // This is one of the apportionment helpers called by AddSchStAnhangToHash. It stores a
@@ -2694,7 +2694,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="fBHausrat">decimalbhausrat3</param>
+        /// <param name="fBHausrat">Freibetrag für Hausrat nach § 13 Abs. 1 Nr. 1 ErbStG.</param>
         public void AufteilungsschluesselFbHausratToHash(decimal fBHausrat)
         {
             // The marker for the household-goods allowance, positive only. It is also reached
@@ -2708,7 +2708,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verschonungsabschlag13DNetto">decimalerschonungsabschlag13dnetto3</param>
+        /// <param name="verschonungsabschlag13DNetto">Verschonungsabschlag nach § 13d ErbStG, netto.</param>
         public void AufteilungsschluesselVerschonungsabschlag13DToHash(decimal verschonungsabschlag13DNetto)
         {
             // The 13D net relief adds only its apportionment marker here.
@@ -2721,7 +2721,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="abzugsbetrag13a">decimalbzugsbetrag13a3</param>
+        /// <param name="abzugsbetrag13a">Abzugsbetrag nach § 13a Abs. 2 ErbStG.</param>
         public void AufteilungsschluesselAbzugsbetrag13AToHash(decimal abzugsbetrag13a)
         {
             // The 13A deduction marker is written for a positive amount. AddSchStAnhangToHash
@@ -2735,7 +2735,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verschonungsabschlag13A">decimalerschonungsabschlag13a3</param>
+        /// <param name="verschonungsabschlag13A">Verschonungsabschlag nach § 13a ErbStG.</param>
         public void AufteilungsschluesselVerschonungsabschlagToHash(decimal verschonungsabschlag13A)
         {
             // The 13A relief apportionment marker. The key has no 13A suffix, unlike the 13c and
@@ -2749,7 +2749,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verschonungsabschlag13c">Transbstverschonungsabschlag13c3</param>
+        /// <param name="verschonungsabschlag13c">Verschonungsabschlag nach § 13c ErbStG.</param>
         public void AufteilungsschluesselVerschonungsabschlag13cToHash(decimal verschonungsabschlag13c)
         {
             // The 13c apportionment marker, written for a positive amount; its value keeps mixed
@@ -2763,7 +2763,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="vorwegabschlag">decimalorwegabschlag2</param>
+        /// <param name="vorwegabschlag">Vorwegabschlag.</param>
         public void AufteilungsschluesselVorwegabschlagToHash(decimal vorwegabschlag)
         {
             // The advance-deduction apportionment marker, written only when vorwegabschlag is
@@ -2778,7 +2778,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="stBKostenSchenker">decimaltbkostenschenker3</param>
+        /// <param name="stBKostenSchenker">Steuerberatungskosten des Schenkers.</param>
         public void AufteilungsschluesselStbKostenSchenkerTraegtToHash(decimal stBKostenSchenker)
         {
             // The marker for tax-adviser costs borne by the giver, written only when positive.
@@ -2791,7 +2791,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="kostenSchenker">decimalostenschenker3</param>
+        /// <param name="kostenSchenker">Kosten des Schenkers.</param>
         public void AufteilungsschluesselKostenGebuehrenSchenkerTraegtToHash(decimal kostenSchenker)
         {
             // The marker for the giver's other costs and fees, with the same positive-only gate.
@@ -2804,7 +2804,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="resultWertDesErwerbs">Transbstresultwertdeserwerbs5</param>
+        /// <param name="resultWertDesErwerbs">Ergebnis der Berechnung des Werts des Erwerbs.</param>
         private void AufteilungsschluesselUebernommeneSchStToHash(SchenkStWertDesErwerbs resultWertDesErwerbs)
         {
             // This reads UebernommeneSchSt from the result object rather than taking an amount, so
@@ -2818,7 +2818,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="zaehler">decimalaehler2</param>
+        /// <param name="zaehler">Zähler des Aufteilungsschlüssels.</param>
         public void AufteilungsschluesselEndeVermoegenToHash(decimal zaehler)
         {
             // zaehler only gates the end-of-assets marker, which is written for any positive
@@ -2832,9 +2832,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="quotientSchuldenabzug13D">decimaleotientschuldenabzug13d3</param>
-        /// <param name="vermietetesGrundvermoegenInlUndEuewrNachAbzug13D">decimalermietetesgrundverm</param>
-        /// <param name="verschonungsabschlag13DBrutto">decimalerschonungsabschlag13dbru</param>
+        /// <param name="quotientSchuldenabzug13D">Quotient für den Schuldenabzug nach § 13d ErbStG.</param>
+        /// <param name="vermietetesGrundvermoegenInlUndEuewrNachAbzug13D">Vermietetes Grundvermögen im Inland und in der EU/im EWR nach Abzug nach § 13d ErbStG.</param>
+        /// <param name="verschonungsabschlag13DBrutto">Verschonungsabschlag nach § 13d ErbStG, brutto.</param>
         public void Verschonungsabschlag13DErlaeterungToHash(decimal quotientSchuldenabzug13D, decimal vermietetesGrundvermoegenInlUndEuewrNachAbzug13D, decimal verschonungsabschlag13DBrutto)
         {
             // The explanation appears only when the 13D debt quotient is not exactly one. At 1 or
@@ -2851,7 +2851,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="anspruchFreibetrag">Transbstanspruchfreibetrag</param>
+        /// <param name="anspruchFreibetrag">Ob der Abzugsbetrag nach § 13a ErbStG bereits in Anspruch genommen wurde.</param>
         public void HinweisAbzugsbetrag13AAusgenutztToHash(bool anspruchFreibetrag)
         {
             // A marker-only note, written when the flag is true.
@@ -2864,13 +2864,13 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verhaeltnisVorUndNach13A">decimalerhaeltnisvorundnach13a3</param>
-        /// <param name="bemessungsgrundlageFuerAbzugsbetrag13A">decimalertzugsbetrag13a</param>
-        /// <param name="abzugsbetrag13ALtGesetz">decimalbzugsbetrag13altgesetz</param>
-        /// <param name="differenzBetriebsvermoegen">decimalifferenzbetriebsvermoegen</param>
-        /// <param name="halbeDifferenzBetriebsvermoegen">decimalalbedifferenzbetriebsve</param>
-        /// <param name="begVermoegenNachVerschonungsabschlagUndAbzugsbetrag13A">decimalegbvermoegennachvers</param>
-        /// <param name="begVerm13aNachAbzugvorwegabschlag">decimalegbverm13anachabzugv</param>
+        /// <param name="verhaeltnisVorUndNach13A">Verhältnis des Vermögens vor und nach § 13a ErbStG.</param>
+        /// <param name="bemessungsgrundlageFuerAbzugsbetrag13A">Bemessungsgrundlage für den Abzugsbetrag nach § 13a ErbStG.</param>
+        /// <param name="abzugsbetrag13ALtGesetz">Abzugsbetrag nach § 13a ErbStG laut Gesetz.</param>
+        /// <param name="differenzBetriebsvermoegen">Differenz zwischen der Bemessungsgrundlage und dem Abzugsbetrag nach § 13a ErbStG laut Gesetz.</param>
+        /// <param name="halbeDifferenzBetriebsvermoegen">Hälfte dieser Differenz.</param>
+        /// <param name="begVermoegenNachVerschonungsabschlagUndAbzugsbetrag13A">Begünstigtes Vermögen nach Verschonungsabschlag und Abzugsbetrag nach § 13a ErbStG.</param>
+        /// <param name="begVerm13aNachAbzugvorwegabschlag">Nach § 13a ErbStG begünstigtes Vermögen nach Abzug des Vorwegabschlags.</param>
         public void Erlaeterung13AToHash(decimal verhaeltnisVorUndNach13A, decimal bemessungsgrundlageFuerAbzugsbetrag13A, decimal abzugsbetrag13ALtGesetz, decimal differenzBetriebsvermoegen, decimal halbeDifferenzBetriebsvermoegen, decimal begVermoegenNachVerschonungsabschlagUndAbzugsbetrag13A, decimal begVerm13aNachAbzugvorwegabschlag)
         {
             // The 13A explanation and its six figures are written only when the ratio differs from
@@ -2891,10 +2891,10 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="niessbrauchPersGesAntBisKleiner90Sw">decimaliessbrauchpersgesantbi</param>
-        /// <param name="isOptionsantrag13A100Prozent">Transbstoptionsantrag13a100proz10</param>
-        /// <param name="wertDesAnteilsGesamthandsvermoegenBisKleiner90Sw">decimalertdesanteilsgesamthand</param>
-        /// <param name="anteiligesNettoVerwaltvermBisKleiner90Sw">decimalnteiligesnettoverwal</param>
+        /// <param name="niessbrauchPersGesAntBisKleiner90Sw">Nießbrauch an Anteilen an Personengesellschaften mit Verwaltungsvermögen unter 90 %, Steuerwert.</param>
+        /// <param name="isOptionsantrag13A100Prozent">Ob der Optionsantrag auf 100 % Verschonung nach § 13a ErbStG gestellt ist.</param>
+        /// <param name="wertDesAnteilsGesamthandsvermoegenBisKleiner90Sw">Wert des Anteils am Gesamthandsvermögen mit Verwaltungsvermögen unter 90 %, Steuerwert.</param>
+        /// <param name="anteiligesNettoVerwaltvermBisKleiner90Sw">Anteiliges Nettoverwaltungsvermögen bei einem Verwaltungsvermögen unter 90 %, Steuerwert.</param>
         public void BeguenstigterNiessbrauchAnPersGes85ProzToHash(decimal niessbrauchPersGesAntBisKleiner90Sw, bool isOptionsantrag13A100Prozent, decimal wertDesAnteilsGesamthandsvermoegenBisKleiner90Sw, decimal anteiligesNettoVerwaltvermBisKleiner90Sw)
         {
             // The marker needs a positive amount and the option switched off. The three values are
@@ -2911,10 +2911,10 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="niessbrauchPersGesAntBis20Sw">decimaliessbrauchpersgesantbi2</param>
-        /// <param name="isOptionsantrag13A100Prozent">Transbstoptionsantrag13a100proz11</param>
-        /// <param name="wertDesAnteilsGesamthandsvermoegenBis20Sw">decimalertdesanteilsgesamthand2</param>
-        /// <param name="anteiligesNettoVerwaltvermBis20Sw">decimalnteiligesnettoverwal2</param>
+        /// <param name="niessbrauchPersGesAntBis20Sw">Nießbrauch an Anteilen an Personengesellschaften mit Verwaltungsvermögen bis 20 %, Steuerwert.</param>
+        /// <param name="isOptionsantrag13A100Prozent">Ob der Optionsantrag auf 100 % Verschonung nach § 13a ErbStG gestellt ist.</param>
+        /// <param name="wertDesAnteilsGesamthandsvermoegenBis20Sw">Wert des Anteils am Gesamthandsvermögen mit Verwaltungsvermögen bis 20 %, Steuerwert.</param>
+        /// <param name="anteiligesNettoVerwaltvermBis20Sw">Anteiliges Nettoverwaltungsvermögen bei einem Verwaltungsvermögen bis 20 %, Steuerwert.</param>
         public void BeguenstigterNiessbrauchAnPersGes100ProzToHash(decimal niessbrauchPersGesAntBis20Sw, bool isOptionsantrag13A100Prozent, decimal wertDesAnteilsGesamthandsvermoegenBis20Sw, decimal anteiligesNettoVerwaltvermBis20Sw)
         {
             // This is the opposite flag case of the 85-percent writer: the marker needs the option
@@ -2933,15 +2933,15 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verhaeltnisVorUndNach13A">decimalerhaeltnisvorundnach13a4</param>
-        /// <param name="IsVerschonungsabschlag13aAnzusetzen">Transbstverschonungsabschlag13a2</param>
-        /// <param name="IsVerschonungsabschlag13cAnzusetzen">Transbstverschonungsabschlag13c4</param>
-        /// <param name="begVermRw">decimalegbvermrw3</param>
-        /// <param name="quotientSchuldenabzug13D">decimaleotientschuldenabzug13d4</param>
-        /// <param name="summeSchuldNiBegInlNiNoAntSw">decimalummeschuldnibeginlnine2</param>
-        /// <param name="summeSchuldNiBegEuewrNiNoAntSw">decimalummeschuldnibegeuewr2</param>
-        /// <param name="summeSchuldNiBegInlNoAntSw">decimalummeschuldnibeginlno3</param>
-        /// <param name="summeSchuldNiBegEuewrNoAntSw">decimalummeschuldnibegeuewrn2</param>
+        /// <param name="verhaeltnisVorUndNach13A">Verhältnis des Vermögens vor und nach § 13a ErbStG.</param>
+        /// <param name="IsVerschonungsabschlag13aAnzusetzen">Ob der Verschonungsabschlag nach § 13a ErbStG anzusetzen ist.</param>
+        /// <param name="IsVerschonungsabschlag13cAnzusetzen">Ob der Verschonungsabschlag nach § 13c ErbStG anzusetzen ist.</param>
+        /// <param name="begVermRw">Begünstigtes Vermögen, Reinwert.</param>
+        /// <param name="quotientSchuldenabzug13D">Quotient für den Schuldenabzug nach § 13d ErbStG.</param>
+        /// <param name="summeSchuldNiBegInlNiNoAntSw">Summe der nicht begünstigten Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert.</param>
+        /// <param name="summeSchuldNiBegEuewrNiNoAntSw">Summe der nicht begünstigten Schulden bei nicht notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert.</param>
+        /// <param name="summeSchuldNiBegInlNoAntSw">Summe der nicht begünstigten Schulden bei notierten Anteilen an Kapitalgesellschaften (Inland), Steuerwert.</param>
+        /// <param name="summeSchuldNiBegEuewrNoAntSw">Summe der nicht begünstigten Schulden bei notierten Anteilen an Kapitalgesellschaften (EU/EWR), Steuerwert.</param>
         public void AnhangToHash(decimal verhaeltnisVorUndNach13A, bool IsVerschonungsabschlag13aAnzusetzen, bool IsVerschonungsabschlag13cAnzusetzen, decimal begVermRw, decimal quotientSchuldenabzug13D, decimal summeSchuldNiBegInlNiNoAntSw, decimal summeSchuldNiBegEuewrNiNoAntSw, decimal summeSchuldNiBegInlNoAntSw, decimal summeSchuldNiBegEuewrNoAntSw)
         {
             // The appendix marker is written if any one test holds: a ratio other than one
@@ -2957,7 +2957,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="summeDerVorwegabschlaege">decimalummederorwegabschlaege</param>
+        /// <param name="summeDerVorwegabschlaege">Summe der Vorwegabschläge.</param>
         public void AddSchStSummeDerVorwegabschlaegeToHash(decimal summeDerVorwegabschlaege)
         {
             // Marker and sum of advance deductions appear together, only for a positive sum.
@@ -2971,7 +2971,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="beg13aVermNetto28a">decimaleg13avermnetto28a</param>
+        /// <param name="beg13aVermNetto28a">Nach § 13a ErbStG begünstigtes Nettovermögen für § 28a ErbStG.</param>
         public void AddSchStBeg13aVermNettowertToHash(decimal beg13aVermNetto28a)
         {
             // The key starts with a lower-case b and is written unconditionally, even for zero.
@@ -2997,9 +2997,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="aufteilungDerTariflichenSchenkSt28a">Transbstaufteilungdertariflichenschenkst28a</param>
-        /// <param name="anrechenbareAuslSchenkStAufDasBeg13aVerm">Transbstanrechenbareauslschenkstaufdasbeg13a</param>
-        /// <param name="entlastungsbetra19a">Transbstentlastungsbetra19a</param>
+        /// <param name="aufteilungDerTariflichenSchenkSt28a">Aufteilung der tariflichen Schenkungsteuer nach § 28a ErbStG.</param>
+        /// <param name="anrechenbareAuslSchenkStAufDasBeg13aVerm">Anrechenbare ausländische Schenkungsteuer auf das nach § 13a ErbStG begünstigte Vermögen.</param>
+        /// <param name="entlastungsbetra19a">Entlastungsbetrag nach § 19a ErbStG.</param>
         public void AddSchenkStAufteilungDerTariflichenSchenkSt28a(SchenkStAufteilungDerTariflichenSchenkSt28a aufteilungDerTariflichenSchenkSt28a, decimal anrechenbareAuslSchenkStAufDasBeg13aVerm, decimal entlastungsbetra19a)
         {
             // The 28a apportionment object goes through Guard.ArgumentNotNull before its
@@ -3031,7 +3031,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermInlLuf28a">Transbstverfuegbaresverminlluf28a</param>
+        /// <param name="verfuegbaresVermInlLuf28a">Verfügbares Vermögen aus land- und forstwirtschaftlichem Vermögen (Inland) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermInlLuf28aToHash(SchenkStVerfuegbaresVermInlLuf28a verfuegbaresVermInlLuf28a)
         {
             // The object goes through Guard.ArgumentNotNull before its two values are read.
@@ -3053,7 +3053,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermEuewrLuf28a">Transbstverfuegbaresvermeuewrluf28a</param>
+        /// <param name="verfuegbaresVermEuewrLuf28a">Verfügbares Vermögen aus land- und forstwirtschaftlichem Vermögen (EU/EWR) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermEuewrLuf28aToHash(SchenkStVerfuegbaresVermEuewrLuf28a verfuegbaresVermEuewrLuf28a)
         {
             // The Euewr Luf variant: two values always stored, with two separate positive-only
@@ -3074,7 +3074,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermAuslLuf28a">Transbstverfuegbaresvermauslluf28a</param>
+        /// <param name="verfuegbaresVermAuslLuf28a">Verfügbares Vermögen aus land- und forstwirtschaftlichem Vermögen (Ausland) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermAuslLuf28aToHash(SchenkStVerfuegbaresVermAuslLuf28a verfuegbaresVermAuslLuf28a)
         {
             // The foreign variant reads only the NiBegFaehiges value, so no NiBeg13a key is
@@ -3091,7 +3091,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermInlBetrieb28a">Transbstverfuegbaresvermietesverm28a</param>
+        /// <param name="verfuegbaresVermInlBetrieb28a">Verfügbares Vermögen aus Betriebsvermögen (Inland) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermInlBetrieb28aToHash(SchenkStVerfuegbaresVermInlBetrieb28a verfuegbaresVermInlBetrieb28a)
         {
             // The domestic business variant: both values stored, with each text gated by its own
@@ -3112,7 +3112,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermEuewrBetrieb28a">Transbstverfuegbaresvermeuewrbetri28a</param>
+        /// <param name="verfuegbaresVermEuewrBetrieb28a">Verfügbares Vermögen aus Betriebsvermögen (EU/EWR) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermEuewrBetrieb28aToHash(SchenkStVerfuegbaresVermEuewrBetrieb28a verfuegbaresVermEuewrBetrieb28a)
         {
             // This follows the same two-value pattern as the domestic business writer, for the
@@ -3133,7 +3133,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermAuslBetrieb28a">Transbstverfuegbaresvermauslbetri28a</param>
+        /// <param name="verfuegbaresVermAuslBetrieb28a">Verfügbares Vermögen aus Betriebsvermögen (Ausland) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermAuslBetrieb28aToHash(SchenkStVerfuegbaresVermAuslBetrieb28a verfuegbaresVermAuslBetrieb28a)
         {
             // The foreign business class has one value and one text.
@@ -3147,7 +3147,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermInlGrund28a">Transbstverfuegbaresverminlgrund28a</param>
+        /// <param name="verfuegbaresVermInlGrund28a">Verfügbares Vermögen aus Grundvermögen (Inland) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermInlGrund28aToHash(SchenkStVerfuegbaresVermInlGrund28a verfuegbaresVermInlGrund28a)
         {
             // The land writers store only the NiBegFaehiges value, for domestic, Euewr and foreign
@@ -3162,7 +3162,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermEuewrGrund28a">Transbstverfuegbaresvermeuewrgrund28a</param>
+        /// <param name="verfuegbaresVermEuewrGrund28a">Verfügbares Vermögen aus Grundvermögen (EU/EWR) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermEuewrGrund28aToHash(SchenkStVerfuegbaresVermEuewrGrund28a verfuegbaresVermEuewrGrund28a)
         {
             // The Euewr land value is always stored, and its text appears only when the value is
@@ -3178,7 +3178,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermAuslGrund28a">Transbstverfuegbaresvermauslgrund28a</param>
+        /// <param name="verfuegbaresVermAuslGrund28a">Verfügbares Vermögen aus Grundvermögen (Ausland) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermAuslGrund28aToHash(SchenkStVerfuegbaresVermAuslGrund28a verfuegbaresVermAuslGrund28a)
         {
             // The foreign land value follows the same single-value rule.
@@ -3194,7 +3194,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermInlNiNoAnt28a">Transbstverfuegbaresverminlnin28a</param>
+        /// <param name="verfuegbaresVermInlNiNoAnt28a">Verfügbares Vermögen aus nicht notierten Anteilen an Kapitalgesellschaften (Inland) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermInlNiNoAnt28aToHash(SchenkStVerfuegbaresVermInlNiNoAnt28a verfuegbaresVermInlNiNoAnt28a)
         {
             // The key spelling uses NiBegFaehige, without the s, for the NiNoAnt and NoAnt
@@ -3216,7 +3216,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermEuewrNiNoAnt28a">Transbstverfuegbaresvermeuewrni28a</param>
+        /// <param name="verfuegbaresVermEuewrNiNoAnt28a">Verfügbares Vermögen aus nicht notierten Anteilen an Kapitalgesellschaften (EU/EWR) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermEuewrNiNoAnt28aToHash(SchenkStVerfuegbaresVermEuewrNiNoAnt28a verfuegbaresVermEuewrNiNoAnt28a)
         {
             // The Euewr NiNoAnt variant: two values always stored, each with its own positive-only
@@ -3237,7 +3237,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermAuslNiNoAnt28a">Transbstverfuegbaresvermaulnin28a</param>
+        /// <param name="verfuegbaresVermAuslNiNoAnt28a">Verfügbares Vermögen aus nicht notierten Anteilen an Kapitalgesellschaften (Ausland) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermAuslNiNoAnt28aToHash(SchenkStVerfuegbaresVermAuslNiNoAnt28a verfuegbaresVermAuslNiNoAnt28a)
         {
             // The foreign NiNoAnt variant stores only the NiBegFaehige value.
@@ -3252,7 +3252,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermInlNoAnt28a">Transbstverfuegbaresverminlno28a</param>
+        /// <param name="verfuegbaresVermInlNoAnt28a">Verfügbares Vermögen aus notierten Anteilen an Kapitalgesellschaften (Inland) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermInlNoAnt28aToHash(SchenkStVerfuegbaresVermInlNoAnt28a verfuegbaresVermInlNoAnt28a)
         {
             // The domestic NoAnt writer follows the two-value pattern, with independent text
@@ -3273,7 +3273,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermEuewrNoAnt28a">Transbstverfuegbaresvermeuewrno28a</param>
+        /// <param name="verfuegbaresVermEuewrNoAnt28a">Verfügbares Vermögen aus notierten Anteilen an Kapitalgesellschaften (EU/EWR) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermEuewrNoAnt28aToHash(SchenkStVerfuegbaresVermEuewrNoAnt28a verfuegbaresVermEuewrNoAnt28a)
         {
             // The Euewr NoAnt writer has the same shape as its domestic counterpart.
@@ -3293,7 +3293,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermAuslNoAnt28a">Transbstverfuegbaresvermaulno28a</param>
+        /// <param name="verfuegbaresVermAuslNoAnt28a">Verfügbares Vermögen aus notierten Anteilen an Kapitalgesellschaften (Ausland) nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVermAuslNoAnt28aToHash(SchenkStVerfuegbaresVermAuslNoAnt28a verfuegbaresVermAuslNoAnt28a)
         {
             // The foreign NoAnt writer has one value and one text.
@@ -3308,17 +3308,17 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="inlWertpapi28aSw">Transbstverfuegbaresvermsons28a</param>
-        /// <param name="auslWertpapi28aSw">Transbstauslwertapi28asw</param>
-        /// <param name="kapitalforderungen28aSw">Transbstkapitalforderungen28a</param>
-        /// <param name="versicherungen28aSw">Transbstversicherungen28asw</param>
-        /// <param name="renten28aSw">Transbstrenten28asw</param>
-        /// <param name="zahlungsmittel28aSw">Transbstzahlungsmittel28asw</param>
-        /// <param name="edelmetalle28aSw">Transbstedelmetalle28asw</param>
-        /// <param name="hausrat28aSw">decimalausrat28asw</param>
-        /// <param name="andereBeweglKoerperlGgst28aSw">TransbstandereBeweglKoerperlGgs</param>
-        /// <param name="andereGgst28aSw">TransbstandereGgst28asw</param>
-        /// <param name="sonstigeRechte28aSw">Transbstsonstigerechte28a</param>
+        /// <param name="inlWertpapi28aSw">Inländische Wertpapiere im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
+        /// <param name="auslWertpapi28aSw">Ausländische Wertpapiere im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
+        /// <param name="kapitalforderungen28aSw">Kapitalforderungen im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
+        /// <param name="versicherungen28aSw">Versicherungen im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
+        /// <param name="renten28aSw">Renten im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
+        /// <param name="zahlungsmittel28aSw">Zahlungsmittel im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
+        /// <param name="edelmetalle28aSw">Edelmetalle im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
+        /// <param name="hausrat28aSw">Hausrat im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
+        /// <param name="andereBeweglKoerperlGgst28aSw">Andere bewegliche körperliche Gegenstände im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
+        /// <param name="andereGgst28aSw">Andere Gegenstände im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
+        /// <param name="sonstigeRechte28aSw">Sonstige Rechte im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
         public void AddSchenkStVerfuegbaresVermSonstigesVerm28aToHash(decimal inlWertpapi28aSw, decimal auslWertpapi28aSw, decimal kapitalforderungen28aSw, decimal versicherungen28aSw, decimal renten28aSw, decimal zahlungsmittel28aSw, decimal edelmetalle28aSw, decimal hausrat28aSw, decimal andereBeweglKoerperlGgst28aSw, decimal andereGgst28aSw, decimal sonstigeRechte28aSw)
         {
             // Domestic and foreign securities are merged into one entry. For example, 1000 and 500
@@ -3383,7 +3383,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="gegenstaendenZugeordneteSchulden28aSw">Transbstgegenstaendenzugeordn28a</param>
+        /// <param name="gegenstaendenZugeordneteSchulden28aSw">Den Gegenständen zugeordnete Schulden im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
         public void AddSchenkStVerfuegbaresVermGegenstaendenZugeordneteSchulden(decimal gegenstaendenZugeordneteSchulden28aSw)
         {
             // The value is always stored. The text is added only for a positive amount.
@@ -3397,7 +3397,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="sonstigeSchulden28aSw">Transbstsonstigeschulden28asw</param>
+        /// <param name="sonstigeSchulden28aSw">Sonstige Schulden im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
         public void AddSchenkStVerfuegbaresVermSonstigeSchulden28aToHash(decimal sonstigeSchulden28aSw)
         {
             // The same store-then-gate pattern, for other debts.
@@ -3411,7 +3411,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="lasten28aSw">Transbstlasten28asw</param>
+        /// <param name="lasten28aSw">Lasten im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
         public void AddSchenkStVerfuegbaresVermLasten28aToHash(decimal lasten28aSw)
         {
             // The burdens value is always stored, and its boilerplate text is added when it is
@@ -3426,7 +3426,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="gegenleistungenVerbindlichkeiten28aSw">Transbstgegenleistungenverbindli28a</param>
+        /// <param name="gegenleistungenVerbindlichkeiten28aSw">Gegenleistungen und Verbindlichkeiten im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
         public void AddSchenkStVerfuegbaresVermGegenleistungenVerbindlichkeitenToHash(decimal gegenleistungenVerbindlichkeiten28aSw)
         {
             // The value is stored unconditionally, and the text follows a positive amount.
@@ -3440,7 +3440,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="niessbrauchWohnrecht28aSw">Transbstniessbrauchwohnrecht28a</param>
+        /// <param name="niessbrauchWohnrecht28aSw">Nießbrauch und Wohnrecht im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
         public void AddSchenkStVerfuegbaresVermNiessbrauchWohnrechtToHash(decimal niessbrauchWohnrecht28aSw)
         {
             // The usufruct value is stored even at zero, and the text only when positive.
@@ -3458,7 +3458,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verpflAusWiederkLeistungen28aSw">Transbstverpflauswiederkleistungen28a</param>
+        /// <param name="verpflAusWiederkLeistungen28aSw">Verpflichtungen aus wiederkehrenden Leistungen im verfügbaren Vermögen nach § 28a ErbStG, Steuerwert.</param>
         public void AddSchenkStVerfuegbaresVermVerpflAusWiederkLeistungenToHash(decimal verpflAusWiederkLeistungen28aSw)
         {
             // The same pattern, for obligations from recurring payments.
@@ -3472,7 +3472,7 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermAusSchenkung28a">Transbstverfuegbaresverminsch28a</param>
+        /// <param name="verfuegbaresVermAusSchenkung28a">Verfügbares Vermögen aus der Schenkung nach § 28a ErbStG.</param>
         public void AddSchenkStVerfuegbaresVerm28aToHash(SchenkStVerfuegbaresVermAusSchenkung28a verfuegbaresVermAusSchenkung28a)
         {
             // The available-assets object goes through Guard.ArgumentNotNull before any of its six
@@ -3529,8 +3529,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="verfuegbaresVermZuErlassendeSteuer28a">Transbstverfuegbaresvermzuerla28a</param>
-        /// <param name="vermDasDemErwerberBereitsGehoert">decimalermdasdemerwerberbereit</param>
+        /// <param name="verfuegbaresVermZuErlassendeSteuer28a">Verfügbares Vermögen und zu erlassende Steuer nach § 28a ErbStG.</param>
+        /// <param name="vermDasDemErwerberBereitsGehoert">Vermögen, das dem Erwerber bereits gehört.</param>
         public void AddSchenkStVerfuegbaresVermZuErlassendeSteuer28aToHash(SchenkStVerfuegbaresVermZuErlassendeSteuer28a verfuegbaresVermZuErlassendeSteuer28a, decimal vermDasDemErwerberBereitsGehoert)
         {
             // The remission object goes through Guard.ArgumentNotNull before its five values are
@@ -3552,9 +3552,9 @@ namespace Torderel.DORVAFEN.Srv.Data
         /// <summary>
         /// Methode die Annahmen in die Hashtable berechnete Werte schreibt.
         /// </summary>
-        /// <param name="antragsgrenzeFuer13cBeiAntragAuf100ProzSchSt">decimalntragsgrenzefuer13cbeia</param>
-        /// <param name="beg13aVermoegenBis20ProzOhneVorwegabschlag">decimaleginlg13aubvermoegenbis20p</param>
-        /// <param name="beg13aVermoegenGr20Bis90OhneVorwegabschlag">decimaleginlg13aubvermoegengr20bi</param>
+        /// <param name="antragsgrenzeFuer13cBeiAntragAuf100ProzSchSt">Antragsgrenze für § 13c ErbStG beim Antrag auf 100 % Verschonung.</param>
+        /// <param name="beg13aVermoegenBis20ProzOhneVorwegabschlag">Nach § 13a ErbStG begünstigtes Vermögen mit Verwaltungsvermögen bis 20 %, ohne Vorwegabschlag.</param>
+        /// <param name="beg13aVermoegenGr20Bis90OhneVorwegabschlag">Nach § 13a ErbStG begünstigtes Vermögen mit Verwaltungsvermögen über 20 bis 90 %, ohne Vorwegabschlag.</param>
         public void AddErmittlung26MioGrenzeToHash(decimal antragsgrenzeFuer13cBeiAntragAuf100ProzSchSt, decimal beg13aVermoegenBis20ProzOhneVorwegabschlag, decimal beg13aVermoegenGr20Bis90OhneVorwegabschlag)
         {
             // The three lower-case keys are written even for zero, so a reader always finds them
