@@ -44,14 +44,14 @@ namespace Torderel.DORVAFEN.Srv.EFDiskontpapiere
         [SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
         void MaskenDatenToHashtable(BerechneteWerteDiskontpapiere berechneteWerte, EFDiskontpapiereDaten quelle)
         {
-            Hashtable retVal = berechneteWerte.BerechneteWerteHash;
-            retVal.Clear();
+            Hashtable hash = berechneteWerte.BerechneteWerteHash;
+            hash.Clear();
 
-            retVal.Add(DiskontpapiereKeys.Jahre, quelle.AnzahlJahre);
-            retVal.Add(DiskontpapiereKeys.Monate, quelle.AnzahlMonate);
-            retVal.Add(DiskontpapiereKeys.Tage, quelle.AnzahlTage);
-            retVal.Add(DiskontpapiereKeys.Ausgabewert, quelle.Ausgabewert);
-            retVal.Add(DiskontpapiereKeys.Rendite, quelle.Emissionsrendite);
+            hash.Add(DiskontpapiereKeys.Jahre, quelle.AnzahlJahre);
+            hash.Add(DiskontpapiereKeys.Monate, quelle.AnzahlMonate);
+            hash.Add(DiskontpapiereKeys.Tage, quelle.AnzahlTage);
+            hash.Add(DiskontpapiereKeys.Ausgabewert, quelle.Ausgabewert);
+            hash.Add(DiskontpapiereKeys.Rendite, quelle.Emissionsrendite);
         }
 
         [SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]

@@ -32,18 +32,18 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
         /// </summary>
         internal ErbStSchuldBegDBAAuslGrundErbanfall BerechneSchuldBegDBAAuslGrundErbanfall(ReinwertInput reinwertInput, ErbStInput erbStInput)
         {
-            var loc = new ErbStSchuldBegDBAAuslGrundErbanfall();
+            var result = new ErbStSchuldBegDBAAuslGrundErbanfall();
 
             // With a numerator of zero or less, SchuldBegDBAAuslGrundSw keeps the value the new
             // object was created with. The object is still registered below, so display texts
             // always find an entry.
             if (erbStInput.ErbquoteZaehler > 0)
             {
-                loc.SchuldBegDBAAuslGrundSw = reinwertInput.SchuldBegDBAAuslGrundSw.AbzueglichVzgdSatVm;
+                result.SchuldBegDBAAuslGrundSw = reinwertInput.SchuldBegDBAAuslGrundSw.AbzueglichVzgdSatVm;
             }
 
-            BerechneteWerteErbSt.AddSchuldBegDBAAuslGrundErbanfallToHash(loc);
-            return loc;
+            BerechneteWerteErbSt.AddSchuldBegDBAAuslGrundErbanfallToHash(result);
+            return result;
         }
 
         /// <summary>
@@ -53,80 +53,80 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
         /// </summary>
         internal ErbStBegDBAEuewrLufVerfueg BerechneBegDBAEuewrLufVerfueg(ErbStInput erbStInput)
         {
-            var loc = new ErbStBegDBAEuewrLufVerfueg
+            var result = new ErbStBegDBAEuewrLufVerfueg
             {
                 PSatBegDBAEuewrLufSw = erbStInput.PersGgst.BegDBAEuewrLufSw.Sat,
                 PVzgdBegDBAEuewrLufSw = erbStInput.PersGgst.BegDBAEuewrLufSw.Vzgd,
                 PVmBegDBAEuewrLufSw = erbStInput.PersGgst.BegDBAEuewrLufSw.Vm,
                 PSatVzgdVmBegDBAEuewrLufSw = erbStInput.PersGgst.BegDBAEuewrLufSw.VzgdSatVm
             };
-            BerechneteWerteErbSt.AddBegDBAEuewrLufVerfuegToHash(loc);
-            return loc;
+            BerechneteWerteErbSt.AddBegDBAEuewrLufVerfuegToHash(result);
+            return result;
         }
 
         internal ErbStBegDBAAuslLufVerfueg BerechneBegDBAAuslLufVerfueg(ErbStInput erbStInput)
         {
-            var loc = new ErbStBegDBAAuslLufVerfueg
+            var result = new ErbStBegDBAAuslLufVerfueg
             {
                 PSatBegDBAAuslLufSw = erbStInput.PersGgst.BegDBAAuslLufSw.Sat,
                 PVzgdBegDBAAuslLufSw = erbStInput.PersGgst.BegDBAAuslLufSw.Vzgd,
                 PVmBegDBAAuslLufSw = erbStInput.PersGgst.BegDBAAuslLufSw.Vm,
                 PSatVzgdVmBegDBAAuslLufSw = erbStInput.PersGgst.BegDBAAuslLufSw.VzgdSatVm
             };
-            BerechneteWerteErbSt.AddBegDBAAuslLufVerfuegToHash(loc);
-            return loc;
+            BerechneteWerteErbSt.AddBegDBAAuslLufVerfuegToHash(result);
+            return result;
         }
 
         internal ErbStBegDBAEuewrGrundVerfueg BerechneBegDBAEuewrGrundVerfueg(ErbStInput erbStInput)
         {
-            var loc = new ErbStBegDBAEuewrGrundVerfueg
+            var result = new ErbStBegDBAEuewrGrundVerfueg
             {
                 PSatBegDBAEuewrGrundSw = erbStInput.PersGgst.BegDBAEuewrGrundSw.Sat,
                 PVzgdBegDBAEuewrGrundSw = erbStInput.PersGgst.BegDBAEuewrGrundSw.Vzgd,
                 PVmBegDBAEuewrGrundSw = erbStInput.PersGgst.BegDBAEuewrGrundSw.Vm,
                 PSatVzgdVmBegDBAEuewrGrundSw = erbStInput.PersGgst.BegDBAEuewrGrundSw.VzgdSatVm
             };
-            BerechneteWerteErbSt.AddBegDBAEuewrGrundVerfuegToHash(loc);
-            return loc;
+            BerechneteWerteErbSt.AddBegDBAEuewrGrundVerfuegToHash(result);
+            return result;
         }
 
         internal ErbStBegDBAAuslGrundVerfueg BerechneBegDBAAuslGrundVerfueg(ErbStInput erbStInput)
         {
-            var loc = new ErbStBegDBAAuslGrundVerfueg
+            var result = new ErbStBegDBAAuslGrundVerfueg
             {
                 PSatBegDBAAuslGrundSw = erbStInput.PersGgst.BegDBAAuslGrundSw.Sat,
                 PVzgdBegDBAAuslGrundSw = erbStInput.PersGgst.BegDBAAuslGrundSw.Vzgd,
                 PVmBegDBAAuslGrundSw = erbStInput.PersGgst.BegDBAAuslGrundSw.Vm,
                 PSatVzgdVmBegDBAAuslGrundSw = erbStInput.PersGgst.BegDBAAuslGrundSw.VzgdSatVm
             };
-            BerechneteWerteErbSt.AddBegDBAAuslGrundVerfuegToHash(loc);
-            return loc;
+            BerechneteWerteErbSt.AddBegDBAAuslGrundVerfuegToHash(result);
+            return result;
         }
 
         internal ErbStBegDBAEuewrBetriebVerfueg BerechneBegDBAEuewrBetriebVerfueg(ErbStInput erbStInput)
         {
-            var loc = new ErbStBegDBAEuewrBetriebVerfueg
+            var result = new ErbStBegDBAEuewrBetriebVerfueg
             {
                 PSatBegDBAEuewrBetriebSw = erbStInput.PersGgst.BegDBAEuewrBetriebSw.Sat,
                 PVzgdBegDBAEuewrBetriebSw = erbStInput.PersGgst.BegDBAEuewrBetriebSw.Vzgd,
                 PVmBegDBAEuewrBetriebSw = erbStInput.PersGgst.BegDBAEuewrBetriebSw.Vm,
                 PSatVzgdVmBegDBAEuewrBetriebSw = erbStInput.PersGgst.BegDBAEuewrBetriebSw.VzgdSatVm
             };
-            BerechneteWerteErbSt.AddBegDBAEuewrBetriebVerfuegToHash(loc);
-            return loc;
+            BerechneteWerteErbSt.AddBegDBAEuewrBetriebVerfuegToHash(result);
+            return result;
         }
 
         internal ErbStBegDBAAuslBetriebVerfueg BerechneBegDBAAuslBetriebVerfueg(ErbStInput erbStInput)
         {
-            var loc = new ErbStBegDBAAuslBetriebVerfueg
+            var result = new ErbStBegDBAAuslBetriebVerfueg
             {
                 PSatBegDBAAuslBetriebSw = erbStInput.PersGgst.BegDBAAuslBetriebSw.Sat,
                 PVzgdBegDBAAuslBetriebSw = erbStInput.PersGgst.BegDBAAuslBetriebSw.Vzgd,
                 PVmBegDBAAuslBetriebSw = erbStInput.PersGgst.BegDBAAuslBetriebSw.Vm,
                 PSatVzgdVmBegDBAAuslBetriebSw = erbStInput.PersGgst.BegDBAAuslBetriebSw.VzgdSatVm
             };
-            BerechneteWerteErbSt.AddBegDBAAuslBetriebVerfuegToHash(loc);
-            return loc;
+            BerechneteWerteErbSt.AddBegDBAAuslBetriebVerfuegToHash(result);
+            return result;
         }
 
         /// <summary>
@@ -135,15 +135,15 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
         /// </summary>
         internal ErbStSchuldBegDBAEuewrGrundVerfueg BerechneSchuldBegDBAEuewrGrundVerfueg(ErbStInput erbStInput)
         {
-            var loc = new ErbStSchuldBegDBAEuewrGrundVerfueg
+            var result = new ErbStSchuldBegDBAEuewrGrundVerfueg
             {
                 PSatSchuldBegDBAEuewrGrundSw = erbStInput.PersGgst.SchuldBegDBAEuewrGrundSw.Sat,
                 PVzgdSchuldBegDBAEuewrGrundSw = erbStInput.PersGgst.SchuldBegDBAEuewrGrundSw.Vzgd,
                 PVmSchuldBegDBAEuewrGrundSw = erbStInput.PersGgst.SchuldBegDBAEuewrGrundSw.Vm,
                 PSatVzgdVmSchuldBegDBAEuewrGrundSw = erbStInput.PersGgst.SchuldBegDBAEuewrGrundSw.VzgdSatVm
             };
-            BerechneteWerteErbSt.AddSchuldBegDBAEuewrGrundVerfuegToHash(loc);
-            return loc;
+            BerechneteWerteErbSt.AddSchuldBegDBAEuewrGrundVerfuegToHash(result);
+            return result;
         }
 
         /// <summary>
@@ -153,15 +153,15 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
         /// </summary>
         internal ErbStSchuldBegDBAAuslGrundVerfueg BerechneSchuldBegDBAAuslGrundVerfueg(ErbStInput erbStInput)
         {
-            var loc = new ErbStSchuldBegDBAAuslGrundVerfueg
+            var result = new ErbStSchuldBegDBAAuslGrundVerfueg
             {
                 PSatSchuldBegDBAAuslGrundSw = erbStInput.PersGgst.SchuldBegDBAAuslGrundSw.Sat,
                 PVzgdSchuldBegDBAAuslGrundSw = erbStInput.PersGgst.SchuldBegDBAAuslGrundSw.Vzgd,
                 PVmSchuldBegDBAAuslGrundSw = erbStInput.PersGgst.SchuldBegDBAAuslGrundSw.Vm,
                 PSatVzgdVmSchuldBegDBAAuslGrundSw = erbStInput.PersGgst.SchuldBegDBAAuslGrundSw.VzgdSatVm
             };
-            BerechneteWerteErbSt.AddSchuldBegDBAAuslGrundVerfuegToHash(loc);
-            return loc;
+            BerechneteWerteErbSt.AddSchuldBegDBAAuslGrundVerfuegToHash(result);
+            return result;
         }
 
         /// <summary>
@@ -196,40 +196,40 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 
             // The lower limit's own rate comes from the caller, while the share factor below
             // depends on the acquisition's table rate.
-            var loc = new ErbStErbStNachHaerteausgleich {PErbStAufDieUntereWertgrenze = untereWertgrenze * steuersatzFuerUntereWertgrenze / 100};
-            loc.PDifferenzErbStVorHaerteausgleichUndErbStUntereWertgrenzeSw = erbStVorHaerteausgleich.PErbStVorHaerteausgleichSw - loc.PErbStAufDieUntereWertgrenze;
-            loc.PDifferenzBMGErwerbUndUntereWertgrenzeSw = BMGErwerbFuerTabelle - untereWertgrenze;
+            var result = new ErbStErbStNachHaerteausgleich {PErbStAufDieUntereWertgrenze = untereWertgrenze * steuersatzFuerUntereWertgrenze / 100};
+            result.PDifferenzErbStVorHaerteausgleichUndErbStUntereWertgrenzeSw = erbStVorHaerteausgleich.PErbStVorHaerteausgleichSw - result.PErbStAufDieUntereWertgrenze;
+            result.PDifferenzBMGErwerbUndUntereWertgrenzeSw = BMGErwerbFuerTabelle - untereWertgrenze;
 
             // Rates up to and including 30 take half of the excess over the limit.
             if (erbStSteuersatzNachTabelle.SteuersatzFuerErwerb <= 30)
             {
-                loc.PDifferenzBMGErwerbUndUntereWertgrenzeAnteiligSw = loc.PDifferenzBMGErwerbUndUntereWertgrenzeSw * 0.5M;
+                result.PDifferenzBMGErwerbUndUntereWertgrenzeAnteiligSw = result.PDifferenzBMGErwerbUndUntereWertgrenzeSw * 0.5M;
             }
 
             // Rates above 30 up to 50 take three quarters. For a rate above 50 neither branch
             // runs, so the share keeps the value the new object was created with.
             if (erbStSteuersatzNachTabelle.SteuersatzFuerErwerb > 30 && erbStSteuersatzNachTabelle.SteuersatzFuerErwerb <= 50)
             {
-                loc.PDifferenzBMGErwerbUndUntereWertgrenzeAnteiligSw = loc.PDifferenzBMGErwerbUndUntereWertgrenzeSw * 0.75M;
+                result.PDifferenzBMGErwerbUndUntereWertgrenzeAnteiligSw = result.PDifferenzBMGErwerbUndUntereWertgrenzeSw * 0.75M;
             }
 
 
 
             // The relief applies only when the capped amount is strictly lower than the plain
             // tariff tax. On equality the plain tax is kept and the relief is zero.
-            if (loc.PDifferenzBMGErwerbUndUntereWertgrenzeAnteiligSw < loc.PDifferenzErbStVorHaerteausgleichUndErbStUntereWertgrenzeSw)
+            if (result.PDifferenzBMGErwerbUndUntereWertgrenzeAnteiligSw < result.PDifferenzErbStVorHaerteausgleichUndErbStUntereWertgrenzeSw)
             {
-                loc.PErbStNachHaerteausgleichSw = loc.PErbStAufDieUntereWertgrenze + loc.PDifferenzBMGErwerbUndUntereWertgrenzeAnteiligSw;
-                loc.PHaerteausgleichSw = loc.PDifferenzErbStVorHaerteausgleichUndErbStUntereWertgrenzeSw - loc.PDifferenzBMGErwerbUndUntereWertgrenzeAnteiligSw;
+                result.PErbStNachHaerteausgleichSw = result.PErbStAufDieUntereWertgrenze + result.PDifferenzBMGErwerbUndUntereWertgrenzeAnteiligSw;
+                result.PHaerteausgleichSw = result.PDifferenzErbStVorHaerteausgleichUndErbStUntereWertgrenzeSw - result.PDifferenzBMGErwerbUndUntereWertgrenzeAnteiligSw;
 
             }
             else
             {
-                loc.PErbStNachHaerteausgleichSw = erbStVorHaerteausgleich.PErbStVorHaerteausgleichSw;
-                loc.PHaerteausgleichSw = 0.00M;
+                result.PErbStNachHaerteausgleichSw = erbStVorHaerteausgleich.PErbStVorHaerteausgleichSw;
+                result.PHaerteausgleichSw = 0.00M;
             }
 
-            return loc;
+            return result;
         }
 
         /// <summary>
@@ -258,16 +258,16 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             Guard.ArgumentNotNull(haerteausgleichEigeneSteuerklasse, "haerteausgleichEigeneSteuerklasse");
             Guard.ArgumentNotNull(haerteausgleichInSteuerklasseI, "haerteausgleichInSteuerklasseI");
 
-            var loc = new ErbStErbStNachTarifbegrenzung();
-            loc.ErbStEigeneSteuerklasseNachAufteilungsschluessel = (haerteausgleichEigeneSteuerklasse.PErbStNachHaerteausgleichSw - summeEntrichteteSteuerVorerwerb) * aufteilungsschluessel19a;
-            loc.ErbStEigeneSteuerklasseNachAufteilungsschluessel = Math.Ceiling(loc.ErbStEigeneSteuerklasseNachAufteilungsschluessel);
-            loc.ErbStSteuerklasseINachAufteilungsschluessel = (haerteausgleichInSteuerklasseI.PErbStNachHaerteausgleichSw - steuerVorerwerbSw) * aufteilungsschluessel19a;
-            loc.ErbStSteuerklasseINachAufteilungsschluessel = Math.Floor(loc.ErbStSteuerklasseINachAufteilungsschluessel);
-            loc.PEntlastungsbetrag19a = loc.ErbStEigeneSteuerklasseNachAufteilungsschluessel - loc.ErbStSteuerklasseINachAufteilungsschluessel;
+            var result = new ErbStErbStNachTarifbegrenzung();
+            result.ErbStEigeneSteuerklasseNachAufteilungsschluessel = (haerteausgleichEigeneSteuerklasse.PErbStNachHaerteausgleichSw - summeEntrichteteSteuerVorerwerb) * aufteilungsschluessel19a;
+            result.ErbStEigeneSteuerklasseNachAufteilungsschluessel = Math.Ceiling(result.ErbStEigeneSteuerklasseNachAufteilungsschluessel);
+            result.ErbStSteuerklasseINachAufteilungsschluessel = (haerteausgleichInSteuerklasseI.PErbStNachHaerteausgleichSw - steuerVorerwerbSw) * aufteilungsschluessel19a;
+            result.ErbStSteuerklasseINachAufteilungsschluessel = Math.Floor(result.ErbStSteuerklasseINachAufteilungsschluessel);
+            result.PEntlastungsbetrag19a = result.ErbStEigeneSteuerklasseNachAufteilungsschluessel - result.ErbStSteuerklasseINachAufteilungsschluessel;
 
-            BerechneteWerteErbSt.AddErbStNachTarifbegrenzung19aToHash(loc, haerteausgleichInSteuerklasseI.PErbStNachHaerteausgleichSw);
+            BerechneteWerteErbSt.AddErbStNachTarifbegrenzung19aToHash(result, haerteausgleichInSteuerklasseI.PErbStNachHaerteausgleichSw);
 
-            return loc;
+            return result;
         }
 
         /// <summary>
@@ -276,21 +276,21 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
         /// </summary>
         public ErbStAufVorerwerbeEntfallendeSteuer BerechneAufVorerwerbeEntfallendeSteuer(decimal abzugsbetragFuerVorerwerb, decimal fiktiveSteuerAufVorerwerb)
         {
-            var loc = new ErbStAufVorerwerbeEntfallendeSteuer();
-            loc.PErfassteSteuerAufVorerwerbe = abzugsbetragFuerVorerwerb;
-            loc.FiktiveSteuer = fiktiveSteuerAufVorerwerb;
+            var result = new ErbStAufVorerwerbeEntfallendeSteuer();
+            result.PErfassteSteuerAufVorerwerbe = abzugsbetragFuerVorerwerb;
+            result.FiktiveSteuer = fiktiveSteuerAufVorerwerb;
 
-            if (loc.PErfassteSteuerAufVorerwerbe > loc.FiktiveSteuer)
+            if (result.PErfassteSteuerAufVorerwerbe > result.FiktiveSteuer)
             {
-                loc.PAnzusetzendeSteuerAufVorerwerbe = loc.PErfassteSteuerAufVorerwerbe;
+                result.PAnzusetzendeSteuerAufVorerwerbe = result.PErfassteSteuerAufVorerwerbe;
             }
             else
             {
-                loc.PAnzusetzendeSteuerAufVorerwerbe = loc.FiktiveSteuer;
+                result.PAnzusetzendeSteuerAufVorerwerbe = result.FiktiveSteuer;
             }
 
-            BerechneteWerteErbSt.AddAufVorerwerbeEntfallendeSteuerToHash(loc);
-            return loc;
+            BerechneteWerteErbSt.AddAufVorerwerbeEntfallendeSteuerToHash(result);
+            return result;
         }
 
         /// <summary>
@@ -301,18 +301,18 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
         {
             Guard.ArgumentNotNull(erbStNachHaerteausgleich, "erbStNachHaerteausgleich");
             Guard.ArgumentNotNull(erbStNachTarifbegrenzung, "erbStNachTarifbegrenzung");            
-            var loc = new ErbStErbStFuerWeiterenErwerb();
-            loc.PErbStFuerWeiterenErwerbSw = erbStNachHaerteausgleich.PErbStNachHaerteausgleichSw - aufVorerwerbeEntfallendeSteuer - erbStNachTarifbegrenzung.PEntlastungsbetrag19a;
+            var result = new ErbStErbStFuerWeiterenErwerb();
+            result.PErbStFuerWeiterenErwerbSw = erbStNachHaerteausgleich.PErbStNachHaerteausgleichSw - aufVorerwerbeEntfallendeSteuer - erbStNachTarifbegrenzung.PEntlastungsbetrag19a;
 
             // A negative result is floored at zero, so later steps such as the reduction cap and
             // the foreign credit never start from a negative tax.
-            if (loc.PErbStFuerWeiterenErwerbSw < 0.00M)
+            if (result.PErbStFuerWeiterenErwerbSw < 0.00M)
             {
-                loc.PErbStFuerWeiterenErwerbSw = 0.00M;
+                result.PErbStFuerWeiterenErwerbSw = 0.00M;
             }
 
-            BerechneteWerteErbSt.AddErbStFuerWeiterenErwerbToHash(loc);
-            return loc;
+            BerechneteWerteErbSt.AddErbStFuerWeiterenErwerbToHash(result);
+            return result;
         }
 
         /// <summary>
@@ -395,7 +395,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                                                                       decimal PGesamterwerbFuerMehrfacherwerb27,
                                                                       bool anzeigeDerTextbausteine)
         {
-            var loc = new ErbStSteuerermaessigung27();
+            var result = new ErbStSteuerermaessigung27();
             // Collects one Hashtable of display values per entry. The list is handed on only when
             // anzeigeDerTextbausteine is set.
             ArrayList r = new ArrayList();
@@ -408,38 +408,38 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 
                 // A missing amount counts as zero in the calculation, but the hashtable receives
                 // the raw nullable value, so display readers may see null.
-                loc.PWertDesVermoegensAktuellerErbfallSw = mehrfErw.Steuerwert ?? 0.0M;
+                result.PWertDesVermoegensAktuellerErbfallSw = mehrfErw.Steuerwert ?? 0.0M;
                 hashtable.Add("PWertDesVermoegensAktuellerErbfallSw", mehrfErw.Steuerwert);
 
-                loc.PDavonBeg13aVermAktuellerErbfallSw = mehrfErw.DavonBeg13aVerm ?? 0.0M;
+                result.PDavonBeg13aVermAktuellerErbfallSw = mehrfErw.DavonBeg13aVerm ?? 0.0M;
                 hashtable.Add("PDvaonBeg13aVermAktuellerErbfallSw", mehrfErw.DavonBeg13aVerm);
 
-                loc.PWertDerSchuldenAktuellerErbfallSw = mehrfErw.SchuldenAktuell ?? 0.0M;
+                result.PWertDerSchuldenAktuellerErbfallSw = mehrfErw.SchuldenAktuell ?? 0.0M;
                 hashtable.Add("PWertDerSchuldenAktuellerErbfallSw", mehrfErw.SchuldenAktuell);
 
-                loc.PNettowertAktuellerErbfallSw = loc.PWertDesVermoegensAktuellerErbfallSw - loc.PWertDerSchuldenAktuellerErbfallSw;
-                hashtable.Add("PNettowertAktuellerErbfallSw", loc.PNettowertAktuellerErbfallSw);
+                result.PNettowertAktuellerErbfallSw = result.PWertDesVermoegensAktuellerErbfallSw - result.PWertDerSchuldenAktuellerErbfallSw;
+                hashtable.Add("PNettowertAktuellerErbfallSw", result.PNettowertAktuellerErbfallSw);
 
-                loc.PWertDesVermoegensVorherigerErbfallSw = mehrfErw.VermErsterwerb ?? 0.0M;
+                result.PWertDesVermoegensVorherigerErbfallSw = mehrfErw.VermErsterwerb ?? 0.0M;
                 hashtable.Add("PWertDesVermoegensVorherigerErbfallSw", mehrfErw.VermErsterwerb);
 
-                loc.PWertDerSchuldenVorherigerErbfallSw = mehrfErw.SchuldenErsterwerb ?? 0.0M;
+                result.PWertDerSchuldenVorherigerErbfallSw = mehrfErw.SchuldenErsterwerb ?? 0.0M;
                 hashtable.Add("PWertDerSchuldenVorherigerErbfallSw", mehrfErw.SchuldenErsterwerb);
 
-                loc.PNettowertVorherigerErbfallSw = loc.PWertDesVermoegensVorherigerErbfallSw - loc.PWertDerSchuldenVorherigerErbfallSw;
-                hashtable.Add("PNettowertVorherigerErbfallSw", loc.PNettowertVorherigerErbfallSw);
+                result.PNettowertVorherigerErbfallSw = result.PWertDesVermoegensVorherigerErbfallSw - result.PWertDerSchuldenVorherigerErbfallSw;
+                hashtable.Add("PNettowertVorherigerErbfallSw", result.PNettowertVorherigerErbfallSw);
 
                 // Uses the lower of the current and the earlier net value. On a tie, the current
                 // value is used.
-                if (loc.PNettowertAktuellerErbfallSw <= loc.PNettowertVorherigerErbfallSw)
+                if (result.PNettowertAktuellerErbfallSw <= result.PNettowertVorherigerErbfallSw)
                 {
-                    loc.PNiedrigererNettowertSw = loc.PNettowertAktuellerErbfallSw;
+                    result.PNiedrigererNettowertSw = result.PNettowertAktuellerErbfallSw;
                 }
                 else
                 {
-                    loc.PNiedrigererNettowertSw = loc.PNettowertVorherigerErbfallSw;
+                    result.PNiedrigererNettowertSw = result.PNettowertVorherigerErbfallSw;
                 }
-                hashtable.Add("PNiedrigererNettowertSw", loc.PNiedrigererNettowertSw);
+                hashtable.Add("PNiedrigererNettowertSw", result.PNiedrigererNettowertSw);
 
                 // Expresses the lower net value as a percentage of the total acquisition with two
                 // decimals, rounded up. Example: 40,000 / 150,000 × 10,000 = 2,666.67, which
@@ -447,27 +447,27 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                 // avoids a division by zero.
                 if (PGesamterwerbFuerMehrfacherwerb27 > 0.00M)
                 {
-                    loc.PVerhaeltnisBegVermoegen27ZuGesamterwerbSw = Math.Ceiling(loc.PNiedrigererNettowertSw / PGesamterwerbFuerMehrfacherwerb27 * 10000);
-                    loc.PVerhaeltnisBegVermoegen27ZuGesamterwerbSw = loc.PVerhaeltnisBegVermoegen27ZuGesamterwerbSw / 100;
+                    result.PVerhaeltnisBegVermoegen27ZuGesamterwerbSw = Math.Ceiling(result.PNiedrigererNettowertSw / PGesamterwerbFuerMehrfacherwerb27 * 10000);
+                    result.PVerhaeltnisBegVermoegen27ZuGesamterwerbSw = result.PVerhaeltnisBegVermoegen27ZuGesamterwerbSw / 100;
                 }
                 else
                 {
-                    loc.PVerhaeltnisBegVermoegen27ZuGesamterwerbSw = 0.00M;
+                    result.PVerhaeltnisBegVermoegen27ZuGesamterwerbSw = 0.00M;
                 }
-                hashtable.Add("PVerhaeltnisBegVermoegen27ZuGesamterwerbSw", loc.PVerhaeltnisBegVermoegen27ZuGesamterwerbSw);
+                hashtable.Add("PVerhaeltnisBegVermoegen27ZuGesamterwerbSw", result.PVerhaeltnisBegVermoegen27ZuGesamterwerbSw);
                 hashtable.Add("PGesamterwerbFuerMehrfacherwerb27", PGesamterwerbFuerMehrfacherwerb27);
 
                 // Takes that percentage of the tax for the further acquisition, rounded up. For
                 // example, 26.67 × 12,000 / 100 = 3,200.4, which becomes 3,201.
-                loc.PAnteilSteuerAnSteuerFuerWeiterenErwerbSw = Math.Ceiling(loc.PVerhaeltnisBegVermoegen27ZuGesamterwerbSw * steuerFuerWeiterenErwerbSw / 100);
+                result.PAnteilSteuerAnSteuerFuerWeiterenErwerbSw = Math.Ceiling(result.PVerhaeltnisBegVermoegen27ZuGesamterwerbSw * steuerFuerWeiterenErwerbSw / 100);
                 hashtable.Add("PErbStWeitererErwerbSw", steuerFuerWeiterenErwerbSw);
-                hashtable.Add("PAnteilSteuerAnSteuerFuerWeiterenErwerbSw", loc.PAnteilSteuerAnSteuerFuerWeiterenErwerbSw);
+                hashtable.Add("PAnteilSteuerAnSteuerFuerWeiterenErwerbSw", result.PAnteilSteuerAnSteuerFuerWeiterenErwerbSw);
 
                 // The year count is the value CalculateAgeAt returns for the first-acquisition
                 // date at ErbStInput.VorgangStichtag, plus one. If CalculateAgeAt returns 2, the
                 // count is 3 and the rate is 40 %. A missing date falls back to DateTime.MinValue.
-                loc.JahreZwischenMehrfacherwerbUndJetzterwerb = mehrfErw.DatumErsterwerb.GetValueOrDefault().CalculateAgeAt(ErbStInput.VorgangStichtag) + 1;
-                hashtable.Add("JahreZwischenMehrfacherwerbUndJetzterwerb", loc.JahreZwischenMehrfacherwerbUndJetzterwerb);
+                result.JahreZwischenMehrfacherwerbUndJetzterwerb = mehrfErw.DatumErsterwerb.GetValueOrDefault().CalculateAgeAt(ErbStInput.VorgangStichtag) + 1;
+                hashtable.Add("JahreZwischenMehrfacherwerbUndJetzterwerb", result.JahreZwischenMehrfacherwerbUndJetzterwerb);
                 // Keeps the first ten characters of the current-culture text form of the date.
                 // This requires that form to be at least ten characters long.
                 string datumErsterwerb = Convert.ToString(mehrfErw.DatumErsterwerb.GetValueOrDefault()).Substring(0, 10);
@@ -475,75 +475,75 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                 string datumAktuellerwerb = Convert.ToString(ErbStInput.VorgangStichtag).Substring(0, 10);
                 hashtable.Add("SDATUMAKTUELLERERWERB", datumAktuellerwerb);
 
-                loc.ProzentsatzErmaessigung27 = ErmittleProzentsatzFuerMehrfacherwerb(loc.JahreZwischenMehrfacherwerbUndJetzterwerb);
-                hashtable.Add("ProzentsatzErmaessigung27", loc.ProzentsatzErmaessigung27);
+                result.ProzentsatzErmaessigung27 = ErmittleProzentsatzFuerMehrfacherwerb(result.JahreZwischenMehrfacherwerbUndJetzterwerb);
+                hashtable.Add("ProzentsatzErmaessigung27", result.ProzentsatzErmaessigung27);
 
                 // Applies the percentage to the tax share, rounded up; for example, 3,201 × 40 /
                 // 100 = 1,280.4, which becomes 1,281. A zero percentage skips the calculation and
                 // yields zero.
-                if (loc.ProzentsatzErmaessigung27 > 0.00M)
+                if (result.ProzentsatzErmaessigung27 > 0.00M)
                 {
-                    loc.Steuerermaessigung27VorHoechstgrenzeSw = Math.Ceiling(loc.PAnteilSteuerAnSteuerFuerWeiterenErwerbSw * loc.ProzentsatzErmaessigung27 / 100);
+                    result.Steuerermaessigung27VorHoechstgrenzeSw = Math.Ceiling(result.PAnteilSteuerAnSteuerFuerWeiterenErwerbSw * result.ProzentsatzErmaessigung27 / 100);
                 }
                 else
                 {
-                    loc.Steuerermaessigung27VorHoechstgrenzeSw = 0.00M;
+                    result.Steuerermaessigung27VorHoechstgrenzeSw = 0.00M;
                 }
-                hashtable.Add("Steuerermaessigung27VorHoechstgrenzeSw", loc.Steuerermaessigung27VorHoechstgrenzeSw);
+                hashtable.Add("Steuerermaessigung27VorHoechstgrenzeSw", result.Steuerermaessigung27VorHoechstgrenzeSw);
 
                 // The cap is the same percentage of the tax on the first acquisition, rounded up;
                 // 40 % of 2,000 gives 800. A missing first tax gives a cap of zero and therefore
                 // no reduction for this entry.
-                loc.Hoechstgrenze27Abs3Sw = Math.Ceiling(loc.ProzentsatzErmaessigung27 * mehrfErw.SteuerErsterwerb.GetValueOrDefault() / 100);
+                result.Hoechstgrenze27Abs3Sw = Math.Ceiling(result.ProzentsatzErmaessigung27 * mehrfErw.SteuerErsterwerb.GetValueOrDefault() / 100);
                 hashtable.Add("PSteuerersterwerbSw", mehrfErw.SteuerErsterwerb.GetValueOrDefault());
-                hashtable.Add("Hoechstgrenze27Abs3Sw", loc.Hoechstgrenze27Abs3Sw);
+                hashtable.Add("Hoechstgrenze27Abs3Sw", result.Hoechstgrenze27Abs3Sw);
                 // The smaller of the cap and the uncapped reduction applies; in the example
                 // min(800, 1,281) = 800. On equality the cap is used, which is the same amount.
-                if (loc.Hoechstgrenze27Abs3Sw <= loc.Steuerermaessigung27VorHoechstgrenzeSw)
+                if (result.Hoechstgrenze27Abs3Sw <= result.Steuerermaessigung27VorHoechstgrenzeSw)
                 {
-                    loc.AnzusetzendeSteuerermaessigung27Einzeln = loc.Hoechstgrenze27Abs3Sw;
+                    result.AnzusetzendeSteuerermaessigung27Einzeln = result.Hoechstgrenze27Abs3Sw;
                 }
                 else
                 {
-                    loc.AnzusetzendeSteuerermaessigung27Einzeln = loc.Steuerermaessigung27VorHoechstgrenzeSw;
+                    result.AnzusetzendeSteuerermaessigung27Einzeln = result.Steuerermaessigung27VorHoechstgrenzeSw;
                 }
-                hashtable.Add("AnzusetzendeSteuerermaessigung27Einzeln", loc.AnzusetzendeSteuerermaessigung27Einzeln);
+                hashtable.Add("AnzusetzendeSteuerermaessigung27Einzeln", result.AnzusetzendeSteuerermaessigung27Einzeln);
 
                 // Accumulates the part of the reduction attributable to 13a assets in proportion
                 // to their share of the current asset value. Math.Round here rounds to whole
                 // units, with midpoints going to the even number. A zero or negative asset value
                 // adds nothing and avoids a division by zero.
-                if (loc.PWertDesVermoegensAktuellerErbfallSw > 0.00M)
+                if (result.PWertDesVermoegensAktuellerErbfallSw > 0.00M)
                 {
-                    loc.PSteuerermaessigungDieAufDasBeg13aVermEntfaellt = loc.PSteuerermaessigungDieAufDasBeg13aVermEntfaellt + Math.Round(loc.PDavonBeg13aVermAktuellerErbfallSw * loc.AnzusetzendeSteuerermaessigung27Einzeln / loc.PWertDesVermoegensAktuellerErbfallSw);
+                    result.PSteuerermaessigungDieAufDasBeg13aVermEntfaellt = result.PSteuerermaessigungDieAufDasBeg13aVermEntfaellt + Math.Round(result.PDavonBeg13aVermAktuellerErbfallSw * result.AnzusetzendeSteuerermaessigung27Einzeln / result.PWertDesVermoegensAktuellerErbfallSw);
                 }
                 else
                 {
-                    loc.PSteuerermaessigungDieAufDasBeg13aVermEntfaellt = loc.PSteuerermaessigungDieAufDasBeg13aVermEntfaellt + 0.00M;
+                    result.PSteuerermaessigungDieAufDasBeg13aVermEntfaellt = result.PSteuerermaessigungDieAufDasBeg13aVermEntfaellt + 0.00M;
                 }
 
                 // Sums the capped reductions of all entries before the overall cap below.
-                loc.PSteuerermaessigung27VorlaeufigSw = loc.PSteuerermaessigung27VorlaeufigSw + loc.AnzusetzendeSteuerermaessigung27Einzeln;
+                result.PSteuerermaessigung27VorlaeufigSw = result.PSteuerermaessigung27VorlaeufigSw + result.AnzusetzendeSteuerermaessigung27Einzeln;
                 r.Add(hashtable);
             }
 
             // The total reduction can never exceed the tax for the further acquisition. On
             // equality the summed value is used.
-            if (loc.PSteuerermaessigung27VorlaeufigSw <= steuerFuerWeiterenErwerbSw)
+            if (result.PSteuerermaessigung27VorlaeufigSw <= steuerFuerWeiterenErwerbSw)
             {
-                loc.PAnzusetzendeSteuerermaessigung27Sw = loc.PSteuerermaessigung27VorlaeufigSw;
+                result.PAnzusetzendeSteuerermaessigung27Sw = result.PSteuerermaessigung27VorlaeufigSw;
             }
             else
             {
-                loc.PAnzusetzendeSteuerermaessigung27Sw = steuerFuerWeiterenErwerbSw;
+                result.PAnzusetzendeSteuerermaessigung27Sw = steuerFuerWeiterenErwerbSw;
             }
             // Without display texts the result is still returned but is not registered with
             // BerechneteWerteErbSt.
             if (anzeigeDerTextbausteine)
             {
-                BerechneteWerteErbSt.AddSteuerermaessigung27ToHash(loc, steuerFuerWeiterenErwerbSw, PGesamterwerbFuerMehrfacherwerb27, r);
+                BerechneteWerteErbSt.AddSteuerermaessigung27ToHash(result, steuerFuerWeiterenErwerbSw, PGesamterwerbFuerMehrfacherwerb27, r);
             }
-            return loc;
+            return result;
         }
 
         /// <summary>
@@ -559,7 +559,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             Guard.ArgumentNotNull(erbStSteuermaessigung27, "erbStSteuermaessigung27");
             Guard.ArgumentNotNull(erbStInput, "erbStInput");
 
-            var loc = new ErbStErbStNachAuslErbSt();
+            var result = new ErbStErbStNachAuslErbSt();
 
             // Caps the creditable foreign tax at the tax for the further acquisition and writes
             // the capped value back into erbStInput. Anything that reads PAnrechenbAuslErbStSw
@@ -573,15 +573,15 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 
             // Continuing the example: 10,000 − 800 − 10,000 = −800 before AsZeroIfNegative. A
             // missing foreign tax counts as zero.
-            loc.PErbStNachAuslErbStSw = erbStFuerWeiterenErwerb.PErbStFuerWeiterenErwerbSw -
+            result.PErbStNachAuslErbStSw = erbStFuerWeiterenErwerb.PErbStFuerWeiterenErwerbSw -
                                         erbStSteuermaessigung27.PAnzusetzendeSteuerermaessigung27Sw -
                                         erbStInput.PAnrechenbAuslErbStSw.GetValueOrDefault();
 
-            loc.PErbStNachAuslErbStSw = loc.PErbStNachAuslErbStSw.AsZeroIfNegative();
+            result.PErbStNachAuslErbStSw = result.PErbStNachAuslErbStSw.AsZeroIfNegative();
 
-            BerechneteWerteErbSt.AddErbStNachAuslErbStToHash(loc);
+            BerechneteWerteErbSt.AddErbStNachAuslErbStToHash(result);
 
-            return loc;
+            return result;
         }
     }
 }
