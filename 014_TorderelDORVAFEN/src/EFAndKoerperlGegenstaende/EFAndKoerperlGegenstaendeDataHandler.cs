@@ -293,9 +293,9 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
                     // Each debt is wrapped together with its parent item. Only its market value is
                     // copied, so its tax value stays at whatever default
                     // GegenstandMitVerfuegungInfo has.
-                    EFSchuldenDatenMitParentInfo toquote = new EFSchuldenDatenMitParentInfo(schuld, gegenstand);
+                    EFSchuldenDatenMitParentInfo schuldMitParentInfo = new EFSchuldenDatenMitParentInfo(schuld, gegenstand);
                     gegenstandMitVerfuegungInfoFuerSchuld.Verkehrswert = schuld.Verkehrswert.GetValueOrDefault();
-                    gegenstandMitVerfuegungInfoFuerSchuld.Gegenstand = toquote;
+                    gegenstandMitVerfuegungInfoFuerSchuld.Gegenstand = schuldMitParentInfo;
                     infos.Add(gegenstandMitVerfuegungInfoFuerSchuld);                    
                 }
             }

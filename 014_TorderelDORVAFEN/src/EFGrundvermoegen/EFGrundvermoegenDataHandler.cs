@@ -270,24 +270,24 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
             // the list.
             foreach (EFGrundDaten gegenstand in this.FillGegenstandsListe(workContext, Lesezweck.FuerOberflaeche))
             {
-                GegenstandMitVerfuegungInfo zuGeboeren = new GegenstandMitVerfuegungInfo();
-                zuGeboeren.Steuerwert = gegenstand.Steuerwert.GetValueOrDefault();
-                zuGeboeren.Verkehrswert = gegenstand.Verkehrswert.GetValueOrDefault();
-                zuGeboeren.Gegenstand = gegenstand;
+                GegenstandMitVerfuegungInfo gegenstandInfo = new GegenstandMitVerfuegungInfo();
+                gegenstandInfo.Steuerwert = gegenstand.Steuerwert.GetValueOrDefault();
+                gegenstandInfo.Verkehrswert = gegenstand.Verkehrswert.GetValueOrDefault();
+                gegenstandInfo.Gegenstand = gegenstand;
 
-                gegenstandList.Add(zuGeboeren);
+                gegenstandList.Add(gegenstandInfo);
 
-                foreach (EFGrundvermoegenSchuldenZeile schuldZehile in gegenstand.GetSchuldenListe())
+                foreach (EFGrundvermoegenSchuldenZeile schuldZeile in gegenstand.GetSchuldenListe())
                 {
                     GegenstandMitVerfuegungInfo schuld = new GegenstandMitVerfuegungInfo();
                     // The debt row is wrapped together with its parent property, so the entry
                     // keeps the link to the property it belongs to.
-                    EFSchuldenDatenMitParentInfo efschuld = new EFSchuldenDatenMitParentInfo(schuldZehile, gegenstand);
-                    schuld.Verkehrswert = schuldZehile.Verkehrswert.GetValueOrDefault();
+                    EFSchuldenDatenMitParentInfo efschuld = new EFSchuldenDatenMitParentInfo(schuldZeile, gegenstand);
+                    schuld.Verkehrswert = schuldZeile.Verkehrswert.GetValueOrDefault();
                     // The debt's tax value is not taken as stored. AnzusetzenderSteuerwert
                     // computes it from the stored value, the parent's DBA exemption flag and the
                     // parent's location, while the market value is copied as it is.
-                    schuld.Steuerwert = EFSchuldenBerechnung.AnzusetzenderSteuerwert(schuldZehile.Steuerwert, gegenstand.IsSteuerbefreitDBA, gegenstand.ArtLageGrund);
+                    schuld.Steuerwert = EFSchuldenBerechnung.AnzusetzenderSteuerwert(schuldZeile.Steuerwert, gegenstand.IsSteuerbefreitDBA, gegenstand.ArtLageGrund);
                     schuld.Gegenstand = efschuld;
                     gegenstandList.Add(schuld);
                 }

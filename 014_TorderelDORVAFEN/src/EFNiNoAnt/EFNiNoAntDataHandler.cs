@@ -199,7 +199,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                     {
                         foreach (ISchulden s in myList)
                         {
-                            EFNiNoAntSchuldenZeile weiterer2 = new EFNiNoAntSchuldenZeile
+                            EFNiNoAntSchuldenZeile schuldenZeile = new EFNiNoAntSchuldenZeile
                                                                    {
                                                                        IdRecSet = s.IdRecSet,
                                                                        IdGegenstand = s.IdGgst,
@@ -210,7 +210,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                                                                        Glaeubiger = s.Glaeubiger,
                                                                        DatAenderung = s.DatAenderung.DBDate2DateTime()
                                                                    };
-                            weiterer.GetSchuldenListe().Add(weiterer2);
+                            weiterer.GetSchuldenListe().Add(schuldenZeile);
                         }
                     }
                     liste.Add(weiterer);
@@ -229,13 +229,13 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
         {
           try
           {
-            const string tempialValue = "Vorlagen";
-            const string myTempGegenstandName = "VLNiNoAnt.htm";
+            const string vorlagenVerzeichnis = "Vorlagen";
+            const string vorlagenDateiname = "VLNiNoAnt.htm";
 
             // The output name is produced by FileNameCreator for the NiNoAnt50 type and placed in
             // the user's temporary working directory.
             string fileName = Path.Combine(this.applicationContext.UserTempWorkingDirectory, FileNameCreator.CreateEFOutputFileName(Basis.Globals.ArtGegenstand.NiNoAntKapitalGesellschaften, false));
-            string file = Path.Combine(tempialValue, myTempGegenstandName);
+            string file = Path.Combine(vorlagenVerzeichnis, vorlagenDateiname);
             // The as-cast yields null when niNoAnt does not implement IEFAuswertungInfoProvider,
             // and that null is then what the report builder receives.
             this.AuswertungErsteller.ErstelleAuswertung(niNoAnt as IEFAuswertungInfoProvider, file, fileName);
@@ -275,10 +275,10 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                 IEnumerable<EFNiNoAntSchuldenZeile> myListeSchulden = myGegenstand.GetSchuldenListe();
                 foreach (EFNiNoAntSchuldenZeile s in myListeSchulden)
                 {
-                    GegenstandMitVerfuegungInfo info2 = new GegenstandMitVerfuegungInfo();
-                    EFSchuldenDatenMitParentInfo va = new EFSchuldenDatenMitParentInfo(s, myGegenstand);
-                    info2.Gegenstand = va;
-                    result.Add(info2);
+                    GegenstandMitVerfuegungInfo infoFuerSchuld = new GegenstandMitVerfuegungInfo();
+                    EFSchuldenDatenMitParentInfo schuldMitParentInfo = new EFSchuldenDatenMitParentInfo(s, myGegenstand);
+                    infoFuerSchuld.Gegenstand = schuldMitParentInfo;
+                    result.Add(infoFuerSchuld);
                 }
 
             }

@@ -193,13 +193,13 @@ namespace Torderel.DORVAFEN.EFRechte
             List<GegenstandMitVerfuegungInfo> result = new List<GegenstandMitVerfuegungInfo>();
             foreach (EFRechteDaten item in FillGegenstandsListe(workContext, Lesezweck.InterneListe))
             {
-                var goalResult = new GegenstandMitVerfuegungInfo();
+                var info = new GegenstandMitVerfuegungInfo();
                 // A null value becomes 0 here, so a placeholder without values shows 0 for both
                 // market value and tax value.
-                goalResult.Verkehrswert = item.Verkehrswert.GetValueOrDefault();
-                goalResult.Steuerwert = item.Steuerwert.GetValueOrDefault();
-                goalResult.Gegenstand = item;
-                result.Add(goalResult);
+                info.Verkehrswert = item.Verkehrswert.GetValueOrDefault();
+                info.Steuerwert = item.Steuerwert.GetValueOrDefault();
+                info.Gegenstand = item;
+                result.Add(info);
             }
             return result;
         }

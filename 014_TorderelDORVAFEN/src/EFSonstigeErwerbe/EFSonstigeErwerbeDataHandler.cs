@@ -213,10 +213,10 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
             // The result starts with key -1 mapped to "<keine Angabe>" as the no-selection entry,
             // and the persons are added after it. If the returned list also held key -1, Add would
             // throw an ArgumentException.
-            Dictionary<int, string> goalResult, result = new Dictionary<int, string> { { -1, "<keine Angabe>" } };
-            goalResult = this.personenDatenHandler.FillPersonenListeIdName(startContext.IdMandantIntern, startContext.IdPlanfall, true, true);
-            foreach (System.Collections.Generic.KeyValuePair<int, string> goalKey in goalResult)
-                result.Add(goalKey.Key, goalKey.Value);
+            Dictionary<int, string> personen, result = new Dictionary<int, string> { { -1, "<keine Angabe>" } };
+            personen = this.personenDatenHandler.FillPersonenListeIdName(startContext.IdMandantIntern, startContext.IdPlanfall, true, true);
+            foreach (System.Collections.Generic.KeyValuePair<int, string> person in personen)
+                result.Add(person.Key, person.Value);
             return result;
         }
 

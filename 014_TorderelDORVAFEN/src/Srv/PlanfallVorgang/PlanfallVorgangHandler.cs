@@ -101,7 +101,7 @@ namespace Torderel.DORVAFEN.Srv.PlanfallVorgang
                                               int idMandantIntern,
                                               int idPlanfall)
         {
-            var dar = new PlanfallInfo();
+            var planfallInfo = new PlanfallInfo();
             IList<IPlanFall> planfallListe = dataManager.ReadPlanfaelle(idMandantIntern);
 
             // Linear search over all scenarios of the client. The first match fills the result and
@@ -113,19 +113,19 @@ namespace Torderel.DORVAFEN.Srv.PlanfallVorgang
                 {
                     // The stored IsAusgangslage number is taken as the enum value as it is; a
                     // number with no ArtPlanfall member still casts without error.
-                    dar.ArtPlanfall = (ArtPlanfall) planfall.IsAusgangslage; 
-                    dar.IdAnkerperson = planfall.IdAnkerPerson;
-                    dar.IdPlanfall = planfall.IdPlanFall;
-                    dar.IdBasisAusgangslage = planfall.IdAusgLage;
-                    dar.PlanfallBezeichnung = planfall.Bezeich;
-                    dar.InternalClientNumber = planfall.IdMandant;
-                    dar.Stichtag = planfall.Stichtag.DBDate2DateTime();
-                    dar.EigentuemerLangname = new QuotenPerson(dataManager.ReadPerson(idMandantIntern, planfall.IdAnkerPerson)).VornameNameGeburtsdatum;
+                    planfallInfo.ArtPlanfall = (ArtPlanfall) planfall.IsAusgangslage; 
+                    planfallInfo.IdAnkerperson = planfall.IdAnkerPerson;
+                    planfallInfo.IdPlanfall = planfall.IdPlanFall;
+                    planfallInfo.IdBasisAusgangslage = planfall.IdAusgLage;
+                    planfallInfo.PlanfallBezeichnung = planfall.Bezeich;
+                    planfallInfo.InternalClientNumber = planfall.IdMandant;
+                    planfallInfo.Stichtag = planfall.Stichtag.DBDate2DateTime();
+                    planfallInfo.EigentuemerLangname = new QuotenPerson(dataManager.ReadPerson(idMandantIntern, planfall.IdAnkerPerson)).VornameNameGeburtsdatum;
                     break;
                 }
             }
             
-            return dar;
+            return planfallInfo;
         }
 
         /// <summary>
@@ -135,25 +135,25 @@ namespace Torderel.DORVAFEN.Srv.PlanfallVorgang
         public PlanfallInfo ReadPlanfallInfos(int idMandantIntern,
                                               int idPlanfall)
         {
-            var dar = new PlanfallInfo();
+            var planfallInfo = new PlanfallInfo();
             IList<IPlanFall> planfallListe = dataManager.ReadPlanfaelle(idMandantIntern);
 
             foreach (IPlanFall planfall in planfallListe)
             {
                 if (planfall.IdPlanFall == idPlanfall)
                 {
-                    dar.ArtPlanfall = (ArtPlanfall )planfall.IsAusgangslage; 
-                    dar.IdAnkerperson = planfall.IdAnkerPerson;
-                    dar.IdPlanfall = planfall.IdPlanFall;
-                    dar.IdBasisAusgangslage = planfall.IdAusgLage;
-                    dar.PlanfallBezeichnung = planfall.Bezeich;
-                    dar.InternalClientNumber = planfall.IdMandant;
-                    dar.Stichtag = planfall.Stichtag.DBDate2DateTime();
-                    dar.EigentuemerLangname = string.Empty;
+                    planfallInfo.ArtPlanfall = (ArtPlanfall )planfall.IsAusgangslage; 
+                    planfallInfo.IdAnkerperson = planfall.IdAnkerPerson;
+                    planfallInfo.IdPlanfall = planfall.IdPlanFall;
+                    planfallInfo.IdBasisAusgangslage = planfall.IdAusgLage;
+                    planfallInfo.PlanfallBezeichnung = planfall.Bezeich;
+                    planfallInfo.InternalClientNumber = planfall.IdMandant;
+                    planfallInfo.Stichtag = planfall.Stichtag.DBDate2DateTime();
+                    planfallInfo.EigentuemerLangname = string.Empty;
                     break;
                 }
             }
-            return dar;
+            return planfallInfo;
         }
 
         [SuppressMessage("Microsoft.Naming", "CA1725:ParameterNamesShouldMatchBaseDeclaration", MessageId="5#")]
