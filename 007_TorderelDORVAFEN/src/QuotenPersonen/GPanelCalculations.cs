@@ -93,9 +93,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       {
         PersonenInfoContainer personInfo = new PersonenInfoContainer(maskenDaten);
 
-        QuotenPerson debug = person.QuotenPerson;
-        Trace.Assert(debug != null);
-        personInfo.GetParents(debug.Handle, out parent1, out parent2);
+        QuotenPerson quotenPerson = person.QuotenPerson;
+        Trace.Assert(quotenPerson != null);
+        personInfo.GetParents(quotenPerson.Handle, out parent1, out parent2);
       }
       GArrayPersListCollection parents = new GArrayPersListCollection();
       if (parent1 != null)
@@ -203,9 +203,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         return new GArrayPersListCollection();
       }
       PersonenInfoContainer personInfo = new PersonenInfoContainer(MaskenDaten);
-      QuotenPerson debug = person.QuotenPerson;
+      QuotenPerson quotenPerson = person.QuotenPerson;
       ArrayList collectionChildren;
-      personInfo.GetChildren(debug.Handle, out collectionChildren, ErbBedingung.KeineBedingung);
+      personInfo.GetChildren(quotenPerson.Handle, out collectionChildren, ErbBedingung.KeineBedingung);
       return ConvertCollection(collectionChildren);
     }
 
@@ -1262,9 +1262,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       {
         if (relation.RelationType == ArtFamilienBeziehung.IsChildOF)
         {
-          foreach (GPerson debug in children)
+          foreach (GPerson quotenPerson in children)
           {
-            if (relation.Person1 == debug.QuotenPerson && relation.Person2 != person.QuotenPerson)
+            if (relation.Person1 == quotenPerson.QuotenPerson && relation.Person2 != person.QuotenPerson)
             {
               spouses.Add(GetGPerson(relation.Person2));
             }

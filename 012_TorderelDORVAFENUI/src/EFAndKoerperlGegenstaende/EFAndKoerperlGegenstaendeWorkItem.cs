@@ -334,24 +334,24 @@ namespace Torderel.DORVAFEN.UI.EFAndKoerperlGegenstaende
             {
                 Guard.ArgumentNotNull(e, "e");
 
-                EFAndKoerperlGegenstaendeDaten haushw =
+                EFAndKoerperlGegenstaendeDaten gegenstand =
                     EFAndKoerperlGegenstaendeDaten.CreateCopy(e.Data as EFAndKoerperlGegenstaendeDaten);
                 // The copy and each of its debt rows have their ids reset to -1 and their save
                 // time cleared, so they do not carry the original's identifiers.
-                haushw.IdGegenstand = -1;
-                haushw.IdRecSet = -1;
-                haushw.DatAenderung = null;
-                foreach (EFAndKoerperlGegenstaendeSchuldenZeile schuld in haushw.GetSchuldenListe())
+                gegenstand.IdGegenstand = -1;
+                gegenstand.IdRecSet = -1;
+                gegenstand.DatAenderung = null;
+                foreach (EFAndKoerperlGegenstaendeSchuldenZeile schuld in gegenstand.GetSchuldenListe())
                 {
                     schuld.IdGegenstand = -1;
                     schuld.IdRecSet = -1;
                     schuld.DatAenderung = null;
                 }
                 // The copy joins both lists in the same way as a new item and is then selected.
-                TheObjects.Gegenstaende.Add(haushw);
-                EFAllgemeinListenHuelle.GegenstandsListe.Add(haushw);
+                TheObjects.Gegenstaende.Add(gegenstand);
+                EFAllgemeinListenHuelle.GegenstandsListe.Add(gegenstand);
 
-                FireGegenstandSelektieren(haushw);
+                FireGegenstandSelektieren(gegenstand);
             }
             catch (Exception exception)
             {

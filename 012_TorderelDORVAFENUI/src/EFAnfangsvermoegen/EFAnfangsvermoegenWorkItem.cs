@@ -411,17 +411,17 @@ namespace Torderel.DORVAFEN.UI.EFAnfangsvermoegen
                 // The publisher supplies both the item to delete and the item to select
                 // afterwards.
                 GegenstandLoeschenEventArgs eArgs = e.Data;
-                EFAnfangsvermoegenDaten efGeschluckt = eArgs.GegenstandToDelete as EFAnfangsvermoegenDaten;
+                EFAnfangsvermoegenDaten gegenstandToDelete = eArgs.GegenstandToDelete as EFAnfangsvermoegenDaten;
                 IEFCommonData naechsterGegenstand = eArgs.GegenstandNewPosition;
 
                 // Gegenstand aus der Liste löschen
-                TheObjects.Gegenstaende.Remove(efGeschluckt);
+                TheObjects.Gegenstaende.Remove(gegenstandToDelete);
 
                 // Aus der Grid herausnehmen
-                EFAllgemeinListenHuelle.GegenstandsListe.Remove(efGeschluckt);
+                EFAllgemeinListenHuelle.GegenstandsListe.Remove(gegenstandToDelete);
 
                 // persistenten Gegenstand löschen
-                dataHandler.DeleteGegenstand(StartContext, efGeschluckt);
+                dataHandler.DeleteGegenstand(StartContext, gegenstandToDelete);
 
                 // Grid zeigt keine Gegenstände mehr an
                 if (EFAllgemeinListenHuelle.GegenstandsListe.Count == 0)

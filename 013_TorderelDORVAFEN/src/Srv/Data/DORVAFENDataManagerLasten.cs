@@ -88,16 +88,16 @@ namespace Torderel.DORVAFEN.Srv.Data
             try
             {
                 InitializeDataObjectsAccess();
-                ILasten loader = null;
+                ILasten lastenSatz = null;
                 DataAccessLasten dataAccessLasten = new DataAccessLasten(context);
                 IMappedDataObjectList<ILasten> lasten = dataAccessLasten.GetFilteredMappedLastenList( mandantIntern, idVermoegen, idGgst );
                 // Only an unambiguous match is returned. Zero matches, or for example two rows
-                // with the same item id, both leave loader null, and the caller receives null.
+                // with the same item id, both leave lastenSatz null, and the caller receives null.
                 if (lasten.Count == 1)
                 {
-                    loader = lasten.Cast<ILasten>().ToList()[0];
+                    lastenSatz = lasten.Cast<ILasten>().ToList()[0];
                 }
-                return loader;
+                return lastenSatz;
             }
             catch
             {
@@ -144,7 +144,7 @@ namespace Torderel.DORVAFEN.Srv.Data
 
             // Created before the try so the catch block always has an object to dispose. On the
             // update path it is replaced by the row read from the database.
-            ILasten loader = CreateInstance<ILasten>();
+            ILasten lastenSatz = CreateInstance<ILasten>();
 
             try
             {
@@ -158,45 +158,45 @@ namespace Torderel.DORVAFEN.Srv.Data
                     gegenstand.IdRecSet = GetNewIdRecSet( "Lasten" );
                     gegenstand.IdGegenstand = GetNewIdGegenstand( "Lasten", idMandantIntern, idVermoegen );
 
-                    loader.IdRecSet = gegenstand.IdRecSet;
-                    loader.IdGgst = gegenstand.IdGegenstand;
-                    loader.IdMandant = idMandantIntern;
-                    loader.IdVermoegen = idVermoegen;
+                    lastenSatz.IdRecSet = gegenstand.IdRecSet;
+                    lastenSatz.IdGgst = gegenstand.IdGegenstand;
+                    lastenSatz.IdMandant = idMandantIntern;
+                    lastenSatz.IdVermoegen = idVermoegen;
                 }
                 else
                 {
                     // For an existing entry, the stored row is reloaded by its item id. If that
-                    // read finds no single match, loader becomes null.
-                    loader.Dispose();
-                    loader = ReadLasten( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
+                    // read finds no single match, lastenSatz becomes null.
+                    lastenSatz.Dispose();
+                    lastenSatz = ReadLasten( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
                 }
 
-                loader.Bezeich = gegenstand.Bezeichnung;
+                lastenSatz.Bezeich = gegenstand.Bezeichnung;
                 // GetValueOrDefault stores missing values as 0. StWert takes the tax-value
                 // capital, VKWert the market-value capital, and Jahreswert the tax-value annual
                 // amount.
-                loader.StWert = gegenstand.KapitalwertSw.GetValueOrDefault();
-                loader.VKWert = gegenstand.KapitalwertVw.GetValueOrDefault();
-                loader.Jahreswert = gegenstand.JahreswertSw.GetValueOrDefault();
-                loader.Notiz = gegenstand.Beschreibung;
+                lastenSatz.StWert = gegenstand.KapitalwertSw.GetValueOrDefault();
+                lastenSatz.VKWert = gegenstand.KapitalwertVw.GetValueOrDefault();
+                lastenSatz.Jahreswert = gegenstand.JahreswertSw.GetValueOrDefault();
+                lastenSatz.Notiz = gegenstand.Beschreibung;
                 //Zum Wertstichtag wird immer in Euro gespeichert: (undokumentiert)
-                loader.Waehrung = 100; 
+                lastenSatz.Waehrung = 100; 
                 // The same timestamp goes into gegenstand and, as a 12-digit yyyyMMddHHmm string
                 // without seconds, into the stored row, so both agree to the minute.
                 gegenstand.DatAenderung = DateTime.Now;
-                loader.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString( "yyyyMMddHHmm", CultureInfo.CurrentCulture );
+                lastenSatz.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString( "yyyyMMddHHmm", CultureInfo.CurrentCulture );
 
                 // Every entry written here is stored as not a flat-rate value. The charged party's
                 // id is taken from IdBerechtigter.
-                loader.IsPauschalwert = 0;
-                loader.IdBelast = gegenstand.IdBerechtigter;
+                lastenSatz.IsPauschalwert = 0;
+                lastenSatz.IdBelast = gegenstand.IdBerechtigter;
 
                 DataAccessLasten dataAccessLasten = new DataAccessLasten(context);
                 // True is passed for both new and reloaded rows, and only DeleteLasten passes
                 // false. The object is disposed right after saving and must not be used
                 // afterwards.
-                dataAccessLasten.SetLasten(true, loader as DataObject);
-                loader.Dispose();
+                dataAccessLasten.SetLasten(true, lastenSatz as DataObject);
+                lastenSatz.Dispose();
 
                 return gegenstand;
             }
@@ -204,9 +204,9 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 // Disposes the object on failure as well, then rethrows the original exception to
                 // the caller.
-                if ( loader != null )
+                if ( lastenSatz != null )
                 {
-                    loader.Dispose();
+                    lastenSatz.Dispose();
                 }
                 throw;
             }

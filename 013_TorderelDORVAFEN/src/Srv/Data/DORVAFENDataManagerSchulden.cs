@@ -88,14 +88,14 @@ namespace Torderel.DORVAFEN.Srv.Data
         var _item = _da.GetFilteredMappedSchuldZuGgstList(mandantIntern, idVermoegen, artVermoegen, idGegenstand);
         if (_item.Count > 0)
         {
-          var _listZusortWas = _item.Cast<ISchuldZuGgst>().ToList();
-          foreach (var _wasIt in _listZusortWas)
+          var _listZuordnungen = _item.Cast<ISchuldZuGgst>().ToList();
+          foreach (var _zuordnung in _listZuordnungen)
           {
             // SchuldId wird übergeben, da sonst mehrere kommen können und man dann bei [0] eine falsche nimmt 
             var _schuld = new DataAccessSchulden(context);
             // Each link is resolved through its IdSchuld, which equals the debt's item id, so the
             // lookup is narrowed to that one debt instead of every debt of the estate.
-            var _datasetSchuld = _schuld.GetFilteredMappedSchuldenList(mandantIntern, idVermoegen, _wasIt.IdSchuld);
+            var _datasetSchuld = _schuld.GetFilteredMappedSchuldenList(mandantIntern, idVermoegen, _zuordnung.IdSchuld);
             // A null result skips the link without error, while an empty list counts as a missing
             // debt and aborts the whole read with a DataException.
             if (_datasetSchuld != null)

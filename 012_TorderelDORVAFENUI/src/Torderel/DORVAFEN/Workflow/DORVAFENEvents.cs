@@ -1573,22 +1573,22 @@ namespace Torderel.DORVAFEN.Workflow
         {
         	// A direct cast is used here, so an object of another type under this id throws
         	// InvalidCastException, which OnExpertiseStarten shows.
-        	IExpStartWorkItem aTM = (IExpStartWorkItem) RootWorkItem.WorkItems.Get("DORVAFEN.Workflow.StartExpertisenerstellung");
+        	IExpStartWorkItem expStartWorkItem = (IExpStartWorkItem) RootWorkItem.WorkItems.Get("DORVAFEN.Workflow.StartExpertisenerstellung");
 
-        	if (aTM == null)
+        	if (expStartWorkItem == null)
         	{
         		ITypeCatalog workItemCatalog = Services.Get<ITypeCatalog>();
         		if (workItemCatalog != null)
         		{
         			Type type = workItemCatalog.GetRegisteredType("DORVAFEN.Workflow.ExpStart");
         			if (type != null)
-        				aTM = RootWorkItem.WorkItems.AddNew(type, "DORVAFEN.Workflow.StartExpertisenerstellung") as IExpStartWorkItem;
+        				expStartWorkItem = RootWorkItem.WorkItems.AddNew(type, "DORVAFEN.Workflow.StartExpertisenerstellung") as IExpStartWorkItem;
         		}
         	}
 
-        	if (aTM != null)
+        	if (expStartWorkItem != null)
         	{
-        		aTM.Run();
+        		expStartWorkItem.Run();
         	}
         }
         #endregion
