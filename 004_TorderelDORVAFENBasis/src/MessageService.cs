@@ -127,8 +127,7 @@ namespace Torderel.DORVAFEN.Basis
 			EnsureModalMessageListenerExists();
 			// The listener's result is cast to MessageResult; this overload does not guard against
 			// a null message object.
-			var result = (MessageResult)messageListenerModal.Show(mo);
-			return result;
+			return (MessageResult)messageListenerModal.Show(mo);
 		}
 
 		public MessageResult ShowModal(IMessageObject mo, string title)
@@ -138,16 +137,14 @@ namespace Torderel.DORVAFEN.Basis
 			// The title is written onto the caller's object, so the caller's object still carries
 			// it after the dialog.
 			mo.Title = title;
-			var result = (MessageResult)messageListenerModal.Show(mo);
-			return result;
+			return (MessageResult)messageListenerModal.Show(mo);
 		}
 
 		public MessageResult ShowModal(string messageId)
 		{
 			EnsureModalMessageListenerExists();
 			IMessageObject mo = messageManager.GetMessageObject(messageId);
-			var result = (MessageResult)messageListenerModal.Show(mo);
-			return result;
+			return (MessageResult)messageListenerModal.Show(mo);
 		}
 
 		public MessageResult ShowModal(string messageId, params object[] parameters)
@@ -155,16 +152,14 @@ namespace Torderel.DORVAFEN.Basis
 			EnsureModalMessageListenerExists();
 			IMessageObject mo = messageManager.GetMessageObject(messageId);
 			// The parameters are passed to the listener together with the message object.
-			var result = (MessageResult)messageListenerModal.Show(mo, parameters);
-			return result;
+			return (MessageResult)messageListenerModal.Show(mo, parameters);
 		}
 
 		public MessageResult ShowModalWithoutMainWindow(string messageId, params object[] parameters)
 		{
 			EnsureSimpleModalMessageListenerExists();
 			IMessageObject mo = messageManager.GetMessageObject(messageId);
-			var result = (MessageResult)messageListenerSimpleModal.Show(mo, parameters);
-			return result;
+			return (MessageResult)messageListenerSimpleModal.Show(mo, parameters);
 		}
 
 		public string RetrieveMessagetextForTooltip(string messageId)

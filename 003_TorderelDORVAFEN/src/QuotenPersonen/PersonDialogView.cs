@@ -79,14 +79,14 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             set;
         }
 
-        /// <summary>Zr</summary>
+        /// <summary>Liefert die Fensterinformationen des Dialogs.</summary>
         private SmartPartInfoProvider infoProvider;
 
         #region ISmartPartInfoProvider Members
 
-        /// <summary>zr</summary>
-        /// <param name="smartPartInfoType">zr</param>
-        /// <returns>zr.</returns>
+        /// <summary>Gibt Informationen zum Smartpart zurück.</summary>
+        /// <param name="smartPartInfoType">ISmartPartInfo-Typ</param>
+        /// <returns>Informationen zum Smartpart.</returns>
         public ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)
         {
             // Answers from the provider that holds windowSmartPartInfo1, so title and size changes
@@ -94,10 +94,10 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             return infoProvider.GetSmartPartInfo(smartPartInfoType);
         }
 
-        /// <summary>zr</summary>
+        /// <summary>Wird ausgelöst, wenn sich die Smartpart-Informationen geändert haben.</summary>
         public event EventHandler RefreshSmartPartInfo;
 
-        /// <summary>zr</summary>
+        /// <summary>Löst RefreshSmartPartInfo aus.</summary>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode", Justification = "Useful for Subclasses.")]
         private void FireRefreshSmartPartInfo()
         {
@@ -151,8 +151,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             }
         }
 
-        /// <summary>Zr</summary>
-        /// <param name="e">zr</param>
+        /// <summary>Bindet beim Laden die Steuerelemente an den Controller.</summary>
+        /// <param name="e">Die Ereignisdaten.</param>
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1820:TestForEmptyStringsUsingStringLength", Justification = "Typischer Boundchecker-Check.")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes", Justification = "Zentrale Fehlerbehandlung f\u00fcr UCs.")]
         protected override void OnLoad(EventArgs e)
@@ -745,8 +745,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// <summary>
         /// moechte Person wirklich in Ausschlagung
         /// </summary>
-        /// <param name="sender">zr</param>
-        /// <param name="e">zr</param>
+        /// <param name="sender">Das Kontrollkästchen Ausschlagung.</param>
+        /// <param name="e">Die Ereignisdaten.</param>
         private void AusschlagungAkzeptieren(object sender, EventArgs e)
         {
             // Asks only when the user checked the box (it has focus) on an existing person. If a
@@ -798,8 +798,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// <summary>
         /// moechte Person wirklich vorverstorben
         /// </summary>
-        /// <param name="sender">zr</param>
-        /// <param name="e">zr</param>
+        /// <param name="sender">Das Kontrollkästchen Lebend.</param>
+        /// <param name="e">Die Ereignisdaten.</param>
         private void VorverstorbenAkzeptieren(object sender, EventArgs e)
         {
             // The Ausschlagung pattern in reverse: the question comes when the user clears Lebend
@@ -885,8 +885,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         private ExtendedComboBox extendedComboBoxNachnamen;
         private ExtendedTableLayoutPanel extendedTableLayoutPanel1;
 
-        /// <summary>zr</summary>
-        /// <param name="disposing">zr</param>
+        /// <summary>Gibt die verwendeten Ressourcen frei.</summary>
+        /// <param name="disposing">true, um verwaltete Ressourcen freizugeben.</param>
         protected override void Dispose(bool disposing)
         {
             // The container, which owns errorProvider1 and the binding source, is released only

@@ -259,8 +259,7 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");    // WorkItem
 
                 // Returns the object the data manager hands back, not the passed gegenstand.
-                var ret = this.dataManagerAndKoerperlGegenstaende.WriteAndKoerperlGegenstaende(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-                return ret;
+                return this.dataManagerAndKoerperlGegenstaende.WriteAndKoerperlGegenstaende(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)
             {

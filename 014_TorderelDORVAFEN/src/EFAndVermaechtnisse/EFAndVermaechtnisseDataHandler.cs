@@ -233,8 +233,7 @@ namespace Torderel.DORVAFEN.EFAndVermaechtnisse
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");    // WorkItem
 
                 // Returns the object the data manager hands back, not the passed gegenstand.
-                var ret = this.andVermaechtnisseDataManager.WriteAndVermaechtnisse(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-                return ret;
+                return this.andVermaechtnisseDataManager.WriteAndVermaechtnisse(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)
             {

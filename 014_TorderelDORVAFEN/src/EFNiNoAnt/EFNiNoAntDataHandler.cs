@@ -84,8 +84,7 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The caller receives whatever WriteNiNoAnt returns rather than the argument it
                 // passed in.
-                EFNiNoAntDaten myResult = this.dataManagerNiNoAnt.WriteNiNoAnt(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
-                return myResult;
+                return this.dataManagerNiNoAnt.WriteNiNoAnt(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
             }
             catch (Exception) 
             {

@@ -272,8 +272,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
                                                  startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
         dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         // Returns the object handed back by the data manager, not the argument that was passed in.
-        EFNiessbrauchWohnrechtDaten writeresult = dataManagerNiessbrauchWohnrecht.WriteNiessbrauchWohnrecht(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-        return writeresult;
+        return dataManagerNiessbrauchWohnrecht.WriteNiessbrauchWohnrecht(gegenstand, startContext.IdMandantIntern, IdVermoegen);
       }
       catch
       {

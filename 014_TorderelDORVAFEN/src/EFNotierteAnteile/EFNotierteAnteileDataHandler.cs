@@ -64,8 +64,7 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
                 // under it; callers receive the returned item, not the argument.
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
-                EFNotierteAnteileDaten myResult = this.dataManagerNotierteAnteile.WriteNotierteAnteile(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
-                return myResult;
+                return this.dataManagerNotierteAnteile.WriteNotierteAnteile(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
             }
             catch (Exception) 
             {

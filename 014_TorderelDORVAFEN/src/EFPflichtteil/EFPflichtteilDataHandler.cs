@@ -181,8 +181,7 @@ namespace Torderel.DORVAFEN.EFPflichtteil
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Callers receive whatever WritePflichtteil returns for the claim, not the
                 // argument they passed.
-                EFPflichtteilDaten myResult = this.pflichtteilDataManager.WritePflichtteil(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
-                return myResult;
+                return this.pflichtteilDataManager.WritePflichtteil(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
             }
             catch (Exception) 
             {

@@ -178,8 +178,7 @@ namespace Torderel.DORVAFEN.EFRechte
         /// </summary>
         public EFRechteDaten LeererGegenstand()
         {
-            EFRechteDaten _ret = new EFRechteDaten();
-            return _ret;
+            return new EFRechteDaten();
         }
 
         /// <summary>

@@ -151,8 +151,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
         /// </summary>
         public EFSonstigeErwerbeDaten LeererGegenstand()
         {
-            EFSonstigeErwerbeDaten _ret = new EFSonstigeErwerbeDaten();
-            return _ret;
+            return new EFSonstigeErwerbeDaten();
         }
 
         public EFSonstigeErwerbeDaten WriteGegenstand(WorkContextKeys startContext, EFSonstigeErwerbeDaten gegenstand)
@@ -167,8 +166,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The object returned by WriteSonstigeErwerbe is handed back instead of the one
                 // passed in, so callers should keep working with the returned instance.
-                EFSonstigeErwerbeDaten _ret = this.dataManagerSonstigeErwerbe.WriteSonstigeErwerbe(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
-                return _ret;
+                return this.dataManagerSonstigeErwerbe.WriteSonstigeErwerbe(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
             }
             catch
             {

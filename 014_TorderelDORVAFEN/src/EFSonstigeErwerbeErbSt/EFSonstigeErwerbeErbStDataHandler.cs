@@ -120,8 +120,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbeErbSt
         /// </summary>
         public EFSonstigeErwerbeErbStDaten LeererGegenstand()
         {
-            EFSonstigeErwerbeErbStDaten _ret = new EFSonstigeErwerbeErbStDaten();
-            return _ret;
+            return new EFSonstigeErwerbeErbStDaten();
         }
 
         public EFSonstigeErwerbeErbStDaten WriteGegenstand(WorkContextKeys startContext, EFSonstigeErwerbeErbStDaten gegenstand)
@@ -136,8 +135,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbeErbSt
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The object returned by the data manager is handed back instead of the one passed
                 // in, so callers should continue with the returned instance.
-                EFSonstigeErwerbeErbStDaten _ret = this.dataManagerSonstigeErwerbeErbSt.WriteSonstigeErwerbeErbSt(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
-                return _ret;
+                return this.dataManagerSonstigeErwerbeErbSt.WriteSonstigeErwerbeErbSt(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
             }
             catch
             {

@@ -189,8 +189,7 @@ namespace Torderel.DORVAFEN.EFVorerwerbe
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The caller receives the object returned by WriteVorerwerbe, not the argument
                 // that was passed in.
-                EFVorerwerbeDaten temp = dataManagerVorerwerbe.WriteVorerwerbe(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-                return temp;
+                return dataManagerVorerwerbe.WriteVorerwerbe(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)
             {

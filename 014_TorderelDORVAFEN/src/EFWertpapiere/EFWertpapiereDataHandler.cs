@@ -209,8 +209,7 @@ namespace Torderel.DORVAFEN.EFWertpapiere
 
                 // The caller receives the object returned by WriteWertpapiere rather than the
                 // argument.
-                EFWertpapiereDaten temp = wertpapiereDataManager.WriteWertpapiere(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-                return temp;
+                return wertpapiereDataManager.WriteWertpapiere(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)
             {

@@ -155,8 +155,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
         dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
         // Returns the object handed back by the data manager, not the argument that was passed in.
-        EFMittelbareGrundstSchenkDaten writeresult = dataManagerMittelbareGrundstSchenk.WriteMittelbareGrundstSchenk(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-        return writeresult;
+        return dataManagerMittelbareGrundstSchenk.WriteMittelbareGrundstSchenk(gegenstand, startContext.IdMandantIntern, IdVermoegen);
       }
       catch (Exception)
       {

@@ -323,8 +323,7 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
 			{
 				// Width is whatever was last assigned and stays 0 until set, while Height is
 				// derived from the level count.
-				var result = new Size(Width, Height);
-				return result;
+				return new Size(Width, Height);
 			}
 		}
 
