@@ -190,7 +190,7 @@ namespace Torderel.DORVAFEN.Srv.Data
 
             // Created before the try so the catch can dispose it. On the update path it is
             // replaced by the reloaded row.
-            IAntKapGNotiert loader = CreateInstance<IAntKapGNotiert>();
+            IAntKapGNotiert notierterAnteil = CreateInstance<IAntKapGNotiert>();
 
             try
             {
@@ -203,60 +203,60 @@ namespace Torderel.DORVAFEN.Srv.Data
                     gegenstand.IdRecSet = GetNewIdRecSet( "AntKapGNotiert" );
                     gegenstand.IdGegenstand = GetNewIdGegenstand( "AntKapGNotiert", idMandantIntern, idVermoegen );
 
-                    loader.IdRecSet = gegenstand.IdRecSet;
-                    loader.IdGgst = gegenstand.IdGegenstand;
-                    loader.IdMandant = idMandantIntern;
-                    loader.IdVermoegen = idVermoegen;
+                    notierterAnteil.IdRecSet = gegenstand.IdRecSet;
+                    notierterAnteil.IdGgst = gegenstand.IdGegenstand;
+                    notierterAnteil.IdMandant = idMandantIntern;
+                    notierterAnteil.IdVermoegen = idVermoegen;
                 }
                 else
                 {
                     // An existing share is reloaded by its item id. No single match gives null.
-                    loader.Dispose();
-                    loader = ReadNotierteAnteileGegenstand( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
+                    notierterAnteil.Dispose();
+                    notierterAnteil = ReadNotierteAnteileGegenstand( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
                 }
 
-                loader.Bezeich = gegenstand.Bezeichnung;
+                notierterAnteil.Bezeich = gegenstand.Bezeichnung;
                 // Missing tax and market values are stored as 0.
-                loader.StWert = gegenstand.Steuerwert.GetValueOrDefault();
-                loader.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();
+                notierterAnteil.StWert = gegenstand.Steuerwert.GetValueOrDefault();
+                notierterAnteil.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();
                 //Zum Wertstichtag wird immer in Euro gespeichert: (undokumentiert)
-                loader.Waehrung = 100;
+                notierterAnteil.Waehrung = 100;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The clock is read a second time here. Near a minute boundary, the stored
                 // yyyyMMddHHmm string can therefore be one minute later than
                 // gegenstand.DatAenderung.
-                loader.DatAenderung = DateTime.Now.ToString( "yyyyMMddHHmm", CultureInfo.CurrentCulture );
-                loader.IsPauschalwert = 0;
+                notierterAnteil.DatAenderung = DateTime.Now.ToString( "yyyyMMddHHmm", CultureInfo.CurrentCulture );
+                notierterAnteil.IsPauschalwert = 0;
                 // IsInlandP121 is set to 1 for every share written here. IsAusland receives the
                 // numeric value of the ArtLandNotierteAnteile enum.
-                loader.IsInlandP121 = 1;
-                loader.IsAusland = (short)gegenstand.ArtLandNotierteAnteile;
-                loader.Anzahl = gegenstand.Anzahl;
-                loader.NennWert = gegenstand.BoersenkursNennwert;
-                loader.PaketZuschlProz = gegenstand.Paketzuschlag;
+                notierterAnteil.IsInlandP121 = 1;
+                notierterAnteil.IsAusland = (short)gegenstand.ArtLandNotierteAnteile;
+                notierterAnteil.Anzahl = gegenstand.Anzahl;
+                notierterAnteil.NennWert = gegenstand.BoersenkursNennwert;
+                notierterAnteil.PaketZuschlProz = gegenstand.Paketzuschlag;
                 // Convert.ToInt16 turns each boolean into 1 for true and 0 for false.
                 // IsBeguenstNach13a takes its value from IsBeguenstNach13b.
-                loader.IsBeguenstNach13a = Convert.ToInt16( gegenstand.IsBeguenstNach13b );
-                loader.IsBewertBewG = Convert.ToInt16( gegenstand.IsErmittlungNachBewG );
+                notierterAnteil.IsBeguenstNach13a = Convert.ToInt16( gegenstand.IsBeguenstNach13b );
+                notierterAnteil.IsBewertBewG = Convert.ToInt16( gegenstand.IsErmittlungNachBewG );
                 
                 DataAccessAntKapGNotiert dataAccessAntKapGNotiert = new DataAccessAntKapGNotiert(context);
                 // The share row is saved before its debts. If a debt write then fails, the share
                 // stays saved and the exception is rethrown.
-                dataAccessAntKapGNotiert.SetAntKapGNotiert( true, loader as DataObject );
+                dataAccessAntKapGNotiert.SetAntKapGNotiert( true, notierterAnteil as DataObject );
                 gegenstand = WriteZugeordneteSchulden( gegenstand, idMandantIntern, idVermoegen );
 
                 // Disposed only after the debt loop, which works on gegenstand rather than on this
                 // object.
-                loader.Dispose();
+                notierterAnteil.Dispose();
 
                 return gegenstand;
             }
             catch ( Exception )
             {
                 // Disposes the object on failure as well, then rethrows the exception unchanged.
-                if ( loader != null )
+                if ( notierterAnteil != null )
                 {
-                    loader.Dispose();
+                    notierterAnteil.Dispose();
                 }
                 throw;
             }

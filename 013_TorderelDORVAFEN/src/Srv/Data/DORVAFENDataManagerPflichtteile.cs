@@ -88,16 +88,16 @@ namespace Torderel.DORVAFEN.Srv.Data
             try
             {
                 InitializeDataObjectsAccess();
-                IPflichtteileBeanspr loader = null;
+                IPflichtteileBeanspr pflichtteil = null;
                 DataAccessPflichtteileBeanspr dataAccessPflichtteileBeanspr = new DataAccessPflichtteileBeanspr(context);
                 IMappedDataObjectList<IPflichtteileBeanspr> lasten = dataAccessPflichtteileBeanspr.GetFilteredMappedPflichtteileBeansprList( mandantIntern, idVermoegen, idGgst );
                 // An entry is returned only when the filter finds exactly one row. Zero or two
                 // matching rows both yield null.
                 if (lasten.Count == 1)
                 {
-                    loader = lasten.Cast<IPflichtteileBeanspr>().ToList()[0];
+                    pflichtteil = lasten.Cast<IPflichtteileBeanspr>().ToList()[0];
                 }
-                return loader;
+                return pflichtteil;
             }
             catch
             {
@@ -144,7 +144,7 @@ namespace Torderel.DORVAFEN.Srv.Data
 
             // Made before the try so the catch can always dispose it. The update path swaps it for
             // the reloaded row.
-            IPflichtteileBeanspr loader = CreateInstance<IPflichtteileBeanspr>();
+            IPflichtteileBeanspr pflichtteil = CreateInstance<IPflichtteileBeanspr>();
 
             try
             {
@@ -157,41 +157,41 @@ namespace Torderel.DORVAFEN.Srv.Data
                     gegenstand.IdRecSet = GetNewIdRecSet( "PflichtteileBeanspr" );
                     gegenstand.IdGegenstand = GetNewIdGegenstand( "PflichtteileBeanspr", idMandantIntern, idVermoegen );
 
-                    loader.IdRecSet = gegenstand.IdRecSet;
-                    loader.IdGgst = gegenstand.IdGegenstand;
-                    loader.IdMandant = idMandantIntern;
-                    loader.IdVermoegen = idVermoegen;
+                    pflichtteil.IdRecSet = gegenstand.IdRecSet;
+                    pflichtteil.IdGgst = gegenstand.IdGegenstand;
+                    pflichtteil.IdMandant = idMandantIntern;
+                    pflichtteil.IdVermoegen = idVermoegen;
                 }
                 else
                 {
-                    // An existing entry is reloaded by its item id. No single match leaves loader
+                    // An existing entry is reloaded by its item id. No single match leaves pflichtteil
                     // null.
-                    IPflichtteileBeanspr created = loader;
-                    loader = ReadPflichtteile( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
+                    IPflichtteileBeanspr created = pflichtteil;
+                    pflichtteil = ReadPflichtteile( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
                     created.Dispose();
                 }
 
-                loader.Bezeich = gegenstand.Bezeichnung;
+                pflichtteil.Bezeich = gegenstand.Bezeichnung;
                 // Missing tax and market values become 0.
-                loader.StWert = gegenstand.Steuerwert.GetValueOrDefault();
-                loader.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();
+                pflichtteil.StWert = gegenstand.Steuerwert.GetValueOrDefault();
+                pflichtteil.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();
                 // The beneficiary id comes from IdBerechtigter. The currency code set next is the
                 // same fixed value for every entry, whatever gegenstand holds.
-                loader.IdBeguenst = gegenstand.IdBerechtigter;
-                loader.Waehrung = 100;
+                pflichtteil.IdBeguenst = gegenstand.IdBerechtigter;
+                pflichtteil.Waehrung = 100;
                 // One timestamp feeds both gegenstand and the stored 12-digit yyyyMMddHHmm string,
                 // so they agree to the minute. Seconds are not stored.
                 gegenstand.DatAenderung = DateTime.Now;
-                loader.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString( "yyyyMMddHHmm", CultureInfo.CurrentCulture );
+                pflichtteil.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString( "yyyyMMddHHmm", CultureInfo.CurrentCulture );
                 // Every entry is stored as not a flat-rate value.
-                loader.IsPauschalwert = 0;
+                pflichtteil.IsPauschalwert = 0;
                 
                 DataAccessPflichtteileBeanspr dataAccessPflichtteileBeanspr = new DataAccessPflichtteileBeanspr(context);
                 // True is passed for both new and reloaded rows; false appears only in
                 // DeletePflichtteile. The object is disposed right after the save.
-                dataAccessPflichtteileBeanspr.SetPflichtteileBeanspr(true, loader as DataObject);
+                dataAccessPflichtteileBeanspr.SetPflichtteileBeanspr(true, pflichtteil as DataObject);
 
-                loader.Dispose();
+                pflichtteil.Dispose();
 
                 return gegenstand;
             }
@@ -199,9 +199,9 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 // Also disposed when anything in the try fails, after which the exception reaches
                 // the caller unchanged.
-                if ( loader != null )
+                if ( pflichtteil != null )
                 {
-                    loader.Dispose();
+                    pflichtteil.Dispose();
                 }
                 throw;
             }

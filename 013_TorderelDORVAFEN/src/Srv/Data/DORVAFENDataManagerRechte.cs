@@ -86,16 +86,16 @@ namespace Torderel.DORVAFEN.Srv.Data
             try
             {
                 InitializeDataObjectsAccess();
-                IRechte loader = null;
+                IRechte recht = null;
                 DataAccessRechte dataAccessRechte = new DataAccessRechte(context);
                 IMappedDataObjectList<IRechte> lasten = dataAccessRechte.GetFilteredMappedRechteList( mandantIntern, idVermoegen, idGgst );
-                // Zero or several matching rows leave loader null; only a single match is
+                // Zero or several matching rows leave recht null; only a single match is
                 // returned.
                 if (lasten.Count == 1)
                 {
-                    loader = lasten.Cast<IRechte>().ToList()[0];
+                    recht = lasten.Cast<IRechte>().ToList()[0];
                 }
-                return loader;
+                return recht;
             }
             catch
             {
@@ -142,7 +142,7 @@ namespace Torderel.DORVAFEN.Srv.Data
 
             // Created before the try so the catch can dispose it. It is replaced by the reloaded
             // row on the update path.
-            IRechte loader = CreateInstance<IRechte>();
+            IRechte recht = CreateInstance<IRechte>();
 
             try
             {
@@ -157,49 +157,49 @@ namespace Torderel.DORVAFEN.Srv.Data
                     gegenstand.IdRecSet = GetNewIdRecSet( "Rechte" );
                     gegenstand.IdGegenstand = GetNewIdGegenstand( "Rechte", idMandantIntern, idVermoegen );
 
-                    loader.IdRecSet = gegenstand.IdRecSet;
-                    loader.IdGgst = gegenstand.IdGegenstand;
-                    loader.IdMandant = idMandantIntern;
-                    loader.IdVermoegen = idVermoegen;              
+                    recht.IdRecSet = gegenstand.IdRecSet;
+                    recht.IdGgst = gegenstand.IdGegenstand;
+                    recht.IdMandant = idMandantIntern;
+                    recht.IdVermoegen = idVermoegen;              
                 }
                 else
                 {
-                    // An existing entry is reloaded by its item id. No single match leaves loader
+                    // An existing entry is reloaded by its item id. No single match leaves recht
                     // null.
-                    loader.Dispose();
-                    loader = null;
-                    loader = ReadRechte( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
+                    recht.Dispose();
+                    recht = null;
+                    recht = ReadRechte( idMandantIntern, idVermoegen, gegenstand.IdGegenstand );
                 }
 
-                loader.Bezeich = gegenstand.Bezeichnung;
-                loader.StWert = gegenstand.Steuerwert.GetValueOrDefault();
+                recht.Bezeich = gegenstand.Bezeichnung;
+                recht.StWert = gegenstand.Steuerwert.GetValueOrDefault();
                 // Missing tax and market values are stored as 0.
-                loader.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();
+                recht.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();
                 //Zum Wertstichtag wird immer in Euro gespeichert: (undokumentiert)
-                loader.Waehrung = 100;
+                recht.Waehrung = 100;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The clock is read again here. Near a minute boundary, the 12-digit yyyyMMddHHmm
                 // string can therefore be a minute later than gegenstand.DatAenderung.
-                loader.DatAenderung = DateTime.Now.ToString( "yyyyMMddHHmm", CultureInfo.CurrentCulture );
+                recht.DatAenderung = DateTime.Now.ToString( "yyyyMMddHHmm", CultureInfo.CurrentCulture );
                 // Every right written here is stored as not flat-rate and with IsInlandP121 set to
                 // 1.
-                loader.IsPauschalwert = 0;
-                loader.IsInlandP121 = 1;
+                recht.IsPauschalwert = 0;
+                recht.IsInlandP121 = 1;
 
                 DataAccessRechte dataAccessRechte = new DataAccessRechte(context);
                 // bNeu is never reassigned, so true is passed for both new and updated entries,
                 // while DeleteRechte passes false. The object is disposed straight after the save.
-                dataAccessRechte.SetRechte( bNeu, loader as DataObject );
-                loader.Dispose();
+                dataAccessRechte.SetRechte( bNeu, recht as DataObject );
+                recht.Dispose();
 
                 return gegenstand;
             }
             catch ( Exception )
             {
                 // Disposed on failure too, then the exception is rethrown unchanged.
-                if ( loader != null )
+                if ( recht != null )
                 {
-                    loader.Dispose();
+                    recht.Dispose();
                 }
                 throw;
             }
