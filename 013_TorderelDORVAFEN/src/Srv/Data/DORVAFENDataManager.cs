@@ -2113,7 +2113,7 @@ namespace Torderel.DORVAFEN.Srv.Data
             Erbverteilungsverfahren erbverteilungsverfahren = Erbverteilungsverfahren.Undefined;
             foreach (IVorgang vorgang in vorgangList)
             {
-                if (vorgang.ArtVorgang == 0)
+                if (vorgang.ArtVorgang == (short)ArtVorgang.Erbschaft)
                 {
                     erbverteilungsverfahren = (Erbverteilungsverfahren)vorgang.ArtVerfahren;
                     break;
@@ -2140,7 +2140,7 @@ namespace Torderel.DORVAFEN.Srv.Data
 
             foreach (IVorgang vorgang in vorgangList)
             {
-                if (vorgang.ArtVorgang == 0)
+                if (vorgang.ArtVorgang == (short)ArtVorgang.Erbschaft)
                 {
                     vorgang.ArtVerfahren = (short)erbverteilungsverfahren;
                     break;

@@ -283,7 +283,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // above. The stored 12-digit string holds year, month, day, hour and minute.
                 koerperlGegenstand.DatAenderung = DateTime.Now.ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
 
-                koerperlGegenstand.IsPauschalwert = 0;
+                koerperlGegenstand.IsPauschalwert = (short)PauschalerWert.Nein;
                 // Fixed to 1 on every write, as is 0 for IsPauschalwert, whatever the incoming
                 // data holds.
                 koerperlGegenstand.IsInlandP121 = 1;

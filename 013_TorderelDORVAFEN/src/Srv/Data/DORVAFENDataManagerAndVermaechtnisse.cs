@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFAndVermaechtnisse;
 using Torderel.DORVAFEN.Srv.Interface;
@@ -190,12 +191,12 @@ namespace Torderel.DORVAFEN.Srv.Data
 
                 // Currency is fixed at 100; the flat-value flag and IsStundungP25 are always
                 // stored as 0.
-                dataObject.Waehrung = (short)100;
+                dataObject.Waehrung = (short)Waehrung.Euro;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The stored stamp is a separate clock read formatted to the minute as
                 // yyyyMMddHHmm, not the value just set on gegenstand.
                 dataObject.DatAenderung = DateTime.Now.ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-                dataObject.IsPauschalwert = 0;
+                dataObject.IsPauschalwert = (short)PauschalerWert.Nein;
                 dataObject.IsStundungP25 = 0;
                 // A missing valuation id is stored as 0.
                 dataObject.IdBewert = gegenstand.IdBewertung.GetValueOrDefault();

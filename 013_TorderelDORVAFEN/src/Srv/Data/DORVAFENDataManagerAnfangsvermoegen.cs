@@ -154,7 +154,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // A second DateTime.Now reading, stored as a 12-digit string down to the minute.
                 // gegenstand keeps the full DateTime.
                 af.DatAenderung = DateTime.Now.ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-                af.IsPauschalwert = 0;
+                af.IsPauschalwert = (short)PauschalerWert.Nein;
 
                 DataAccessAnfangVM anfVermoegenDataAccess = new DataAccessAnfangVM(this.context);
                 // Saved with the flag true, the same setter the delete path calls with false.

@@ -198,7 +198,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // Stored as a 12-digit year-to-minute string from its own DateTime.Now reading.
                 auflage.DatAenderung = DateTime.Now.ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
 
-                auflage.IsPauschalwert = 0;
+                auflage.IsPauschalwert = (short)PauschalerWert.Nein;
                 // Null valuation and capital values are stored as 0.
                 auflage.IdBewert = gegenstand.IdBewertung.GetValueOrDefault();
                 auflage.KapWertBerecht1 = gegenstand.KapWertBerecht1.GetValueOrDefault();

@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFBesAufwendungen;
 using Torderel.DORVAFEN.Srv.Interface;
@@ -181,12 +182,12 @@ namespace Torderel.DORVAFEN.Srv.Data
                 dataObject.Bezeich = gegenstand.Bezeichnung;
                 // Currency is always stored as 100 and the flat-value flag as 0, whatever the
                 // business object holds.
-                dataObject.Waehrung = (short)100;
+                dataObject.Waehrung = (short)Waehrung.Euro;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The nullable stamp just set is unwrapped and formatted to the minute as
                 // yyyyMMddHHmm.
                 dataObject.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-                dataObject.IsPauschalwert = 0;
+                dataObject.IsPauschalwert = (short)PauschalerWert.Nein;
 
 
                 // Steuerwert = ImWertErmittelt

@@ -14,6 +14,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.Framework.Data;
 using Torderel.Framework.Data.DataObjects;
@@ -182,12 +183,12 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // IsInlandP121, Waehrung and IsPauschalwert are set to fixed values on each save,
                 // whatever the loaded row held.
                 tabelleBetrieb.IsInlandP121 = (short)0;
-                tabelleBetrieb.Waehrung = 100;
+                tabelleBetrieb.Waehrung = (short)Waehrung.Euro;
                 // The change time is set on gegenstand for the caller and stored as a 12-character
                 // string running from year to minute.
                 gegenstand.DatAenderung = DateTime.Now;
                 tabelleBetrieb.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-                tabelleBetrieb.IsPauschalwert = (short)0;
+                tabelleBetrieb.IsPauschalwert = (short)PauschalerWert.Nein;
                 tabelleBetrieb.IdBegUnternehmensvermoegen = gegenstand.IdBegUnternehmensvermoegen;
                 DataAccessBetrieb DABetrieb = new DataAccessBetrieb(this.context);
                 // The item row is saved before WriteBewertung runs; if this throws, the catch

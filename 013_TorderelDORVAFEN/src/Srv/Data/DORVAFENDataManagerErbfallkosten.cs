@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFErbfallkosten;
 using Torderel.DORVAFEN.Srv.Interface;
@@ -191,12 +192,12 @@ namespace Torderel.DORVAFEN.Srv.Data
 
                 // Currency is fixed at 100 and the flat-value flag at 0, whatever the business
                 // object holds.
-                dataObject.Waehrung = (short)100;
+                dataObject.Waehrung = (short)Waehrung.Euro;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The stored stamp comes from its own clock read, formatted to the minute, not
                 // from the value assigned to gegenstand one line above.
                 dataObject.DatAenderung = DateTime.Now.ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-                dataObject.IsPauschalwert = 0;
+                dataObject.IsPauschalwert = (short)PauschalerWert.Nein;
 
 
                 var dataAccess = new DataAccessErbfallKosten(context);

@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.EFGegenlVerbindlichkeiten;
 using Torderel.DORVAFEN.Srv.Interface;
 using Torderel.Framework.Data;
@@ -278,7 +279,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // Missing tax and market values are stored as 0.
                 schGegenleiVerbind.StWert = gegenstand.Steuerwert.GetValueOrDefault();
                 schGegenleiVerbind.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();
-                schGegenleiVerbind.Waehrung = 100;
+                schGegenleiVerbind.Waehrung = (short)Waehrung.Euro;
                 // The same timestamp is set on gegenstand and on the record. The record stores it
                 // as a twelve-digit yyyyMMddHHmm string, exact to the minute.
                 gegenstand.DatAenderung = DateTime.Now;
@@ -287,7 +288,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // Every write stores the creditor as the text of -1 and IsPauschalwert as 0,
                 // whatever was stored before.
                 schGegenleiVerbind.Glaeubiger = (-1).ToString(CultureInfo.CurrentCulture);
-                schGegenleiVerbind.IsPauschalwert = 0;
+                schGegenleiVerbind.IsPauschalwert = (short)PauschalerWert.Nein;
 
                 var dataAccess = new DataAccessSchGegenleiVerbind(context);
                 // The flag true stores the record; the delete path passes false.

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.EFHinzurechnungen;
 using Torderel.DORVAFEN.Srv.Interface;
 using Torderel.Framework.Data;
@@ -135,12 +136,12 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // from DateTime's default value.
                 hinzuRech.Datum = gegenstand.Datum.GetValueOrDefault().ToString("yyyyMMdd", CultureInfo.CurrentCulture);
                 hinzuRech.Notiz = gegenstand.Notiz;
-                hinzuRech.Waehrung = 100;
+                hinzuRech.Waehrung = (short)Waehrung.Euro;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The stored change time comes from its own DateTime.Now read, cut to minutes by
                 // yyyyMMddHHmm.
                 hinzuRech.DatAenderung = DateTime.Now.ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-                hinzuRech.IsPauschalwert = 0;
+                hinzuRech.IsPauschalwert = (short)PauschalerWert.Nein;
 
                 var dataAccess = new DataAccessHinzuRech(context);
                 // true stores the record; the delete path passes false to the same method.

@@ -7,6 +7,7 @@
  * same store method.
  */
 using System.Globalization;
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFKostenGebuehren;
 using Torderel.Framework.Data;
@@ -160,12 +161,12 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // Missing tax and market values become 0.
                 schKostGeb.StWert = gegenstand.Steuerwert.GetValueOrDefault();
                 schKostGeb.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();
-                schKostGeb.Waehrung = 100;
+                schKostGeb.Waehrung = (short)Waehrung.Euro;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The timestamp set on gegenstand is stored as a yyyyMMddHHmm string, so seconds
                 // are dropped.
                 schKostGeb.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-                schKostGeb.IsPauschalwert = 0;
+                schKostGeb.IsPauschalwert = (short)PauschalerWert.Nein;
                 // The tax-advisory flag becomes 1 or 0. IsUebernahmeKosten and IsPauschalwert are
                 // reset to 0 on every write.
                 schKostGeb.IsStbKosten = (short)(gegenstand.IsSteuerberatungskosten ? 1 : 0);

@@ -12,6 +12,7 @@ using Torderel.Framework.Data;
 using Torderel.Framework.Data.DataObjects;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.Data.EFLasten;
 using Torderel.DORVAFEN.Srv.Interface;
@@ -180,7 +181,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 lastenSatz.Jahreswert = gegenstand.JahreswertSw.GetValueOrDefault();
                 lastenSatz.Notiz = gegenstand.Beschreibung;
                 //Zum Wertstichtag wird immer in Euro gespeichert: (undokumentiert)
-                lastenSatz.Waehrung = 100; 
+                lastenSatz.Waehrung = (short)Waehrung.Euro; 
                 // The same timestamp goes into gegenstand and, as a 12-digit yyyyMMddHHmm string
                 // without seconds, into the stored row, so both agree to the minute.
                 gegenstand.DatAenderung = DateTime.Now;
@@ -188,7 +189,7 @@ namespace Torderel.DORVAFEN.Srv.Data
 
                 // Every entry written here is stored as not a flat-rate value. The charged party's
                 // id is taken from IdBerechtigter.
-                lastenSatz.IsPauschalwert = 0;
+                lastenSatz.IsPauschalwert = (short)PauschalerWert.Nein;
                 lastenSatz.IdBelast = gegenstand.IdBerechtigter;
 
                 DataAccessLasten dataAccessLasten = new DataAccessLasten(context);

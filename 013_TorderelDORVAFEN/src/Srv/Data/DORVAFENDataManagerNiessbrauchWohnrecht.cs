@@ -10,6 +10,7 @@
  */
 using System.Globalization;
 using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFNiessbrauchWohnrecht;
 using Torderel.Framework.Data;
@@ -279,7 +280,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 schNiessbrauch.StWert = gegenstand.Steuerwert.GetValueOrDefault();
                 schNiessbrauch.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();
                 schNiessbrauch.Jahreswert = gegenstand.Jahreswert;
-                schNiessbrauch.Waehrung = 100;
+                schNiessbrauch.Waehrung = (short)Waehrung.Euro;
                 // Both entitled persons are stored. These are the two columns the AnDritte query
                 // matches against.
                 schNiessbrauch.IdBeguenst = gegenstand.IdBeguenstigter;
@@ -287,7 +288,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 gegenstand.DatAenderung = DateTime.Now;
                 // The change timestamp is stored as a yyyyMMddHHmm string, exact to the minute.
                 schNiessbrauch.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", CultureInfo.CurrentUICulture);
-                schNiessbrauch.IsPauschalwert = 0;
+                schNiessbrauch.IsPauschalwert = (short)PauschalerWert.Nein;
                 schNiessbrauch.KapWertBerecht1 = gegenstand.KapWertBerecht1;
                 schNiessbrauch.KapWertBerecht2 = gegenstand.KapWertBerecht2;
                 // The type of encumbrance and the share-of-administrative-assets choice are stored

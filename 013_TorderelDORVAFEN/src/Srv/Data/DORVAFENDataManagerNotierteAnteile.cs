@@ -220,13 +220,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                 notierterAnteil.StWert = gegenstand.Steuerwert.GetValueOrDefault();
                 notierterAnteil.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();
                 //Zum Wertstichtag wird immer in Euro gespeichert: (undokumentiert)
-                notierterAnteil.Waehrung = 100;
+                notierterAnteil.Waehrung = (short)Waehrung.Euro;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The clock is read a second time here. Near a minute boundary, the stored
                 // yyyyMMddHHmm string can therefore be one minute later than
                 // gegenstand.DatAenderung.
                 notierterAnteil.DatAenderung = DateTime.Now.ToString( "yyyyMMddHHmm", CultureInfo.CurrentCulture );
-                notierterAnteil.IsPauschalwert = 0;
+                notierterAnteil.IsPauschalwert = (short)PauschalerWert.Nein;
                 // IsInlandP121 is set to 1 for every share written here. IsAusland receives the
                 // numeric value of the ArtLandNotierteAnteile enum.
                 notierterAnteil.IsInlandP121 = 1;

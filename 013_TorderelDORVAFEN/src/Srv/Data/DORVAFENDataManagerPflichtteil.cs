@@ -7,6 +7,7 @@
  */
 using System;
 using System.Linq;
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFPflichtteil;
 using Torderel.Framework.Data;
@@ -137,7 +138,7 @@ namespace Torderel.DORVAFEN.Srv.Data
 				pflichtteil.StWert = gegenstand.Steuerwert.GetValueOrDefault();
 				pflichtteil.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();
 				pflichtteil.IdBeguenst = gegenstand.IdBerechtigter;
-				pflichtteil.Waehrung = 100;
+				pflichtteil.Waehrung = (short)Waehrung.Euro;
 				gegenstand.DatAenderung = DateTime.Now;
 				// The record keeps the change time as twelve digits of year, month, day, hour and
 				// minute, with the seconds dropped, while gegenstand keeps the full DateTime.

@@ -12,6 +12,7 @@ using Torderel.Framework.Data;
 using Torderel.Framework.Data.DataObjects;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFPflichtteile;
 using Torderel.DORVAFEN.Srv.Interface;
@@ -178,13 +179,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // The beneficiary id comes from IdBerechtigter. The currency code set next is the
                 // same fixed value for every entry, whatever gegenstand holds.
                 pflichtteil.IdBeguenst = gegenstand.IdBerechtigter;
-                pflichtteil.Waehrung = 100;
+                pflichtteil.Waehrung = (short)Waehrung.Euro;
                 // One timestamp feeds both gegenstand and the stored 12-digit yyyyMMddHHmm string,
                 // so they agree to the minute. Seconds are not stored.
                 gegenstand.DatAenderung = DateTime.Now;
                 pflichtteil.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString( "yyyyMMddHHmm", CultureInfo.CurrentCulture );
                 // Every entry is stored as not a flat-rate value.
-                pflichtteil.IsPauschalwert = 0;
+                pflichtteil.IsPauschalwert = (short)PauschalerWert.Nein;
                 
                 DataAccessPflichtteileBeanspr dataAccessPflichtteileBeanspr = new DataAccessPflichtteileBeanspr(context);
                 // True is passed for both new and reloaded rows; false appears only in

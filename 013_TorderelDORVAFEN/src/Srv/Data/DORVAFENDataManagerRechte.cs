@@ -12,6 +12,7 @@ using Torderel.Framework.Data;
 using Torderel.Framework.Data.DataObjects;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PlugInModel;
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFRechte;
 using Torderel.DORVAFEN.Srv.Interface;
@@ -176,14 +177,14 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // Missing tax and market values are stored as 0.
                 recht.VKWert = gegenstand.Verkehrswert.GetValueOrDefault();
                 //Zum Wertstichtag wird immer in Euro gespeichert: (undokumentiert)
-                recht.Waehrung = 100;
+                recht.Waehrung = (short)Waehrung.Euro;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The clock is read again here. Near a minute boundary, the 12-digit yyyyMMddHHmm
                 // string can therefore be a minute later than gegenstand.DatAenderung.
                 recht.DatAenderung = DateTime.Now.ToString( "yyyyMMddHHmm", CultureInfo.CurrentCulture );
                 // Every right written here is stored as not flat-rate and with IsInlandP121 set to
                 // 1.
-                recht.IsPauschalwert = 0;
+                recht.IsPauschalwert = (short)PauschalerWert.Nein;
                 recht.IsInlandP121 = 1;
 
                 DataAccessRechte dataAccessRechte = new DataAccessRechte(context);

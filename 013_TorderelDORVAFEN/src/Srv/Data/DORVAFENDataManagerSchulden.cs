@@ -202,12 +202,12 @@ namespace Torderel.DORVAFEN.Srv.Data
         _isSchuld.SchAufNichtLuF = gegenstand.SchuldAufNichtLandForst;
         _isSchuld.DavonWohnVermietet = gegenstand.DavonWohnVermietet;
         _isSchuld.DavonBV = gegenstand.DavonBV;
-        _isSchuld.Waehrung = 100;
+        _isSchuld.Waehrung = (short)Waehrung.Euro;
         // The same timestamp stays on gegenstand and is stored as a twelve-digit yyyyMMddHHmm
         // string, so the stored value drops the seconds that the caller's value still holds.
         gegenstand.DatAenderung = DateTime.Now;
         _isSchuld.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-        _isSchuld.IsPauschalwert = 0;
+        _isSchuld.IsPauschalwert = (short)PauschalerWert.Nein;
         var _da = new DataAccessSchulden(context);
         // true is the flag every write path here passes; the delete paths pass false after
         // Delete() has marked the object.
@@ -299,10 +299,10 @@ namespace Torderel.DORVAFEN.Srv.Data
         // A free-standing debt always counts in full, with a share of 1/1.
         _isSchuld.AnteilZaehler = 1;
         _isSchuld.AnteilNenner = 1;
-        _isSchuld.Waehrung = 100;
+        _isSchuld.Waehrung = (short)Waehrung.Euro;
         gegenstand.DatAenderung = DateTime.Now;
         _isSchuld.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-        _isSchuld.IsPauschalwert = 0;
+        _isSchuld.IsPauschalwert = (short)PauschalerWert.Nein;
         var _da = new DataAccessSchulden(context);
         _da.SetSchulden(true, _isSchuld as DataObject);
         _isSchuld.Dispose();

@@ -5,6 +5,7 @@
  * write with IdRecSet -1 allocates both ids and sets the keys on a new object; otherwise it
  * reloads the stored record through the single-item read and overwrites its fields.
  */
+using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFSonstigeErwerbe;
 using Torderel.Framework;
@@ -143,12 +144,12 @@ namespace Torderel.DORVAFEN.Srv.Data
         }
 
         _isErwerbe.Bezeich = gegenstand.Bezeichnung;
-        _isErwerbe.Waehrung = 100;
+        _isErwerbe.Waehrung = (short)Waehrung.Euro;
         // The change time stays on gegenstand and is stored as a twelve-digit yyyyMMddHHmm string,
         // so the seconds are dropped.
         gegenstand.DatAenderung = DateTime.Now;
         _isErwerbe.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-        _isErwerbe.IsPauschalwert = 0;
+        _isErwerbe.IsPauschalwert = (short)PauschalerWert.Nein;
         // Both enum values are narrowed to short for storage.
         _isErwerbe.ArtSonstSchenkZuwendung = (short)gegenstand.ArtDerBeguenstigung;       
         _isErwerbe.IsVerwaltVermGr50Proz = (short)gegenstand.ArtHoeheDesVerwaltVerm;

@@ -11,6 +11,7 @@ namespace Torderel.DORVAFEN.Srv.Data {
     using System.Collections.Generic;
     using System.Linq;
 
+    using Torderel.DORVAFEN.Basis.Globals;
     using Torderel.DORVAFEN.Data;
     using Torderel.DORVAFEN.EFVorerwerbe;
     using Torderel.DORVAFEN.Srv.Interface;
@@ -192,8 +193,8 @@ namespace Torderel.DORVAFEN.Srv.Data {
                 vorerwerb.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", System.Globalization.CultureInfo.CurrentCulture);
                 // Currency 100 and lump-sum flag 0 are written on every save, whatever the input
                 // holds.
-                vorerwerb.Waehrung = 100;
-                vorerwerb.IsPauschalwert = 0;
+                vorerwerb.Waehrung = (short)Waehrung.Euro;
+                vorerwerb.IsPauschalwert = (short)PauschalerWert.Nein;
 
                 DataAccessVorerwerbe da_Vorerwerb = new DataAccessVorerwerbe(context);
                 // The save uses a new DataAccessVorerwerbe on the shared context. SetVorerwerbe

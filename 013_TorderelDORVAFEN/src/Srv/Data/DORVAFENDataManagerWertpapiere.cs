@@ -11,6 +11,7 @@ namespace Torderel.DORVAFEN.Srv.Data {
     using System.Collections.Generic;
     using System.Linq;
 
+    using Torderel.DORVAFEN.Basis.Globals;
     using Torderel.DORVAFEN.Data;
     using Torderel.DORVAFEN.EFWertpapiere;
     using Torderel.DORVAFEN.Srv.Interface;
@@ -106,7 +107,7 @@ namespace Torderel.DORVAFEN.Srv.Data {
                 wertpapier.VKWert = gegenstand.Verkehrswert ?? 0;
                 // Currency 100, lump-sum flag 0 and IsInlandP121 1 are written for every security,
                 // whatever the input holds.
-                wertpapier.Waehrung = 100;
+                wertpapier.Waehrung = (short)Waehrung.Euro;
 
                 // DatumAenderung fuer DB:
                 gegenstand.DatAenderung = DateTime.Now;
@@ -114,7 +115,7 @@ namespace Torderel.DORVAFEN.Srv.Data {
                 // minute precision. If a minute boundary falls between the two calls, this value
                 // can differ from the one just set on the input.
                 wertpapier.DatAenderung = DateTime.Now.ToString("yyyyMMddHHmm", System.Globalization.CultureInfo.CurrentCulture);
-                wertpapier.IsPauschalwert = 0;
+                wertpapier.IsPauschalwert = (short)PauschalerWert.Nein;
                 wertpapier.AnteilZaehler = gegenstand.Zaehler;
                 wertpapier.AnteilNenner = gegenstand.Nenner;
                 wertpapier.IsAusland = (short)gegenstand.ArtLandWertpapiere;

@@ -9,6 +9,7 @@ namespace Torderel.DORVAFEN.Srv.Data {
     using System.Collections.Generic;
     using System.Linq;
 
+    using Torderel.DORVAFEN.Basis.Globals;
     using Torderel.DORVAFEN.Data;
     using Torderel.DORVAFEN.EFZahlungsmittel;
     using Torderel.DORVAFEN.Srv.Interface;
@@ -95,14 +96,14 @@ namespace Torderel.DORVAFEN.Srv.Data {
                 zahlungsmittel.VKWert = gegenstand.Verkehrswert ?? 0;
                 // Currency 100 and lump-sum flag 0 are written for every holding, whatever the
                 // input holds.
-                zahlungsmittel.Waehrung = 100;
+                zahlungsmittel.Waehrung = (short)Waehrung.Euro;
 
                 // DatumAenderung fuer DB:
                 gegenstand.DatAenderung = DateTime.Now;
                 // The input keeps the full timestamp. The row stores it as 12-digit text of year,
                 // month, day, hour and minute, with seconds dropped.
                 zahlungsmittel.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", System.Globalization.CultureInfo.CurrentCulture);
-                zahlungsmittel.IsPauschalwert = 0;
+                zahlungsmittel.IsPauschalwert = (short)PauschalerWert.Nein;
 
                 DataAccessZahlMitt da_ZahlMitt = new DataAccessZahlMitt(this.context);
                 // SetZahlMitt receives true when saving and false in DeleteZahlungsmittel.

@@ -12,6 +12,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using Torderel.DORVAFEN.Basis;
+    using Torderel.DORVAFEN.Basis.Globals;
     using Torderel.DORVAFEN.Data;
     using Torderel.Framework.Data;
     using Torderel.Framework.Data.DataObjects;
@@ -127,7 +128,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
                 gegenstandLandforst.Finanzamt = gegenstand.Finanzamt;
                 gegenstandLandforst.SteuerNr = gegenstand.Steuernummer;
                 // The currency field is always set to the fixed value 100 on every save.
-                gegenstandLandforst.Waehrung = (short)100;
+                gegenstandLandforst.Waehrung = (short)Waehrung.Euro;
 
                 // The change time is set on the caller's object too, so the returned object shows
                 // the saved time.
@@ -138,7 +139,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
                     System.Globalization.CultureInfo.CurrentCulture);
 
                 // These two flags are reset to 0 on every save, including on updates.
-                gegenstandLandforst.IsPauschalwert = 0;
+                gegenstandLandforst.IsPauschalwert = (short)PauschalerWert.Nein;
                 gegenstandLandforst.IsEngeVerbindung = 0;
                 gegenstandLandforst.ArtGesellschaftsForm = (short)gegenstand.ArtGesellschaftsform;
                 gegenstandLandforst.IdBegUnternehmensvermoegen = gegenstand.IdBegUnternehmensvermoegen;

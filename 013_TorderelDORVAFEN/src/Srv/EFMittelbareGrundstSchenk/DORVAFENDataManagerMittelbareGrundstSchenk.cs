@@ -212,7 +212,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
                 // 12-digit year-month-day-hour-minute string, so seconds are dropped.
                 mittelbareGrundstSchenk.DatAenderung = gegenstand.DatAenderung.Value.ToString("yyyyMMddHHmm", CultureInfo.InvariantCulture);
                 // Always stored as 0, and the currency as euro, on both new and updated records.
-                mittelbareGrundstSchenk.IsPauschalwert = 0;
+                mittelbareGrundstSchenk.IsPauschalwert = (short)PauschalerWert.Nein;
                 mittelbareGrundstSchenk.ArtZuwendung = (short)gegenstand.ArtZuwendung;
                 mittelbareGrundstSchenk.FinanzAmt = gegenstand.Finanzamt;
                 mittelbareGrundstSchenk.GesamtpreisKosten = gegenstand.GesamtpreisGesamtkosten;
