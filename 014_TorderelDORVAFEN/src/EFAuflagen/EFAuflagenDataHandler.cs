@@ -327,9 +327,7 @@ namespace Torderel.DORVAFEN.EFAuflagen
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Unlike FillGegenstandsListe, this path initialises the connection after the
                 // asset-id lookup.
-                EFAuflagenDaten ergebnis = auflagenDataManager.WriteAuflagen(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-
-                return ergebnis;
+                return auflagenDataManager.WriteAuflagen(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)
             {

@@ -164,9 +164,7 @@ namespace Torderel.DORVAFEN.EFBesAufwendungen
         /// </summary>
         public EFBesAufwendungenDaten LeererGegenstand()
         {
-            EFBesAufwendungenDaten ret = new EFBesAufwendungenDaten();
-
-            return ret;
+            return new EFBesAufwendungenDaten();
         }
 
         /// <summary>
@@ -185,9 +183,7 @@ namespace Torderel.DORVAFEN.EFBesAufwendungen
                                                                                       ArtVermoegensEigentuemer.Erbe);
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
-                EFBesAufwendungenDaten ergebnis = this.dataManagerBesAufwendungen.WriteBesAufwendungen(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-
-                return ergebnis;
+                return this.dataManagerBesAufwendungen.WriteBesAufwendungen(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)
             {

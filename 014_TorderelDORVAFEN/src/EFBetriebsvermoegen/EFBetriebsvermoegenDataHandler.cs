@@ -97,9 +97,7 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
                 // Here the connection is initialised after the asset-id lookup, whereas
                 // FillGegenstandsListe initialises it first.
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
-                EFBetriebDaten ergebnis = dataManagerBetriebsvermoegen.WriteBetrieb(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
-
-                return ergebnis;
+                return dataManagerBetriebsvermoegen.WriteBetrieb(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
             }
             catch (Exception)
             {

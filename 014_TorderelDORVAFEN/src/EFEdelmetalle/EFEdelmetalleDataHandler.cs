@@ -101,9 +101,7 @@ namespace Torderel.DORVAFEN.EFEdelmetalle
             {
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
-                EFEdelmetalleDaten gg = dataManagerEdelmetalle.WriteEdelmetalle(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-
-                return gg;
+                return dataManagerEdelmetalle.WriteEdelmetalle(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)
             {

@@ -136,9 +136,7 @@ namespace Torderel.DORVAFEN.EFErbfallkosten
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
-                EFErbfallkostenDaten gg = ErbfallkostenDataManager.WriteErbfallkosten(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-
-                return gg;
+                return ErbfallkostenDataManager.WriteErbfallkosten(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)
             {

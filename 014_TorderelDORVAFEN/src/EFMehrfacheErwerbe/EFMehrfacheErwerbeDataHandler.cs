@@ -151,9 +151,7 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
-                var writtenResult = dataManagerMehrfacheErwerbe.WriteMehrfacheErwerbe(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-
-                return writtenResult;
+                return dataManagerMehrfacheErwerbe.WriteMehrfacheErwerbe(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch
             {

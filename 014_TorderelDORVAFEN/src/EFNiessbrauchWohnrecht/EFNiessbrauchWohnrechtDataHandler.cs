@@ -196,9 +196,7 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
     /// <returns>Eine leere Instanz</returns>
     public EFNiessbrauchWohnrechtDaten LeererGegenstand()
     {
-      EFNiessbrauchWohnrechtDaten result = new EFNiessbrauchWohnrechtDaten();
-
-      return result;
+      return new EFNiessbrauchWohnrechtDaten();
     }
 
     /// <summary>

@@ -241,9 +241,7 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
-                var writtenResult = versicherungenRentenDataManager.WriteVersicherungenRenten(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-
-                return writtenResult;
+                return versicherungenRentenDataManager.WriteVersicherungenRenten(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)
             {

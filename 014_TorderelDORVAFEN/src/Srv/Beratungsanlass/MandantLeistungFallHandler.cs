@@ -116,9 +116,7 @@ namespace Torderel.DORVAFEN.Srv.Beratungsanlass
                 return null;
             }
 
-            MandantVerwaltInfoTransportable result = new MandantVerwaltInfoTransportable(mandantVerwaltInfo);
-
-            return result;
+            return new MandantVerwaltInfoTransportable(mandantVerwaltInfo);
         }
 
         /// <summary>

@@ -196,9 +196,7 @@ namespace Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
-                DORVAFEN.EFGegenlVerbindlichkeiten.EFGegenlVerbindlichkeitenDaten gg = dataManagerGegenlVerbindlichkeiten.WriteGegenlVerbindlichkeiten(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-
-                return gg;
+                return dataManagerGegenlVerbindlichkeiten.WriteGegenlVerbindlichkeiten(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)
             {

@@ -126,9 +126,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
     /// <returns>Eine leere Instanz</returns>
     public EFMittelbareGrundstSchenkDaten LeererGegenstand()
     {
-      EFMittelbareGrundstSchenkDaten ML = new EFMittelbareGrundstSchenkDaten();
-
-      return ML;
+      return new EFMittelbareGrundstSchenkDaten();
     }
 
     //**************************************************************************

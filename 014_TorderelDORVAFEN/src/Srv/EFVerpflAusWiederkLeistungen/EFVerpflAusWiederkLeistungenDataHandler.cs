@@ -179,9 +179,7 @@ namespace Torderel.DORVAFEN.Srv.EFVerpflAusWiederkLeistungen
 
         public EFVerpflAusWiederkLeistungenDaten LeererGegenstand()
         {
-            var ifk = new EFVerpflAusWiederkLeistungenDaten();
-
-            return ifk;
+            return new EFVerpflAusWiederkLeistungenDaten();
         }
 
         /// <summary>
@@ -251,9 +249,7 @@ namespace Torderel.DORVAFEN.Srv.EFVerpflAusWiederkLeistungen
 
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
-                var writtenResult = dataManagerVerpflAusWiederkLeistungen.WriteVerpflAusWiederkLeistungen(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-
-                return writtenResult;
+                return dataManagerVerpflAusWiederkLeistungen.WriteVerpflAusWiederkLeistungen(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)
             {
