@@ -122,9 +122,9 @@ namespace Torderel.DORVAFEN.Srv.Data
                 DataAccessAuflagen auflagenDataAccess = new DataAccessAuflagen(this.context);
                 // The lookup uses only client, estate and item id. The loaded record is marked
                 // with Delete() and passed to the setter with false.
-                var grundstuck = auflagenDataAccess.GetAuflagen(idMandantIntern, idVermoegen, idGegenstand);
-                grundstuck.Delete();
-                auflagenDataAccess.SetAuflagen(false, grundstuck);
+                var auflage = auflagenDataAccess.GetAuflagen(idMandantIntern, idVermoegen, idGegenstand);
+                auflage.Delete();
+                auflagenDataAccess.SetAuflagen(false, auflage);
             }
             catch
             {
