@@ -20,7 +20,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// <summary>
         /// PaintDirect.
         /// </summary>
-        /// <param name="e">Attribut(e).</param>
+        /// <param name="e">Die Ereignisdaten.</param>
         void PaintDirect(PaintEventArgs e);
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// <summary>
         /// Funktion zum Initialisieren der Panelkomponenten.
         /// </summary>
-        /// <param name="grafics">Attribut(e).</param>
+        /// <param name="grafics">Die Zeichenfläche.</param>
         [SuppressMessage("Microsoft.Naming", "CA1704:IdentifiersShouldBeSpelledCorrectly", MessageId = "grafics", Justification = "OldCode")]
         void InitializeComponents(Graphics grafics);
 
@@ -44,8 +44,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// Erstellt die gesamte Grafik auf Papier.
         /// (Drucken im Querformat)
         /// </summary>
-        /// <param name="sender">Attribut(e).</param>
-        /// <param name="e">Attribut(e).</param>
+        /// <param name="sender">Der Auslöser.</param>
+        /// <param name="e">Die Ereignisdaten.</param>
         void GrafikDrucken(object sender, EventArgs e);
 
         /// <summary>

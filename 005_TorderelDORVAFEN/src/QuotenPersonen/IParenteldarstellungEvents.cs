@@ -9,25 +9,25 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// <summary>
         /// StartPersonDialog.
         /// </summary>
-        /// <param name="dbIndexPerson">Attribut(e).</param>
+        /// <param name="dbIndexPerson">Index der Person in der Datenbank.</param>
         void StartPersonDialog(int dbIndexPerson);
 
         /// <summary>
         /// StartPersonBearbeitenDialog.
         /// </summary>
-        /// <param name="dbIndexPerson">Attribut(e).</param>
+        /// <param name="dbIndexPerson">Index der Person in der Datenbank.</param>
         void StartPersonBearbeitenDialog(int dbIndexPerson);
 
         /// <summary>
         /// StartDeletePerson.
         /// </summary>
-        /// <param name="dbIndexPerson">Attribut(e).</param>
+        /// <param name="dbIndexPerson">Index der Person in der Datenbank.</param>
         void StartDeletePerson(int dbIndexPerson);
 
         /// <summary>
         /// StartContextMenu.
         /// </summary>
-        /// <param name="dbIndexPerson">Attribut(e).</param>
+        /// <param name="dbIndexPerson">Index der Person in der Datenbank.</param>
         void StartContextMenu(int dbIndexPerson);
 
         /// <summary>

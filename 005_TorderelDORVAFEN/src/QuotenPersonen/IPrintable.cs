@@ -12,7 +12,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         /// <summary>
         /// PaintDirect.
         /// </summary>
-        /// <param name="e">Attribut(e).</param>
+        /// <param name="e">Die Ereignisdaten.</param>
         void PaintDirect(PaintEventArgs e);
     }
 }

@@ -69,7 +69,7 @@ namespace Torderel.DORVAFEN.Srv.Data
     /// <summary>Gibt bestimmt sonstigen Erwerb zurück</summary>
     /// <param name="mandantIntern">Interne Mandant ID</param>
     /// <param name="idVermoegen">ID des Vermögens</param>
-    /// <param name="idGgst">Ggstld</param>
+    /// <param name="idGgst">Id des Gegenstands</param>
     /// <returns>Sonstigen Erwerb</returns>
     public ISchSonstErwerb ReadSonstigeErwerbe(int mandantIntern, int idVermoegen, int idGgst)
     {
