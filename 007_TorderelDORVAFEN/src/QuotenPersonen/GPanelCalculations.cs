@@ -179,8 +179,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
       PersonenInfoContainer personInfo = new PersonenInfoContainer(MaskenDaten);
       ArrayList collectionChildren;
-      QuotenPerson overCastedChild = person.QuotenPerson;
-      personInfo.GetChildren(overCastedChild.Handle, out collectionChildren, ErbBedingung.KeineBedingung);
+      QuotenPerson quotenPerson = person.QuotenPerson;
+      personInfo.GetChildren(quotenPerson.Handle, out collectionChildren, ErbBedingung.KeineBedingung);
       foreach (QuotenPerson handle in collectionChildren)
       {
         IQuotenPerson dummy, otherParent;
@@ -738,11 +738,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         gPers = collection[i];
         SortPerson sortPerson = new SortPerson(gPers, gPers.QuotenPerson.SortEbenenInfo);
         string sortInfoStr = sortPerson.m_strSortInfo;
-        string xy = sortInfoStr;
+        string originalSortInfoStr = sortInfoStr;
         int n = 1;
         while (sortedList.ContainsKey(sortInfoStr))
         {
-          sortInfoStr = xy + Convert.ToString(n, System.Globalization.CultureInfo.InvariantCulture);
+          sortInfoStr = originalSortInfoStr + Convert.ToString(n, System.Globalization.CultureInfo.InvariantCulture);
           n++;
         }
         sortPerson.m_strSortInfo = sortInfoStr;
