@@ -444,12 +444,12 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
         {
             SuspendLayout();
             smartPart = controller.WorkItem.SmartParts[smartPartTypeCatalogKey];
-            SetDeckWorkspace1();
+            SetDeckWorkspace();
             workspace.Show(smartPart);
             ResumeLayout();
         }
 
-        private void SetDeckWorkspace1()
+        private void SetDeckWorkspace()
         {
             if (workspace != null)
             {
