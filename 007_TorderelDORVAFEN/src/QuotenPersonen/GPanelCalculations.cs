@@ -93,9 +93,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       {
         PersonenInfoContainer personInfo = new PersonenInfoContainer(maskenDaten);
 
-        QuotenPerson debug = person.QuotenPerson;
-        Trace.Assert(debug != null);
-        personInfo.GetParents(debug.Handle, out parent1, out parent2);
+        QuotenPerson quotenPerson = person.QuotenPerson;
+        Trace.Assert(quotenPerson != null);
+        personInfo.GetParents(quotenPerson.Handle, out parent1, out parent2);
       }
       GArrayPersListCollection parents = new GArrayPersListCollection();
       if (parent1 != null)
@@ -179,8 +179,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
       PersonenInfoContainer personInfo = new PersonenInfoContainer(MaskenDaten);
       ArrayList collectionChildren;
-      QuotenPerson overCastedChild = person.QuotenPerson;
-      personInfo.GetChildren(overCastedChild.Handle, out collectionChildren, ErbBedingung.KeineBedingung);
+      QuotenPerson quotenPerson = person.QuotenPerson;
+      personInfo.GetChildren(quotenPerson.Handle, out collectionChildren, ErbBedingung.KeineBedingung);
       foreach (QuotenPerson handle in collectionChildren)
       {
         IQuotenPerson dummy, otherParent;
@@ -203,9 +203,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         return new GArrayPersListCollection();
       }
       PersonenInfoContainer personInfo = new PersonenInfoContainer(MaskenDaten);
-      QuotenPerson debug = person.QuotenPerson;
+      QuotenPerson quotenPerson = person.QuotenPerson;
       ArrayList collectionChildren;
-      personInfo.GetChildren(debug.Handle, out collectionChildren, ErbBedingung.KeineBedingung);
+      personInfo.GetChildren(quotenPerson.Handle, out collectionChildren, ErbBedingung.KeineBedingung);
       return ConvertCollection(collectionChildren);
     }
 
@@ -738,11 +738,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         gPers = collection[i];
         SortPerson sortPerson = new SortPerson(gPers, gPers.QuotenPerson.SortEbenenInfo);
         string sortInfoStr = sortPerson.m_strSortInfo;
-        string xy = sortInfoStr;
+        string originalSortInfoStr = sortInfoStr;
         int n = 1;
         while (sortedList.ContainsKey(sortInfoStr))
         {
-          sortInfoStr = xy + Convert.ToString(n, System.Globalization.CultureInfo.InvariantCulture);
+          sortInfoStr = originalSortInfoStr + Convert.ToString(n, System.Globalization.CultureInfo.InvariantCulture);
           n++;
         }
         sortPerson.m_strSortInfo = sortInfoStr;
@@ -1262,9 +1262,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       {
         if (relation.RelationType == ArtFamilienBeziehung.IsChildOF)
         {
-          foreach (GPerson debug in children)
+          foreach (GPerson quotenPerson in children)
           {
-            if (relation.Person1 == debug.QuotenPerson && relation.Person2 != person.QuotenPerson)
+            if (relation.Person1 == quotenPerson.QuotenPerson && relation.Person2 != person.QuotenPerson)
             {
               spouses.Add(GetGPerson(relation.Person2));
             }

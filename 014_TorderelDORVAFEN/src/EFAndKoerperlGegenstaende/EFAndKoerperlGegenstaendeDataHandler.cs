@@ -259,8 +259,7 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");    // WorkItem
 
                 // Returns the object the data manager hands back, not the passed gegenstand.
-                var ret = this.dataManagerAndKoerperlGegenstaende.WriteAndKoerperlGegenstaende(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-                return ret;
+                return this.dataManagerAndKoerperlGegenstaende.WriteAndKoerperlGegenstaende(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)
             {
@@ -293,9 +292,9 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
                     // Each debt is wrapped together with its parent item. Only its market value is
                     // copied, so its tax value stays at whatever default
                     // GegenstandMitVerfuegungInfo has.
-                    EFSchuldenDatenMitParentInfo toquote = new EFSchuldenDatenMitParentInfo(schuld, gegenstand);
+                    EFSchuldenDatenMitParentInfo schuldMitParentInfo = new EFSchuldenDatenMitParentInfo(schuld, gegenstand);
                     gegenstandMitVerfuegungInfoFuerSchuld.Verkehrswert = schuld.Verkehrswert.GetValueOrDefault();
-                    gegenstandMitVerfuegungInfoFuerSchuld.Gegenstand = toquote;
+                    gegenstandMitVerfuegungInfoFuerSchuld.Gegenstand = schuldMitParentInfo;
                     infos.Add(gegenstandMitVerfuegungInfoFuerSchuld);                    
                 }
             }

@@ -151,8 +151,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
         /// </summary>
         public EFSonstigeErwerbeDaten LeererGegenstand()
         {
-            EFSonstigeErwerbeDaten _ret = new EFSonstigeErwerbeDaten();
-            return _ret;
+            return new EFSonstigeErwerbeDaten();
         }
 
         public EFSonstigeErwerbeDaten WriteGegenstand(WorkContextKeys startContext, EFSonstigeErwerbeDaten gegenstand)
@@ -167,8 +166,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The object returned by WriteSonstigeErwerbe is handed back instead of the one
                 // passed in, so callers should keep working with the returned instance.
-                EFSonstigeErwerbeDaten _ret = this.dataManagerSonstigeErwerbe.WriteSonstigeErwerbe(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
-                return _ret;
+                return this.dataManagerSonstigeErwerbe.WriteSonstigeErwerbe(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
             }
             catch
             {
@@ -213,10 +211,10 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
             // The result starts with key -1 mapped to "<keine Angabe>" as the no-selection entry,
             // and the persons are added after it. If the returned list also held key -1, Add would
             // throw an ArgumentException.
-            Dictionary<int, string> goalResult, result = new Dictionary<int, string> { { -1, "<keine Angabe>" } };
-            goalResult = this.personenDatenHandler.FillPersonenListeIdName(startContext.IdMandantIntern, startContext.IdPlanfall, true, true);
-            foreach (System.Collections.Generic.KeyValuePair<int, string> goalKey in goalResult)
-                result.Add(goalKey.Key, goalKey.Value);
+            Dictionary<int, string> personen, result = new Dictionary<int, string> { { -1, "<keine Angabe>" } };
+            personen = this.personenDatenHandler.FillPersonenListeIdName(startContext.IdMandantIntern, startContext.IdPlanfall, true, true);
+            foreach (System.Collections.Generic.KeyValuePair<int, string> person in personen)
+                result.Add(person.Key, person.Value);
             return result;
         }
 

@@ -122,9 +122,9 @@ namespace Torderel.DORVAFEN.Srv.Data
                 DataAccessAuflagen auflagenDataAccess = new DataAccessAuflagen(this.context);
                 // The lookup uses only client, estate and item id. The loaded record is marked
                 // with Delete() and passed to the setter with false.
-                var grundstuck = auflagenDataAccess.GetAuflagen(idMandantIntern, idVermoegen, idGegenstand);
-                grundstuck.Delete();
-                auflagenDataAccess.SetAuflagen(false, grundstuck);
+                var auflage = auflagenDataAccess.GetAuflagen(idMandantIntern, idVermoegen, idGegenstand);
+                auflage.Delete();
+                auflagenDataAccess.SetAuflagen(false, auflage);
             }
             catch
             {
@@ -198,7 +198,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // Stored as a 12-digit year-to-minute string from its own DateTime.Now reading.
                 auflage.DatAenderung = DateTime.Now.ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
 
-                auflage.IsPauschalwert = 0;
+                auflage.IsPauschalwert = (short)PauschalerWert.Nein;
                 // Null valuation and capital values are stored as 0.
                 auflage.IdBewert = gegenstand.IdBewertung.GetValueOrDefault();
                 auflage.KapWertBerecht1 = gegenstand.KapWertBerecht1.GetValueOrDefault();

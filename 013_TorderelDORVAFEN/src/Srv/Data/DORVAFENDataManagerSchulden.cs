@@ -88,14 +88,14 @@ namespace Torderel.DORVAFEN.Srv.Data
         var _item = _da.GetFilteredMappedSchuldZuGgstList(mandantIntern, idVermoegen, artVermoegen, idGegenstand);
         if (_item.Count > 0)
         {
-          var _listZusortWas = _item.Cast<ISchuldZuGgst>().ToList();
-          foreach (var _wasIt in _listZusortWas)
+          var _listZuordnungen = _item.Cast<ISchuldZuGgst>().ToList();
+          foreach (var _zuordnung in _listZuordnungen)
           {
             // SchuldId wird übergeben, da sonst mehrere kommen können und man dann bei [0] eine falsche nimmt 
             var _schuld = new DataAccessSchulden(context);
             // Each link is resolved through its IdSchuld, which equals the debt's item id, so the
             // lookup is narrowed to that one debt instead of every debt of the estate.
-            var _datasetSchuld = _schuld.GetFilteredMappedSchuldenList(mandantIntern, idVermoegen, _wasIt.IdSchuld);
+            var _datasetSchuld = _schuld.GetFilteredMappedSchuldenList(mandantIntern, idVermoegen, _zuordnung.IdSchuld);
             // A null result skips the link without error, while an empty list counts as a missing
             // debt and aborts the whole read with a DataException.
             if (_datasetSchuld != null)
@@ -202,12 +202,12 @@ namespace Torderel.DORVAFEN.Srv.Data
         _isSchuld.SchAufNichtLuF = gegenstand.SchuldAufNichtLandForst;
         _isSchuld.DavonWohnVermietet = gegenstand.DavonWohnVermietet;
         _isSchuld.DavonBV = gegenstand.DavonBV;
-        _isSchuld.Waehrung = 100;
+        _isSchuld.Waehrung = (short)Waehrung.Euro;
         // The same timestamp stays on gegenstand and is stored as a twelve-digit yyyyMMddHHmm
         // string, so the stored value drops the seconds that the caller's value still holds.
         gegenstand.DatAenderung = DateTime.Now;
         _isSchuld.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-        _isSchuld.IsPauschalwert = 0;
+        _isSchuld.IsPauschalwert = (short)PauschalerWert.Nein;
         var _da = new DataAccessSchulden(context);
         // true is the flag every write path here passes; the delete paths pass false after
         // Delete() has marked the object.
@@ -299,10 +299,10 @@ namespace Torderel.DORVAFEN.Srv.Data
         // A free-standing debt always counts in full, with a share of 1/1.
         _isSchuld.AnteilZaehler = 1;
         _isSchuld.AnteilNenner = 1;
-        _isSchuld.Waehrung = 100;
+        _isSchuld.Waehrung = (short)Waehrung.Euro;
         gegenstand.DatAenderung = DateTime.Now;
         _isSchuld.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-        _isSchuld.IsPauschalwert = 0;
+        _isSchuld.IsPauschalwert = (short)PauschalerWert.Nein;
         var _da = new DataAccessSchulden(context);
         _da.SetSchulden(true, _isSchuld as DataObject);
         _isSchuld.Dispose();

@@ -126,9 +126,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
     /// <returns>Eine leere Instanz</returns>
     public EFMittelbareGrundstSchenkDaten LeererGegenstand()
     {
-      EFMittelbareGrundstSchenkDaten ML = new EFMittelbareGrundstSchenkDaten();
-
-      return ML;
+      return new EFMittelbareGrundstSchenkDaten();
     }
 
     //**************************************************************************
@@ -155,8 +153,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
         dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
         // Returns the object handed back by the data manager, not the argument that was passed in.
-        EFMittelbareGrundstSchenkDaten writeresult = dataManagerMittelbareGrundstSchenk.WriteMittelbareGrundstSchenk(gegenstand, startContext.IdMandantIntern, IdVermoegen);
-        return writeresult;
+        return dataManagerMittelbareGrundstSchenk.WriteMittelbareGrundstSchenk(gegenstand, startContext.IdMandantIntern, IdVermoegen);
       }
       catch (Exception)
       {
