@@ -21,7 +21,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 		/// </summary>
 		public void CreateSmartPart(string smartPartKey, Type smartPartType)
 		{
-			((WorkItem)this.WorkItem).Services.Get<ISmartPartManager>().AddNewSmartPart(smartPartKey, smartPartType, this.WorkItem);
+			this.WorkItem.Services.Get<ISmartPartManager>().AddNewSmartPart(smartPartKey, smartPartType, this.WorkItem);
 		}
 
 		#region NotifyPropertyChanged

@@ -320,7 +320,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       [TypeConverter(typeof(DataelementValueTypeConverter))]
       public short Familienstand
       {
-         get { return ((IPersonFamilienstandMaskenDaten)MaskenDaten).Familienstand; }
+         get { return MaskenDaten.Familienstand; }
          set
          {
             // After the write, three notifications follow, because the two Enabled properties
@@ -614,19 +614,19 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       {
          get
          {
-            if (((IPersonPlanfallMaskenDaten)MaskenDaten).GewillkuerteQuoteZaehler == 0)
+            if (MaskenDaten.GewillkuerteQuoteZaehler == 0)
             {
                return null;
             }
 
-            return ((IPersonPlanfallMaskenDaten)MaskenDaten).GewillkuerteQuoteZaehler;
+            return MaskenDaten.GewillkuerteQuoteZaehler;
          }
          set
          {
             // Counts as a change when a non-null value differs from the stored numerator, with a
             // stored null counted as 0, or when null replaces a stored non-null numerator.
             if (MaskenDaten != null
-            && ((value != null && ((IPersonPlanfallMaskenDaten)MaskenDaten).GewillkuerteQuoteZaehler.GetValueOrDefault() != value)
+            && ((value != null && MaskenDaten.GewillkuerteQuoteZaehler.GetValueOrDefault() != value)
             || (value == null && MaskenDaten.GewillkuerteQuoteZaehler != null)))
             {
                // Null is stored as 0, for example clearing a stored 3 writes 0, which the getter
@@ -654,12 +654,12 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                return false;
             }
 
-            return ((IPersonPlanfallMaskenDaten)MaskenDaten).IsErbeinsetzungGewillkuert
-                   && !((IPersonPlanfallMaskenDaten)MaskenDaten).IsAusschlagung;
+            return MaskenDaten.IsErbeinsetzungGewillkuert
+                   && !MaskenDaten.IsAusschlagung;
          }
          set
          {
-            ((IPersonPlanfallMaskenDaten)MaskenDaten).IsErbeinsetzungGewillkuert = value;
+            MaskenDaten.IsErbeinsetzungGewillkuert = value;
          }
       }
 
@@ -671,20 +671,20 @@ namespace Torderel.DORVAFEN.QuotenPersonen
          {
             // The denominator is shown only while a numerator is set; with numerator 0 it reads as
             // null whatever is stored.
-            if (((IPersonPlanfallMaskenDaten)MaskenDaten).GewillkuerteQuoteZaehler == 0)
+            if (MaskenDaten.GewillkuerteQuoteZaehler == 0)
             {
                return null;
             }
-            return (MaskenDaten == null) ? 1 : ((IPersonPlanfallMaskenDaten)MaskenDaten).GewillkuerteQuoteNenner;
+            return (MaskenDaten == null) ? 1 : MaskenDaten.GewillkuerteQuoteNenner;
          }
          set
          {
             // Null input is ignored, so an existing denominator cannot be cleared through this
             // setter.
             if (MaskenDaten != null && value != null
-               && ((IPersonPlanfallMaskenDaten)MaskenDaten).GewillkuerteQuoteNenner.GetValueOrDefault() != value)
+               && MaskenDaten.GewillkuerteQuoteNenner.GetValueOrDefault() != value)
             {
-               ((IPersonPlanfallMaskenDaten)MaskenDaten).GewillkuerteQuoteNenner = value ?? 1;
+               MaskenDaten.GewillkuerteQuoteNenner = value ?? 1;
 
                // Änderung anzeigen
                OnPropertyChanged(PropertyKey.GewillkuerteQuoteNenner);
@@ -717,19 +717,19 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       [SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParameters", MessageId = "value")]
       public bool IsAusschlagung
       {
-         get { return ((IPersonPlanfallMaskenDaten)MaskenDaten).IsAusschlagung; }
+         get { return MaskenDaten.IsAusschlagung; }
          set
          {
-            if (MaskenDaten != null && ((IPersonPlanfallMaskenDaten)MaskenDaten).IsAusschlagung != value)
+            if (MaskenDaten != null && MaskenDaten.IsAusschlagung != value)
             {
-               ((IPersonPlanfallMaskenDaten)MaskenDaten).IsAusschlagung = value;
+               MaskenDaten.IsAusschlagung = value;
 
                // Only the change to true resets the share; switching renunciation off leaves the
                // share at 0/1, so it has to be entered again.
-               if (((IPersonPlanfallMaskenDaten)MaskenDaten).IsAusschlagung)
+               if (MaskenDaten.IsAusschlagung)
                {
-                  ((IPersonPlanfallMaskenDaten)MaskenDaten).GewillkuerteQuoteZaehler = 0;
-                  ((IPersonPlanfallMaskenDaten)MaskenDaten).GewillkuerteQuoteNenner = 1;
+                  MaskenDaten.GewillkuerteQuoteZaehler = 0;
+                  MaskenDaten.GewillkuerteQuoteNenner = 1;
                }
 
                // Änderung anzeigen
@@ -748,12 +748,12 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       [TypeConverter(typeof(DataelementValueTypeConverter))]
       public ArtErbverzicht ArtVerzicht
       {
-         get { return MaskenDaten == null ? ArtErbverzicht.KeinVerzicht : ((IPersonPlanfallMaskenDaten)MaskenDaten).ArtVerzicht; }
+         get { return MaskenDaten == null ? ArtErbverzicht.KeinVerzicht : MaskenDaten.ArtVerzicht; }
          set
          {
-            if (MaskenDaten != null && ((IPersonPlanfallMaskenDaten)MaskenDaten).ArtVerzicht != value)
+            if (MaskenDaten != null && MaskenDaten.ArtVerzicht != value)
             {
-               ((IPersonPlanfallMaskenDaten)MaskenDaten).ArtVerzicht = value;
+               MaskenDaten.ArtVerzicht = value;
 
                IsDirty = true;
             }
@@ -765,12 +765,12 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       /// </summary>
       public bool IsPflichtteilsverzicht
       {
-         get { return ((IPersonPlanfallMaskenDaten)MaskenDaten).IsPflichtteilsverzicht; }
+         get { return MaskenDaten.IsPflichtteilsverzicht; }
          set
          {
-            if (MaskenDaten != null && ((IPersonPlanfallMaskenDaten)MaskenDaten).IsPflichtteilsverzicht != value)
+            if (MaskenDaten != null && MaskenDaten.IsPflichtteilsverzicht != value)
             {
-               ((IPersonPlanfallMaskenDaten)MaskenDaten).IsPflichtteilsverzicht = value;
+               MaskenDaten.IsPflichtteilsverzicht = value;
 
                IsDirty = true;
             }

@@ -119,7 +119,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             // Same test as GueterstandEnabled, but null-guarded and compared as int: true only for
             // verheiratet.
-            get { return MaskenDaten != null && ((IPersonFamilienstandMaskenDaten) MaskenDaten).Familienstand == (int) Basis.Definitions.Familienstand.Verheiratet; }
+            get { return MaskenDaten != null && MaskenDaten.Familienstand == (int) Basis.Definitions.Familienstand.Verheiratet; }
         }
 
         public int Handle { get; set; }
@@ -300,7 +300,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             // The change is announced under the key PersonBirthdate, not under the property name.
             // That key only triggers the OK recheck and is never raised to bindings.
-            get { return MaskenDaten != null ? MaskenDaten.PersonGeburtsdatum : null as DateTime?; }
+            get { return MaskenDaten != null ? MaskenDaten.PersonGeburtsdatum : null; }
             set
             { 
                 MaskenDaten.PersonGeburtsdatum = value;
@@ -338,10 +338,10 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
         public DateTime? FamilienstandSeit
         {
-            get { return MaskenDaten != null ? ((IPersonFamilienstandMaskenDaten) MaskenDaten).FamilienstandSeit : null as DateTime?; }
+            get { return MaskenDaten != null ? MaskenDaten.FamilienstandSeit : null; }
             set 
             {
-                ((IPersonFamilienstandMaskenDaten) MaskenDaten).FamilienstandSeit = value;
+                MaskenDaten.FamilienstandSeit = value;
                 OnPropertyChanged(PropertyKey.FamilienstandSeit);
             }
         }
@@ -355,12 +355,12 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             // The -1 fallback equals the NullValue of the Dataelement attribute, which the control
             // shows as its NullText.
-            get { return MaskenDaten != null ? ((IPersonFamilienstandMaskenDaten)MaskenDaten).Gueterstand : (short) -1; }
+            get { return MaskenDaten != null ? MaskenDaten.Gueterstand : (short) -1; }
             set
             {
                 if (MaskenDaten != null)
                 {
-                    ((IPersonFamilienstandMaskenDaten) MaskenDaten).Gueterstand = value;
+                    MaskenDaten.Gueterstand = value;
                     OnPropertyChanged(PropertyKey.Gueterstand);
                 }
             }
@@ -378,27 +378,27 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             {
                 if (MaskenDaten != null)
                 {
-                    if (((IPersonFamilienstandMaskenDaten) MaskenDaten).GueterstandSeit == null && FamilienstandSeit != null)
+                    if (MaskenDaten.GueterstandSeit == null && FamilienstandSeit != null)
                     {
-                        ((IPersonFamilienstandMaskenDaten) MaskenDaten).GueterstandSeit = ((IPersonFamilienstandMaskenDaten) MaskenDaten).FamilienstandSeit;
+                        MaskenDaten.GueterstandSeit = MaskenDaten.FamilienstandSeit;
                     }
 
-                    if (((IPersonFamilienstandMaskenDaten) MaskenDaten).FamilienstandSeit != null &&
-                        ((IPersonFamilienstandMaskenDaten) MaskenDaten).GueterstandSeit != null &&
-                        ((IPersonFamilienstandMaskenDaten) MaskenDaten).FamilienstandSeit.Value >
-                        ((IPersonFamilienstandMaskenDaten) MaskenDaten).GueterstandSeit.Value)
+                    if (MaskenDaten.FamilienstandSeit != null &&
+                        MaskenDaten.GueterstandSeit != null &&
+                        MaskenDaten.FamilienstandSeit.Value >
+                        MaskenDaten.GueterstandSeit.Value)
                     {
-                        ((IPersonFamilienstandMaskenDaten) MaskenDaten).GueterstandSeit =
-                            ((IPersonFamilienstandMaskenDaten) MaskenDaten).FamilienstandSeit;
+                        MaskenDaten.GueterstandSeit =
+                            MaskenDaten.FamilienstandSeit;
                     }
-                    return ((IPersonFamilienstandMaskenDaten) MaskenDaten).GueterstandSeit;
+                    return MaskenDaten.GueterstandSeit;
                 }
 
                 return null;
             }
             set 
             {
-                ((IPersonFamilienstandMaskenDaten) MaskenDaten).GueterstandSeit = value;
+                MaskenDaten.GueterstandSeit = value;
                 OnPropertyChanged(PropertyKey.GueterstandSeit);
             }
         }
@@ -606,13 +606,13 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 // A stored numerator of 0 is shown as empty. Quotas reset to 0/1 by IsAusschlagung
                 // therefore appear blank, and CheckGewillkuerteQuoteOk then reads them as 0 over
                 // 1.
-                return MaskenDaten == null || ((IPersonPlanfallMaskenDaten) MaskenDaten).GewillkuerteQuoteZaehler == 0
+                return MaskenDaten == null || MaskenDaten.GewillkuerteQuoteZaehler == 0
                     ? null
-                    : ((IPersonPlanfallMaskenDaten) MaskenDaten).GewillkuerteQuoteZaehler;
+                    : MaskenDaten.GewillkuerteQuoteZaehler;
             }
             set
             {
-                ((IPersonPlanfallMaskenDaten) MaskenDaten).GewillkuerteQuoteZaehler = value;
+                MaskenDaten.GewillkuerteQuoteZaehler = value;
                 OnPropertyChanged(PropertyKey.GewillkuerteQuoteZaehler);
             }
         }
@@ -627,15 +627,15 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 // it reads as 1.
                 return MaskenDaten == null
                     ? 1
-                    : ((IPersonPlanfallMaskenDaten) MaskenDaten).GewillkuerteQuoteZaehler == 0
+                    : MaskenDaten.GewillkuerteQuoteZaehler == 0
                         ? null
-                        : ((IPersonPlanfallMaskenDaten) MaskenDaten).GewillkuerteQuoteNenner;
+                        : MaskenDaten.GewillkuerteQuoteNenner;
             }
             set
             {
                 if (MaskenDaten != null)
                 {
-                    ((IPersonPlanfallMaskenDaten) MaskenDaten).GewillkuerteQuoteNenner = value;
+                    MaskenDaten.GewillkuerteQuoteNenner = value;
                     OnPropertyChanged(PropertyKey.GewillkuerteQuoteNenner);
                 }
             }

@@ -457,7 +457,7 @@ namespace Torderel.DORVAFEN.UI.BeratungsanlassNeu
        void IFocus.ChangeFocusControl(int focusControl, ControlFocusStatus focusStatus)
        {
            // The integer from the framework is cast straight to the enum, with no range check.
-           this.ChangeFocusControl((BeratungsanlassNeuControl)((int)focusControl), focusStatus);
+           this.ChangeFocusControl((BeratungsanlassNeuControl)focusControl, focusStatus);
        }
 
 

@@ -180,12 +180,12 @@ namespace Torderel.DORVAFEN.UI.Presentation.QuotenPersonen
             headlinePersonenverwaltung.OwnerWorkItem = Controller.WorkItem;
             headlinePersonenverwaltung.TabStop = false;
 
-            rbAuswahlAnsicht.OwnerWorkItem = (UIWorkItem) Controller.WorkItem;
+            rbAuswahlAnsicht.OwnerWorkItem = Controller.WorkItem;
             rbAuswahlAnsicht.DataBindings.Add("SelectedValue", iQuotenPersonenMaskenDatenBindingSource, "ArtAnsicht",
                                               false,
                                               DataSourceUpdateMode.OnPropertyChanged);
 
-            rbErbeinsetzungsverfahren.OwnerWorkItem = (UIWorkItem) Controller.WorkItem;
+            rbErbeinsetzungsverfahren.OwnerWorkItem = Controller.WorkItem;
             rbErbeinsetzungsverfahren.DataBindings.Add("SelectedValue", iQuotenPersonenMaskenDatenBindingSource, "Erbverteilungsverfahren",
                                               false, DataSourceUpdateMode.OnPropertyChanged);
 
