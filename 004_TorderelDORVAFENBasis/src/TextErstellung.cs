@@ -1000,7 +1000,7 @@ namespace Torderel.DORVAFEN.Basis
                     var valueArrayList = (ArrayList)entry.Value;
                     var arrayOfHashes = new ArrayList();
                     
-                    foreach (var hashItem in ((IEnumerable)valueArrayList).Cast<Hashtable>().Select(h => (Hashtable)h.Clone()))
+                    foreach (var hashItem in valueArrayList.Cast<Hashtable>().Select(h => (Hashtable)h.Clone()))
                     {
                         arrayOfHashes.Add(hashItem);
                     }
