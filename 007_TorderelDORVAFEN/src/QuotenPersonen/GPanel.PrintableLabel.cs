@@ -109,7 +109,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			if (isPrinting)
 			{
                 // This shifts the drawing left without changing the real Left; the offset below uses it.
-                printOffsetX = -(int)GPanelCalculations.DIST_PERSONS;
+                printOffsetX = -GPanelCalculations.DIST_PERSONS;
 			}
 
 			base.OnPaint (e);

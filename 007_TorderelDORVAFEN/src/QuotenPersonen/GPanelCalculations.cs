@@ -392,7 +392,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
           arrayPers.AddRange(GetSingleParentsChildren(parent1));
           if (i < collectionPrevious.Count - 1)
           {
-            arrayPers.AddRange(GetParentsChildren(parent1, collectionPrevious[i + 1] as GPerson));
+            arrayPers.AddRange(GetParentsChildren(parent1, collectionPrevious[i + 1]));
           }
         }
         arrayPers.AddRange(arrayPersCopy);

@@ -96,7 +96,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 		{
 			get { return m_Pers1; }
 			private set {
-				m_Pers1=(GPerson)value;
+				m_Pers1=value;
 			}
 		}
 		public GPerson Person2
@@ -106,7 +106,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			// again.
 			set 
 			{ 
-				m_Pers2=(GPerson)value;
+				m_Pers2=value;
 			}
 		}
 		#endregion
