@@ -705,7 +705,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 			{
 				person.GesetzlicheQuote = new Bruch(0);
 				person.PflichtQuote = new Bruch(0);
-				person.ErbOrdnung = (ErbOrdnung)ErbOrdnung.Keine;
+				person.ErbOrdnung = ErbOrdnung.Keine;
 				person.SortEbenenInfo = string.Empty;
 				person.Ebene = QuotenConstants.NoLevel;
 				person.IsPflichtteilsBerechtigt = false;

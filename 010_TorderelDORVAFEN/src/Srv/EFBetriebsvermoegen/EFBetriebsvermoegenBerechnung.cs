@@ -164,7 +164,7 @@ namespace Torderel.DORVAFEN.Srv.EFBetriebsvermoegen
 		{
 			// Returns 0 only for treaty-exempt non-domestic items. Otherwise the input, including
 			// null, is returned unchanged.
-			return (isDba && artLandBetrieb != ArtLand.Inland) ? (decimal?)0 : steuerwert;
+			return (isDba && artLandBetrieb != ArtLand.Inland) ? 0 : steuerwert;
 		}
 
 		/// <summary>Gibt an, ob eine Abfindung vorliegt.</summary>
