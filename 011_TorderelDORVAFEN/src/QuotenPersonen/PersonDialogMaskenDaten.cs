@@ -103,7 +103,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // copy -1 into IdBeziehungVerwandtschaft, and this line then replaces it, so a new
             // object always starts with 0x64 here. ClearInput uses the same value in the same
             // order.
-            this.IdBeziehungVerwandtschaft = (short)0x64;
+            this.IdBeziehungVerwandtschaft = 0x64;
 
             // The ids of the starting person's father, mother and spouse start at -1, like the
             // person's own relation ids, and ClearInput resets them to -1.
@@ -337,7 +337,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
             // IdBeziehungVerwandtschaft to 0x64 that follows then wins.
             this.IdSpezielleBeziehungZumEigentuemer = -1;
             this.IdBeziehungZumEigentuemer = -1;
-            this.IdBeziehungVerwandtschaft = (short)0x64;
+            this.IdBeziehungVerwandtschaft = 0x64;
             this.ArtVerzicht = ArtErbverzicht.KeinVerzicht;
 
             this.AusgangsPersonIdVater = -1;
