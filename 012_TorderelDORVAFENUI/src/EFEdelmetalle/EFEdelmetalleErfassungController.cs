@@ -39,7 +39,7 @@ namespace Torderel.DORVAFEN.UI.EFEdelmetalle
 			{
 				// The State lookup runs on every access; a missing key or a different type yields
 				// null, and the property getters below then throw NullReferenceException.
-				return ((WorkItem)base.WorkItem).Parent.State["DORVAFEN.State.EFEdelmetalleErfassungMaskenDaten"] as IEFEdelmetalleErfassungMaskenDaten;
+				return base.WorkItem.Parent.State["DORVAFEN.State.EFEdelmetalleErfassungMaskenDaten"] as IEFEdelmetalleErfassungMaskenDaten;
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace Torderel.DORVAFEN.UI.EFEdelmetalle
 				if (validationService == null)
 				{
 					// Looked up once, on the first access, from the work item's Services.
-					validationService = ((WorkItem)WorkItem).Services.Get<IEFEdelmetalleValidation>();
+					validationService = WorkItem.Services.Get<IEFEdelmetalleValidation>();
 				}
 				return validationService;
 			}

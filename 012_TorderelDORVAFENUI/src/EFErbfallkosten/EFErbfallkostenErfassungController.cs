@@ -37,7 +37,7 @@ namespace Torderel.DORVAFEN.UI.EFErbfallkosten {
             // replacing that State entry switches all bound properties to the new record at once.
             // If no record of this type is stored there, the result is null.
             get {
-                return ((Torderel.Framework.WorkItemModel.WorkItem)WorkItem).Parent.State["DORVAFEN.State.EFErbfallkostenErfassungMaskenDaten"] as IEFErbfallkostenErfassungMaskenDaten;
+                return WorkItem.Parent.State["DORVAFEN.State.EFErbfallkostenErfassungMaskenDaten"] as IEFErbfallkostenErfassungMaskenDaten;
             }
         }
 
@@ -46,7 +46,7 @@ namespace Torderel.DORVAFEN.UI.EFErbfallkosten {
                 // The service is resolved once from the work item's Services and reused
                 // afterwards.
                 if (validationService == null) {
-                    validationService = ((Torderel.Framework.WorkItemModel.WorkItem)WorkItem).Services.Get<IEFErbfallkostenValidation>();
+                    validationService = WorkItem.Services.Get<IEFErbfallkostenValidation>();
                 }
                 return validationService;
             }

@@ -116,7 +116,7 @@ namespace Torderel.DORVAFEN.UI.EFGrundvermoegen
 
             // The list is fetched through the IEFDataManager view of the data handler, using
             // Lesezweck.Normal.
-            BindingList<object> gegenstaende = ((IEFDataManager)this.dataHandler).FillGegenstandsListe(this.StartContext, Lesezweck.FuerOberflaeche);
+            BindingList<object> gegenstaende = this.dataHandler.FillGegenstandsListe(this.StartContext, Lesezweck.FuerOberflaeche);
 
             this.EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
 

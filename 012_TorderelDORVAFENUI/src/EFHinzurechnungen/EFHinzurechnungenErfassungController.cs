@@ -136,10 +136,10 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
         [System.ComponentModel.TypeConverter(typeof(DataelementValueTypeConverter))]
         public string Bezeichnung
         {
-            get { return ((IEFCommonData)MaskenDaten).Bezeichnung; }
+            get { return MaskenDaten.Bezeichnung; }
             set
             {
-                ((IEFCommonData)MaskenDaten).Bezeichnung = value;
+                MaskenDaten.Bezeichnung = value;
                 OnPropertyChanged("Bezeichnung");
                 // List buttons are re-evaluated after each change to a checked field. Notiz and
                 // Verkehrswert do not do this.
@@ -267,7 +267,7 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
             }
             // Each text comes from the matching check on the current mask value, so an empty
             // string means that field passes.
-            BezeichnungError = ValidationService.BezeichnungErrorText(((IEFCommonData)MaskenDaten).Bezeichnung);
+            BezeichnungError = ValidationService.BezeichnungErrorText(MaskenDaten.Bezeichnung);
             VerkehrswertError = ValidationService.VerkehrswertErrorText(MaskenDaten.WertBeiZurechnung);
             DatumError = ValidationService.DatumErrorText(MaskenDaten.Datum);
         }

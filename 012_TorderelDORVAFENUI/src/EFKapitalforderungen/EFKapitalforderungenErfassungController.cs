@@ -46,7 +46,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
          // Returns null when the key is empty or holds another type, and then every delegating
          // property throws NullReferenceException; the parent must have stored the entry before
          // the screen binds.
-         get { return ((WorkItem)WorkItem).Parent.State[Globals.StateKeys.EFKapitalforderungenErfassungMaskenDaten] as IEFKapitalforderungenErfassungMaskenDaten; }
+         get { return WorkItem.Parent.State[Globals.StateKeys.EFKapitalforderungenErfassungMaskenDaten] as IEFKapitalforderungenErfassungMaskenDaten; }
       }
 
       /// <summary>
@@ -57,7 +57,7 @@ namespace Torderel.DORVAFEN.UI.EFKapitalforderungen
          get
          {
             if (validationService == null)
-               validationService = ((WorkItem)WorkItem).Services.Get<IEFKapitalforderungenValidation>();
+               validationService = WorkItem.Services.Get<IEFKapitalforderungenValidation>();
             return validationService;
          }
       }

@@ -44,7 +44,7 @@ namespace Torderel.DORVAFEN.UI.EFKostenGebuehren
         {
             get
             {
-                return ((WorkItem)WorkItem).Parent.State["DORVAFEN.State.EFKostenGebuehrenErfassungMaskenDaten"] as IEFKostenGebuehrenErfassungMaskenDaten;
+                return WorkItem.Parent.State["DORVAFEN.State.EFKostenGebuehrenErfassungMaskenDaten"] as IEFKostenGebuehrenErfassungMaskenDaten;
             }
         }
 
@@ -55,7 +55,7 @@ namespace Torderel.DORVAFEN.UI.EFKostenGebuehren
                 if (validationService == null)
                 {
                     // Looked up lazily from the owning work item's services and cached once found.
-                    validationService = ((WorkItem)WorkItem).Services.Get<IEFKostenGebuehrenValidation>();
+                    validationService = WorkItem.Services.Get<IEFKostenGebuehrenValidation>();
                 }
                 return validationService;
             }

@@ -330,7 +330,7 @@ namespace Torderel.DORVAFEN.UI.EFKostenGebuehren
             if (handler != null)
             {
                 // Subscribers receive null event arguments.
-                handler(this, (EventArgs)null);
+                handler(this, null);
             }
         }
 
@@ -344,7 +344,7 @@ namespace Torderel.DORVAFEN.UI.EFKostenGebuehren
             EventHandler handler = RefreshMaskenDaten;
             if (handler != null)
             {
-                handler(this, (EventArgs)null);
+                handler(this, null);
             }
         }
 

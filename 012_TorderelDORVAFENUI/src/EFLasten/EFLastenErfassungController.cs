@@ -41,7 +41,7 @@ namespace Torderel.DORVAFEN.UI.EFLasten
                 // The state is read on every access. If the entry is missing or is of another
                 // type, `as` yields null, and every property that forwards to MaskenDaten then
                 // throws.
-                return ((WorkItem) WorkItem).Parent.State["DORVAFEN.State.EFLastenErfassungMaskenDaten"] as
+                return WorkItem.Parent.State["DORVAFEN.State.EFLastenErfassungMaskenDaten"] as
                            IEFLastenErfassungMaskenDaten;
             }
         }
@@ -63,7 +63,7 @@ namespace Torderel.DORVAFEN.UI.EFLasten
                 // looked up again on the next access.
                 if(validationService == null)
                 {
-                    validationService = ((WorkItem)WorkItem).Services.Get<IEFLastenValidation>();
+                    validationService = WorkItem.Services.Get<IEFLastenValidation>();
                 }
                 return validationService;
             }
@@ -229,7 +229,7 @@ namespace Torderel.DORVAFEN.UI.EFLasten
         {
             // Maps person ids to display names. It is read from the parent state on every access
             // and is null if that entry is absent.
-            get { return (((WorkItem) WorkItem).Parent.State["DORVAFEN.State.EFLastenPersonenListe"] as Dictionary<int, string>); }
+            get { return (WorkItem.Parent.State["DORVAFEN.State.EFLastenPersonenListe"] as Dictionary<int, string>); }
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace Torderel.DORVAFEN.UI.EFMehrfacheErwerbe
                 // Read from the parent's State with as on every access and never cached here, so
                 // it is null when the entry is missing or of another type, and every bound
                 // property then throws.
-                return ((WorkItem)this.WorkItem).Parent.State["DORVAFEN.State.EFMehrfacheErwerbeErfassungMaskenDaten"] as IEFMehrfacheErwerbeErfassungMaskenDaten;
+                return this.WorkItem.Parent.State["DORVAFEN.State.EFMehrfacheErwerbeErfassungMaskenDaten"] as IEFMehrfacheErwerbeErfassungMaskenDaten;
             }
         }
 
@@ -61,7 +61,7 @@ namespace Torderel.DORVAFEN.UI.EFMehrfacheErwerbe
                 // calls.
                 if (this.validationService == null)
                 {
-                    this.validationService = ((WorkItem)this.WorkItem).Services.Get<IEFMehrfacheErwerbeValidation>();
+                    this.validationService = this.WorkItem.Services.Get<IEFMehrfacheErwerbeValidation>();
                 }
                 return this.validationService;
             }
@@ -185,7 +185,7 @@ namespace Torderel.DORVAFEN.UI.EFMehrfacheErwerbe
                 // the interval follows it, counted in the case as the read counts a stored one's.
                 this.MaskenDaten.DatumErsterwerb = value;
                 this.OnPropertyChanged("DatumErsterwerb");
-                this.AnzahlJahre = ((WorkItem)this.WorkItem).Services.Get<IEFMehrfacheErwerbeDataHandler>().AnzahlJahre(((WorkItem)this.WorkItem).Parent.State["DORVAFEN.State.WorkContextKey"] as WorkContextKeys, value);
+                this.AnzahlJahre = this.WorkItem.Services.Get<IEFMehrfacheErwerbeDataHandler>().AnzahlJahre(this.WorkItem.Parent.State["DORVAFEN.State.WorkContextKey"] as WorkContextKeys, value);
             }
         }
 
@@ -300,7 +300,7 @@ namespace Torderel.DORVAFEN.UI.EFMehrfacheErwerbe
 				// The work item is cast through object to IEFAllgemeinHandler, which compiles for
 				// any type but throws at run time if the work item does not implement it; without
 				// a work item the answer is false.
-				return this.WorkItem != null && ((IEFAllgemeinHandler)(object)this.WorkItem).IsDirty((IEFCommonData)this.MaskenDaten);
+				return this.WorkItem != null && ((IEFAllgemeinHandler)(object)this.WorkItem).IsDirty(this.MaskenDaten);
 			}
 
 			// Assigned values are discarded, and the getter always asks the work item.

@@ -43,7 +43,7 @@ namespace Torderel.DORVAFEN.UI.EFMittelbareGrundstSchenk
         /// screen binds.
         /// </summary>
         public IEFMittelbareGrundstSchenkErfassungMaskenDaten MaskenDaten =>
-            ((WorkItem)WorkItem).Parent.State["DORVAFEN.State.EFMittelbareGrundstSchenkErfassungMaskenDaten"] as IEFMittelbareGrundstSchenkErfassungMaskenDaten;
+            WorkItem.Parent.State["DORVAFEN.State.EFMittelbareGrundstSchenkErfassungMaskenDaten"] as IEFMittelbareGrundstSchenkErfassungMaskenDaten;
 
         public IEFMittelbareGrundstSchenkValidation ValidationService
         {
@@ -53,7 +53,7 @@ namespace Torderel.DORVAFEN.UI.EFMittelbareGrundstSchenk
                 // reused; the validation class in this document is registered for this interface.
                 if (validationService == null)
                 {
-                    validationService = ((WorkItem)WorkItem).Services.Get<IEFMittelbareGrundstSchenkValidation>();
+                    validationService = WorkItem.Services.Get<IEFMittelbareGrundstSchenkValidation>();
                 }
 
                 return validationService;
@@ -188,10 +188,10 @@ namespace Torderel.DORVAFEN.UI.EFMittelbareGrundstSchenk
         {
             // IdGegenstand and Bezeichnung go through the IEFCommonData view of MaskenDaten, while
             // the other properties use its screen-specific interface.
-            get => ((IEFCommonData)MaskenDaten).IdGegenstand;
+            get => MaskenDaten.IdGegenstand;
             set
             {
-                ((IEFCommonData)MaskenDaten).IdGegenstand = value;
+                MaskenDaten.IdGegenstand = value;
                 OnPropertyChanged(nameof(IdGegenstand));
             }
         }
@@ -223,10 +223,10 @@ namespace Torderel.DORVAFEN.UI.EFMittelbareGrundstSchenk
         [TypeConverter(typeof(DataelementValueTypeConverter))]
         public string Bezeichnung
         {
-            get => ((IEFCommonData)MaskenDaten).Bezeichnung;
+            get => MaskenDaten.Bezeichnung;
             set
             {
-                ((IEFCommonData)MaskenDaten).Bezeichnung = value;
+                MaskenDaten.Bezeichnung = value;
                 // The value is stored before the notification is raised, so handlers that read
                 // Bezeichnung get the new text; FireEnableListButtons runs last, and no other
                 // setter here calls it.
@@ -512,7 +512,7 @@ namespace Torderel.DORVAFEN.UI.EFMittelbareGrundstSchenk
             // These are the same three checks that make up IsValid, so the per-field texts and the
             // overall result follow the same rules; reading MaskenDaten directly yields the values
             // the properties above return.
-            BezeichnungError = ValidationService.BezeichnungErrorText(((IEFCommonData)MaskenDaten).Bezeichnung);
+            BezeichnungError = ValidationService.BezeichnungErrorText(MaskenDaten.Bezeichnung);
             GesamtpreisGesamtkostenError = ValidationService.GesamtpreisGesamtkostenErrorText(MaskenDaten.GesamtpreisGesamtkosten);
             VerkehrswertError = ValidationService.VerkehrswertErrorText(MaskenDaten.Verkehrswert, MaskenDaten.ArtZuwendung);
         }

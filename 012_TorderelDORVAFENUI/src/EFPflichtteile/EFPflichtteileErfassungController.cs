@@ -28,7 +28,7 @@ namespace Torderel.DORVAFEN.UI.EFPflichtteile
             {
                 // Looked up on every access rather than cached, so a replaced state entry takes
                 // effect at once. `as` yields null when the entry is missing or of another type.
-                return ((WorkItem)WorkItem).Parent.State["DORVAFEN.State.EFPflichtteileErfassungMaskenDaten"] as IEFPflichtteileErfassungMaskenDaten;
+                return WorkItem.Parent.State["DORVAFEN.State.EFPflichtteileErfassungMaskenDaten"] as IEFPflichtteileErfassungMaskenDaten;
             }
         }
 
@@ -40,7 +40,7 @@ namespace Torderel.DORVAFEN.UI.EFPflichtteile
                 // controller's lifetime.
                 if (validationService == null)
                 {
-                    validationService = ((WorkItem)WorkItem).Services.Get<IEFPflichtteileValidation>();
+                    validationService = WorkItem.Services.Get<IEFPflichtteileValidation>();
                 }
                 return validationService;
             }
@@ -138,7 +138,7 @@ namespace Torderel.DORVAFEN.UI.EFPflichtteile
         {
             get
             {
-                return ((WorkItem)WorkItem).Parent.State["DORVAFEN.State.EFPflichtteilePersonenListe"] as Dictionary<int, string>;
+                return WorkItem.Parent.State["DORVAFEN.State.EFPflichtteilePersonenListe"] as Dictionary<int, string>;
             }
         }
 

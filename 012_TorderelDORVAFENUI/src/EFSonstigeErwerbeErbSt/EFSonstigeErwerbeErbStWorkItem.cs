@@ -326,7 +326,7 @@ namespace Torderel.DORVAFEN.UI.EFSonstigeErwerbeErbSt
 
             var gegenstand = e.Data as EFSonstigeErwerbeErbStDaten;
 
-            var gegenstandNew = EFSonstigeErwerbeErbStDaten.CreateCopy(gegenstand as EFSonstigeErwerbeErbStDaten);
+            var gegenstandNew = EFSonstigeErwerbeErbStDaten.CreateCopy(gegenstand);
             // The copy gets reset ids and no change date, so it does not carry the original's
             // identity.
             gegenstandNew.IdGegenstand = -1;

@@ -262,7 +262,7 @@ namespace Torderel.DORVAFEN.UI.EFWertpapiere {
             get {
                 // Returns false while no WorkItem is attached. Otherwise WorkItem must implement
                 // IEFAllgemeinHandler, or the cast throws.
-                return this.WorkItem != null && ((IEFAllgemeinHandler)WorkItem).IsDirty((IEFCommonData)MaskenDaten);
+                return this.WorkItem != null && ((IEFAllgemeinHandler)WorkItem).IsDirty(MaskenDaten);
             }
             // Assignments are ignored; the value is always derived from the WorkItem.
             set { /*silent*/ }

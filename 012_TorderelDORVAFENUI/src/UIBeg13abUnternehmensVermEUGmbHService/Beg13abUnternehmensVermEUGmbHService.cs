@@ -53,7 +53,7 @@ namespace Torderel.DORVAFEN.UI.UIBeg13abUnternehmensVermEUGmbHService
 
             // The GUID suffix gives every call its own child id, so opening the dialog again does
             // not reuse the id of an earlier child.
-            UI.Beg13abUnternehmensVermEUGmbH.Beg13abWorkItem newWorkItem = ((WorkItem)rootWorkItem).WorkItems.AddNew<UI.Beg13abUnternehmensVermEUGmbH.Beg13abWorkItem>
+            UI.Beg13abUnternehmensVermEUGmbH.Beg13abWorkItem newWorkItem = rootWorkItem.WorkItems.AddNew<UI.Beg13abUnternehmensVermEUGmbH.Beg13abWorkItem>
                 ("DORVAFEN.Workflow.Beg13abUnternehmensVermEUGmbH" + Guid.NewGuid());
 
             if (newWorkItem != null)
