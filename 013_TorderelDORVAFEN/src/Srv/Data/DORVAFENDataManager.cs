@@ -1567,7 +1567,7 @@ namespace Torderel.DORVAFEN.Srv.Data
             DataAccessPersonen dataAccess = new DataAccessPersonen(context);
             IPersonen person = dataAccess.GetPersonen(mandantIntern, idThePerson);
             person.Delete();
-            dataAccess.SetPersonen(false, (IDataObject)person);
+            dataAccess.SetPersonen(false, person);
         }
 
         /// <summary>Liest PersonenEigenschaften</summary>
@@ -1620,7 +1620,7 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 IPersonEigensch personEigensch = ReadPersonEigenschaften(mandantIntern, person.IdPlanFall, person.IdVorgang, person.IdPerson);
                 personEigensch.Delete();
-                dataAccess.SetPersonEigensch(false, (IDataObject)personEigensch);
+                dataAccess.SetPersonEigensch(false, personEigensch);
             }
         }
 
@@ -1668,7 +1668,7 @@ namespace Torderel.DORVAFEN.Srv.Data
             {
                 IPersAnkerBezieh personAnkerBezieh = ReadPersonAnkerBezieh(mandantIntern, person.IdPlanFall, person.IdVorgang, person.IdPerson);
                 personAnkerBezieh.Delete();
-                dataAccess.SetPersAnkerBezieh(false, (IDataObject)personAnkerBezieh);
+                dataAccess.SetPersAnkerBezieh(false, personAnkerBezieh);
             }
         }
 
@@ -1735,12 +1735,12 @@ namespace Torderel.DORVAFEN.Srv.Data
                 dataAccess.GetFilteredMappedPersonenBeziehungenList(mandantIntern, currentPlanfall, currentVorgang);
             foreach (var perBez in personBeziehungenList)
             {
-                IPersonenBeziehungen pb = perBez as IPersonenBeziehungen;
+                IPersonenBeziehungen pb = perBez;
                 if (pb != null )
                 {
                     IPersonenBeziehungen personenBeziehung = ReadPersonenBeziehung(mandantIntern, currentPlanfall, currentVorgang, pb.IdPerson);
                     personenBeziehung.Delete();
-                    dataAccess.SetPersonenBeziehungen(false, (IDataObject)personenBeziehung);
+                    dataAccess.SetPersonenBeziehungen(false, personenBeziehung);
                 }
             }
         }
@@ -1758,12 +1758,12 @@ namespace Torderel.DORVAFEN.Srv.Data
                 dataAccess.GetFilteredMappedPersonenBeziehungenList(mandantIntern, null, null, currentPerson);
             foreach (var perBez in personBeziehungenList)
             {
-                IPersonenBeziehungen pb = perBez as IPersonenBeziehungen;
+                IPersonenBeziehungen pb = perBez;
                 if (pb != null)
                 {
                     IPersonenBeziehungen personenBeziehung = ReadPersonenBeziehung(mandantIntern, pb.IdPlanfall, pb.IdVorgang, pb.IdPerson);
                     personenBeziehung.Delete();
-                    dataAccess.SetPersonenBeziehungen(false, (IDataObject)personenBeziehung);
+                    dataAccess.SetPersonenBeziehungen(false, personenBeziehung);
                 }
             }
         }
@@ -2233,7 +2233,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 foreach (IVMZuordnung zuordnung in vmZuordnungs)
                 {
                     zuordnung.Delete();
-                    dataAccess.SetVMZuordnung(false, (IDataObject)zuordnung);
+                    dataAccess.SetVMZuordnung(false, zuordnung);
                 }
             }
         }
@@ -2259,7 +2259,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                     if (zuordnung.IdVermoegen == idVermoegen && zuordnung.IdGegenstand == idGegenstand && zuordnung.ArtGgst == artGegenstand)
                     {
                         zuordnung.Delete();
-                        dataAccess.SetVMZuordnung(false, (IDataObject)zuordnung);
+                        dataAccess.SetVMZuordnung(false, zuordnung);
                     }
                 }
             }

@@ -190,7 +190,7 @@ namespace Torderel.DORVAFEN.Srv.Data
 
                 // Currency is fixed at 100; the flat-value flag and IsStundungP25 are always
                 // stored as 0.
-                dataObject.Waehrung = (short)100;
+                dataObject.Waehrung = 100;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The stored stamp is a separate clock read formatted to the minute as
                 // yyyyMMddHHmm, not the value just set on gegenstand.

@@ -181,7 +181,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 dataObject.Bezeich = gegenstand.Bezeichnung;
                 // Currency is always stored as 100 and the flat-value flag as 0, whatever the
                 // business object holds.
-                dataObject.Waehrung = (short)100;
+                dataObject.Waehrung = 100;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The nullable stamp just set is unwrapped and formatted to the minute as
                 // yyyyMMddHHmm.

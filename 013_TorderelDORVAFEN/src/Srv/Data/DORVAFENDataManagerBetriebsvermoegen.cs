@@ -181,13 +181,13 @@ namespace Torderel.DORVAFEN.Srv.Data
                 tabelleBetrieb.SteuerNr = gegenstand.Steuernummer;
                 // IsInlandP121, Waehrung and IsPauschalwert are set to fixed values on each save,
                 // whatever the loaded row held.
-                tabelleBetrieb.IsInlandP121 = (short)0;
+                tabelleBetrieb.IsInlandP121 = 0;
                 tabelleBetrieb.Waehrung = 100;
                 // The change time is set on gegenstand for the caller and stored as a 12-character
                 // string running from year to minute.
                 gegenstand.DatAenderung = DateTime.Now;
                 tabelleBetrieb.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-                tabelleBetrieb.IsPauschalwert = (short)0;
+                tabelleBetrieb.IsPauschalwert = 0;
                 tabelleBetrieb.IdBegUnternehmensvermoegen = gegenstand.IdBegUnternehmensvermoegen;
                 DataAccessBetrieb DABetrieb = new DataAccessBetrieb(this.context);
                 // The item row is saved before WriteBewertung runs; if this throws, the catch
@@ -295,7 +295,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // Only key columns are set; other columns of a loaded row are saved back as read.
                 // A null IdBewertung would be stored as -1, while a new valuation already carries
                 // the id from WriteBVAllgemein.
-                tabelleBW09ErtragswertJahresdaten.IdBewert = (int)gegenstand.IdBewertung.GetValueOrDefault(-1);
+                tabelleBW09ErtragswertJahresdaten.IdBewert = gegenstand.IdBewertung.GetValueOrDefault(-1);
                 tabelleBW09ErtragswertJahresdaten.IdMandant = idMandantIntern;
                 tabelleBW09ErtragswertJahresdaten.IdVermoegen = idVermoegen;
                 tabelleBW09ErtragswertJahresdaten.IdJahresIndex = 1;
@@ -329,7 +329,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
                     tabelleBW09ErtragswertJahresdaten = ReadBW09ErtragswertJahresdaten(idMandantIntern, idVermoegen, gegenstand.IdBewertung.GetValueOrDefault(), 2);
                 }
-                tabelleBW09ErtragswertJahresdaten.IdBewert = (int)gegenstand.IdBewertung.GetValueOrDefault(-1);
+                tabelleBW09ErtragswertJahresdaten.IdBewert = gegenstand.IdBewertung.GetValueOrDefault(-1);
                 tabelleBW09ErtragswertJahresdaten.IdMandant = idMandantIntern;
                 tabelleBW09ErtragswertJahresdaten.IdVermoegen = idVermoegen;
                 tabelleBW09ErtragswertJahresdaten.IdJahresIndex = 2;
@@ -361,7 +361,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
                     tabelleBW09ErtragswertJahresdaten = ReadBW09ErtragswertJahresdaten(idMandantIntern, idVermoegen, gegenstand.IdBewertung.GetValueOrDefault(), 3);
                 }
-                tabelleBW09ErtragswertJahresdaten.IdBewert = (int)gegenstand.IdBewertung.GetValueOrDefault(-1);
+                tabelleBW09ErtragswertJahresdaten.IdBewert = gegenstand.IdBewertung.GetValueOrDefault(-1);
                 tabelleBW09ErtragswertJahresdaten.IdMandant = idMandantIntern;
                 tabelleBW09ErtragswertJahresdaten.IdVermoegen = idVermoegen;
                 tabelleBW09ErtragswertJahresdaten.IdJahresIndex = 3;
@@ -394,7 +394,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 }
                 // Only the key columns are set, so the other columns of a loaded row are saved
                 // back as read.
-                tabelleBW09Ertragswertverfahren.IdBewert = (int)gegenstand.IdBewertung.GetValueOrDefault(-1);
+                tabelleBW09Ertragswertverfahren.IdBewert = gegenstand.IdBewertung.GetValueOrDefault(-1);
                 tabelleBW09Ertragswertverfahren.IdMandant = idMandantIntern;
                 tabelleBW09Ertragswertverfahren.IdVermoegen = idVermoegen;
                 DataAccessBW09Ertragswertverfahren DABW09Ertragswertverfahren = new DataAccessBW09Ertragswertverfahren(this.context);
@@ -428,7 +428,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                     // Otherwise the stored row is loaded; a null IdBewertung is read as id 0 here.
                     tabelleBW09AllgUndAufteilung = ReadBW09AllgUndAufteilung(idMandantIntern, idVermoegen, gegenstand.IdBewertung.GetValueOrDefault());
                 }
-                tabelleBW09AllgUndAufteilung.IdBewert = (int)gegenstand.IdBewertung.GetValueOrDefault(-1);
+                tabelleBW09AllgUndAufteilung.IdBewert = gegenstand.IdBewertung.GetValueOrDefault(-1);
                 tabelleBW09AllgUndAufteilung.IdMandant = idMandantIntern;
                 tabelleBW09AllgUndAufteilung.IdVermoegen = idVermoegen;
                 // ArtBewertungsVerfahren, Zaehler and Nenner are fixed to 0, 1 and 1 on every

@@ -204,7 +204,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 DataAccessEdelMtST edelmetalleZugriff = new DataAccessEdelMtST( context );
                 // Both new and existing rows go through the same save call with the flag true.
                 edelmetalleZugriff.SetEdelMtSt( isSave, tabZeile as DataObject );
-                ( ( IDataObject)tabZeile ).Dispose();
+                tabZeile.Dispose();
                 return gegenstand;
             }
             catch( Exception )

@@ -191,7 +191,7 @@ namespace Torderel.DORVAFEN.Srv.Data
 
                 // Currency is fixed at 100 and the flat-value flag at 0, whatever the business
                 // object holds.
-                dataObject.Waehrung = (short)100;
+                dataObject.Waehrung = 100;
                 gegenstand.DatAenderung = DateTime.Now;
                 // The stored stamp comes from its own clock read, formatted to the minute, not
                 // from the value assigned to gegenstand one line above.

@@ -214,11 +214,11 @@ namespace Torderel.DORVAFEN.Srv.Data
                 var dataAccessGrund = new DataAccessGrund( context );
                 // The row is saved and disposed before any debt is written.
                 dataAccessGrund.SetGrund( true, grund as DataObject );
-                ( (IDataObject)grund ).Dispose();             
+                grund.Dispose();             
             }
             catch( Exception )
             {
-                ( (IDataObject)grund ).Dispose();
+                grund.Dispose();
                 // If the row save fails, the exception leaves the method here, so neither the
                 // debts nor the valuation step runs.
                 throw;
@@ -261,11 +261,11 @@ namespace Torderel.DORVAFEN.Srv.Data
                
                 var dataAccessGrund = new DataAccessGrund( context );
                 dataAccessGrund.SetGrund( true, grund as DataObject );
-                ( (IDataObject)grund ).Dispose();
+                grund.Dispose();
             }
             catch( Exception )
             {
-                ( (IDataObject)grund ).Dispose();
+                grund.Dispose();
                 throw;
             }
         }

@@ -170,7 +170,7 @@ namespace Torderel.DORVAFEN.Srv.Data
 
                 DataAccessHausrat hausratZugriff = new DataAccessHausrat(context);
                 hausratZugriff.SetHausrat(isSave, tabZeile as DataObject);
-                ((IDataObject)tabZeile).Dispose();
+                tabZeile.Dispose();
                 // The returned object carries the new ids, for a new item, and the change time.
                 return gegenstand;
             }

@@ -209,7 +209,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                 DataAccessForderung dataAccessForderung = new DataAccessForderung(context);
                 // New and existing claims both go through this save with the flag true.
                 dataAccessForderung.SetForderung(true, tabZeile as DataObject);
-                ((IDataObject)tabZeile).Dispose();
+                tabZeile.Dispose();
                 return gegenstand;
             }
             catch (Exception)

@@ -183,14 +183,14 @@ namespace Torderel.DORVAFEN.Srv.Data
                 tabelleAntKapGNN.IsBeguenstNach13a = gegenstand.IsBeguenstNach13a ? (short)1 : (short)0;
                 // IsInlandP121, Waehrung and IsPauschalwert are set to fixed values on every save,
                 // whatever the loaded row held before.
-                tabelleAntKapGNN.IsInlandP121 = (short)0;
+                tabelleAntKapGNN.IsInlandP121 = 0;
                 tabelleAntKapGNN.Waehrung = 100;
                 // The change time is first set on gegenstand so the caller gets it back. It is
                 // then stored as a 12-character string of year, month, day, hour and minute, so
                 // seconds are dropped.
                 gegenstand.DatAenderung = DateTime.Now;
                 tabelleAntKapGNN.DatAenderung = gegenstand.DatAenderung.GetValueOrDefault().ToString("yyyyMMddHHmm", CultureInfo.CurrentCulture);
-                tabelleAntKapGNN.IsPauschalwert = (short)0;
+                tabelleAntKapGNN.IsPauschalwert = 0;
                 DataAccessAntKapGnn DAAntKapGNN = new DataAccessAntKapGnn(this.context);
                 // Saves through a new data access object on the shared context, passing true as
                 // every write path in these managers does.

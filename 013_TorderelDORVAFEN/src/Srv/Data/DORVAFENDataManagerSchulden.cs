@@ -433,7 +433,7 @@ namespace Torderel.DORVAFEN.Srv.Data
       var _da = new DataAccessSchuldZuGgst(context);
       // The five-argument filter adds the debt id to the free-standing markers, so it returns only
       // the links of that one debt.
-      var _liSchuldZuGgst = _da.GetFilteredMappedSchuldZuGgstList(idMandantIntern, idVermoegen, (short)-1, -1, idSchuld);
+      var _liSchuldZuGgst = _da.GetFilteredMappedSchuldZuGgstList(idMandantIntern, idVermoegen, -1, -1, idSchuld);
       if (_liSchuldZuGgst.Count > 0)
       {
         foreach (ISchuldZuGgst item in _liSchuldZuGgst.Cast<ISchuldZuGgst>().ToList())

@@ -175,7 +175,7 @@ namespace Torderel.DORVAFEN.Srv.Data
                         string name = sqlDataReader.GetName(index);
 
                         //Nur in das Objekt schreiben, wenn die entsprechende Property auch vorhanden ist.
-                        if (((IDataObject)item).HasProperty(name))
+                        if (item.HasProperty(name))
                         {
                          
                             // A database NULL arrives as DBNull and is turned into a plain null

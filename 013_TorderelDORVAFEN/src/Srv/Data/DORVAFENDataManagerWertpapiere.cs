@@ -119,7 +119,7 @@ namespace Torderel.DORVAFEN.Srv.Data {
                 wertpapier.AnteilNenner = gegenstand.Nenner;
                 wertpapier.IsAusland = (short)gegenstand.ArtLandWertpapiere;
                 wertpapier.ArtWertpap = (short)gegenstand.ArtWertpapiere;
-                wertpapier.IsInlandP121 = (short)1;
+                wertpapier.IsInlandP121 = 1;
                 wertpapier.Anzahl = gegenstand.Anzahl;
                 wertpapier.Nennwert = gegenstand.Nennwert;
                 wertpapier.Stueckzins = gegenstand.Stueckzins;

@@ -127,7 +127,7 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
                 gegenstandLandforst.Finanzamt = gegenstand.Finanzamt;
                 gegenstandLandforst.SteuerNr = gegenstand.Steuernummer;
                 // The currency field is always set to the fixed value 100 on every save.
-                gegenstandLandforst.Waehrung = (short)100;
+                gegenstandLandforst.Waehrung = 100;
 
                 // The change time is set on the caller's object too, so the returned object shows
                 // the saved time.
