@@ -125,7 +125,7 @@ namespace Torderel.DORVAFEN.EFAndVermaechtnisse
 		            }
                     // A missing yearly value stays null; otherwise it is rounded half to even, so
                     // 600.5 becomes 600.
-                    vermaechtnisKnoten.Jahreswert = vermaechtnis.Jahreswert == null ? (decimal?)null : Math.Round(vermaechtnis.Jahreswert ?? decimal.Zero, 0, MidpointRounding.ToEven);	
+                    vermaechtnisKnoten.Jahreswert = vermaechtnis.Jahreswert == null ? null : Math.Round(vermaechtnis.Jahreswert ?? decimal.Zero, 0, MidpointRounding.ToEven);	
                     // Only a list built for Datenuebernahme is non-empty, and it then always holds
                     // at least the -1 entry.
                     if (personenListe.Count > 0)

@@ -173,7 +173,7 @@ namespace Torderel.DORVAFEN.EFAuflagen
 
                 // The yearly value stays null when the column is null; otherwise it is rounded
                 // like the values above, so 99.5 becomes 100.
-                efAuflagenDaten.Jahreswert = auflage.Jahreswert.HasValue ? Math.Round((decimal)auflage.Jahreswert, 0, MidpointRounding.ToEven) : (decimal?)null;
+                efAuflagenDaten.Jahreswert = auflage.Jahreswert.HasValue ? Math.Round((decimal)auflage.Jahreswert, 0, MidpointRounding.ToEven) : null;
                 //korrekte Darstellung der Personennamen
                 if (personenListe.Count > 0)
                 {
@@ -192,8 +192,8 @@ namespace Torderel.DORVAFEN.EFAuflagen
                 efAuflagenDaten.IsMuEigenschaftAnteilseigner = auflage.MitunternehmerAE.GetValueOrDefault().Equals(ShortKeys.TRUE) && auflage.MitunternehmerAE != null;
                 // Both optional amounts keep null for a null column and are otherwise rounded
                 // half-to-even to whole units.
-                efAuflagenDaten.Gesamthandsvermoegen = auflage.WertAnteil.HasValue ? Math.Round((decimal)auflage.WertAnteil, 0, MidpointRounding.ToEven) : (decimal?)null;
-                efAuflagenDaten.NettoVerwaltVerm = (auflage.JungesVerwaltVerm != null) ? (decimal?)Math.Round((decimal)auflage.JungesVerwaltVerm, 0, MidpointRounding.ToEven) : null;
+                efAuflagenDaten.Gesamthandsvermoegen = auflage.WertAnteil.HasValue ? Math.Round((decimal)auflage.WertAnteil, 0, MidpointRounding.ToEven) : null;
+                efAuflagenDaten.NettoVerwaltVerm = (auflage.JungesVerwaltVerm != null) ? Math.Round((decimal)auflage.JungesVerwaltVerm, 0, MidpointRounding.ToEven) : null;
                 efAuflagenDaten.VerwaltVermInProz = (ArtHoeheDesVerwaltVermoegens)auflage.IsVerwaltVermGr50Proz;
                 // The capitalised values are copied without rounding.
                 efAuflagenDaten.KapWertBerecht1 = auflage.KapWertBerecht1;

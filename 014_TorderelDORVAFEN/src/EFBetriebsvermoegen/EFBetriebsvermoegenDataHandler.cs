@@ -241,8 +241,8 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
                                                 Finanzamt = betrieb.FinanzAmt,
                                                 Steuernummer = betrieb.SteuerNr,
                                                 DatAenderung = betrieb.DatAenderung.DBDate2DateTime(),
-                                                NettoVerwaltVerm = (betrieb.JungesVerwaltVerm != null) ? (decimal?)Math.Round((decimal)betrieb.JungesVerwaltVerm, 0, MidpointRounding.ToEven) : null,
-                                                Abfindungen = betrieb.Abfindung.HasValue ? Math.Round((decimal)betrieb.Abfindung, 0, MidpointRounding.ToEven) : (decimal?)null
+                                                NettoVerwaltVerm = (betrieb.JungesVerwaltVerm != null) ? Math.Round((decimal)betrieb.JungesVerwaltVerm, 0, MidpointRounding.ToEven) : null,
+                                                Abfindungen = betrieb.Abfindung.HasValue ? Math.Round((decimal)betrieb.Abfindung, 0, MidpointRounding.ToEven) : null
                                             };
 
                 // Each mapped entry is appended in the order ReadBetriebsvermoegen returned the

@@ -172,9 +172,9 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
           // Restores null for missing values that the initializer had turned into 0, so a missing
           // Jahreswert stays distinct from a stored 0. Present values are rounded as before, so
           // 812.5 becomes 812.
-          NWR.Jahreswert = gegenstaende.Jahreswert == null ? null : (decimal?)(Math.Round(gegenstaende.Jahreswert.GetValueOrDefault(), 0, MidpointRounding.ToEven));
-          NWR.WertAnteil = gegenstaende.WertAnteil == null ? null : (decimal?)(Math.Round(gegenstaende.WertAnteil.GetValueOrDefault(), 0, MidpointRounding.ToEven));
-          NWR.NettoVerwaltVerm = gegenstaende.JungesVerwaltVerm == null ? null : (decimal?)(Math.Round(gegenstaende.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven));
+          NWR.Jahreswert = gegenstaende.Jahreswert == null ? null : Math.Round(gegenstaende.Jahreswert.GetValueOrDefault(), 0, MidpointRounding.ToEven);
+          NWR.WertAnteil = gegenstaende.WertAnteil == null ? null : Math.Round(gegenstaende.WertAnteil.GetValueOrDefault(), 0, MidpointRounding.ToEven);
+          NWR.NettoVerwaltVerm = gegenstaende.JungesVerwaltVerm == null ? null : Math.Round(gegenstaende.JungesVerwaltVerm.GetValueOrDefault(), 0, MidpointRounding.ToEven);
 
           // Names are looked up only when the list was filled. An id not in the list gives an
           // empty string, for example the 0 produced by a null id, unless a person carries that

@@ -221,7 +221,7 @@ namespace Torderel.DORVAFEN.EFSchulden
                 // Each debt is wrapped in EFSchuldenDatenMitParentInfo, while the values are read
                 // from the unwrapped row with null taken as 0. A blank row without stored ids
                 // gives no entry.
-                gmvi.Gegenstand = new EFSchuldenDatenMitParentInfo((EFSchuldenDaten)gegenstand);                
+                gmvi.Gegenstand = new EFSchuldenDatenMitParentInfo(gegenstand);                
                 gmvi.Verkehrswert = gegenstand.Verkehrswert.GetValueOrDefault();
                 gmvi.Steuerwert = gegenstand.Steuerwert.GetValueOrDefault();
                 result.Add(gmvi);

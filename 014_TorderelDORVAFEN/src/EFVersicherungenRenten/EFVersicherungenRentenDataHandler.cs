@@ -122,7 +122,7 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
                             Verkehrswert = Math.Round(vrtg.VKWert, 0, MidpointRounding.ToEven),
                             DatAenderung = vrtg.DatAenderung.DBDate2DateTime(),
                             Hinterbliebenenbezuege = vrtg.IsSteuerpflichtig.GetValueOrDefault() == 1,
-                            Jahreswert = vrtg.JahresWert == null ? null : (decimal?)Math.Round((decimal)vrtg.JahresWert.GetValueOrDefault(), 0, MidpointRounding.ToEven),
+                            Jahreswert = vrtg.JahresWert == null ? null : Math.Round(vrtg.JahresWert.GetValueOrDefault(), 0, MidpointRounding.ToEven),
                         };
 
                     // Only a Lesen call fills the dictionary, and it always holds the -1 entry

@@ -64,7 +64,7 @@ namespace Torderel.DORVAFEN.Srv.Business
                 return;
             }
 
-            ((ISqlCommandHandler) dataManager).InitConnection(workContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+            dataManager.InitConnection(workContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
             int idVermoegenEigentuemer = dataManager.GetIdVermoegen(workContext.IdMandantIntern, workContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 

@@ -93,7 +93,7 @@ namespace Torderel.DORVAFEN.Srv.EFAnfangsvermoegen
 		            new EFAnfangsvermoegenDaten
 		            {
 		                WertBeiBeginnZugewinngemeinschaft = Math.Round(anfangsvermoegen.StWert, 0, MidpointRounding.AwayFromZero),
-		                Waehrung = (int)anfangsvermoegen.Waehrung,
+		                Waehrung = anfangsvermoegen.Waehrung,
 		                DatAenderung = anfangsvermoegen.DatAenderung.DBDate2DateTime(),
                         Notiz = anfangsvermoegen.Notiz,
                         IdGegenstand = anfangsvermoegen.IdGgst,

@@ -107,7 +107,7 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
                     PreisIndex = item.PreisIndex,
                     PreisIndexEnde = preisIndexEnde,
                     Notiz = item.Notiz,
-                    Waehrung = (int)item.Waehrung,
+                    Waehrung = item.Waehrung,
                     DatAenderung = StringEnhancements.DBDate2DateTime(item.DatAenderung),
                     IdRecSet = item.IdRecSet,
                     IdGegenstand = item.IdGgst,

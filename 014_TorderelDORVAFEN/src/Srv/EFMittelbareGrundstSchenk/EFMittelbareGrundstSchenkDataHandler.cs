@@ -103,7 +103,7 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
             Steuernummer = gegenstaende.SteuerNr,
             StrasseHsnr = gegenstaende.Strasse,
             DatAenderung = gegenstaende.DatAenderung.DBDate2DateTime(),
-            GesamtpreisGesamtkosten = (gegenstaende.GesamtpreisKosten == null) ? null : (decimal?)(Math.Round(gegenstaende.GesamtpreisKosten.GetValueOrDefault(), 0, MidpointRounding.ToEven)),
+            GesamtpreisGesamtkosten = (gegenstaende.GesamtpreisKosten == null) ? null : Math.Round(gegenstaende.GesamtpreisKosten.GetValueOrDefault(), 0, MidpointRounding.ToEven),
             SteuerwertHatVorrang = Math.Round(gegenstaende.StWert, 0, MidpointRounding.ToEven),
             Verkehrswert = Math.Round(gegenstaende.VKWert, 0, MidpointRounding.ToEven),
             SteuerwertHatVorrangVorUmbau = gegenstaende.WertVorUmbau.GetValueOrDefault(),

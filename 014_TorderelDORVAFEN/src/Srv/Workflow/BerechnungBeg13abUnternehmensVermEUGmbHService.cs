@@ -115,7 +115,7 @@ namespace Torderel.DORVAFEN.Srv.Workflow
 
             // Header values go into the same result hash that the template is rendered from, so
             // they must be filled before TextAufbereiten; no person info is supplied.
-            TextErstellung.FillHeaderInfo(BerechneteWerte.BerechneteWerteHash, vorgangPlanfallAllgemeinInfo, (IPersonBerechnungsInfo)null);
+            TextErstellung.FillHeaderInfo(BerechneteWerte.BerechneteWerteHash, vorgangPlanfallAllgemeinInfo, null);
 
             return TextErstellung.TextAufbereiten(BerechneteWerte.BerechneteWerteHash, null, templateFullName, outFileName);
         }

@@ -145,7 +145,7 @@ namespace Torderel.DORVAFEN.Srv.Workflow
             // converted to decimal for the calculation.
             var zugewinnInput = new ZugewinnInput 
             {
-                 SteuerfreieAusgleichsforderungSelbstErmittelterWert = (decimal)(inputHash.GetIntAt("dSteuerfrAusglFordFuerBerechnung"))
+                 SteuerfreieAusgleichsforderungSelbstErmittelterWert = inputHash.GetIntAt("dSteuerfrAusglFordFuerBerechnung")
             };
 
             var berechnungErbSt = new BerechnungErbSt(workContext);
@@ -200,7 +200,7 @@ namespace Torderel.DORVAFEN.Srv.Workflow
             // The tax-free accrued-gain claim is set as in StartSchnellberechnungAndShow.
             var zugewinnInput = new ZugewinnInput
             {
-                 SteuerfreieAusgleichsforderungSelbstErmittelterWert = (decimal)(inputHash.GetIntAt("dSteuerfrAusglFordFuerBerechnung"))
+                 SteuerfreieAusgleichsforderungSelbstErmittelterWert = inputHash.GetIntAt("dSteuerfrAusglFordFuerBerechnung")
             };
 
             var berechnungErbSt = new BerechnungErbSt(workContext);

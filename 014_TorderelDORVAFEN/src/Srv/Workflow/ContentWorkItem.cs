@@ -49,7 +49,7 @@ namespace Torderel.DORVAFEN.Srv.Workflow {
 
     protected override void OnRunStarted() {
       base.OnRunStarted();
-      ((IWorkspace)shellWorkspace).Show(runningSmartPart);
+      shellWorkspace.Show(runningSmartPart);
     }
 
     [SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
@@ -57,10 +57,10 @@ namespace Torderel.DORVAFEN.Srv.Workflow {
       // The current part is closed only if it exists and is not already the start page. Calling
       // this twice therefore leaves the start page showing without closing it.
       if (runningSmartPart != null && !ReferenceEquals(runningSmartPart, SmartParts[startPageSmartPartKey])) {
-        ((IWorkspace)shellWorkspace).Close(((IWindow)runningSmartPart).PlatformObject);
+        shellWorkspace.Close(((IWindow)runningSmartPart).PlatformObject);
       }
       runningSmartPart = SmartParts[startPageSmartPartKey];
-      ((IWorkspace)shellWorkspace).Show(runningSmartPart);
+      shellWorkspace.Show(runningSmartPart);
     }
 
     public void DoSomething(string id) {

@@ -46,7 +46,7 @@ namespace Torderel.DORVAFEN.Srv.DetailInfos.Zugewinn {
         result.PreisindexEnde = Math.Round((dbmodell.EndVermIndex ?? 0), 2, MidpointRounding.AwayFromZero);
         // A null flag stays null rather than becoming 0, so an unset flag stays distinguishable
         // from a stored value.
-        result.IsSelbstErmNachlass = dbmodell.IsSelbstErmNachlass == null ? null : (int?)dbmodell.IsSelbstErmNachlass;
+        result.IsSelbstErmNachlass = dbmodell.IsSelbstErmNachlass == null ? null : dbmodell.IsSelbstErmNachlass;
         // Amounts round to whole units, with null treated as 0. For example, 2500.5 becomes 2501
         // and -2500.5 becomes -2501.
         result.EndvermoegenEhegatte = Math.Round((dbmodell.EndVermEhegatte ?? 0), 0, MidpointRounding.AwayFromZero);
@@ -56,7 +56,7 @@ namespace Torderel.DORVAFEN.Srv.DetailInfos.Zugewinn {
         result.HinzurechnungenNach1375EigentuemerStWert = Math.Round((dbmodell.MinderungenBezugspersonStWert ?? 0), 0, MidpointRounding.AwayFromZero);
         result.HinzurechnungenNach1375EigentuemerVkWert = Math.Round((dbmodell.MinderungenBezugsperson ?? 0), 0, MidpointRounding.AwayFromZero);
         result.HinzurechnungenNach1375Ehegatte = Math.Round((dbmodell.MinderungenGatte ?? 0), 0, MidpointRounding.AwayFromZero);
-        result.IsSelbstErmittelterErwerbEhegatteLebenspartnerPar314 = dbmodell.IsSelbstErmErwPar314 == null ? null : (int?)dbmodell.IsSelbstErmErwPar314;
+        result.IsSelbstErmittelterErwerbEhegatteLebenspartnerPar314 = dbmodell.IsSelbstErmErwPar314 == null ? null : dbmodell.IsSelbstErmErwPar314;
         result.SchenkungenPar1380 = Math.Round((dbmodell.SchenkPar1380 ?? 0), 0, MidpointRounding.AwayFromZero);
         result.SchenkungDavonImEndvermoegenDesEhegattenLebenspartners = Math.Round((dbmodell.SchenkPar1380Davon ?? 0), 0, MidpointRounding.AwayFromZero);
         result.Ausbildungskosten = Math.Round((dbmodell.AusbildKosten ?? 0), 0, MidpointRounding.AwayFromZero);
