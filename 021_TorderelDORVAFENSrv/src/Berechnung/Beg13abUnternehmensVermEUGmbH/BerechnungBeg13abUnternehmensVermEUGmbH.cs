@@ -185,8 +185,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                     // BerechnungAnteilAmGemeinenWertDesBetriebsVermPersGes, which works from the
                     // capital accounts. AnteilNenner must not be 0, because decimal division by
                     // zero throws DivideByZeroException.
-                    berechneteWerteBeg13abUnternehmensVermEUGmbH.GesamtkapitalPersGes = BerechnungGesamtkapitalPersGes((decimal) beg13abUnternehmensVermEUGmbHInput.AnteilZaehler,
-                                                                                                                        (decimal) beg13abUnternehmensVermEUGmbHInput.AnteilNenner,
+                    berechneteWerteBeg13abUnternehmensVermEUGmbH.GesamtkapitalPersGes = BerechnungGesamtkapitalPersGes(beg13abUnternehmensVermEUGmbHInput.AnteilZaehler,
+                                                                                                                        beg13abUnternehmensVermEUGmbHInput.AnteilNenner,
                                                                                                                         beg13abUnternehmensVermEUGmbHInput.GemeinerWertDesBetriebsVerm ?? 0,
                                                                                                                         beg13abUnternehmensVermEUGmbHInput
                                                                                                                             .KapitalkontenDerSteuerbilanz ?? 0,
@@ -201,8 +201,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                 if (beg13abUnternehmensVermEUGmbHInput.Rechtsform == ArtUnternehmen.Kapitalgesellschaft)
                 {
                     berechneteWerteBeg13abUnternehmensVermEUGmbH.GesamtkapitalKapGes =
-                        BerechnungGesamtkapitalKapGes((decimal) beg13abUnternehmensVermEUGmbHInput.AnteilZaehler,
-                                                      (decimal) beg13abUnternehmensVermEUGmbHInput.AnteilNenner,
+                        BerechnungGesamtkapitalKapGes(beg13abUnternehmensVermEUGmbHInput.AnteilZaehler,
+                                                      beg13abUnternehmensVermEUGmbHInput.AnteilNenner,
                                                       beg13abUnternehmensVermEUGmbHInput.GemeinerWertDesBetriebsVerm ?? 0,
                                                       beg13abUnternehmensVermEUGmbHInput.GemeinerWertDerAnteileAnDerKapGes ?? 0,
                                                       beg13abUnternehmensVermEUGmbHInput.Rechtsform);
@@ -318,8 +318,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
                     berechneteWerteBeg13abUnternehmensVermEUGmbH.AnteilAmGemeinenWertDesBetriebsVerm = BerechnungAnteilAmGemeinenWertDesBetriebsVermPersGes(
                         beg13abUnternehmensVermEUGmbHInput.GemeinerWertDesBetriebsVerm ?? 0,
                         beg13abUnternehmensVermEUGmbHInput.GemeinerWertDerAnteileAnDerKapGes ?? 0,
-                        (decimal) beg13abUnternehmensVermEUGmbHInput.AnteilZaehler,
-                        (decimal) beg13abUnternehmensVermEUGmbHInput.AnteilNenner,
+                        beg13abUnternehmensVermEUGmbHInput.AnteilZaehler,
+                        beg13abUnternehmensVermEUGmbHInput.AnteilNenner,
                         beg13abUnternehmensVermEUGmbHInput.KapitalkontenDerSteuerbilanz ?? 0,
                         beg13abUnternehmensVermEUGmbHInput.KapitalkontoDesGesellschafters ?? 0,
                         beg13abUnternehmensVermEUGmbHInput.GemeinerWertDesSBV ?? 0,
@@ -743,8 +743,8 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             berechneteWerteBeg13aBvVermAndererUnternehmensrechtsform.AnteilAmGemeinenWertDesBetriebsVerm = BerechnungAnteilAmGemeinenWertDesBetriebsVermPersGes(
                 beg13abUnternehmensVermEUGmbHInput.GemeinerWertDesBetriebsVerm ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.GemeinerWertDerAnteileAnDerKapGes ?? 0,
-                (decimal) beg13abUnternehmensVermEUGmbHInput.AnteilZaehler,
-                (decimal) beg13abUnternehmensVermEUGmbHInput.AnteilNenner,
+                beg13abUnternehmensVermEUGmbHInput.AnteilZaehler,
+                beg13abUnternehmensVermEUGmbHInput.AnteilNenner,
                 beg13abUnternehmensVermEUGmbHInput.KapitalkontenDerSteuerbilanz ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.KapitalkontoDesGesellschafters ?? 0,
                 beg13abUnternehmensVermEUGmbHInput.GemeinerWertDesSBV ?? 0,

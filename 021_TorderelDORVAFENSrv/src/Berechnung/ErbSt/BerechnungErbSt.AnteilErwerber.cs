@@ -123,7 +123,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
         [SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
         public ErbStErmittlungAlterDesErwerbers ErmittlungAlterDesErwerbers(DateTime geburtsdatumErwerber, DateTime vorgangStichtag)
         {
-            decimal ermittelteAnzahl = (decimal)geburtsdatumErwerber.CalculateAgeAt(vorgangStichtag);
+            decimal ermittelteAnzahl = geburtsdatumErwerber.CalculateAgeAt(vorgangStichtag);
             var erbStErmittlungAlterDesErwerbers = new ErbStErmittlungAlterDesErwerbers
                                        {
                                            AlterDesErwerbers = ermittelteAnzahl

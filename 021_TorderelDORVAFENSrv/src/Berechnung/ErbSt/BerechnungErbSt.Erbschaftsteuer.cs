@@ -189,7 +189,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                 erbStBerechnung.AufVorerwerbeEntfallendeSteuer.PAnzusetzendeSteuerAufVorerwerbe);
 
             //[12]
-            erbStBerechnung.PGesamterwerbFuerMehrfacherwerb27Sw = BerechneGesamterwerbFuerMehrfacherwerb27(Math.Round(BerechneteWerteReinwert.Schulden.Erbfallkosten.AnsetzbareErbfallkostenSw * (decimal)ErbStInput.ErbquoteZaehler / (decimal)ErbStInput.ErbquoteNenner),
+            erbStBerechnung.PGesamterwerbFuerMehrfacherwerb27Sw = BerechneGesamterwerbFuerMehrfacherwerb27(Math.Round(BerechneteWerteReinwert.Schulden.Erbfallkosten.AnsetzbareErbfallkostenSw * ErbStInput.ErbquoteZaehler / ErbStInput.ErbquoteNenner),
                 erbStResultBerechnungDesSteuerpflichtigenErwerbs.ErwerbInsgesamt.PErwerbInsgesamtSw,
                 erbStResultBerechnungDesSteuerpflichtigenErwerbs.Verschonungsabschlag13a.PVerschonungsabschlag13aSw,
                 erbStResultBerechnungDesSteuerpflichtigenErwerbs.Verschonungsabschlag13c.PVerschonungsabschlag13cSw,

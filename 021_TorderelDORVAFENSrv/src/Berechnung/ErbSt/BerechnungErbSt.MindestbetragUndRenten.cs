@@ -73,7 +73,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 				Math.Truncate(erbStErbStNachMindestbetrag.ErwerbFuerMindestansatzNachPersoenlichemFB16 / 100) * 100;
 
 			//ermittle Steuersatz anhand Erwerb nach Ersatzbemessungsgrundlage (EBG)
-			var erbStSteuersatzNachTabelle = ErmittleSteuersatzNachTabelle((decimal)erbStErbStNachMindestbetrag.ErwerbFuerMindestansatzNachPersoenlichemFB16, erbStInput.StKl);
+			var erbStSteuersatzNachTabelle = ErmittleSteuersatzNachTabelle(erbStErbStNachMindestbetrag.ErwerbFuerMindestansatzNachPersoenlichemFB16, erbStInput.StKl);
 
 			// The tax before hardship relief is worked out from the rounded amount and the tariff
 			// entry found for the acquirer's tax class. The result feeds the hardship step next,
@@ -106,7 +106,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 				//§ 19a Steuersatz ist nicht anzuwenden & Steuerermaessigung abziehen
 				//Dient lediglich zum Anpassen an den STKl1-Tarif (nur für Mindestansatz relevant)
 				var erbStSteuersatzNachTabelle2 = ErmittleSteuersatzNachTabelle(
-					(decimal)erbStErbStNachMindestbetrag.ErwerbFuerMindestansatzNachPersoenlichemFB16,
+					erbStErbStNachMindestbetrag.ErwerbFuerMindestansatzNachPersoenlichemFB16,
 					Steuerklasse.I); 
 
 				erbStErbStNachMindestbetrag.SteuerStklasseIMindestansatz = Math.Floor(erbStSteuersatzNachTabelle2.SteuersatzFuerErwerb * erbStErbStNachMindestbetrag.ErwerbFuerMindestansatzNachPersoenlichemFB16 / 100 * aufteilungsschluessel19a);

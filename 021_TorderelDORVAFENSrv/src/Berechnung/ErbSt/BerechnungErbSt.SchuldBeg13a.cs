@@ -142,7 +142,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             // the next whole unit. For example, 10,001 with quota 1/3 gives 3,333.67 and becomes
             // 3,334. A zero denominator throws DivideByZeroException, and Math.Ceiling moves
             // negative values toward zero.
-            result.PSchuldBeg13aInlGrundOhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aInlGrundOhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aInlGrundOhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aInlGrundOhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             // The person's amounts are copied unchanged, without quota scaling.
             // SchuldBeg13aInlGrundSw is read without a null check and must be present.
@@ -170,7 +170,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             result.SchuldBeg13aEuewrGrundOhneVzgdSatVmSw = BerechneteWerteReinwert.Schulden.SchuldGrund.WerteSchuldEuewrGrund.SchuldBeg13aEuewrGrundOhneVzgdSatVmSw;
             // Uses the same quota share as domestic land, split into two steps. For example, 9,000
             // with quota 2/7 gives 2,571.43, which the next step rounds up to 2,572.
-            result.PSchuldBeg13aEuewrGrundOhneVzgdSatVmSw = result.SchuldBeg13aEuewrGrundOhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner;
+            result.PSchuldBeg13aEuewrGrundOhneVzgdSatVmSw = result.SchuldBeg13aEuewrGrundOhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner;
             result.PSchuldBeg13aEuewrGrundOhneVzgdSatVmSw = Math.Ceiling(result.PSchuldBeg13aEuewrGrundOhneVzgdSatVmSw);
 
             // Copied without quota scaling. SchuldBeg13aEuewrGrundSw is read without a null check
@@ -198,18 +198,18 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             // above 20 and below 90, and the band up to 20. Each is multiplied by the numerator,
             // divided by the denominator and rounded up on its own.
             result.SchuldBeg13aInlNiNoAntOhneVzgdSatVmSw = BerechneteWerteReinwert.Schulden.SchuldNiNoAnt.WerteSchuldInlNiNoAnt.SchuldBeg13aInlNiNoAntOhneVzgdSatVmSw;
-            result.PSchuldBeg13aInlNiNoAntOhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aInlNiNoAntOhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aInlNiNoAntOhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aInlNiNoAntOhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             // This band share is the value that
             // BerechneUnbeschrAbziehbareSchuldenDesErwerbers13aGr20BisKleiner90Reinwert later adds
             // up.
             result.SchuldBeg13aInlNiNoAntGr20BisKleiner90OhneVzgdSatVmSw = BerechneteWerteReinwert.Schulden.SchuldNiNoAnt.WerteSchuldInlNiNoAnt.SchuldBegInlNiNoAntGr20BisKleiner90OhneVzgdSatVmSw;
-            result.PSchuldBeg13aInlNiNoAntGr20BisKleiner90OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aInlNiNoAntGr20BisKleiner90OhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aInlNiNoAntGr20BisKleiner90OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aInlNiNoAntGr20BisKleiner90OhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             // The raw band total up to 20 is not kept on the result, only its rounded quota share.
             // For example, 4,000 with quota 1/2 gives exactly 2,000, while 4,001 gives 2,000.5 and
             // becomes 2,001.
-            result.PSchuldBeg13aInlNiNoAntBis20OhneVzgdSatVmSw = Math.Ceiling(BerechneteWerteReinwert.Schulden.SchuldNiNoAnt.WerteSchuldInlNiNoAnt.SchuldBegInlNiNoAntBis20OhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aInlNiNoAntBis20OhneVzgdSatVmSw = Math.Ceiling(BerechneteWerteReinwert.Schulden.SchuldNiNoAnt.WerteSchuldInlNiNoAnt.SchuldBegInlNiNoAntBis20OhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             // SchuldBeg13aInlNiNoAntSw is read without a null check, so it must be present.
             result.PSatSchuldBeg13aInlNiNoAntSw = this.ErbStInput.PersGgst.SchuldBeg13aInlNiNoAntSw.Sat;
@@ -245,7 +245,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             // Reads only the band up to 20 from the net-value totals and keeps it next to its
             // quota share. For example, 6,000 with quota 1/4 gives 1,500.
             result.SchuldBeg13aInlNiNoAntBis20OhneVzgdSatVmSw = BerechneteWerteReinwert.Schulden.SchuldNiNoAnt.WerteSchuldInlNiNoAnt.SchuldBegInlNiNoAntBis20OhneVzgdSatVmSw;
-            result.PSchuldBeg13aInlNiNoAntBis20OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aInlNiNoAntBis20OhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aInlNiNoAntBis20OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aInlNiNoAntBis20OhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             if (this.ErbStInput.PersGgst.SchuldBeg13aInlNiNoAntGr20BisKleiner90Sw != null)
             {
@@ -274,7 +274,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             // Scales the EU/EEA total by the quota and rounds up. For example, 1,000 with quota
             // 1/3 gives 333.33 and becomes 334.
             result.SchuldBeg13aEuewrNiNoAntOhneVzgdSatVmSw = BerechneteWerteReinwert.Schulden.SchuldNiNoAnt.WerteSchuldEuewrNiNoAnt.SchuldBeg13aEuewrNiNoAntOhneVzgdSatVmSw;
-            result.PSchuldBeg13aEuewrNiNoAntOhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aEuewrNiNoAntOhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aEuewrNiNoAntOhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aEuewrNiNoAntOhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             // When the person has no EU/EEA object, Sat, Vm and Vzgd keep the values of a new
             // result, and the quota shares are still computed.
@@ -287,10 +287,10 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 
             // The band shares are rounded up separately from the total and from each other. For
             // example, raw shares of 100.2 and 50.1 become 101 and 51.
-            result.PSchuldBeg13aEuewrNiNoAntBis20OhneVzgdSatVmSw = Math.Ceiling(BerechneteWerteReinwert.Schulden.SchuldNiNoAnt.WerteSchuldEuewrNiNoAnt.SchuldBegEuewrNiNoAntBis20OhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aEuewrNiNoAntBis20OhneVzgdSatVmSw = Math.Ceiling(BerechneteWerteReinwert.Schulden.SchuldNiNoAnt.WerteSchuldEuewrNiNoAnt.SchuldBegEuewrNiNoAntBis20OhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             result.SchuldBeg13aEuewrNiNoAntGr20BisKleiner90OhneVzgdSatVmSw = BerechneteWerteReinwert.Schulden.SchuldNiNoAnt.WerteSchuldEuewrNiNoAnt.SchuldBegEuewrNiNoAntGr20BisKleiner90OhneVzgdSatVmSw;
-            result.PSchuldBeg13aEuewrNiNoAntGr20BisKleiner90OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aEuewrNiNoAntGr20BisKleiner90OhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aEuewrNiNoAntGr20BisKleiner90OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aEuewrNiNoAntGr20BisKleiner90OhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             // The whole result is recorded unless the 100 percent option is set and IsDKlausel is
             // false; only that case takes the Bis20 call. The single & evaluates both sides, which
@@ -322,14 +322,14 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
 
             // Keeps the net-value band total up to 20 together with its quota share, rounded up.
             result.SchuldBeg13aEuewrNiNoAntBis20OhneVzgdSatVmSw = BerechneteWerteReinwert.Schulden.SchuldNiNoAnt.WerteSchuldEuewrNiNoAnt.SchuldBegEuewrNiNoAntBis20OhneVzgdSatVmSw;
-            result.PSchuldBeg13aEuewrNiNoAntBis20OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aEuewrNiNoAntBis20OhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aEuewrNiNoAntBis20OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aEuewrNiNoAntBis20OhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             // The band above 20 and below 90 is filled only when the person has a Bis20 object for
             // EU/EEA unlisted shares; otherwise those fields keep their initial values.
             if (this.ErbStInput.PersGgst.SchuldBeg13aEuewrNiNoAntBis20Sw != null)
             {
                 result.SchuldBeg13aEuewrNiNoAntGr20BisKleiner90OhneVzgdSatVmSw = BerechneteWerteReinwert.Schulden.SchuldNiNoAnt.WerteSchuldEuewrNiNoAnt.SchuldBegEuewrNiNoAntGr20BisKleiner90OhneVzgdSatVmSw;
-                result.PSchuldBeg13aEuewrNiNoAntGr20BisKleiner90OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aEuewrNiNoAntGr20BisKleiner90OhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+                result.PSchuldBeg13aEuewrNiNoAntGr20BisKleiner90OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aEuewrNiNoAntGr20BisKleiner90OhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
             }
 
             // Always records through the Bis20 call, regardless of the option flag.
@@ -351,13 +351,13 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             // Follows the same steps as domestic unlisted shares, applied to the listed-share
             // totals from SchuldNoAnt.
             result.SchuldBeg13aInlNoAntOhneVzgdSatVmSw = BerechneteWerteReinwert.Schulden.SchuldNoAnt.WerteSchuldInlNoAnt.SchuldBeg13aInlNoAntOhneVzgdSatVmSw;
-            result.PSchuldBeg13aInlNoAntOhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aInlNoAntOhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aInlNoAntOhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aInlNoAntOhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             result.SchuldBeg13aInlNoAntGr20BisKleiner90OhneVzgdSatVmSw = BerechneteWerteReinwert.Schulden.SchuldNoAnt.WerteSchuldInlNoAnt.SchuldBegInlNoAntGr20BisKleiner90OhneVzgdSatVmSw;
-            result.PSchuldBeg13aInlNoAntGr20BisKleiner90OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aInlNoAntGr20BisKleiner90OhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aInlNoAntGr20BisKleiner90OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aInlNoAntGr20BisKleiner90OhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             // Only the rounded quota share of the band up to 20 is kept, not the raw total.
-            result.PSchuldBeg13aInlNoAntBis20OhneVzgdSatVmSw = Math.Ceiling(BerechneteWerteReinwert.Schulden.SchuldNoAnt.WerteSchuldInlNoAnt.SchuldBegInlNoAntBis20OhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aInlNoAntBis20OhneVzgdSatVmSw = Math.Ceiling(BerechneteWerteReinwert.Schulden.SchuldNoAnt.WerteSchuldInlNoAnt.SchuldBegInlNoAntBis20OhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             // Copied without quota scaling. SchuldBeg13aInlNoAntSw is read without a null check.
             result.PSatSchuldBeg13aInlNoAntSw = this.ErbStInput.PersGgst.SchuldBeg13aInlNoAntSw.Sat;
@@ -393,7 +393,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             // Applies the same rounding and null handling as BerechneSchuldBeg13aEuewrNiNoAnt,
             // here to the EU/EEA listed-share totals.
             result.SchuldBeg13aEuewrNoAntOhneVzgdSatVmSw = BerechneteWerteReinwert.Schulden.SchuldNoAnt.WerteSchuldEuewrNoAnt.SchuldBeg13aEuewrNoAntOhneVzgdSatVmSw;
-            result.PSchuldBeg13aEuewrNoAntOhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aEuewrNoAntOhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aEuewrNoAntOhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aEuewrNoAntOhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             if (this.ErbStInput.PersGgst.SchuldBeg13aEuewrNoAntSw != null)
             {
@@ -402,10 +402,10 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                 result.PVzgdSchuldBeg13aEuewrNoAntSw = this.ErbStInput.PersGgst.SchuldBeg13aEuewrNoAntSw.Vzgd;
             }
 
-            result.PSchuldBeg13aEuewrNoAntBis20OhneVzgdSatVmSw = Math.Ceiling(BerechneteWerteReinwert.Schulden.SchuldNoAnt.WerteSchuldEuewrNoAnt.SchuldBegEuewrNoAntBis20OhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aEuewrNoAntBis20OhneVzgdSatVmSw = Math.Ceiling(BerechneteWerteReinwert.Schulden.SchuldNoAnt.WerteSchuldEuewrNoAnt.SchuldBegEuewrNoAntBis20OhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             result.SchuldBeg13aEuewrNoAntGr20BisKleiner90OhneVzgdSatVmSw = BerechneteWerteReinwert.Schulden.SchuldNoAnt.WerteSchuldEuewrNoAnt.SchuldBegEuewrNoAntGr20BisKleiner90OhneVzgdSatVmSw;
-            result.PSchuldBeg13aEuewrNoAntGr20BisKleiner90OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aEuewrNoAntGr20BisKleiner90OhneVzgdSatVmSw * (decimal)erbStInput.ErbquoteZaehler / (decimal)erbStInput.ErbquoteNenner);
+            result.PSchuldBeg13aEuewrNoAntGr20BisKleiner90OhneVzgdSatVmSw = Math.Ceiling(result.SchuldBeg13aEuewrNoAntGr20BisKleiner90OhneVzgdSatVmSw * erbStInput.ErbquoteZaehler / erbStInput.ErbquoteNenner);
 
             // Only the case of the option set with IsDKlausel false leads to the Bis20 call. For
             // example, option true with IsDKlausel true records the whole result.

@@ -168,7 +168,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.SchenkSt
                 // UntereWertgrenzeMindestansatzStKlI and StSatzUWGMindestansatzStKlI are stored
                 // for the report and are not used again in this method.
                 result.UntereWertgrenzeMindestansatzStKlI = BerechnungVorerwerbe.UntereWertegrenze(result.ErwerbFuerMindestansatzNachFb16);
-                result.StSatzUWGMindestansatzStKlI = (decimal)BerechnungVorerwerbe.StSatzUwg(untereWertgrenze, Basis.Definitions.Steuerklasse.I);
+                result.StSatzUWGMindestansatzStKlI = BerechnungVorerwerbe.StSatzUwg(untereWertgrenze, Basis.Definitions.Steuerklasse.I);
                 result.StSatzVorerwerbStMindestansatzStKlI = BerechnungVorerwerbe.StSatz(result.ErwerbFuerMindestansatzNachFb16, Basis.Definitions.Steuerklasse.I);
                 result.SteuerStklasseIMindestansatz = Math.Floor(result.ErwerbFuerMindestansatzNachFb16 * result.StSatzVorerwerbStMindestansatzStKlI / 100 * aufteilungsschluessel);
                 result.AbzugsbetragMindestansatz = result.SteuerSteuerklasseIIoderIIIMindestansatz - result.SteuerStklasseIMindestansatz;

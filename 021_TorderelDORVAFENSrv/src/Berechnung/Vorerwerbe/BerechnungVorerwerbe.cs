@@ -123,7 +123,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe
 				UntereWertegrenze(vorerwerb.SteuerpflichtigerWertVorerwerbGerundet);
 
 			//Steuersatz der UWG vorhergeh Erwerb
-			vorerwerb.StSatzUwg = (decimal) StSatzUwg(vorerwerb.UntereWertgrenzeVorerwerb, stKl);
+			vorerwerb.StSatzUwg = StSatzUwg(vorerwerb.UntereWertgrenzeVorerwerb, stKl);
 
 			//Steuer vor Härteausgleich
 			vorerwerb = BerSteuerVorHaerteausgleich(vorerwerb);
@@ -597,20 +597,20 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Vorerwerbe
 			    schenkStVorerwerb.PersFb16)
 			{
 				schenkStVorerwerb.SteuerpflichtigerWertVorerwerbGerundet =
-					(decimal) Math.Floor(
+					Math.Floor(
 						(steuerwertVorerwerbe -
 						 schenkStVorerwerb.PersFb16 - verbraucherFb13_1A - verbraucherFb13_1B) /
-					(decimal) 100.0) * (decimal) 100;
+					(decimal) 100.0) * 100;
 			}
 			else
 			{
 				// Math.Floor rounds toward negative infinity, so 103456 becomes 103400 and a
 				// negative result of -50 becomes -100.
-				schenkStVorerwerb.SteuerpflichtigerWertVorerwerbGerundet = (decimal) (Math.Floor(
+				schenkStVorerwerb.SteuerpflichtigerWertVorerwerbGerundet = Math.Floor(
 					(steuerwertVorerwerbe -
 					 schenkStVorerwerb.VerbrauchterPersFbKumuliertLetztenZehnJahre -
 					 verbraucherFb13_1A - verbraucherFb13_1B)
-					/ (decimal) 100)) * 100;
+					/ 100) * 100;
 			}
 			schenkStVorerwerb.TatsGezSteuerVorerwerbe = tatsGezSteuerVorerwerbe;
 			schenkStVorerwerb.VerbrauchterFb1311A = verbraucherFb13_1A;

@@ -49,7 +49,7 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                     switch (item.ArtGegenstand)
                     {
                         case ArtGegenstand.VersicherungenRenten:
-                            EFVersicherungenRentenBerechnung.GetPersoenlicheVersicherung((EFVersicherungenRentenDaten) item, (IPersoenlicheVersicherung) persZuwendBelastInput, workContext.IdPerson);
+                            EFVersicherungenRentenBerechnung.GetPersoenlicheVersicherung((EFVersicherungenRentenDaten) item, persZuwendBelastInput, workContext.IdPerson);
                             break;
 
                         case ArtGegenstand.ErbSonstigerErwerb:

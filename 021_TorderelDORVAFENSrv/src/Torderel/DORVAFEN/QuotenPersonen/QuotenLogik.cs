@@ -1207,7 +1207,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
             if (anzahl_Stamm > 0)
             {
-                Bruch valueQoutePauschal = zuVerteilen.Div((int) anzahl_Stamm );
+                Bruch valueQoutePauschal = zuVerteilen.Div(anzahl_Stamm );
 
                 foreach (IQuotenPerson ebene in aGrossEltern)
                 {
@@ -1344,7 +1344,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
             if (anzahl_Erbend > 0)
             {
-                Bruch quotePauschal = zuVerteilen.Div((int) anzahl_Erbend );
+                Bruch quotePauschal = zuVerteilen.Div(anzahl_Erbend );
 
                 foreach (IQuotenPerson ebene in aGGEltern)
                 {
