@@ -937,7 +937,7 @@ namespace Torderel.DORVAFEN.Basis
 
 			// Divides value by the denominator before multiplying by the numerator: 100 * 3/4
 			// gives 25 * 3 = 75. The result is a decimal, not a Bruch.
-			return (value / (decimal)bruch.Nenner) * bruch.Zaehler;
+			return (value / bruch.Nenner) * bruch.Zaehler;
 		}
 
 		/// <summary>
