@@ -40,7 +40,7 @@ namespace Torderel.Framework.PresentationModel
 
     public PresentationManager(UIWorkItem workItem)
     {
-      rootWorkItem = (UIWorkItem)workItem.RootWorkItem;
+      rootWorkItem = workItem.RootWorkItem;
     }
 
     /// <summary>The presentation of key; a new one shows the last part of the key as text.</summary>

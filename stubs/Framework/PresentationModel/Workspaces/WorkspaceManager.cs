@@ -16,7 +16,7 @@ namespace Torderel.Framework.PresentationModel.Workspaces
       var type = typeof(WorkspaceManager).Assembly.GetType(workspaceType) ?? Type.GetType(workspaceType);
       if (type == null || !typeof(WindowWorkspace).IsAssignableFrom(type)) throw new ArgumentException("Unknown workspace type '" + workspaceType + "'.", "workspaceType");
       var shell = workItem.Workspaces.AllValues.OfType<ShellWorkspace>().FirstOrDefault();
-      var workspace = (IWorkspace)Activator.CreateInstance(type, new object[] { (IWin32Window)shell });
+      var workspace = (IWorkspace)Activator.CreateInstance(type, new object[] { shell });
       workItem.Workspaces.Add(workspace, name ?? Guid.NewGuid().ToString());
       return workspace;
     }

@@ -525,7 +525,7 @@ namespace Torderel.Framework.Windows.Controls
                 if (column == null)
                 {
                     DataGridViewColumn gridColumn = property.PropertyType == typeof(bool)
-                        ? (DataGridViewColumn)new DataGridViewCheckBoxColumn()
+                        ? new DataGridViewCheckBoxColumn()
                         : new DataGridViewTextBoxColumn();
                     gridColumn.Name = property.Name;
                     gridColumn.DataPropertyName = property.Name;
