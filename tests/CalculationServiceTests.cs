@@ -41,7 +41,7 @@ namespace Torderel.DORVAFEN.Tests
                 framework.BeginRun();
             }
 
-            public UIWorkItem RootWorkItem => (UIWorkItem)framework.RootWorkItem;
+            public UIWorkItem RootWorkItem => framework.RootWorkItem;
 
             public void Dispose()
             {

@@ -77,7 +77,7 @@ namespace Torderel.DORVAFEN.Tests
         {
             var workItem = Start();
             var person = workItem.MaskenDaten.PersonenListe.Single(p => p.TheQuotenPerson.Vorname == vorname).TheQuotenPerson;
-            var daten = workItem.FillPersonBearbeitenMaskenDaten((QuotenPerson)person);
+            var daten = workItem.FillPersonBearbeitenMaskenDaten(person);
             aenderung(daten);
             workItem.OnPersonSpeichernNachBearbeiten(this, new DataEventArgs<PersonSpeichernNachBearbeitenEventArgs>(new PersonSpeichernNachBearbeitenEventArgs { PersonBearbeitenMaskenDaten = daten }));
         }
