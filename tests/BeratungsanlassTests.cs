@@ -1,5 +1,5 @@
-// Consultation case: the work item of the new-case dialog (part 015) with the case handler (014) and the data
-// manager (013) the program registers, on a data folder made from the table schema D_ER_GES.sql. The dialog's
+// Consultation case: the work item of the new-case dialog with the case handler and the data
+// manager the program registers, on a data folder made from the table schema D_ER_GES.sql. The dialog's
 // controller hands its mask data to the work item through the State keys used here.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// The calculations a host starts through the calculation entry (019 DorvafenCalculations). Each
+// The calculations a host starts through the calculation entry (Srv.Interop.DorvafenCalculations). Each
 // StartXxx method checks the licence, which stays in force (it refuses here); behind the check it
 // takes its service from the root work item of the framework that InitTorderelFramework started and
 // calls it. These tests begin just behind the check: the framework started as InitTorderelFramework

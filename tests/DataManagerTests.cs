@@ -1,5 +1,5 @@
-// Data managers of part 013 (DORVAFENDataManager and its per-area managers) and an entry screen's data
-// handler (014), taken from the services the program registers, on a data folder made from the table
+// Data managers (DORVAFENDataManager and its per-area managers) and an entry screen's data
+// handler, taken from the services the program registers, on a data folder made from the table
 // schema D_ER_GES.sql.
 using System;
 using System.IO;

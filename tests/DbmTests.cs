@@ -1,4 +1,4 @@
-// Store and restore of a client's data (020 AuditServerProxyDbm, as a host calls it): the data
+// Store and restore of a client's data (AuditServerProxyDbm, as a host calls it): the data
 // folder goes into a password-protected shuttle file and comes back into an empty data folder.
 using System;
 using System.IO;

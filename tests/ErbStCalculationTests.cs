@@ -1,4 +1,4 @@
-// Inheritance tax calculation (part 021, BerechnungErbSt) on a small estate built in the test, and the
+// Inheritance tax calculation (BerechnungErbSt) on a small estate built in the test, and the
 // valuation of a discount paper (BerechnungDiskontpapiere) that gives such a paper its tax value.
 using System;
 using Torderel.DORVAFEN.Basis.Definitions;

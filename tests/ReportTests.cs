@@ -1,6 +1,6 @@
 // Reports: a calculation service or an entry screen's business objects hand their result table to
-// the report builder (021 AuswertungErstellenAnzeigen), which fills the template of the Vorlagen
-// folder and writes the file the caller names; an entry screen's evaluation (021 EF*BusinessObjects)
+// the report builder (AuswertungErstellenAnzeigen), which fills the template of the Vorlagen
+// folder and writes the file the caller names; an entry screen's evaluation (EF*BusinessObjects)
 // gives the rows and totals of its items.
 using System;
 using System.Collections;

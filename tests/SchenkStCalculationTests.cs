@@ -1,6 +1,6 @@
-// Gift tax: the quick estimate the program registers (014 BerechnungSchenkStVorabService) fills the
-// gift tax input from the entered values (021 GegenstaendeBestandWorkItem) and runs the gift tax
-// calculation (021 BerechnungSchenkSt) on it.
+// Gift tax: the quick estimate the program registers (BerechnungSchenkStVorabService) fills the
+// gift tax input from the entered values (GegenstaendeBestandWorkItem) and runs the gift tax
+// calculation (BerechnungSchenkSt) on it.
 using Torderel.DORVAFEN.Srv.Workflow;
 using Torderel.Framework.ApplicationModel;
 using Torderel.Framework.WorkItemModel;
