@@ -138,8 +138,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             try
             {
-                // e already has this type, so the cast gives null only when e itself is null.
-                var parameter = e as StateChangedEventArgs;
+                var parameter = e;
 
                 if (parameter == null)
                 {
@@ -259,14 +258,12 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         [SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
         private void ConfigureComboBoxBindings()
         {
-            // With no MaskenDaten, the four relation combo boxes get no list. The cast assumes
-            // MaskenDaten implements IPersonBeziehungenMaskenDaten; otherwise it throws, and
-            // OnLoad's catch swallows the exception.
+            // With no MaskenDaten, the four relation combo boxes get no list.
             if (Controller.MaskenDaten != null)
             {
                 // Beziehungsliste
                 beziehunglisteBindingSource = new BindingSource();
-                beziehunglisteBindingSource.DataSource = ((IPersonBeziehungenMaskenDaten)Controller.MaskenDaten).SpezielleBeziehungZumEigentuemerListe;
+                beziehunglisteBindingSource.DataSource = Controller.MaskenDaten.SpezielleBeziehungZumEigentuemerListe;
                 // List entries are shown by Value and stored by Key. SelectedValue is set only
                 // after DataSource, because assigning a data source resets the selection.
                 beziehung.DisplayMember = "Value";
@@ -274,11 +271,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 beziehung.DataSource = beziehunglisteBindingSource;
                 // The relation's start value comes from MaskenDaten, while father, mother and
                 // spouse take theirs from the controller.
-                beziehung.SelectedValue = ((IPersonBeziehungenMaskenDaten)Controller.MaskenDaten).IdSpezielleBeziehungZumEigentuemer;
+                beziehung.SelectedValue = Controller.MaskenDaten.IdSpezielleBeziehungZumEigentuemer;
 
                 // Väter
                 vaterlisteBindingSource = new BindingSource();
-                vaterlisteBindingSource.DataSource = ((IPersonBeziehungenMaskenDaten)Controller.MaskenDaten).PersonenListeVaeter;
+                vaterlisteBindingSource.DataSource = Controller.MaskenDaten.PersonenListeVaeter;
                 vater.DisplayMember = "Value";
                 vater.ValueMember = "Key";
                 vater.DataSource = vaterlisteBindingSource;
@@ -286,7 +283,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
                 // Mütter
                 mutterlisteBindingSource = new BindingSource();
-                mutterlisteBindingSource.DataSource = ((IPersonBeziehungenMaskenDaten)Controller.MaskenDaten).PersonenListeMuetter;
+                mutterlisteBindingSource.DataSource = Controller.MaskenDaten.PersonenListeMuetter;
                 mutter.DisplayMember = "Value";
                 mutter.ValueMember = "Key";
                 mutter.DataSource = mutterlisteBindingSource;
@@ -294,7 +291,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
                 // Ehepartner
                 gattelisteBindingSource = new BindingSource();
-                gattelisteBindingSource.DataSource = ((IPersonBeziehungenMaskenDaten)Controller.MaskenDaten).PersonenListeGatten;
+                gattelisteBindingSource.DataSource = Controller.MaskenDaten.PersonenListeGatten;
                 gatte.DisplayMember = "Value";
                 gatte.ValueMember = "Key";
                 gatte.DataSource = gattelisteBindingSource;

@@ -315,8 +315,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         [TypeConverter(typeof(DataelementValueTypeConverter))]
         public short Familienstand
         {
-            // Unlike the setter, the getter casts without a null guard and so needs dialog data.
-            get { return ((IPersonFamilienstandMaskenDaten) MaskenDaten).Familienstand; }
+            // Unlike the setter, the getter has no null guard and so needs dialog data.
+            get { return MaskenDaten.Familienstand; }
             set 
             {
                 // Besides its own key, the setter announces the dependent date and the two enable
@@ -324,7 +324,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 // OK recheck. The error texts are then refreshed directly.
                 if (MaskenDaten != null)
                 {
-                    ((IPersonFamilienstandMaskenDaten) MaskenDaten).Familienstand = value;
+                    MaskenDaten.Familienstand = value;
                     OnPropertyChanged(PropertyKey.Familienstand);
                     OnPropertyChanged(PropertyKey.FamilienstandSeit);
                     OnPropertyChanged(PropertyKey.GueterstandEnabled);

@@ -45,12 +45,12 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
         /// <summary>
         /// Cache for ValidationService, filled by the ?? assignment on first access. If the service
         /// container returns null, the field stays null and the lookup repeats on the next access.
-        /// Unlike MaskenDaten, the cast result is dereferenced directly, so a WorkItem of another
-        /// type throws NullReferenceException here instead of yielding null.
+        /// Unlike MaskenDaten, WorkItem is dereferenced directly, so a missing WorkItem throws
+        /// NullReferenceException here instead of yielding null.
         /// </summary>
         private IBeg13abValidation validationService = null;
         /// <summary>Service für die Validierung</summary>
-        public IBeg13abValidation ValidationService => validationService ?? (validationService = (WorkItem as Framework.WorkItemModel.WorkItem).Services.Get<IBeg13abValidation>());
+        public IBeg13abValidation ValidationService => validationService ?? (validationService = WorkItem.Services.Get<IBeg13abValidation>());
 
         #region Databinding
 
@@ -1513,10 +1513,8 @@ namespace Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH
         internal void InitialisiereSteuerungsdaten()
         {
             // CreateSteuerungsdaten receives the live MaskenDaten, so it sees the value the
-            // triggering setter has just written. Its result must implement the control-data
-            // interface, because the as-cast otherwise yields null and the following copy fails on
-            // its first property read.
-            var steuerungsdaten = Beg13abDarstellung.CreateSteuerungsdaten(this.MaskenDaten) as IBeg13abUnternehmensVermEUGmbHSteuerungsdaten;
+            // triggering setter has just written.
+            var steuerungsdaten = Beg13abDarstellung.CreateSteuerungsdaten(this.MaskenDaten);
             // Each copied flag raises its own PropertyChanged, so bound controls update one at a
             // time during this step.
             this.SetzeSteuerungsdatenFuerUnternehmen(steuerungsdaten);

@@ -79,9 +79,8 @@ namespace Torderel.DORVAFEN.UI.EFAllgemein
                 // that the view created below can read them.
                 var erfassungTab = smartPartManager.AddNewSmartPart(smartPartKeyErfassung, smartPartKeyErfassung, this);
                 this.State["DORVAFEN.State.EFAllgemeinTabErfassung"] = erfassungTab;
-                // The cast throws if GegenstandsListe is not a BindingList<object>. The exception
-                // goes to the catch below. With null mask data this key is not written at all.
-                if (allgemeinMasken != null) this.State["DORVAFEN.State.EFAllgemeinMaskenDaten"] = (BindingList<object>)allgemeinMasken.GegenstandsListe;
+                // With null mask data this key is not written at all.
+                if (allgemeinMasken != null) this.State["DORVAFEN.State.EFAllgemeinMaskenDaten"] = allgemeinMasken.GegenstandsListe;
 
                 ISmartPart bewertungTab;
                 // The valuation tab exists only when a key is passed; the default "" skips it.

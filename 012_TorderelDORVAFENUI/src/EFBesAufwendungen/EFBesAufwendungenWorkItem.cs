@@ -225,10 +225,8 @@ namespace Torderel.DORVAFEN.UI.EFBesAufwendungen
 
       // Die bisherigen Gegenstände sowie das Auswertungsobjekt aufnehmen
       TheObjects.Gegenstaende.Clear ();
-      // The data handler is cast explicitly to IEFDataManager, so a handler without that interface
-      // throws InvalidCastException. No person id is passed, only the context and the purpose
-      // Auswertung.
-      var anderAbfrageListe = ( (IEFDataManager)dataHandler ).FillGegenstandsListe ( StartContext, Lesezweck.FuerOberflaeche );
+      // No person id is passed, only the context and the purpose FuerOberflaeche.
+      var anderAbfrageListe = dataHandler.FillGegenstandsListe ( StartContext, Lesezweck.FuerOberflaeche );
 
       EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten ();
       // Each element is cast to EFBesAufwendungenDaten, so an element of another type throws

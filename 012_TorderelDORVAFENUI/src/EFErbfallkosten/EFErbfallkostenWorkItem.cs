@@ -209,10 +209,9 @@ namespace Torderel.DORVAFEN.UI.EFErbfallkosten
             // BusinessObject mit (neuer) Liste füllen
             // Wenn die Liste geladen ist, dann die Werte auch ins Binding schreiben
             TheObjects.Gegenstaende.Clear();
-            // The direct cast requires the handler to return a BindingList of object, and the loop
-            // casts every element to EFErbfallkostenDaten. Any other type throws an
+            // The loop casts every element to EFErbfallkostenDaten. Any other type throws an
             // InvalidCastException.
-            BindingList<object> GegenstandsListe = (BindingList<object>)dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
+            BindingList<object> GegenstandsListe = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
             // Each load replaces the wrapper in State with a new one, while
             // TheObjects.Gegenstaende is cleared and refilled in place.
             EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();

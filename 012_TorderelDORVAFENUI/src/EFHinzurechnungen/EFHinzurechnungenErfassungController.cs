@@ -114,12 +114,10 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
         /// </summary>
         public int IdGegenstand
         {
-            // The cast is needed because the mask data exposes IdGegenstand only through
-            // IEFCommonData.
-            get { return ((IEFCommonData)MaskenDaten).IdGegenstand; }
+            get { return MaskenDaten.IdGegenstand; }
             set
             {
-                ((IEFCommonData)MaskenDaten).IdGegenstand = value;
+                MaskenDaten.IdGegenstand = value;
                 OnPropertyChanged("IdGegenstand");
             }
         }

@@ -141,9 +141,7 @@ namespace Torderel.DORVAFEN.UI.EFRechte
             TheObjects.InitContext(StartContext.CurrentDataPath, StartContext.IdMandantIntern, StartContext.IdPlanfall);
             TheObjects.Gegenstaende.Clear();
 
-            // The handler is cast to IEFDataManager, so a handler that lacks this interface throws
-            // InvalidCastException here.
-            var liste = ((IEFDataManager)dataHandler).FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
+            var liste = dataHandler.FillGegenstandsListe(StartContext, Lesezweck.FuerOberflaeche);
             EFAllgemeinListenHuelle = new EFAllgemeinMaskenDaten();
             // The typed foreach casts each element, so any list item that is not an EFRechteDaten
             // throws instead of being skipped.

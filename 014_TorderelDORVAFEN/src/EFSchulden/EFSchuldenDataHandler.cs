@@ -169,9 +169,8 @@ namespace Torderel.DORVAFEN.EFSchulden
             Guard.ArgumentNotNull(startContext, "startContext");
             Guard.ArgumentNotNull(gegenstand, "gegenstand");
 
-            // The cast is to the parameter's own type; temp and gegenstand refer to the same
-            // object.
-            EFSchuldenDaten temp = (EFSchuldenDaten)gegenstand;
+            // temp and gegenstand refer to the same object.
+            EFSchuldenDaten temp = gegenstand;
 
             try
             {

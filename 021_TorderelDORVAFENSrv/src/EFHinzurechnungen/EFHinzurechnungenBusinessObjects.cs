@@ -127,9 +127,7 @@ namespace Torderel.DORVAFEN.Srv.EFHinzurechnungen
 			Guard.ArgumentNotNull(hinzurechnungen, "Hinzurechnungen");
 			Guard.ArgumentNotNull(zeilenDaten, "zeilenDaten");
 
-			// Bezeichnung is read through IEFCommonData, so an object that does not implement that
-			// interface makes this cast throw InvalidCastException.
-			zeilenDaten.Add("BEZEICH", ((IEFCommonData)hinzurechnungen).Bezeichnung);
+			zeilenDaten.Add("BEZEICH", hinzurechnungen.Bezeichnung);
 			zeilenDaten.Add("NOTIZ", hinzurechnungen.Notiz);
 			zeilenDaten.Add("ZUWERT", hinzurechnungen.WertBeiZurechnung);
 			// A null Datum is formatted as DateTime's default value, the first day of year 1. The

@@ -222,10 +222,9 @@ namespace Torderel.DORVAFEN.Srv.Zugewinn
                 this.BerechneteWerteZugewinn.AddToHash("GueterZugewinnErbl", resultDerZugewinnberechnung.ResultGueterZugewinn.GueterZugewinnErbl);
                 this.BerechneteWerteZugewinn.AddToHash("GueterZugewinnGatte", resultDerZugewinnberechnung.ResultGueterZugewinn.GueterZugewinnGatte);
                 this.BerechneteWerteZugewinn.AddToHash("GueterTatsZugewinn", resultDerZugewinnberechnung.ResultGueterZugewinn.GueterTatsZugewinn);
-                // The Bruch parts are cast to decimal so that the fraction's two components can be
-                // shown as separate numbers in the report.
-                this.BerechneteWerteZugewinn.AddToHash("KleinerPflichtteilZaehler", (decimal)resultDerZugewinnberechnung.ResultNachlassPflichtteil.KleinerPflichtteilQuote.Zaehler);
-                this.BerechneteWerteZugewinn.AddToHash("KleinerPflichtteilNenner", (decimal)resultDerZugewinnberechnung.ResultNachlassPflichtteil.KleinerPflichtteilQuote.Nenner);
+                // The fraction's two components are stored as separate numbers for the report.
+                this.BerechneteWerteZugewinn.AddToHash("KleinerPflichtteilZaehler", resultDerZugewinnberechnung.ResultNachlassPflichtteil.KleinerPflichtteilQuote.Zaehler);
+                this.BerechneteWerteZugewinn.AddToHash("KleinerPflichtteilNenner", resultDerZugewinnberechnung.ResultNachlassPflichtteil.KleinerPflichtteilQuote.Nenner);
                 this.BerechneteWerteZugewinn.AddToHash("KleinerPflichtteil", resultDerZugewinnberechnung.ResultNachlassPflichtteil.KleinerPflichtteil);
                 this.BerechneteWerteZugewinn.AddToHash("SumGueterLoesung", resultDerZugewinnberechnung.ResultViertelNachlass.SumGueterLoesung);
                 this.BerechneteWerteZugewinn.AddToHash("DBAVermZugewinn", resultDerZugewinnberechnung.ResultDbaVermZugewinn.DbaVermZugewinn);

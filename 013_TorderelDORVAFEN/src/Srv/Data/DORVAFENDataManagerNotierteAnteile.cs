@@ -152,10 +152,9 @@ namespace Torderel.DORVAFEN.Srv.Data
                 {
                     continue;
                 }
-                // The row is copied into the debt manager's own data type. The result must cast
-                // back to EFSchuldenDaten, otherwise an InvalidCastException leaves the loop.
+                // The row is copied into the debt manager's own data type.
                 EFSchuldenDaten schuldenDaten = EFSchuldenDaten.CreateCopy(schuld);
-                schuldenDaten = (EFSchuldenDaten)dataManagerSchulden.WriteSchuldenImGegenstand(schuldenDaten, idMandantIntern, idVermoegen, ArtGegenstand.NoAntKapitalGesellschaften, gegenstand.IdGegenstand);
+                schuldenDaten = dataManagerSchulden.WriteSchuldenImGegenstand(schuldenDaten, idMandantIntern, idVermoegen, ArtGegenstand.NoAntKapitalGesellschaften, gegenstand.IdGegenstand);
                 // Copies the stored values back into the row, including the record and item ids
                 // assigned to a new debt. The debt's Beschreibung lands in BeschreibungSchulden.
                 schuld.IdRecSet = schuldenDaten.IdRecSet;

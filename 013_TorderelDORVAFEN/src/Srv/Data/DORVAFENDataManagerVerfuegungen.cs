@@ -73,16 +73,15 @@ namespace Torderel.DORVAFEN.Srv.Data
                 DataAccessVMZuordnung daVerf= new DataAccessVMZuordnung(context);                
                 
                 // The filter uses client, plan case, asset, item kind and item id. The
-                // ArtGegenstand value is cast to short and the item id is widened to int? to fit
-                // the filter's parameter types. The third and the last filter arguments are passed
-                // as null. The result is copied into a new list, which is empty when no assignment
-                // matches.
+                // ArtGegenstand value is cast to short to fit the filter's parameter type. The
+                // third and the last filter arguments are passed as null. The result is copied
+                // into a new list, which is empty when no assignment matches.
                 IList<IVMZuordnung> resultVerfuegungen=daVerf.GetFilteredMappedVMZuordnungList(mandantIntern, 
                                                                                                idPlanfall,
                                                                                                null,
                                                                                                idVermoegen, 
                                                                                                (short)artGegenstand, 
-                                                                                               (int?)idGegenstand, 
+                                                                                               idGegenstand, 
                                                                                                null).Cast<IVMZuordnung>().ToList();
                 
                 return resultVerfuegungen;

@@ -53,10 +53,8 @@ namespace Torderel.DORVAFEN.Srv.Business.GegenstaendeBestand
                             break;
 
                         case ArtGegenstand.ErbSonstigerErwerb:
-                            // This case passes no person id, and it needs the input to implement
-                            // IErbStDetailsEinzelerfassungInput; an invalid cast is caught below
-                            // and only this item is skipped.
-                            EFSonstigeErwerbeErbStBerechnung.GetErbStDetailsInput((EFSonstigeErwerbeErbStDaten) item, (IErbStDetailsEinzelerfassungInput) persZuwendBelastInput);
+                            // This case passes no person id.
+                            EFSonstigeErwerbeErbStBerechnung.GetErbStDetailsInput((EFSonstigeErwerbeErbStDaten) item, persZuwendBelastInput);
                             break;
 
                         case ArtGegenstand.BesAufwendungen:

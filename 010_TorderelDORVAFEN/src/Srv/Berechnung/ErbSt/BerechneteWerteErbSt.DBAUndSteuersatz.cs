@@ -416,9 +416,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
             Guard.ArgumentNotNull(erbStSteuersatzNachTabelle, "erbStSteuersatzNachTabelle");
             // No amount check here: the label and the rate are written on every call.
             AddToHash("TXT_ERBST_STEUERSATZ_NACH_TABELLE", "$$ERBST_Steuersatz_nach_Tabelle");
-            // The cast means the stored rate is a decimal, whatever type SteuersatzFuerErwerb
-            // itself has.
-            AddToHash("SteuersatzNachTabelle", (decimal)erbStSteuersatzNachTabelle.SteuersatzFuerErwerb);
+            AddToHash("SteuersatzNachTabelle", erbStSteuersatzNachTabelle.SteuersatzFuerErwerb);
         }
 
         /// <summary>

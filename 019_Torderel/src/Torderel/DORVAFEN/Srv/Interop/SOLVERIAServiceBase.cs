@@ -19,8 +19,7 @@ namespace Torderel.DORVAFEN.Srv.Interop
         {
             SOLVERIAServiceBase.plugInLoading = new PlugInLoading(@"DORVAFEN.COM.Package");
             SOLVERIAServiceBase.plugInLoading.BeginRun();
-            // A root work item of any other type makes this cast throw.
-            SOLVERIAServiceBase.uiWorkItem = (UIWorkItem)SOLVERIAServiceBase.plugInLoading.RootWorkItem;
+            SOLVERIAServiceBase.uiWorkItem = SOLVERIAServiceBase.plugInLoading.RootWorkItem;
         }
 
         [SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
