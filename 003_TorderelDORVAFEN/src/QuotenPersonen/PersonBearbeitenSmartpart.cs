@@ -138,16 +138,14 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             try
             {
-                var parameter = e;
-
-                if (parameter == null)
+                if (e == null)
                 {
                     return;
                 }
 
                 // A NewValue that is not a string sets the title to null. Any exception here is
                 // swallowed by the empty catch.
-                SmartPartTitel = parameter.NewValue as string;
+                SmartPartTitel = e.NewValue as string;
             }
             catch (Exception)
             {

@@ -169,14 +169,11 @@ namespace Torderel.DORVAFEN.EFSchulden
             Guard.ArgumentNotNull(startContext, "startContext");
             Guard.ArgumentNotNull(gegenstand, "gegenstand");
 
-            // temp and gegenstand refer to the same object.
-            EFSchuldenDaten temp = gegenstand;
-
             try
             {
                 // When both ids are -1 the row has no stored record, so the method returns without
                 // any database access.
-                if (temp.IdRecSet == -1 && temp.IdGegenstand == -1)
+                if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
                 {
                     return;
                 }
@@ -189,7 +186,7 @@ namespace Torderel.DORVAFEN.EFSchulden
                 dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern,
                    startContext.IdPlanfall, IdVermoegen, gegenstand.IdGegenstand, (int)Basis.Globals.ArtGegenstand.Schuld);
 
-                dataManagerSchulden.DeleteSonstigeSchuld(startContext.IdMandantIntern, IdVermoegen, temp.IdGegenstand);
+                dataManagerSchulden.DeleteSonstigeSchuld(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand);
 
             }
             catch (Exception)
