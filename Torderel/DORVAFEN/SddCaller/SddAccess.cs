@@ -40,10 +40,12 @@ namespace Torderel.DORVAFEN.SddCaller {
             if (windowPresentationService.ShowBrowsing(browsingInfo)) {
                 var result = browsingInfo.Result;
 
+                // Ids is treated as a plain Array, so any array type passes the length check; the
+                // element at index 0 must be a boxed Guid or the cast below throws.
                 if (result == BrowsingInfoResult.OK &&
                     browsingInfo.Ids != null &&
-                    browsingInfo.Ids.Length > 0) {
-                    sddAdressatGuid = (Guid)browsingInfo.Ids.GetValue(0);
+                    ((Array)browsingInfo.Ids).Length > 0) {
+                    sddAdressatGuid = (Guid)(((Array)browsingInfo.Ids).GetValue(0));
                 }
             }
             return sddAdressatGuid;
