@@ -1262,9 +1262,9 @@ namespace Torderel.DORVAFEN.QuotenPersonen
       {
         if (relation.RelationType == ArtFamilienBeziehung.IsChildOF)
         {
-          foreach (GPerson quotenPerson in children)
+          foreach (GPerson child in children)
           {
-            if (relation.Person1 == quotenPerson.QuotenPerson && relation.Person2 != person.QuotenPerson)
+            if (relation.Person1 == child.QuotenPerson && relation.Person2 != person.QuotenPerson)
             {
               spouses.Add(GetGPerson(relation.Person2));
             }
