@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.SmartParts;
-using Torderel.Framework.WorkItemModel;
 
 
 namespace Torderel.DORVAFEN.QuotenPersonen

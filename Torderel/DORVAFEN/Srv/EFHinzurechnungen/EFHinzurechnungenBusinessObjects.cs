@@ -20,7 +20,6 @@ using Torderel.DORVAFEN.Srv.Data;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.WorkItemModel;
-using Torderel.DORVAFEN.EFAllgemein;
 
 
 

@@ -24,7 +24,6 @@ using Torderel.Framework.WorkItemModel;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.DORVAFEN.Srv.GegenstaendeBestand;
-using Torderel.DORVAFEN.QuotenPersonen;
 
 namespace Torderel.DORVAFEN.Srv.Workflow
 {

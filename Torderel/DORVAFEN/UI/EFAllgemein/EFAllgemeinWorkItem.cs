@@ -8,7 +8,6 @@
  * resets it to true.
  */
 using System;
-using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.EFAllgemein;

@@ -14,7 +14,6 @@ using Torderel.DORVAFEN.UI.EFAllgemein;
 
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.WorkItemModel;
 
 namespace Torderel.DORVAFEN.UI.EFKostenGebuehren
 {

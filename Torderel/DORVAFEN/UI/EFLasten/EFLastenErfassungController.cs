@@ -12,7 +12,6 @@ using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFLasten;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.WorkItemModel;
 
 namespace Torderel.DORVAFEN.UI.EFLasten
 {

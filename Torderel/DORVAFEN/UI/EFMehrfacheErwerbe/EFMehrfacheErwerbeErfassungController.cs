@@ -10,13 +10,11 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Torderel.DORVAFEN.Basis;
-using Torderel.DORVAFEN.EFAllgemein;
 using Torderel.DORVAFEN.EFMehrfacheErwerbe;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.UI.Properties;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.WorkItemModel;
 
 namespace Torderel.DORVAFEN.UI.EFMehrfacheErwerbe
 {

@@ -14,7 +14,6 @@ using Torderel.DORVAFEN.EFPflichtteile;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Dataelements;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.WorkItemModel;
 
 namespace Torderel.DORVAFEN.UI.EFPflichtteile
 {

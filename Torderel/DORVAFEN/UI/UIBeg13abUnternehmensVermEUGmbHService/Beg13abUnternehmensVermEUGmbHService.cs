@@ -14,7 +14,6 @@ using Torderel.DORVAFEN.UI.Beg13abUnternehmensVermEUGmbH.Interface;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.PresentationModel;
-using Torderel.Framework.WorkItemModel;
 using Torderel.Framework.Diagnostics;
 
 namespace Torderel.DORVAFEN.UI.UIBeg13abUnternehmensVermEUGmbHService

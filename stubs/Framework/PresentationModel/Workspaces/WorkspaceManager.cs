@@ -3,7 +3,6 @@
 // in the work item's Workspaces.
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using Torderel.Framework.PlugInModel;
 
 namespace Torderel.Framework.PresentationModel.Workspaces

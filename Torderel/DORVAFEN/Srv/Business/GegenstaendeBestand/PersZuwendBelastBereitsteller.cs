@@ -17,7 +17,6 @@ using Torderel.DORVAFEN.EFVersicherungenRenten;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.EFBesAufwendungen;
 using Torderel.DORVAFEN.Srv.EFSonstigeErwerbeErbSt;
-using Torderel.DORVAFEN.Srv.EFVersicherungenRenten;
 using Torderel.DORVAFEN.VorgangAllgemein;
 using Torderel.Framework.WorkItemModel;
 using ArtGegenstand = Torderel.DORVAFEN.Basis.Globals.ArtGegenstand;

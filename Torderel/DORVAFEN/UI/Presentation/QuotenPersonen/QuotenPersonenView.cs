@@ -9,7 +9,6 @@ using Torderel.Framework.ActionModel;
 using Torderel.Framework.EventModel;
 using Torderel.Framework.Messages;
 using Torderel.Framework.ObjectBuilder;
-using Torderel.Framework.PresentationModel;
 using Torderel.Framework.PresentationModel.SmartParts;
 using Torderel.Framework.PresentationModel.Workspaces;
 using Torderel.Framework.StateModel;
