@@ -2,12 +2,14 @@
 // valuation of a discount paper (BerechnungDiskontpapiere) that gives such a paper its tax value.
 using System;
 using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.EFNotierteAnteile;
 using Torderel.DORVAFEN.EFWertpapiere;
 using Torderel.DORVAFEN.EFZahlungsmittel;
 using Torderel.DORVAFEN.Srv.Berechnung.ErbSt;
 using Torderel.DORVAFEN.Srv.Berechnung.Reinwert;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.EFDiskontpapiere;
+using Torderel.DORVAFEN.Srv.EFNotierteAnteile;
 using Torderel.DORVAFEN.Srv.EFZahlungsmittel;
 using Torderel.DORVAFEN.Srv.Zugewinn;
 using Xunit;
@@ -98,6 +100,20 @@ namespace Torderel.DORVAFEN.Tests
             var result = new BerechnungErbSt().Start(nachlassInput, reinwertInput, erbStInput, new ZugewinnInput());
 
             Assert.Equal((decimal)steuer, result.ResultErbschaftsteuer.ErbStFinalSw);
+        }
+
+        [Fact]
+        public void ListedHoldingWithoutBandKeepsItsMarkWhenAnotherHoldingFollows()
+        {
+            // A favoured domestic holding with no band stated, then one with a stated band, both
+            // to the same acquirer: the summed assets still carry the mark of the first one.
+            var reinwertInput = new ReinwertInput();
+            var ohneBand = new EFNotierteAnteileDaten { Steuerwert = 1000m, IsBeguenstNach13b = true, ArtHoeheDesVerwaltVerm = ArtHoeheDesVerwaltVermoegens.None };
+            var mitBand = new EFNotierteAnteileDaten { Steuerwert = 1000m, IsBeguenstNach13b = true, ArtHoeheDesVerwaltVerm = ArtHoeheDesVerwaltVermoegens.Bis20 };
+            EFNotierteAnteileBerechnung.AddiereRelevanteInfosInZusammengefassteGegenstaende(reinwertInput, new VerfuegungAngaben(), ohneBand, 0, -1);
+            EFNotierteAnteileBerechnung.AddiereRelevanteInfosInZusammengefassteGegenstaende(reinwertInput, new VerfuegungAngaben(), mitBand, 0, -1);
+
+            Assert.True(reinwertInput.IsNoAntInlandVerwaltVermKaSw);
         }
 
         [Fact]

@@ -237,15 +237,12 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
             gegenstaendeInfos.Beg13aInlNoAntVerwaltVermGr20BisKleiner90Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.Beg13aInlNoAntVerwaltVermGr20BisKleiner90Sw, verfuegung, noAntWerte.Beg13aInlNoAntVerwaltVermGr20BisKleiner90Sw, idVorgang, idErwerber);
             gegenstaendeInfos.InlNoAntVerwaltVermAb90Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.InlNoAntVerwaltVermAb90Sw, verfuegung, noAntWerte.InlNoAntVerwaltVermAb90Sw, idVorgang, idErwerber);
             gegenstaendeInfos.NiBeg13aInlNoAntSw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.NiBeg13aInlNoAntSw, verfuegung, noAntWerte.NiBeg13aInlNoAntSw, idVorgang, idErwerber);
-            // The flag is assigned, not accumulated. It is true only for a favoured holding whose
-            // band is KeineAngabe, and each call for a domestic holding overwrites what an earlier
-            // call set.
+            // The flag is raised by a favoured holding whose band is KeineAngabe. Once set, it
+            // stays set, so a later domestic holding does not clear what an earlier one set.
             if ((ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.None) && ggst.IsBeguenstNach13b)
             {
                 gegenstaendeInfos.IsNoAntInlandVerwaltVermKaSw = true;
             }
-            else
-                gegenstaendeInfos.IsNoAntInlandVerwaltVermKaSw = false;
             // The category for non-favoured holdings and the non-favoured remainders of the two
             // lower bands are already computed in noAntWerte, so their position after the flag
             // does not change their amounts.
@@ -282,14 +279,12 @@ namespace Torderel.DORVAFEN.Srv.EFNotierteAnteile
             gegenstaendeInfos.EuewrNoAntVerwaltVermAb90Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.EuewrNoAntVerwaltVermAb90Sw, verfuegung,
               noAntWerte.EuewrNoAntVerwaltVermAb90Sw, idVorgang, idErwerber);
             gegenstaendeInfos.NiBeg13aEuewrNoAntSw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.NiBeg13aEuewrNoAntSw, verfuegung, noAntWerte.NiBeg13aEuewrNoAntSw, idVorgang, idErwerber);
-            // This flag is overwritten for each EU/EEA holding, like its domestic counterpart, and
-            // is true only for a favoured holding with band KeineAngabe.
+            // Like its domestic counterpart, this flag is raised by a favoured EU/EEA holding with
+            // band KeineAngabe and stays set for the later ones.
             if ((ggst.ArtHoeheDesVerwaltVerm == ArtHoeheDesVerwaltVermoegens.None) && ggst.IsBeguenstNach13b)
             {
                 gegenstaendeInfos.IsNoAntEuewrVerwaltVermKaSw = true;
             }
-            else
-                gegenstaendeInfos.IsNoAntEuewrVerwaltVermKaSw = false;
             gegenstaendeInfos.NiBegFaehige13aEuewrNoAntBeteiligungKleiner25ProzSw = VerteilterGegenstand.Zerlegung(
                 gegenstaendeInfos.NiBegFaehige13aEuewrNoAntBeteiligungKleiner25ProzSw, verfuegung, noAntWerte.NiBegFaehige13aEuewrNoAntBeteiligungKleiner25ProzSw, idVorgang, idErwerber);
             gegenstaendeInfos.NiBeg13aEuewrNoAntVerwaltVermBis20Sw = VerteilterGegenstand.Zerlegung(gegenstaendeInfos.NiBeg13aEuewrNoAntVerwaltVermBis20Sw, verfuegung, noAntWerte.NiBeg13aEuewrNoAntVerwaltVermBis20Sw, idVorgang, idErwerber);
