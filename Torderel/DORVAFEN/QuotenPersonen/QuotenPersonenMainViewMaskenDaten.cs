@@ -448,8 +448,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
                 if (erblasser.Gueterstand == Gueterstand.Zugewinn
                     || erblasser.Gueterstand == Gueterstand.Guetergemeinschaft)
                 {
-                    // Any kind of renunciation other than KeinErbverzicht counts here, not only a
-                    // full one, although the message speaks of a full renunciation.
+                    // Any kind of renunciation other than KeinVerzicht counts here. Each is read
+                    // with the share 1/1 (PersonenDatenHandler), so each is a full renunciation.
                     if (gatte != null && gatte.IsLebend && gatte.ArtErbverzicht != ArtErbverzicht.KeinVerzicht)
                     {
                         this.FamilienstandGatteErrorText.AppendLine("Bei Ehe in Zugewinngemeinschaft hat der Ehegatte/Lebenspartner, der einen vollen Erbverzicht erklärt, " +
