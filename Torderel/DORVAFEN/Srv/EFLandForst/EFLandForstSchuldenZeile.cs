@@ -28,8 +28,8 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
         }
 
         /// <summary>
-        /// Reports EFBetriebsvermoegenSchuld, the same tag as EFBetriebsvermoegenSchuldenZeile, so
-        /// the tag alone does not tell the two lines apart.
+        /// Reports Schuld, the same tag as EFBetriebsvermoegenSchuldenZeile and the other debt
+        /// lines, so the tag alone does not tell them apart.
         /// </summary>
         public ArtGegenstand ArtGegenstand => ArtGegenstand.Schuld;
 
