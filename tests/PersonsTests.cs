@@ -188,6 +188,13 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
+        public void FunctionOfTheComponentIsAskedOfTheAuthorization()
+        {
+            // The component's rights are loaded first; the stand-in's authorization grants none.
+            Assert.False(program.RootWorkItem.Services.Get<INukoManager>().IsFunctionAllowed("WV001", "Bearbeiten"));
+        }
+
+        [Fact]
         public void UnknownOwnerIsAnsweredByTheScreensCheck()
         {
             var context = program.RootWorkItem.Services.Get<IApplicationContext>();

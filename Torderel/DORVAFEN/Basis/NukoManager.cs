@@ -34,13 +34,14 @@ namespace Torderel.DORVAFEN.Basis
 		#region Constructors (1)
 
 		[InjectionConstructor]
-		public NukoManager([ServiceDependency] IAuthorizationService authorizationService)
+		public NukoManager([ServiceDependency] IAuthorizationService authorizationService, [ServiceDependency] ISecurityManager securityManager)
 		{
 			// The "as" cast yields null for any other principal type, and the name properties use
 			// it without a check. A NukoPrincipal must therefore be on the thread before this
 			// service is built.
 			nukoPrincipal = Thread.CurrentPrincipal as NukoPrincipal;
 			this.authorizationService = authorizationService;
+			_securityManager = securityManager;
 		}
 
 		#endregion Constructors
