@@ -257,8 +257,8 @@ namespace Torderel.DORVAFEN.Srv.Data
                 // onto gegenstand, so the caller receives them in the returned object.
                 if (gegenstand.IdRecSet == -1)
                 {
-                    gegenstand.IdRecSet = GetNewIdRecSet("Vorerwerbe");
-                    gegenstand.IdGegenstand = GetNewIdGegenstand("Vorerwerbe", idMandantIntern, idVermoegen);
+                    gegenstand.IdRecSet = GetNewIdRecSet("SchNiessbrauch");
+                    gegenstand.IdGegenstand = GetNewIdGegenstand("SchNiessbrauch", idMandantIntern, idVermoegen);
                     schNiessbrauch.IdRecSet = gegenstand.IdRecSet;
                     schNiessbrauch.IdGgst = gegenstand.IdGegenstand;
                     schNiessbrauch.IdMandant = idMandantIntern;
