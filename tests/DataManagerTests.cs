@@ -10,11 +10,13 @@ using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Data;
 using Torderel.DORVAFEN.EFAndKoerperlGegenstaende;
+using Torderel.DORVAFEN.EFBesAufwendungen;
 using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFHausrat;
 using Torderel.DORVAFEN.EFHinzurechnungen;
 using Torderel.DORVAFEN.EFKostenGebuehren;
 using Torderel.DORVAFEN.EFMehrfacheErwerbe;
+using Torderel.DORVAFEN.EFNiessbrauchWohnrecht;
 using Torderel.DORVAFEN.EFNotierteAnteile;
 using Torderel.DORVAFEN.EFVorerwerbe;
 using Torderel.DORVAFEN.Srv.Beratungsanlass;
@@ -169,6 +171,28 @@ namespace Torderel.DORVAFEN.Tests
             leer.WertBeiZurechnung = 10000m;
             leer.PreisIndex = 80m;
             Assert.Equal(15000m, leer.IndizierterWert);
+        }
+
+        [Fact]
+        public void SpecialExpensesAndUsufructsAreDeletedFromTheAssetsTheyAreSavedUnder()
+        {
+            // The heir's assets of case 1 and a donee's (person 4 of gift case 2), beside the plan case's.
+            StoreCase();
+            DataFolder.Execute(dataPath, "INSERT INTO VMVerwalt VALUES (7,1,2,4,5,5,4,'20260101',1,8,NULL),(7,1,-1,-1,1,1,1,NULL,NULL,8,NULL)");
+            // As the screens do, each list is read before an entry is saved.
+            var aufwendungen = application.RootWorkItem.Services.Get<IEFBesAufwendungenDataHandler>();
+            aufwendungen.FillGegenstandsListe(Fall(3), Lesezweck.InterneListe);
+            aufwendungen.DeleteGegenstand(Fall(3), aufwendungen.WriteGegenstand(Fall(3), new EFBesAufwendungenDaten { Bezeichnung = "Grabmal" }));
+            Assert.Equal(-1, ((EFBesAufwendungenDaten)aufwendungen.FillGegenstandsListe(Fall(3), Lesezweck.InterneListe).Single()).IdGegenstand);
+
+            // Of the donee's two usufructs, the first is deleted and the second stays.
+            var beschenkter = new WorkContextKeys { CurrentDataPath = dataPath, IdMandantIntern = Mandant, IdPlanfall = 1, IdVorgang = 2, IdPerson = 4 };
+            var niessbrauch = application.RootWorkItem.Services.Get<IEFNiessbrauchWohnrechtDataHandler>();
+            niessbrauch.FillNiessbrauchWohnrechtListe(beschenkter);
+            var erster = niessbrauch.WriteGegenstand(beschenkter, new EFNiessbrauchWohnrechtDaten { Bezeichnung = "Niessbrauch" });
+            niessbrauch.WriteGegenstand(beschenkter, new EFNiessbrauchWohnrechtDaten { Bezeichnung = "Wohnrecht" });
+            niessbrauch.DeleteGegenstand(beschenkter, erster);
+            Assert.Equal("Wohnrecht", niessbrauch.FillNiessbrauchWohnrechtListe(beschenkter).Single().Bezeichnung);
         }
 
         /// <summary>

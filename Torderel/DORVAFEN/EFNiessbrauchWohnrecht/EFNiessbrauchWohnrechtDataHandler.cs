@@ -302,9 +302,9 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
           return;
         }
 
-        // Here the asset id is resolved for the client as owner, with -1 for process and person,
-        // not for the person-level asset that read and write use.
-        IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
+        // Deletes use the same person-level asset id as FillGegenstandsListe and WriteGegenstand.
+        IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang,
+                                                 startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
         dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         // The dispositions tied to this item are removed first, by client, plan case, asset id and
         // item id, and only then the item itself. If this first call throws, the item stays in
