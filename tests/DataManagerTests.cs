@@ -267,6 +267,32 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
+        public void AnEntryScreensDeleteAndSaveUseTheAssetsOfTheDataFolderTheyAreGiven()
+        {
+            // Two data folders whose plan cases keep their assets under different ids; a sofa is
+            // stored in this one, and nothing has opened a connection yet.
+            string andererPfad = DataFolder.Create(DataFolder.NewPath(), "D_ER_GES.sql");
+            try
+            {
+                DataFolder.Execute(dataPath, "INSERT INTO VMVerwalt VALUES (7,1,-1,-1,4,1,1,NULL,NULL,8,NULL);INSERT INTO Hausrat VALUES (1,7,4,0,1,'Sofa',0,0,NULL,100)");
+                DataFolder.Execute(andererPfad, "INSERT INTO VMVerwalt VALUES (7,1,-1,-1,5,1,1,NULL,NULL,8,NULL)");
+                var hausrat = application.RootWorkItem.Services.Get<IEFHausratDataHandler>();
+                Func<string, WorkContextKeys> fall = pfad => new WorkContextKeys { CurrentDataPath = pfad, IdMandantIntern = Mandant, IdPlanfall = 1 };
+
+                // The sofa is deleted as the first call, then a table is saved in the other folder.
+                hausrat.DeleteGegenstand(fall(dataPath), new EFHausratDaten { IdRecSet = 1, IdGegenstand = 1 });
+                hausrat.WriteGegenstand(fall(andererPfad), new EFHausratDaten { Bezeichnung = "Tisch" });
+
+                Assert.Equal(-1, ((EFHausratDaten)hausrat.FillGegenstandsListe(fall(dataPath), Lesezweck.FuerOberflaeche).Single()).IdGegenstand);
+                Assert.Equal("Tisch", ((EFHausratDaten)hausrat.FillGegenstandsListe(fall(andererPfad), Lesezweck.FuerOberflaeche).Single()).Bezeichnung);
+            }
+            finally
+            {
+                DataFolder.Delete(andererPfad);
+            }
+        }
+
+        [Fact]
         public void GiftCostsAreSavedAndReadUnderTheDoneesAssets()
         {
             // A gift (case 2) to persons 3 and 4, each with the assets of a donee.

@@ -200,12 +200,10 @@ namespace Torderel.DORVAFEN.EFAndVermaechtnisse
                     return;
                 }
 
-                // As in the write path, the asset id is resolved here before the connection is
-                // initialised.
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
-
                 // Überprüfen, ob mit richtiger Datenquelle initialisiert ist.
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");    // WorkItem
+
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
 
                 // Allocations that refer to this legacy in the case are removed first, using the
                 // asset id, the item id and the legacy kind code.
@@ -227,10 +225,10 @@ namespace Torderel.DORVAFEN.EFAndVermaechtnisse
             Guard.ArgumentNotNull(startContext, "startContext");
             try
             {
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
-
                 // Überprüfen, ob mit richtiger Datenquelle initialisiert ist.
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");    // WorkItem
+
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
 
                 // Returns the object the data manager hands back, not the passed gegenstand.
                 return this.andVermaechtnisseDataManager.WriteAndVermaechtnisse(gegenstand, startContext.IdMandantIntern, IdVermoegen);

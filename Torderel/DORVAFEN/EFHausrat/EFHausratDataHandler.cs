@@ -128,12 +128,12 @@ namespace Torderel.DORVAFEN.EFHausrat
                     return;
                 }
 
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern,
                                                                     startContext.IdPlanfall,
                                                                     vorgangnr: -1,
                                                                     idPerson: -1,
                                                                     ArtVermoegensEigentuemer.Planfall);
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // Dispositions under the Hausrat category are removed before the record itself,
                 // and DeleteHausrat takes no valuation id, unlike the property delete.
@@ -148,7 +148,7 @@ namespace Torderel.DORVAFEN.EFHausrat
 
 
         /// <summary>
-        /// Resolves the asset set id, opens the connection and returns the object WriteHausrat
+        /// Opens the connection, resolves the asset set id and returns the object WriteHausrat
         /// gives back rather than the argument; exceptions reach the caller unchanged.
         /// </summary>
         public EFHausratDaten WriteGegenstand(WorkContextKeys startContext, EFHausratDaten gegenstand)
@@ -159,12 +159,12 @@ namespace Torderel.DORVAFEN.EFHausrat
 
             try
             {
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern,
                                                                    startContext.IdPlanfall,
                                                                    vorgangnr: -1,
                                                                    idPerson: -1,
                                                                    ArtVermoegensEigentuemer.Planfall);
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 EFHausratDaten gegenstandOutput = dataManagerHausrat.WriteHausrat(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
 

@@ -127,7 +127,7 @@ namespace Torderel.DORVAFEN.EFKapitalforderungen
 
 
         /// <summary>
-        /// Resolves the asset set id, opens the connection and returns the object
+        /// Opens the connection, resolves the asset set id and returns the object
         /// WriteKapitalforderungen gives back rather than the argument; exceptions reach the caller
         /// unchanged.
         /// </summary>
@@ -139,12 +139,12 @@ namespace Torderel.DORVAFEN.EFKapitalforderungen
 
             try
             {
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern,
                                                                    startContext.IdPlanfall,
                                                                    vorgangnr: -1,
                                                                    idPerson: -1,
                                                                    ArtVermoegensEigentuemer.Planfall);
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 EFKapitalforderungenDaten gegenstandOutput = dataManagerKapitalforderungen.WriteKapitalforderungen(gegenstand, startContext.IdMandantIntern, IdVermoegen);
 
@@ -179,12 +179,12 @@ namespace Torderel.DORVAFEN.EFKapitalforderungen
                     return;
                 }
 
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern,
                                                                     startContext.IdPlanfall,
                                                                     vorgangnr: -1,
                                                                     idPerson: -1,
                                                                     ArtVermoegensEigentuemer.Planfall);
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // Dispositions under the Kapitalforderung category are removed before the claim
                 // record itself, which is identified by item id alone.

@@ -160,10 +160,10 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
 
             try
             {
+                this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The asset id is resolved again from the current context, so a write does not
                 // rely on an earlier read by this instance.
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
-                this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The object returned by WriteSonstigeErwerbe is handed back instead of the one
                 // passed in, so callers should keep working with the returned instance.
                 return this.dataManagerSonstigeErwerbe.WriteSonstigeErwerbe(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
@@ -186,8 +186,8 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbe
                 if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
                     return;
 
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
 
                 // Here the acquisition is deleted first and its dispositions afterwards, passing
                 // the structure id 580. The rights handler uses the reverse order and the
