@@ -228,12 +228,10 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
                     return;
                 }
 
-                // Unlike the read path, here the asset id is resolved before the connection is
-                // initialised.
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
-
                 // Überprüfen, ob mit richtiger Datenquelle initialisiert ist.
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");    // WorkItem
+
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
 
                 // The item's allocation entries under every case are removed first and
                 // the item itself second. Both calls use the same asset id and item id.
@@ -253,10 +251,10 @@ namespace Torderel.DORVAFEN.EFAndKoerperlGegenstaende
             Guard.ArgumentNotNull(startContext, "startContext");
             try
             {
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
-
                 // Überprüfen, ob mit richtiger Datenquelle initialisiert ist.
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");    // WorkItem
+
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, Torderel.DORVAFEN.Basis.Definitions.ArtVermoegensEigentuemer.Planfall);
 
                 // Returns the object the data manager hands back, not the passed gegenstand.
                 return this.dataManagerAndKoerperlGegenstaende.WriteAndKoerperlGegenstaende(gegenstand, startContext.IdMandantIntern, IdVermoegen);

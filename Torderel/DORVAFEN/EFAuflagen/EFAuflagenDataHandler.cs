@@ -290,14 +290,14 @@ namespace Torderel.DORVAFEN.EFAuflagen
                     return;
                 }
 
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
                 // Recomputed from this call's context, with the same lookup as in
                 // FillGegenstandsListe, rather than reusing the value from an earlier read.
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall,
                                                             IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                             IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                     ArtVermoegensEigentuemer.Planfall);
-
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // The entry's IdGegenstand is passed for both of the last two parameters.
                 this.auflagenDataManager.DeleteAuflagen(startContext.IdMandantIntern, this.IdVermoegen, gegenstand.IdGegenstand, gegenstand.IdGegenstand);
@@ -320,13 +320,11 @@ namespace Torderel.DORVAFEN.EFAuflagen
             Guard.ArgumentNotNull(startContext, "startContext");
             try
             {
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall,
                                                                                       IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                                       IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                                       ArtVermoegensEigentuemer.Planfall);
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
-                // Unlike FillGegenstandsListe, this path initialises the connection after the
-                // asset-id lookup.
                 return auflagenDataManager.WriteAuflagen(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)

@@ -130,15 +130,14 @@ namespace Torderel.DORVAFEN.EFBesAufwendungen
                     return;
                 }
 
+                // The connection is initialised before the asset-id lookup and both delete calls.
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern,
                                                                    startContext.IdPlanfall,
                                                                    startContext.IdVorgang,
                                                                    startContext.IdPerson,
                                                                    ArtVermoegensEigentuemer.Erbe);
-
-                // The connection is initialised after the asset-id lookup and before both delete
-                // calls.
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // DeleteGegenstandsverfuegungBeiGegenstandDelete runs for this item with the
                 // literal 270 before the expense row itself is deleted. If it throws, the second
@@ -177,12 +176,12 @@ namespace Torderel.DORVAFEN.EFBesAufwendungen
             Torderel.Framework.Diagnostics.Guard.ArgumentNotNull(startContext, "startContext");
             try
             {
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall,
                                                                                       startContext.IdVorgang,
                                                                                       startContext.IdPerson,
                                                                                       ArtVermoegensEigentuemer.Erbe);
-
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 return this.dataManagerBesAufwendungen.WriteBesAufwendungen(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
             catch (Exception)

@@ -88,15 +88,13 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
             Guard.ArgumentNotNull(startContext, "startContext");
             try
             {
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern,
                                                                    startContext.IdPlanfall,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                    ArtVermoegensEigentuemer.Planfall);
-
-                // Here the connection is initialised after the asset-id lookup, whereas
-                // FillGegenstandsListe initialises it first.
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 return dataManagerBetriebsvermoegen.WriteBetrieb(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
             }
             catch (Exception)
@@ -116,13 +114,13 @@ namespace Torderel.DORVAFEN.EFBetriebsvermoegen
 
             try
             {
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern,
                                                                    startContext.IdPlanfall,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                    IntKeys.FAKE_VALUE_FOR_NULL_INT,
                                                                    ArtVermoegensEigentuemer.Planfall);
-
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // DeleteGegenstandsverfuegungBeiGegenstandDelete runs first with the literal 20.
                 // DeleteBetrieb follows only if that call returns normally.

@@ -1,8 +1,8 @@
 /*
  * Reads, saves and deletes the estate cost entries recorded against the deceased's assets in a
- * case, and hands storage to the estate cost data manager. Each public operation resolves the
- * asset id from the context's client and case, keeps it in IdVermoegen and initialises the shared
- * data manager connection before delegating. Reading turns every stored record into an
+ * case, and hands storage to the estate cost data manager. Each public operation initialises the
+ * shared data manager connection, resolves the asset id from the context's client and case and
+ * keeps it in IdVermoegen before delegating. Reading turns every stored record into an
  * EFErbfallkostenDaten with whole-number values and a typed cost kind.
  * FillNachlassverbindlichkeitenListe reuses that read to return the same entries as common data.
  */
@@ -110,10 +110,10 @@ namespace Torderel.DORVAFEN.EFErbfallkosten
                 if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)           //bei leerem Datensatz nichts löschen
                     return;
 
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Resolves the deceased's asset, passing -1 in the two places where the
                 // liabilities handler passes the context's Vorgang and Person ids.
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 ErbfallkostenDataManager.DeleteErbfallkosten(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand, gegenstand.IdGegenstand);
             }
@@ -133,8 +133,8 @@ namespace Torderel.DORVAFEN.EFErbfallkosten
 
             try
             {
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
                 return ErbfallkostenDataManager.WriteErbfallkosten(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }

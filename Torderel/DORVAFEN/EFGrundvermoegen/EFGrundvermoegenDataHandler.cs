@@ -170,7 +170,7 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
 
 
         /// <summary>
-        /// Resolves the asset set id, opens the connection and hands the item to
+        /// Opens the connection, resolves the asset set id and hands the item to
         /// WriteGrundvermoegen; the caller receives the object that call returns, not the argument,
         /// and any exception reaches the caller unchanged.
         /// </summary>
@@ -182,12 +182,12 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
 
             try
             {
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern,
                                                                    startContext.IdPlanfall,
                                                                    vorgangnr: -1,
                                                                    idPerson: -1,
                                                                    ArtVermoegensEigentuemer.Planfall);
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 EFGrundDaten gegenstandOutput = dataManagerGrundvermoegen.WriteGrundvermoegen(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
 
@@ -221,12 +221,12 @@ namespace Torderel.DORVAFEN.EFGrundvermoegen
                     return;
                 }
 
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern,
                                                                     startContext.IdPlanfall,
                                                                     vorgangnr: -1,
                                                                     idPerson: -1,
                                                                     ArtVermoegensEigentuemer.Planfall);
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // The item's dispositions in this plan case are removed first, under the
                 // Grundvermoegen category, and only then the property record itself, which is

@@ -128,10 +128,8 @@ namespace Torderel.DORVAFEN.EFKostenGebuehren
 			Guard.ArgumentNotNull(startContext, "startContext");
 			try
 			{
-				// Here the asset id is looked up before the connection is initialised, the reverse
-				// of the order used when reading.
-				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
 				this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
 
 				// The caller gets the object returned by the data manager, not the one passed in.
 				EFKostenGebuehrenDaten ausgabeGegenstand = dataManagerKostenGebuehren.WriteKostenGebuehren(gegenstand, startContext.IdMandantIntern, IdVermoegen);
@@ -157,10 +155,10 @@ namespace Torderel.DORVAFEN.EFKostenGebuehren
 				// neuer leerer Gegenstand oder Gegenstand bereits gelöscht, muss nicht mehr gelöscht werden
 				if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
 					return;
+				this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 				// Only stored rows reach this point. Unlike the other two handlers, no
 				// dispositions are deleted before the entry itself.
 				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
-				this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
 				// The entry is found by client, asset id and item id; IdRecSet is not passed.
 				dataManagerKostenGebuehren.DeleteKostenGebuehren(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand);

@@ -138,7 +138,7 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
         }
 
         /// <summary>
-        /// Resolves the asset id for this acquirer, connects, and saves the entry. It returns the
+        /// Connects, resolves the asset id for this acquirer and saves the entry. It returns the
         /// object the data manager gives back.
         /// </summary>
         public EFMehrfacheErwerbeDaten WriteGegenstand(WorkContextKeys startContext, EFMehrfacheErwerbeDaten gegenstand)
@@ -147,9 +147,9 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
 
             try
             {
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Erbe);
-
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Erbe);
 
                 return dataManagerMehrfacheErwerbe.WriteMehrfacheErwerbe(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
@@ -172,9 +172,9 @@ namespace Torderel.DORVAFEN.EFMehrfacheErwerbe
                     return;
                 }
 
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Erbe);
-
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Erbe);
 
                 // Dispositions recorded for this item under its capture kind are removed first,
                 // and only then is the item itself deleted.

@@ -1,8 +1,8 @@
 /*
  * Reads, writes and deletes company-share items of the testator's estate for a planning case. It
  * also writes an HTML report for them and builds the list for the assignment screen. Every data
- * method first resolves the estate id into the shared IdVermoegen property and opens the
- * connection with InitConnection, then delegates the table work to the NiNoAnt data manager.
+ * method first opens the connection with InitConnection and resolves the estate id into the
+ * shared IdVermoegen property, then delegates the table work to the NiNoAnt data manager.
  * IdVermoegen is overwritten on each call, so no method depends on a value left by another.
  * FillGegenstandsListe turns database rows into EFNiNoAntDaten items with their debt rows
  * attached. FillGegenstandZuordnungsListe flattens that result into one entry per item, each
@@ -78,10 +78,10 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
             Guard.ArgumentNotNull(startContext, "startContext");
             try
             {
+                this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // With Erblasser as owner type the lookup yields the testator's estate id, which
                 // WriteNiNoAnt needs to file the item under.
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
-                this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The caller receives whatever WriteNiNoAnt returns rather than the argument it
                 // passed in.
                 return this.dataManagerNiNoAnt.WriteNiNoAnt(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
@@ -98,8 +98,8 @@ namespace Torderel.DORVAFEN.EFNiNoAnt
             Guard.ArgumentNotNull(gegenstand, "gegenstand");
             try
             {
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 // Dispositions that reference this item are removed before the item itself, so no
                 // disposition row is left for a deleted item; the NiNoAnt50 type code limits this
                 // to items of this kind.

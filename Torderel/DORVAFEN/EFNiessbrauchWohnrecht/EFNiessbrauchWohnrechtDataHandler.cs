@@ -265,10 +265,10 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
       Guard.ArgumentNotNull(startContext, "startContext");
       try
       {
+        dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         // Writes use the same person-level asset id as FillGegenstandsListe.
         IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang,
                                                  startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
-        dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         // Returns the object handed back by the data manager, not the argument that was passed in.
         return dataManagerNiessbrauchWohnrecht.WriteNiessbrauchWohnrecht(gegenstand, startContext.IdMandantIntern, IdVermoegen);
       }
@@ -302,10 +302,10 @@ namespace Torderel.DORVAFEN.EFNiessbrauchWohnrecht
           return;
         }
 
+        dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         // Here the asset id is resolved for the client as owner, with -1 for process and person,
         // not for the person-level asset that read and write use.
         IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
-        dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         // The dispositions tied to this item are removed first, by client, plan case, asset id and
         // item id, and only then the item itself. If this first call throws, the item stays in
         // place.

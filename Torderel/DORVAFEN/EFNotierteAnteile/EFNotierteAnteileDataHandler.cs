@@ -1,7 +1,7 @@
 /*
  * Loads, saves and deletes listed-share items of the testator's estate for a planning case and
- * builds the list for the assignment screen. Each data method first resolves the estate id into
- * IdVermoegen and opens the connection, then delegates the table work to the notierte-Anteile data
+ * builds the list for the assignment screen. Each data method first opens the connection and
+ * resolves the estate id into IdVermoegen, then delegates the table work to the notierte-Anteile data
  * manager. FillGegenstandsListe maps each row to an EFNotierteAnteileDaten with rounded values and
  * its debt rows. FillGegenstandZuordnungsListe flattens those items and debts into one sequence of
  * info entries, each debt placed right after its item.
@@ -60,10 +60,10 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
             Guard.ArgumentNotNull(startContext, "startContext");
             try
             {
-                // The estate id is looked up first because WriteNotierteAnteile files the item
-                // under it; callers receive the returned item, not the argument.
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                // The estate id is looked up before the write because WriteNotierteAnteile files
+                // the item under it; callers receive the returned item, not the argument.
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 return this.dataManagerNotierteAnteile.WriteNotierteAnteile(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
             }
             catch (Exception) 
@@ -78,8 +78,8 @@ namespace Torderel.DORVAFEN.EFNotierteAnteile
             Guard.ArgumentNotNull(gegenstand, "gegenstand");
             try
             {
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 // Dispositions of this item, selected by the NotierteAnteile56 type code, are
                 // removed before the item itself so none remain for a deleted item.
                 this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen,  gegenstand.IdGegenstand, (short)Basis.Globals.ArtGegenstand.NoAntKapitalGesellschaften);

@@ -3,7 +3,7 @@
  * optionally resolving the entitled person's name, and supplies them as estate liabilities.
  * FillGegenstandsListe fetches the person list only when reading for Lesezweck.Regulaer. It then
  * maps each stored claim to an EFPflichtteilDaten whose IdBerechtigter is looked up in that list.
- * Each data method resolves the estate id into IdVermoegen and opens the connection before calling
+ * Each data method opens the connection and resolves the estate id into IdVermoegen before calling
  * the Pflichtteil data manager. FillNachlassverbindlichkeitenListe reuses FillGegenstandsListe
  * without names.
  */
@@ -159,8 +159,8 @@ namespace Torderel.DORVAFEN.EFPflichtteil
                     if (gegenstand.IdGegenstand == -1)
                         return;
                 }
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 // Dispositions of the claim, selected by the Pflichtteil type code, are removed
                 // before the claim itself.
                 this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, this.IdVermoegen, gegenstand.IdGegenstand, (short)Basis.Globals.ArtGegenstand.Pflichtteile);
@@ -177,8 +177,8 @@ namespace Torderel.DORVAFEN.EFPflichtteil
             Guard.ArgumentNotNull(startContext, "startContext");
             try
             {
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 // Callers receive whatever WritePflichtteil returns for the claim, not the
                 // argument they passed.
                 return this.pflichtteilDataManager.WritePflichtteil(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);

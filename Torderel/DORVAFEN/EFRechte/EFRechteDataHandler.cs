@@ -132,8 +132,8 @@ namespace Torderel.DORVAFEN.EFRechte
                 if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
                     return;
 
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
                 // Dispositions that refer to this item are removed before the right itself,
                 // passing the structure id 120 together with plan case, asset id and item id.
@@ -155,8 +155,8 @@ namespace Torderel.DORVAFEN.EFRechte
 
             try
             {
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 // The caller gets back the object returned by WriteRechte, not the one it passed
                 // in, so it should carry on with the returned instance.
                 EFRechteDaten gegenstandNew = this.dataManagerRechte.WriteRechte(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);

@@ -143,10 +143,9 @@ namespace Torderel.DORVAFEN.EFSchulden
 
             try
             {
-                // Resolves the same applicant-level asset id as the read path, here before the
-                // connection is initialised.
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                // Resolves the same applicant-level asset id as the read path.
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 EFSchuldenDaten temp = dataManagerSchulden.WriteSonstigeSchuld(gegenstand, startContext.IdMandantIntern, IdVermoegen);
                 // The parameter is replaced by the returned object, so the caller receives the
                 // object from WriteSonstigeSchuld, not the argument.
@@ -178,8 +177,8 @@ namespace Torderel.DORVAFEN.EFSchulden
                     return;
                 }
 
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
                 // Assignments for this debt, keyed by Schluessel.Schuld, are deleted before the
                 // debt record.

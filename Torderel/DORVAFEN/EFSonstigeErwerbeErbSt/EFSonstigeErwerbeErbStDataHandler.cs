@@ -129,10 +129,10 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbeErbSt
 
             try
             {
+                this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The asset id is resolved again from the current context, so a write does not
                 // depend on an earlier read by this instance.
                 this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Erbe);
-                this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The object returned by the data manager is handed back instead of the one passed
                 // in, so callers should continue with the returned instance.
                 return this.dataManagerSonstigeErwerbeErbSt.WriteSonstigeErwerbeErbSt(gegenstand, startContext.IdMandantIntern, this.IdVermoegen);
@@ -155,8 +155,8 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbeErbSt
                 if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
                     return;
 
-                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Erbe);
                 this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                this.IdVermoegen = this.dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Erbe);
 
                 // Only the acquisition itself is deleted, by client, asset id and item id. No
                 // dispositions are removed here, whereas the other two handlers also delete them.

@@ -204,9 +204,9 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
                     return;
                 }
 
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
-
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
                 // Dispositions that refer to this item under the insurance capture kind are
                 // deleted first, so none remain pointing at a removed item.
@@ -235,11 +235,11 @@ namespace Torderel.DORVAFEN.EFVersicherungenRenten
 
             try
             {
-                // Resolves the case-level asset id, connects, and saves the entry. The returned
+                // Connects, resolves the case-level asset id and saves the entry. The returned
                 // object comes from the data manager.
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
-
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
                 return versicherungenRentenDataManager.WriteVersicherungenRenten(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }

@@ -181,12 +181,11 @@ namespace Torderel.DORVAFEN.EFVorerwerbe
 
             try
             {
-                // Resolves the same person-specific asset id as the read path, here before the
-                // connection is initialised.
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
+                // Resolves the same person-specific asset id as the read path.
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1,
                                                          startContext.IdPerson, ArtVermoegensEigentuemer.PersVorerwerb);
-
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // The caller receives the object returned by WriteVorerwerbe, not the argument
                 // that was passed in.
                 return dataManagerVorerwerbe.WriteVorerwerbe(gegenstand, startContext.IdMandantIntern, IdVermoegen);
@@ -215,8 +214,8 @@ namespace Torderel.DORVAFEN.EFVorerwerbe
                     return;
                 }
 
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1,startContext.IdPerson, ArtVermoegensEigentuemer.PersVorerwerb);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1,startContext.IdPerson, ArtVermoegensEigentuemer.PersVorerwerb);
 
                 // Assignments for this item, keyed by Schluessel.Vorerwerb, are removed first, and
                 // then the gift record itself is deleted.

@@ -169,10 +169,10 @@ namespace Torderel.DORVAFEN.EFWertpapiere
                     return;
                 }
 
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1,
                                                          ArtVermoegensEigentuemer.Planfall);
-
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // Assignments keyed by Schluessel.Wertpapiere are removed first. The security
                 // record is then deleted by its item id and valuation id.
@@ -200,12 +200,11 @@ namespace Torderel.DORVAFEN.EFWertpapiere
 
             try
             {
-                // Same applicant-level asset id as the read path, resolved here before the
-                // connection is initialised.
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
+                // Same applicant-level asset id as the read path.
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1,
                                                          ArtVermoegensEigentuemer.Planfall);
-
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 // The caller receives the object returned by WriteWertpapiere rather than the
                 // argument.

@@ -193,8 +193,8 @@ namespace Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten
 
             try
             {
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
 
                 return dataManagerGegenlVerbindlichkeiten.WriteGegenlVerbindlichkeiten(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
@@ -216,8 +216,8 @@ namespace Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten
                 if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)           //bei leerem Datensatz nichts löschen
                     return;
 
-                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
                 dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+                IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang, startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
 
                 dataManagerGegenlVerbindlichkeiten.DeleteGegenlVerbindlichkeiten(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand);
             }

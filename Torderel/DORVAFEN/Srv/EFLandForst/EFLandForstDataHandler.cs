@@ -62,10 +62,10 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 		{
 			Guard.ArgumentNotNull(startContext, "startContext");
 
+			this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 			// Passing -1 for process and person selects the single Erblasser record of the whole
 			// case rather than a per-person record.
 			IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
-			this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
 			// Returns the object given back by the data manager, not the one passed in.
 			EFLandForstDaten ausgabeGegenstand = dataManagerLandForst.WriteLandForst(gegenstand, startContext.IdMandantIntern, IdVermoegen);
@@ -85,8 +85,8 @@ namespace Torderel.DORVAFEN.Srv.EFLandForst
 			Guard.ArgumentNotNull(gegenstand, "gegenstand");
 			try
 			{
-				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 				this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 				// die Verfuegung loeschen, die vorher auf diesen Gegenstand referenziert haben
 				this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall,
 					IdVermoegen, gegenstand.IdGegenstand,

@@ -203,8 +203,8 @@ namespace Torderel.DORVAFEN.Srv.EFLasten
 				// neuer leerer Gegenstand oder Gegenstand bereits gelöscht, muss nicht mehr gelöscht werden
 				if (gegenstand.IdRecSet == -1 && gegenstand.IdGegenstand == -1)
 					return;
-				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 				this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+				IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 				// die Verfuegung loeschen, die vorher auf diesen Gegenstand referenziert haben
 				this.dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall,
 					IdVermoegen, gegenstand.IdGegenstand,
@@ -232,8 +232,8 @@ namespace Torderel.DORVAFEN.Srv.EFLasten
 				Guard.ArgumentNotNull(startContext, "startContext");
 				try
 				{
-					IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 					this.dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+					IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1, ArtVermoegensEigentuemer.Planfall);
 
 					// Returns the object given back by the data manager, not the one passed in.
 					EFLastenDaten ausgabeGegenstand = dataManagerLasten.WriteLasten(gegenstand, startContext.IdMandantIntern, IdVermoegen);

@@ -145,12 +145,12 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
 
       try
       {
+        dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
         // Uses the same person-level asset id as FillGegenstandsListe, so a written item appears
         // in the next read for the same context.
         IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang,
                                                startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
-
-        dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
         // Returns the object handed back by the data manager, not the argument that was passed in.
         return dataManagerMittelbareGrundstSchenk.WriteMittelbareGrundstSchenk(gegenstand, startContext.IdMandantIntern, IdVermoegen);
@@ -186,9 +186,9 @@ namespace Torderel.DORVAFEN.Srv.EFMittelbareGrundstSchenk
           return;
         }
 
+        dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, startContext.IdVorgang,
                                                startContext.IdPerson, ArtVermoegensEigentuemer.Beschenkter);
-        dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
         dataManagerMittelbareGrundstSchenk.DeleteMittelbareGrundstSchenk(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand);
       }
       catch

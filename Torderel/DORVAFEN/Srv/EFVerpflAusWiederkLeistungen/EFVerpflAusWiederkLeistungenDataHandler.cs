@@ -240,14 +240,14 @@ namespace Torderel.DORVAFEN.Srv.EFVerpflAusWiederkLeistungen
 
             try
             {
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
                 IdVermoegen = dataManager.GetIdVermoegen(
                 startContext.IdMandantIntern,
                 startContext.IdPlanfall,
                 startContext.IdVorgang,
                 startContext.IdPerson,
                 ArtVermoegensEigentuemer.Beschenkter);
-
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 return dataManagerVerpflAusWiederkLeistungen.WriteVerpflAusWiederkLeistungen(gegenstand, startContext.IdMandantIntern, IdVermoegen);
             }
@@ -271,14 +271,14 @@ namespace Torderel.DORVAFEN.Srv.EFVerpflAusWiederkLeistungen
                     return;
                 }
 
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
                 IdVermoegen = dataManager.GetIdVermoegen(
                 startContext.IdMandantIntern,
                 startContext.IdPlanfall,
                 startContext.IdVorgang,
                 startContext.IdPerson,
                 ArtVermoegensEigentuemer.Beschenkter);
-
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
 
                 dataManagerVerpflAusWiederkLeistungen.DeleteVerpflAusWiederkLeistungen(startContext.IdMandantIntern, IdVermoegen, gegenstand.IdGegenstand);
             }

@@ -1,8 +1,8 @@
 /*
  * Lists, deletes and writes the cash holdings of a planning scenario's owner, and offers them with
- * their values as targets for dispositions. Every public method first resolves the owner's asset
- * pool id into IdVermoegen from the client and scenario in the work context and opens the data
- * connection through dataManager. It then hands the record work to dataManagerZahlungsmittel.
+ * their values as targets for dispositions. Every public method first opens the data connection
+ * through dataManager and resolves the owner's asset pool id into IdVermoegen from the client and
+ * scenario in the work context. It then hands the record work to dataManagerZahlungsmittel.
  * FillGegenstandZuordnungsListe builds on FillGegenstandsListe, so both see the same rounded
  * values and the same blank entry when no cash holding exists.
  */
@@ -116,9 +116,9 @@ namespace Torderel.DORVAFEN.Srv.EFZahlungsmittel
                     return;
                 }
 
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1,
                                                          ArtVermoegensEigentuemer.Planfall);
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Runs the disposition deletion for this item before the cash holding record is
                 // removed; both calls use the same client, pool and item id.
                 dataManager.DeleteGegenstandsverfuegungBeiGegenstandDelete(startContext.IdMandantIntern, startContext.IdPlanfall, IdVermoegen, gegenstand.IdGegenstand, 80);
@@ -137,10 +137,10 @@ namespace Torderel.DORVAFEN.Srv.EFZahlungsmittel
 
             try
             {
+                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
+
                 IdVermoegen = dataManager.GetIdVermoegen(startContext.IdMandantIntern, startContext.IdPlanfall, -1, -1,
                                            ArtVermoegensEigentuemer.Planfall);
-
-                dataManager.InitConnection(startContext.CurrentDataPath, "Torderel.DORVAFEN.Data.TORDEREL", "W0000213");
                 // Returns whatever the data manager gives back for the written item; unlike in
                 // DeleteGegenstand, gegenstand itself is not checked for null here.
                 return dataManagerZahlungsmittel.WriteZahlungsmittel(gegenstand, startContext.IdMandantIntern, IdVermoegen);
