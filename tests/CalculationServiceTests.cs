@@ -16,6 +16,8 @@ using Torderel.DORVAFEN.Basis.Globals;
 using Torderel.DORVAFEN.Srv.Interop;
 using Torderel.DORVAFEN.Srv.Workflow;
 using Torderel.DORVAFEN.UI.UIBeg13abUnternehmensVermEUGmbHService;
+using Torderel.DORVAFEN.UI.Workflow;
+using Torderel.DORVAFEN.Workflow;
 using Torderel.Framework.PresentationModel;
 using Xunit;
 
@@ -212,6 +214,36 @@ namespace Torderel.DORVAFEN.Tests
             // 3,000,000 - 600,000 = 240,000 (§ 13b Abs. 7); taxable 360,000; favoured
             // 3,000,000 - 360,000 = 2,640,000
             Assert.Contains("BegVerm13a;2640000;", service.MinimalResultAsMap());
+        }
+
+        [Fact]
+        public void ObligationScreenShowsTheCapitalValueOfEachBeneficiary()
+        {
+            // The host starts the entry screen of recurring obligations for Anna as a donee; her
+            // assets (set 2) hold an annuity of 6,000 a year worth 30,000 to Max and 20,000 to Erika.
+            var dataPath = DataFolder.Create(DataFolder.NewPath(), "D_ER_GES.sql", "Beispieldaten.sql");
+            DataFolder.Execute(dataPath, "INSERT INTO VMVerwalt VALUES (1,1,1,3,2,5,3,'20260101',1,8,NULL);"
+                + "INSERT INTO SchVerpfWieNuLei VALUES (1,1,2,0,1,'Rente',50000,50000,100,'202601011200',6000,0,1,2,30000,20000);");
+            var angezeigt = new string[0];
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var maske = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Controls.Find("txtKapWertBer1", true).Any());
+                if (maske != null) angezeigt = new[] { "txtKapWertBer1", "txtKapWertBer2" }.Select(feld => maske.Controls.Find(feld, true)[0].Text).ToArray();
+                // Closed with any message it shows: here no user's settings folder takes the grid's layout.
+                foreach (var form in Application.OpenForms.Cast<Form>().Reverse().ToList()) form.Close();
+            };
+            timer.Start();
+            ((DORVAFENEvents)fall.RootWorkItem.Services.Get<IUIEventSubscriberWorkItem>(true)).OnStartEinzelerfassung(this, new EFWorkContextEventArgs
+            {
+                WorkContext = new WorkContextKeys { ArtVorgang = ArtVorgang.Schenkung, CurrentDataPath = dataPath, IdMandantIntern = 1, IdPlanfall = 1,
+                    IdVorgang = 1, IdPerson = 3, IdAnkerperson = 1 },
+                IdArtEinzelerfassung = ArtGegenstand.SchenkVerpflichtungenWiederkehrend, IdTask = DORVAFENDialogTask.StarteEF,
+            });
+            timer.Dispose();
+            DataFolder.Delete(dataPath);
+
+            Assert.Equal(new[] { 30000, 20000 }.Select(wert => wert.ToString("N0", CultureInfo.CurrentCulture)), angezeigt);
         }
 
         /// <summary>Types a value into a field of the dialog, on its tab page.</summary>

@@ -83,7 +83,7 @@ namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen
             // txtKapWertBer2
             // 
             this.txtKapWertBer2.CaptionAlign = Torderel.Framework.Windows.Controls.CaptionAlignment.Left;
-            this.txtKapWertBer2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceEFVerpflAusWiederkLeistungen, "Jahreswert", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null, "N0"));
+            this.txtKapWertBer2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceEFVerpflAusWiederkLeistungen, "KapWertBerecht2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null, "N0"));
             resources.ApplyResources(this.txtKapWertBer2, "txtKapWertBer2");
             this.txtKapWertBer2.Name = "txtKapWertBer2";
             this.markerProvider1.SetNoteLinkText(this.txtKapWertBer2, "");
@@ -97,7 +97,7 @@ namespace Torderel.DORVAFEN.UI.EFVerpflAusWiederkLeistungen
             // txtKapWertBer1
             // 
             this.txtKapWertBer1.CaptionAlign = Torderel.Framework.Windows.Controls.CaptionAlignment.Left;
-            this.txtKapWertBer1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceEFVerpflAusWiederkLeistungen, "Jahreswert", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null, "N0"));
+            this.txtKapWertBer1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceEFVerpflAusWiederkLeistungen, "KapWertBerecht1", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null, "N0"));
             resources.ApplyResources(this.txtKapWertBer1, "txtKapWertBer1");
             this.txtKapWertBer1.Name = "txtKapWertBer1";
             this.markerProvider1.SetNoteLinkText(this.txtKapWertBer1, "");
