@@ -163,7 +163,7 @@ namespace Torderel.DORVAFEN.UI.EFEdelmetalle
 			// Reads the wrapper that LoadData stored, so LoadData must have run first.
 			Torderel.DORVAFEN.EFAllgemein.IEFAllgemeinMaskenDaten listenHuelle = State["DORVAFEN.State.EFEdelmetalleListeMaskenDaten"] as Torderel.DORVAFEN.EFAllgemein.IEFAllgemeinMaskenDaten;
 			eFAllgemeinWorkItem.LadeEinzelerfassung(listenHuelle, "Edelmetalle / Edelsteine", "DORVAFEN.Type.EFEdelmetalleErfassungView", "");
-			// This work item terminates right after handing the list to the child work item.
+			// This work item terminates once the modal entry window has been closed.
 			Terminate();
 		}
 

@@ -225,8 +225,7 @@ namespace Torderel.DORVAFEN.UI.EFHinzurechnungen
 			var haendListeHuelle = State[ "DORVAFEN.State.EFHinzurechnungenListeMaskenDaten" ] as IEFAllgemeinMaskenDaten;
 
 			theAllgemeinWI.LadeEinzelerfassung ( haendListeHuelle, "Hinzurechnungen", "DORVAFEN.Type.EFHinzurechnungenErfassungView", "" );
-			// Runs right after the hand-off, so the editing that follows is hosted by the child
-			// work item.
+			// Runs once the modal entry window has been closed, after the editing.
 			Terminate ();
 		}
 
