@@ -109,7 +109,7 @@ namespace Torderel.DORVAFEN.EFSonstigeErwerbeErbSt
 		/// <value>Name der Word-Vorlagendatei.</value>
 		public string VorlageFileName
 		{
-			get { return "VLSonstigeErwerbeErbSt"; }
+			get { return "VLSonstigeErwerbeErbSt.htm"; }
 		}
 
 		/// <summary>Ruft ab ob Daten geändert worden sind oder legt dies fest</summary>
