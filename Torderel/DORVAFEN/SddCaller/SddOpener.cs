@@ -1,9 +1,9 @@
 /*
  * Opens the host's hosted browsing dialogs through an IWindowPresentationService and configures
  * each one with a BrowsingInfoEx for single selection. After the dialog closes, the code reads the
- * outcome back from that same object's Result and Ids. SelectMandant is the path that yields a
- * value: it parses the first selected id into a Guid, or returns Guid.Empty when the dialog is
- * declined or nothing was picked. The class also keeps XML filter templates with a {0} placeholder
+ * outcome back from that same object's Result and Ids. SelectAddressat and SelectMandant each
+ * parse the first selected id into a Guid, or return Guid.Empty when the dialog is declined or
+ * nothing was picked. The class also keeps XML filter templates with a {0} placeholder
  * for looking up records by identifier.
  */
 namespace Torderel.DORVAFEN.SddCaller
@@ -55,7 +55,7 @@ namespace Torderel.DORVAFEN.SddCaller
 
         #region Methods
 
-        public static void SelectAddressat()
+        public static Guid SelectAddressat()
         {
             // A new provider is built on every call, so no service instance is shared between
             // calls.
@@ -85,11 +85,13 @@ namespace Torderel.DORVAFEN.SddCaller
                         {
                             // new Guid throws FormatException if the returned id text is not in a
                             // Guid format; with Multiselect off, only the first entry is read.
-                            Guid id = new Guid(browsingInfo.Ids[0]);
+                            return new Guid(browsingInfo.Ids[0]);
                         }
                     }
                 }
             }
+
+            return Guid.Empty;
         }
 
         public static Guid SelectMandant()
