@@ -70,8 +70,8 @@ namespace Torderel.DORVAFEN.Srv.Data
         public const string InlBetriebText = "TXT_SCH_INLBVSW";
         public const string InlBetriebTextValue = "$$SCH_InlBvSw";
 
-        public const string AbfindBetriebText = "TXT_SCH_EWREUBVSW";
-        public const string AbfindBetriebTextValue = "$$Sch_EWREUBVSW";
+        public const string AbfindBetriebText = "TXT_SCH_ABFINDBV";
+        public const string AbfindBetriebTextValue = "$$SCH_AbfindBv";
 
         public const string EuewrBetriebText = "TXT_SCH_EWREUBVSW";
         public const string EuewrBetriebTextValue = "$$SCH_EWREUBVSW";
