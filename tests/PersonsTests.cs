@@ -11,6 +11,7 @@ using TORDEREL.ERBEX.ERProgCaller;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.QuotenPersonen;
+using Torderel.DORVAFEN.Srv.Data;
 using Torderel.Framework.EventModel;
 using Xunit;
 
@@ -249,6 +250,18 @@ namespace Torderel.DORVAFEN.Tests
             Bearbeite("Erika", erika => { erika.GewillkuerteQuoteZaehler = 1; erika.GewillkuerteQuoteNenner = 2; });
 
             Assert.Contains("gewillkürte Quoten erfasst", ((IQuotenPersonenMainViewMeldungen)Start().MaskenDaten).ErbeinsetzungWarnungText.ToString());
+        }
+
+        [Fact]
+        public void AssetEntryOfAPersonIsFiledUnderThePlanCaseGiven()
+        {
+            // Anna (person 3) as donee of gift case 2 in plan case 1.
+            var handler = program.RootWorkItem.Services.Get<IPersonenDatenHandler>();
+            handler.InitContext(dataPath, 1, 1, -1);
+            int idVermoegen = handler.CreateVermoegenVerwaltEintrag(1, 2, 3, ArtVermoegensEigentuemer.Beschenkter, 3, "Beschenkter", "20260101", Rechtstand.Ab96);
+
+            var eintrag = program.RootWorkItem.Services.Get<IERXDataManager>().ReadVMVerwaltByIdMandantIntern(1).Single(v => v.IdVermoegen == idVermoegen);
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { eintrag.IdPlanFall, eintrag.IdVorgang, eintrag.IdPerson });
         }
 
         [Fact]

@@ -157,7 +157,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
     public Int32 CreateVermoegenVerwaltEintrag(Int32 currentIdPlanfall, Int32 currentIdVorgang, Int32 idPerson, ArtVermoegensEigentuemer artEigentuemer, int idEigentuemer, string bezeichnung, string stichtag, Rechtstand rechtstand)
     {
       // Only the new IdVermoegen of the created entry is returned to the caller.
-      var vmm = dataManager.CreateVermoegenVerwaltEintrag(MandantIntern(), idPerson, currentIdVorgang, idPerson, artEigentuemer, idEigentuemer, bezeichnung, stichtag, rechtstand, -1);
+      var vmm = dataManager.CreateVermoegenVerwaltEintrag(MandantIntern(), currentIdPlanfall, currentIdVorgang, idPerson, artEigentuemer, idEigentuemer, bezeichnung, stichtag, rechtstand, -1);
       return vmm.IdVermoegen;
     }
 
