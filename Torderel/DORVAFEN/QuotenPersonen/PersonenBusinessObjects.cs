@@ -4,8 +4,8 @@
  * general section with the chart image, client, case and owner details. Person rows get display
  * texts from an IDEHelper service taken from RootWorkItem, then spouse and parent names looked up
  * in the same container by DBIndex. PersonenInfoConatiner must be set before FillAusgabeListen or
- * ArtPlanfall is used. All values are written with Add, so the target hashtables and dictionary
- * must not already hold these keys, or an ArgumentException is thrown.
+ * the case properties are used. All values are written with Add, so the target hashtables and
+ * dictionary must not already hold these keys, or an ArgumentException is thrown.
  */
 using System;
 using System.Collections;
@@ -49,8 +49,8 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         }
 
         /// <summary>
-        /// Supplies the people, client data and case kind; if it is still null, FillAusgabeListen
-        /// and ArtPlanfall throw a NullReferenceException.
+        /// Supplies the people, client and case data; if it is still null, FillAusgabeListen and
+        /// the case properties throw a NullReferenceException.
         /// </summary>
         public PersonenInfoContainer PersonenInfoConatiner { get; set; }
 
@@ -65,17 +65,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
 
         #region IEFAuswertungInfoProvider Members
 
-        /// <summary>
-        /// Backs PlanfallBezeichnung, EigentuemerLangname and Stichtag; the field is readonly, so
-        /// only the object's contents can change, not the reference.
-        /// </summary>
-        private readonly PlanfallInfo planfallInfo = new PlanfallInfo();
-
         public string PlanfallBezeichnung
         {
             get
             {
-                return planfallInfo.PlanfallBezeichnung;
+                return PersonenInfoConatiner.PlanfallBezeichnung;
             }
         }
 
@@ -91,7 +85,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             get
             {
-                return planfallInfo.EigentuemerLangname;
+                return PersonenInfoConatiner.ErblasserSchenkernameLang;
             }
         }
 
@@ -108,7 +102,7 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         {
             get
             {
-                return planfallInfo.Stichtag;
+                return PersonenInfoConatiner.VorgangStichtag;
             }
         }
 
