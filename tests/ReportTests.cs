@@ -12,12 +12,14 @@ using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.EFAuflagen;
 using Torderel.DORVAFEN.EFBetriebsvermoegen;
+using Torderel.DORVAFEN.EFGegenlVerbindlichkeiten;
 using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFVorerwerbe;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.EFAuflagen;
 using Torderel.DORVAFEN.Srv.EFBetriebsvermoegen;
+using Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten;
 using Torderel.DORVAFEN.Srv.EFGrundvermoegen;
 using Torderel.DORVAFEN.Srv.EFVorerwerbe;
 using Torderel.DORVAFEN.Srv.Workflow;
@@ -141,6 +143,18 @@ namespace Torderel.DORVAFEN.Tests
 
             var zeile = (Hashtable)zeilen["GGST_ZEILE"].Cast<object>().Single();
             Assert.Equal(new object[] { "Pflege", "Anna", 12000m }, new[] { zeile["BEZEICH"], zeile["BERECHT"], zeile["STWERT"] });
+        }
+
+        [Fact]
+        public void CounterPerformanceEvaluationTakesTheEmptyItemOfAScreenWithoutItems()
+        {
+            // With no stored item the screen's list holds its empty item, without a beneficiary.
+            var auswertung = new EFGegenlVerbindlichkeitenBusinessObjects();
+            auswertung.Gegenstaende.Add(new EFGegenlVerbindlichkeitenDaten());
+            var zeilen = new Dictionary<string, ArrayList>();
+            auswertung.FillAusgabeListen(new Hashtable(), zeilen);
+
+            Assert.Single(zeilen["GGST_ZEILE"]);
         }
 
         [Fact]

@@ -170,8 +170,8 @@ namespace Torderel.DORVAFEN.EFGegenlVerbindlichkeiten
             zeilenDaten.Add("STWERT", gegenlVerbindlichkeiten.Steuerwert);
 
             // A beneficiary stored as the literal text "<keine Angabe>" is shown as a dash; any
-            // other value is copied unchanged.
-            if (gegenlVerbindlichkeiten.Berechtigter.Equals("<keine Angabe>"))
+            // other value is copied unchanged, a missing one as null.
+            if ("<keine Angabe>".Equals(gegenlVerbindlichkeiten.Berechtigter))
             {
                 // Fall leerer Angaben in Planfall - Schulden            
                 zeilenDaten.Add("BEGUEN", "-");

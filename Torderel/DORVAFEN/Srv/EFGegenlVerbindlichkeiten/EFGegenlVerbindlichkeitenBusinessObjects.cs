@@ -255,8 +255,8 @@ public sealed class EFGegenlVerbindlichkeitenBusinessObjects : WorkItem, IEFAusw
         // ErmittleSummen counts it as 0.
         zeilenDaten.Add("STWERT", gegenlVerbindlichkeiten.Steuerwert);
         // The exact text "<keine Angabe>" is shown as a dash; any other entitled-person text is
-        // copied unchanged. Berechtigter must not be null, because Equals is called on it.
-        if (gegenlVerbindlichkeiten.Berechtigter.Equals("<keine Angabe>")) {
+        // copied unchanged, and a missing one (the screen's empty item) stays null.
+        if ("<keine Angabe>".Equals(gegenlVerbindlichkeiten.Berechtigter)) {
             zeilenDaten.Add("BEGUEN", "-");
         }
         else {
