@@ -2,13 +2,16 @@
 // valuation of a discount paper (BerechnungDiskontpapiere) that gives such a paper its tax value.
 using System;
 using Torderel.DORVAFEN.Basis.Definitions;
+using Torderel.DORVAFEN.EFHausrat;
 using Torderel.DORVAFEN.EFNotierteAnteile;
+using Torderel.DORVAFEN.EFVorerwerbe;
 using Torderel.DORVAFEN.EFWertpapiere;
 using Torderel.DORVAFEN.EFZahlungsmittel;
 using Torderel.DORVAFEN.Srv.Berechnung.ErbSt;
 using Torderel.DORVAFEN.Srv.Berechnung.Reinwert;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.EFDiskontpapiere;
+using Torderel.DORVAFEN.Srv.EFHausrat;
 using Torderel.DORVAFEN.Srv.EFNotierteAnteile;
 using Torderel.DORVAFEN.Srv.EFZahlungsmittel;
 using Torderel.DORVAFEN.Srv.Zugewinn;
@@ -100,6 +103,34 @@ namespace Torderel.DORVAFEN.Tests
             var result = new BerechnungErbSt().Start(nachlassInput, reinwertInput, erbStInput, new ZugewinnInput());
 
             Assert.Equal((decimal)steuer, result.ResultErbschaftsteuer.ErbStFinalSw);
+        }
+
+        [Fact]
+        public void PriorGiftKeepsOnlyTheHouseholdAllowanceTheCurrentHouseholdGoodsLeaveOver()
+        {
+            // A child inherits household goods of 20,000; a gift of 100,000 in 2020 used 30,000 of
+            // the household allowance of 41,000 (§ 13 Abs. 1 Nr. 1a). The current goods take 20,000
+            // of it, so the prior gift is lowered by the 21,000 left: 100,000 - 21,000 = 79,000.
+            var hausrat = new EFHausratDaten { Steuerwert = 20000m, Verkehrswert = 20000m };
+            var nachlassInput = new NachlassInput();
+            var reinwertInput = new ReinwertInput();
+            EFHausratBerechnung.GetNachlassInput(new VerfuegungAngaben(), hausrat, nachlassInput);
+            EFHausratBerechnung.AddiereRelevanteInfosInZusammengefassteGegenstaende(reinwertInput, new VerfuegungAngaben(), hausrat, 0, -1);
+            var erbStInput = new ErbStInput
+            {
+                ErbquoteZaehler = 1,
+                ErbquoteNenner = 1,
+                StKl = Steuerklasse.I,
+                StKlIntern = SteuerklasseInternFuerPersFb.Kinder_02,
+                BeziehungZuAnkerperson = BeziehungZuAnkerperson.Kind,
+                GeburtsdatumErwerber = new DateTime(1970, 5, 1),
+                VorgangStichtag = new DateTime(2024, 6, 1),
+            };
+            erbStInput.VorerwerbeListe.Add(new EFVorerwerbeDaten { ZeitpunktZuwendung = new DateTime(2020, 3, 1), Steuerwert = 100000m, Verbrauch13Abs1A = 30000m });
+
+            var result = new BerechnungErbSt().Start(nachlassInput, reinwertInput, erbStInput, new ZugewinnInput());
+
+            Assert.Equal(79000m, result.ResultSteuerpflichtigerErwerb.SteuerwertVorerwerb.PAnzusetzenderSteuerwertVorerwerbSw);
         }
 
         [Fact]

@@ -137,12 +137,12 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                 decimal erbStSteuerwertVorerwerbAbschlagZuschlagFuerVorerwerbe131BHilfe = 0;
                 if (steuerklasse == Steuerklasse.I)
                 {
-                    // An Ac adjustment below the bound derived from SummeVerbrFb131Ac is replaced;
-                    // otherwise it passes through. For example, used 20000 gives a bound of
-                    // -61000, so an adjustment of -20000 is kept.
-                    if (erbStSteuerwertVorerwerb.AbschlagZuschlagFuerVorerwerbe131Ac < -41000M - vorerwerbsSummen.SummeVerbrFb131Ac)
+                    // The Ac adjustment may not fall below minus the part of 41000 not already
+                    // taken by the current Nr. 1a allowance. For example, PFreibetrag13Abs1Nr1aSw
+                    // 20000 gives a bound of -21000, so an adjustment of -30000 becomes -21000.
+                    if (erbStSteuerwertVorerwerb.AbschlagZuschlagFuerVorerwerbe131Ac < -(41000M - freibetrag13Abs1Nr1a.PFreibetrag13Abs1Nr1aSw))
                     {
-                        erbStSteuerwertVorerwerbAbschlagZuschlagFuerVorerwerbe131AcHilfe = -(41000M - vorerwerbsSummen.SummeVerbrFb131Ac);
+                        erbStSteuerwertVorerwerbAbschlagZuschlagFuerVorerwerbe131AcHilfe = -(41000M - freibetrag13Abs1Nr1a.PFreibetrag13Abs1Nr1aSw);
                     }
                     else
                     {
@@ -165,7 +165,7 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.ErbSt
                 {
                     // For the other classes the bound uses the combined Nr. 1a and Nr. 1b
                     // allowances of the current acquisition.
-                    if (erbStSteuerwertVorerwerb.AbschlagZuschlagFuerVorerwerbe131Ac < -12000M - (freibetrag13Abs1Nr1b.PFreibetrag13Abs1Nr1bSw + freibetrag13Abs1Nr1a.PFreibetrag13Abs1Nr1aSw))
+                    if (erbStSteuerwertVorerwerb.AbschlagZuschlagFuerVorerwerbe131Ac < -(12000M - (freibetrag13Abs1Nr1b.PFreibetrag13Abs1Nr1bSw + freibetrag13Abs1Nr1a.PFreibetrag13Abs1Nr1aSw)))
                     {
                         erbStSteuerwertVorerwerbAbschlagZuschlagFuerVorerwerbe131AcHilfe = -(12000M - (freibetrag13Abs1Nr1b.PFreibetrag13Abs1Nr1bSw + freibetrag13Abs1Nr1a.PFreibetrag13Abs1Nr1aSw));
                     }
