@@ -35,16 +35,7 @@ namespace Torderel.DORVAFEN.Tests
             EFZahlungsmittelBerechnung.AddiereRelevanteInfosInZusammengefassteGegenstaende(reinwertInput, ohneVerfuegung, konto, 0, -1);
 
             // The sole heir: a child (tax class I), born 1970, so older than 27 on the day of death.
-            var erbStInput = new ErbStInput
-            {
-                ErbquoteZaehler = 1,
-                ErbquoteNenner = 1,
-                StKl = Steuerklasse.I,
-                StKlIntern = SteuerklasseInternFuerPersFb.Kinder_02,
-                BeziehungZuAnkerperson = BeziehungZuAnkerperson.Kind,
-                GeburtsdatumErwerber = new DateTime(1970, 5, 1),
-                VorgangStichtag = new DateTime(2024, 6, 1),
-            };
+            var erbStInput = ChildAsSoleHeir();
 
             var result = new BerechnungErbSt().Start(nachlassInput, reinwertInput, erbStInput, new ZugewinnInput());
 
@@ -105,6 +96,21 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Equal((decimal)steuer, result.ResultErbschaftsteuer.ErbStFinalSw);
         }
 
+        // The sole heir of 1 June 2024: a child (tax class I), born 1970, so older than 27.
+        private static ErbStInput ChildAsSoleHeir()
+        {
+            return new ErbStInput
+            {
+                ErbquoteZaehler = 1,
+                ErbquoteNenner = 1,
+                StKl = Steuerklasse.I,
+                StKlIntern = SteuerklasseInternFuerPersFb.Kinder_02,
+                BeziehungZuAnkerperson = BeziehungZuAnkerperson.Kind,
+                GeburtsdatumErwerber = new DateTime(1970, 5, 1),
+                VorgangStichtag = new DateTime(2024, 6, 1),
+            };
+        }
+
         [Fact]
         public void PriorGiftKeepsOnlyTheHouseholdAllowanceTheCurrentHouseholdGoodsLeaveOver()
         {
@@ -116,16 +122,7 @@ namespace Torderel.DORVAFEN.Tests
             var reinwertInput = new ReinwertInput();
             EFHausratBerechnung.GetNachlassInput(new VerfuegungAngaben(), hausrat, nachlassInput);
             EFHausratBerechnung.AddiereRelevanteInfosInZusammengefassteGegenstaende(reinwertInput, new VerfuegungAngaben(), hausrat, 0, -1);
-            var erbStInput = new ErbStInput
-            {
-                ErbquoteZaehler = 1,
-                ErbquoteNenner = 1,
-                StKl = Steuerklasse.I,
-                StKlIntern = SteuerklasseInternFuerPersFb.Kinder_02,
-                BeziehungZuAnkerperson = BeziehungZuAnkerperson.Kind,
-                GeburtsdatumErwerber = new DateTime(1970, 5, 1),
-                VorgangStichtag = new DateTime(2024, 6, 1),
-            };
+            var erbStInput = ChildAsSoleHeir();
             erbStInput.VorerwerbeListe.Add(new EFVorerwerbeDaten { ZeitpunktZuwendung = new DateTime(2020, 3, 1), Steuerwert = 100000m, Verbrauch13Abs1A = 30000m });
 
             var result = new BerechnungErbSt().Start(nachlassInput, reinwertInput, erbStInput, new ZugewinnInput());
