@@ -15,6 +15,7 @@ using Torderel.DORVAFEN.EFBetriebsvermoegen;
 using Torderel.DORVAFEN.EFGegenlVerbindlichkeiten;
 using Torderel.DORVAFEN.EFGrundvermoegen;
 using Torderel.DORVAFEN.EFVorerwerbe;
+using Torderel.DORVAFEN.EFWertpapiere;
 using Torderel.DORVAFEN.Srv.Business;
 using Torderel.DORVAFEN.Srv.Data;
 using Torderel.DORVAFEN.Srv.EFAuflagen;
@@ -22,6 +23,7 @@ using Torderel.DORVAFEN.Srv.EFBetriebsvermoegen;
 using Torderel.DORVAFEN.Srv.EFGegenlVerbindlichkeiten;
 using Torderel.DORVAFEN.Srv.EFGrundvermoegen;
 using Torderel.DORVAFEN.Srv.EFVorerwerbe;
+using Torderel.DORVAFEN.Srv.EFWertpapiere;
 using Torderel.DORVAFEN.Srv.Workflow;
 using Torderel.Framework.ApplicationModel;
 using Torderel.Framework.WorkItemModel;
@@ -155,6 +157,18 @@ namespace Torderel.DORVAFEN.Tests
             auswertung.FillAusgabeListen(new Hashtable(), zeilen);
 
             Assert.Single(zeilen["GGST_ZEILE"]);
+        }
+
+        [Fact]
+        public void SecuritiesEvaluationTakesTheEmptyItemOfAScreenWithoutItems()
+        {
+            // With no stored security the screen's list holds its empty item, without values.
+            var auswertung = new EFWertpapiereBusinessObjects();
+            auswertung.Gegenstaende.Add(new EFWertpapiereDaten());
+            var zeilen = new Dictionary<string, ArrayList>();
+            auswertung.FillAusgabeListen(new Hashtable(), zeilen);
+
+            Assert.Equal(0m, ((Hashtable)zeilen["GGST_ZEILE"][0])["STWERT"]);
         }
 
         [Fact]

@@ -243,9 +243,10 @@ namespace Torderel.DORVAFEN.Srv.EFWertpapiere
 
             zeilenDaten.Add("BEZEICH", wertpapiere.Bezeichnung);
             // STWERT and VKWERT are the values passed through WertAnteilig with that share, while
-            // STWERTVOLL and VKWERTVOLL keep the unprorated values, so each row carries both.
-            zeilenDaten.Add("STWERT", EFWertpapiereBerechnung.WertAnteilig(wertpapiere.Steuerwert, anteil));
-            zeilenDaten.Add("VKWERT", EFWertpapiereBerechnung.WertAnteilig(wertpapiere.Verkehrswert, anteil));
+            // STWERTVOLL and VKWERTVOLL keep the unprorated values, so each row carries both. The
+            // screen's empty item has no values; it is prorated as 0.
+            zeilenDaten.Add("STWERT", EFWertpapiereBerechnung.WertAnteilig(wertpapiere.Steuerwert.GetValueOrDefault(), anteil));
+            zeilenDaten.Add("VKWERT", EFWertpapiereBerechnung.WertAnteilig(wertpapiere.Verkehrswert.GetValueOrDefault(), anteil));
             zeilenDaten.Add("STWERTVOLL", wertpapiere.Steuerwert);
             zeilenDaten.Add("VKWERTVOLL", wertpapiere.Verkehrswert);
             // Only Diskontpapier gets its own label; every other kind is labelled as other
