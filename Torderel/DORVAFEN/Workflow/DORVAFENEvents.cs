@@ -1522,9 +1522,9 @@ namespace Torderel.DORVAFEN.Workflow
 		{
 			Guard.ArgumentNotNull(startContext, "startContext");
 			var aWorkItem = RootWorkItem.WorkItems.AddNew<DiskontpapiereWorkItem>("DORVAFEN.Workflow.Diskontpapiere");
-			// Unlike the other starters, the work item is terminated only when Run throws. The
-			// exception is then rethrown. After a successful run the work item stays under its
-			// fixed id.
+			// Unlike the other starters, the work item is terminated here only when Run throws. The
+			// exception is then rethrown. Otherwise the work item terminates itself at the end of
+			// its run, which frees its fixed id for the next start.
 			try
 			{
 				aWorkItem.Run(startContext, input);
