@@ -253,6 +253,19 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
+        public void WaiverShareStoredForAPersonIsKeptWhenThePersonsAreSavedAgain()
+        {
+            // Paul's waiver in favour of his descendants for half of his share, as stored; each
+            // start of the screen reads the persons, computes their quotas and saves them all.
+            Start();
+            DataFolder.Execute(dataPath, "UPDATE PersAnkerBezieh SET ArtVerzicht = 1, ErbverzichtZaehler = 1, ErbverzichtNenner = 2 WHERE IdPerson = 4");
+            Start();
+
+            var paul = program.RootWorkItem.Services.Get<IERXDataManager>().ReadPersonAnkerBezieh(1, 1, -1, 4);
+            Assert.Equal(new int?[] { 1, 1, 2 }, new int?[] { paul.ArtVerzicht, paul.ErbverzichtZaehler, paul.ErbverzichtNenner });
+        }
+
+        [Fact]
         public void AssetEntryOfAPersonIsFiledUnderThePlanCaseGiven()
         {
             // Anna (person 3) as donee of gift case 2 in plan case 1.

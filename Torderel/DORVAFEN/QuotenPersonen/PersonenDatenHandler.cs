@@ -245,9 +245,11 @@ namespace Torderel.DORVAFEN.QuotenPersonen
         quotenPerson.IsAusschlagung = (personAnkerBeziehInDb.IsAusschlagung == 1);
         quotenPerson.IsBeschwert = (personAnkerBeziehInDb.IsBeschwert == 1);
         quotenPerson.ArtErbverzicht = (ArtErbverzicht)personAnkerBeziehInDb.ArtVerzicht;
-        // The share is set from the waiver kind alone: Bruch(0) for ohne, and the parameterless
-        // Bruch for any other kind.
-        quotenPerson.ErbverzichtAnteil = quotenPerson.ArtErbverzicht == ArtErbverzicht.KeinVerzicht ? new Bruch(0) : new Bruch();
+        // The share is Bruch(0) for ohne. A waiver takes its stored share, rebuilt like the quotas
+        // (1 and 2 give Bruch(1, 2)); without one, as the panel's first save of a waiver leaves
+        // it, the parameterless Bruch, the whole share.
+        quotenPerson.ErbverzichtAnteil = quotenPerson.ArtErbverzicht == ArtErbverzicht.KeinVerzicht ? new Bruch(0)
+          : personAnkerBeziehInDb.ErbverzichtZaehler > 0 ? new Bruch(personAnkerBeziehInDb.ErbverzichtZaehler, personAnkerBeziehInDb.ErbverzichtNenner) : new Bruch();
         // Any nonzero value counts here, unlike the tests for exactly 1 above.
         quotenPerson.IsPflichtteilsverzicht = personAnkerBeziehInDb.IsPflichtteilsverzicht != 0;
       }
