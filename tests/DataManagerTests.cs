@@ -365,6 +365,19 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Empty(daten.ReadAngabenBeratungsanlassBySddMandantGuid(Guid.NewGuid()));
         }
 
+        [Fact]
+        public void ClientServicesUpdatedAsTheFirstCallAreStored()
+        {
+            // A client's services stored under client number 4710, updated as the first call on a
+            // data manager that nothing has used yet.
+            DataFolder.Execute(dataPath, "INSERT INTO MandantLeistungen VALUES (1,NULL,NULL,10661,NULL,4710,NULL,7)");
+            var daten = Manager<IERXDataManager>();
+            daten.UpdateMandantLeistungen(new Torderel.DORVAFEN.Srv.Data.TransportData.MandantLeistungen { IdMandantLeistungen = 1, IdMandantIntern = Mandant, ProgNummer = 10661, Mandantennummer = 4711 });
+
+            var gelesen = daten.ReadMandantLeistungen().Single();
+            Assert.Equal(new object[] { Mandant, 4711 }, new object[] { gelesen.IdMandantIntern, gelesen.Mandantennummer });
+        }
+
         private sealed class DataApplication : Application<WorkItem>
         {
             protected override void Start()

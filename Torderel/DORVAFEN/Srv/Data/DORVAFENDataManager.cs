@@ -950,6 +950,7 @@ namespace Torderel.DORVAFEN.Srv.Data
             if (mandantLeistung == null) //MandantLeistungenListeTransportierbar was transported is null
                 return null;
 
+            InitializeDataObjectsAccess();
             DataAccessMandantLeistungen mandLeistDataAccess = new DataAccessMandantLeistungen(this.context);
             IMandantLeistungen result = mandLeistDataAccess.GetMandantLeistungen(mandantLeistung.IdMandantLeistungen);
 
