@@ -378,6 +378,22 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Equal(new object[] { Mandant, 4711 }, new object[] { gelesen.IdMandantIntern, gelesen.Mandantennummer });
         }
 
+        [Fact]
+        public void BackedUpRecordWithACommaInItsTextIsStoredFieldByField()
+        {
+            // The backup's connection to the data folder, then a person's record as the backup
+            // holds it: its field names and its values, text in quotes.
+            var pfade = application.RootWorkItem.Services.Get<IERXDataPathManager>();
+            pfade.Datenpfad = dataPath;
+            pfade.CreateEinspielenDatabaseConnection();
+            var daten = Manager<IERXDataManager>();
+            daten.WriteOldSicherung("INSERT INTO TORDEREL.Personen (IdMandant, IdThePerson, Name, Vorname, IsMaennlich) VALUES (@Par0, @Par1, @Par2, @Par3, @Par4)",
+                "IdMandant,IdThePerson,Name,Vorname,IsMaennlich", "7,1,'Muster, geb. Beispiel','Erika',0", "Personen");
+
+            var person = daten.ReadPerson(Mandant, 1);
+            Assert.Equal(new object[] { "Muster, geb. Beispiel", "Erika", (short)0 }, new object[] { person.Name, person.Vorname, person.IsMaennlich });
+        }
+
         private sealed class DataApplication : Application<WorkItem>
         {
             protected override void Start()

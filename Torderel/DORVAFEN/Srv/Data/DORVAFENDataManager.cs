@@ -1268,10 +1268,11 @@ namespace Torderel.DORVAFEN.Srv.Data
                 dataSet = dataSet.TrimStart(default(char[]));
                 dataSet = dataSet.TrimEnd(default(char[]));
 
-                // Feldnamen und Werte aufteilen
+                // Feldnamen und Werte aufteilen; a comma inside a quoted text value ('Muster, Max')
+                // belongs to the value and does not split it.
                 string[] fieldNames;
                 fieldNames = fieldNameLine.Split(',');
-                string[] dataSetElements = dataSet.Split(',');
+                string[] dataSetElements = System.Text.RegularExpressions.Regex.Split(dataSet, ",(?=(?:[^']*'[^']*')*[^']*$)");
 
                 command.CommandText = (sqlStatement);
                 command.Connection = ConnectionManager.Get("Torderel.DORVAFEN.Data.Einspielen").Connection;
