@@ -365,6 +365,35 @@ namespace Torderel.DORVAFEN.Tests
             Assert.Empty(daten.ReadAngabenBeratungsanlassBySddMandantGuid(Guid.NewGuid()));
         }
 
+        [Fact]
+        public void ClientServicesUpdatedAsTheFirstCallAreStored()
+        {
+            // A client's services stored under client number 4710, updated as the first call on a
+            // data manager that nothing has used yet.
+            DataFolder.Execute(dataPath, "INSERT INTO MandantLeistungen VALUES (1,NULL,NULL,10661,NULL,4710,NULL,7)");
+            var daten = Manager<IERXDataManager>();
+            daten.UpdateMandantLeistungen(new Torderel.DORVAFEN.Srv.Data.TransportData.MandantLeistungen { IdMandantLeistungen = 1, IdMandantIntern = Mandant, ProgNummer = 10661, Mandantennummer = 4711 });
+
+            var gelesen = daten.ReadMandantLeistungen().Single();
+            Assert.Equal(new object[] { Mandant, 4711 }, new object[] { gelesen.IdMandantIntern, gelesen.Mandantennummer });
+        }
+
+        [Fact]
+        public void BackedUpRecordWithACommaInItsTextIsStoredFieldByField()
+        {
+            // The backup's connection to the data folder, then a person's record as the backup
+            // holds it: its field names and its values, text in quotes.
+            var pfade = application.RootWorkItem.Services.Get<IERXDataPathManager>();
+            pfade.Datenpfad = dataPath;
+            pfade.CreateEinspielenDatabaseConnection();
+            var daten = Manager<IERXDataManager>();
+            daten.WriteOldSicherung("INSERT INTO TORDEREL.Personen (IdMandant, IdThePerson, Name, Vorname, IsMaennlich) VALUES (@Par0, @Par1, @Par2, @Par3, @Par4)",
+                "IdMandant,IdThePerson,Name,Vorname,IsMaennlich", "7,1,'Muster, geb. Beispiel','Erika',0", "Personen");
+
+            var person = daten.ReadPerson(Mandant, 1);
+            Assert.Equal(new object[] { "Muster, geb. Beispiel", "Erika", (short)0 }, new object[] { person.Name, person.Vorname, person.IsMaennlich });
+        }
+
         private sealed class DataApplication : Application<WorkItem>
         {
             protected override void Start()
