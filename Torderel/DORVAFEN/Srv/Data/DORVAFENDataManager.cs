@@ -1317,6 +1317,7 @@ namespace Torderel.DORVAFEN.Srv.Data
             try
             {
                 Guard.ArgumentNotNull(verwaltInfoTransportable, "verwaltInfoTransportable");
+                InitializeDataObjectsAccess();
                 DataAccessMandantVerwaltInfo dataAccess = new DataAccessMandantVerwaltInfo(context);
                 IMandantVerwaltInfo mandantVerwaltinfo = dataAccess.GetMandantVerwaltInfo(verwaltInfoTransportable.IdMandant);
                 if (mandantVerwaltinfo.DataContainer == null)
