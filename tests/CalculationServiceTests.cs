@@ -135,6 +135,24 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
+        public void SchenkStOfADoneeCountsItsOwnCapitalValueAsSecondPartyOfAUsufruct()
+        {
+            // Anna's assets in gift case 2 hold a residence right (tax value 200,000) whose first
+            // party Erika has no capital value entered and whose second party Anna has 50,000.
+            DataFolder.Execute(fall.DataPath, "INSERT INTO VMVerwalt VALUES (1,1,2,3,6,5,3,'20250601',1,8,NULL);" +
+                "INSERT INTO SchNiessbrauch VALUES (1,1,6,0,1,'Wohnrecht',200000,200000,100,NULL,NULL,NULL,2,0,3,0,50000,0,0,0,0,NULL,0,NULL)");
+            try
+            {
+                // 450,000 + her capital value of 50,000 = 500,000, less 400,000 = 100,000, at 11 % = 11,000
+                Assert.Contains("SteuerZuEntrichten;11000;", Berechne<IBerechnungSchenkStService>(2, 3, ArtVorgang.Schenkung).Map);
+            }
+            finally
+            {
+                DataFolder.Execute(fall.DataPath, "DELETE FROM SchNiessbrauch; DELETE FROM VMVerwalt WHERE IdVermoegen = 6");
+            }
+        }
+
+        [Fact]
         public void ZugewinnReportShowsTheNotionalEqualisationClaim()
         {
             // Max's gain 2,010,300 - 10,300 = 2,000,000, Erika's 400,000 - 0; half the difference = 800,000

@@ -85,9 +85,10 @@ namespace Torderel.DORVAFEN.Srv.EFNiessbrauchWohnrecht
 
             if (ggst.IdBerechtigter2 == idPerson)
             {
-                // The zero test looks at the first party's capital value. When it is 0, the second
-                // party gets the record's tax value and its market-value total is left unchanged.
-                if (ggst.KapWertBerecht1 == 0)
+                // The zero test looks at the second party's own capital value. When it is 0, the
+                // second party gets the record's tax value and its market-value total is left
+                // unchanged.
+                if (ggst.KapWertBerecht2 == 0)
                 {
                     InitSonstigerErwerbVonDritten(schenkStInput);
                     schenkStInput.SonstigerErwerbSw = schenkStInput.SonstigerErwerbSw + (ggst.Steuerwert ?? 0);

@@ -96,7 +96,7 @@ namespace Torderel.DORVAFEN.Srv.Business.EFNiessbrauchWohnrecht
 			// A person who is both beneficiary and second holder is booked by both blocks.
 			if (ggst.IdBerechtigter2 == idPerson && ggst.IdBerechtigter2 != null)
 			{
-				if (ggst.KapWertBerecht1 == 0 && ggst.KapWertBerecht1 != null)
+				if (ggst.KapWertBerecht2 == 0 && ggst.KapWertBerecht2 != null)
 				{
 					InitSonstigerErwerbVonDritten(schenkStInput);
 					schenkStInput.SonstigerErwerbSw += ggst.Steuerwert ?? 0M;
