@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
+using Torderel.DORVAFEN.Beg13abUnternehmensVermEUGmbH;
 using Torderel.DORVAFEN.Srv.Interop;
 using Torderel.DORVAFEN.Srv.Workflow;
 using Torderel.DORVAFEN.UI.UIBeg13abUnternehmensVermEUGmbHService;
@@ -232,6 +233,32 @@ namespace Torderel.DORVAFEN.Tests
             // 3,000,000 - 600,000 = 240,000 (§ 13b Abs. 7); taxable 360,000; favoured
             // 3,000,000 - 360,000 = 2,640,000
             Assert.Contains("BegVerm13a;2640000;", service.MinimalResultAsMap());
+        }
+
+        [Fact]
+        public void Beg13abShowsTheSbvSharesWithoutTheLinesOfSubordinateAndReinvestedAssets()
+        {
+            // A partner's half share of a partnership worth 1,000,000; in his special business
+            // assets shares in a company of 100,000, none from subordinate companies, none reinvested.
+            var zeilen = Beg13abZeilen(new Beg13abUnternehmensVermEUGmbHInput { Rechtsform = ArtUnternehmen.Personengesellschaft,
+                GemeinerWertDesBetriebsVerm = 1000000, AnteilZaehler = 1, AnteilNenner = 2, AnteileAnKapGesSBV = 100000 });
+
+            Assert.Contains("VVSBV_ANTEILE_AN_KAPGES", zeilen);
+            Assert.DoesNotContain("VVSBV_ANTEILIGES_VERWALTVERM_AUS_NACHGEORDNETEN_GESELLSCHAFTEN", zeilen);
+            Assert.DoesNotContain("VVSBV_VERWALTVERM_DAS_INNERHALB_VON_ZWEI_JAHREN_AB_STICHTAG_INVESTIERT_WURDE", zeilen);
+        }
+
+        /// <summary>
+        /// The calculation of favoured business assets run by its service as the program runs it
+        /// (BerechneSilent); the keys of the text lines its result shows, without their prefix.
+        /// </summary>
+        private string[] Beg13abZeilen(Beg13abUnternehmensVermEUGmbHInput input)
+        {
+            const string Praefix = "TXT_BEG13ABUNTERNEHMENSVERMEUGMBH_";
+            var service = fall.RootWorkItem.Services.Get<IBerechnungBeg13abUnternehmensVermEUGmbHService>();
+            service.BerechneSilent(input);
+            return service.BerechneteWerte.BerechneteWerteHash.Keys.Cast<string>().Where(key => key.StartsWith(Praefix, StringComparison.Ordinal))
+                .Select(key => key.Substring(Praefix.Length)).ToArray();
         }
 
         [Fact]

@@ -1584,11 +1584,11 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             {
                 BoilerPlateWriter("VVSBV_Kunstgegenstaende");
             }
-            if (anteileAnKapGesSBV > 0)
+            if (anteiligesVerwaltVermNachgeordneterGesellschaftenSBV > 0)
             {
                 BoilerPlateWriter("VVSBV_Anteiliges_VerwaltVerm_aus_nachgeordneten_Gesellschaften");
             }
-            if (anteiligesVerwaltVermNachgeordneterGesellschaftenSBV > 0)
+            if (verwaltVermDasInnerhalbVonZweiJahrenAbStichtagInvestiertWurdeSBV > 0)
             {
                 BoilerPlateWriter("VVSBV_VerwaltVerm_das_innerhalb_von_zwei_Jahren_ab_Stichtag_investiert_wurde");
             }
