@@ -248,6 +248,18 @@ namespace Torderel.DORVAFEN.Tests
             Assert.DoesNotContain("VVSBV_VERWALTVERM_DAS_INNERHALB_VON_ZWEI_JAHREN_AB_STICHTAG_INVESTIERT_WURDE", zeilen);
         }
 
+        [Fact]
+        public void Beg13abShowsTheYoungSbvSharesWithoutTheLinesOfSubordinateAndReinvestedAssets()
+        {
+            // As above, the shares of 100,000 in his special business assets held for less than two years.
+            var zeilen = Beg13abZeilen(new Beg13abUnternehmensVermEUGmbHInput { Rechtsform = ArtUnternehmen.Personengesellschaft,
+                GemeinerWertDesBetriebsVerm = 1000000, AnteilZaehler = 1, AnteilNenner = 2, AnteileAnKapGesSBV_JuVV = 100000 });
+
+            Assert.Contains("JVVSBV_ANTEILE_AN_KAPGES", zeilen);
+            Assert.DoesNotContain("JVVSBV_ANTEILIGES_VERWALTVERM_AUS_NACHGEORDNETEN_GESELLSCHAFTEN", zeilen);
+            Assert.DoesNotContain("JVVSBV_VERWALTVERM_DAS_INNERHALB_VON_ZWEI_JAHREN_AB_STICHTAG_INVESTIERT_WURDE", zeilen);
+        }
+
         /// <summary>
         /// The calculation of favoured business assets run by its service as the program runs it
         /// (BerechneSilent); the keys of the text lines its result shows, without their prefix.

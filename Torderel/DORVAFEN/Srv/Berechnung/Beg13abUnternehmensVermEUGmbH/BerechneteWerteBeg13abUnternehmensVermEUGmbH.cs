@@ -1658,11 +1658,11 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             {
                 BoilerPlateWriter("JVVSBV_Kunstgegenstaende");
             }
-            if (anteileAnKapGesSBV_JuVV > 0)
+            if (anteiligesVerwaltVermNachgeordneterGesellschaftenSBV_JuVV > 0)
             {
                 BoilerPlateWriter("JVVSBV_Anteiliges_VerwaltVerm_aus_nachgeordneten_Gesellschaften");
             }
-            if (anteiligesVerwaltVermNachgeordneterGesellschaftenSBV_JuVV > 0)
+            if (verwaltVermDasInnerhalbVonZweiJahrenAbStichtagInvestiertWurdeSBV_JuVV > 0)
             {
                 BoilerPlateWriter("JVVSBV_VerwaltVerm_das_innerhalb_von_zwei_Jahren_ab_Stichtag_investiert_wurde");
             }
