@@ -260,6 +260,20 @@ namespace Torderel.DORVAFEN.Tests
             Assert.DoesNotContain("JVVSBV_VERWALTVERM_DAS_INNERHALB_VON_ZWEI_JAHREN_AB_STICHTAG_INVESTIERT_WURDE", zeilen);
         }
 
+        [Fact]
+        public void Beg13abShowsTheFinancialMeansTotalWithTheSubordinateCompaniesFinancialMeans()
+        {
+            // A sole business worth 1,000,000 with holdings in subordinate companies whose
+            // financial means of 100,000 are its only ones.
+            var zeilen = Beg13abZeilen(new Beg13abUnternehmensVermEUGmbHInput { Rechtsform = ArtUnternehmen.Einzelunternehmen,
+                GemeinerWertDesBetriebsVerm = 1000000, IsBeteiligungAnNachgeordnetenGesellschaften = true, FinanzmittelNachgeordneterGesellschaften = 100000 });
+
+            Assert.Contains("FM_FINANZMITTEL_NACHGEORDNETER_GESELLSCHAFTEN", zeilen);
+            Assert.Contains("FM_TITEL_FINANZMITTEL", zeilen);
+            Assert.Contains("FM_SUMMENSTRICH", zeilen);
+            Assert.Contains("FM_FINANZMITTEL_NACH_PARA_13B_ABS4_NR5_ERBSTG", zeilen);
+        }
+
         /// <summary>
         /// The calculation of favoured business assets run by its service as the program runs it
         /// (BerechneSilent); the keys of the text lines its result shows, without their prefix.

@@ -428,12 +428,12 @@ namespace Torderel.DORVAFEN.Srv.Berechnung.Beg13abUnternehmensVermEUGmbH
             }
 
             // wenn min. eine der FM-Positionen >0 ensteht ein Summenstrich und die Endzeile "Summe Finanzmittel" und "Gesamtwert"  nur dann wenn eine der oben aufgeführten Zeilen angezeigt wird
-            if (zahlungsmittel > 0 || forderungenGegenueberNachgeordnetenGesellschaften > 0 || innerhalbVonZweiJahrenAbStichtagInvestierteFinanzmittel > 0)
+            if (zahlungsmittel > 0 || (isBeteiligungAnNachgeordnetenGesellschaften && finanzmittelNachgeordneterGesellschaften > 0) || forderungenGegenueberNachgeordnetenGesellschaften > 0 || innerhalbVonZweiJahrenAbStichtagInvestierteFinanzmittel > 0)
             {
                 // Rule, title and total appear if zahlungsmittel, the receivables or the
-                // reinvested means are positive. finanzmittelNachgeordneterGesellschaften is not
-                // part of that test, and the receivables count even without the flag, so the total
-                // can appear while the receivables line itself is hidden. The rule is written
+                // reinvested means are positive, or the nachgeordnete means whose line is shown.
+                // The receivables count even without the flag, so the total can appear while the
+                // receivables line itself is hidden. The rule is written
                 // directly because its placeholder does not match the key suffix BoilerPlateWriter
                 // would build.
                 AddToHash("TXT_BEG13ABUNTERNEHMENSVERMEUGMBH_FM_SUMMENSTRICH", "$$BEG13ABUNTERNEHMENSVERMEUGMBH_Summenstrich");
