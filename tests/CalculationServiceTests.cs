@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using Torderel.DORVAFEN.Basis;
 using Torderel.DORVAFEN.Basis.Definitions;
 using Torderel.DORVAFEN.Basis.Globals;
+using Torderel.DORVAFEN.Beg13abUnternehmensVermEUGmbH;
 using Torderel.DORVAFEN.Srv.Interop;
 using Torderel.DORVAFEN.Srv.Workflow;
 using Torderel.DORVAFEN.UI.UIBeg13abUnternehmensVermEUGmbHService;
@@ -135,6 +136,24 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
+        public void SchenkStOfADoneeCountsItsOwnCapitalValueAsSecondPartyOfAUsufruct()
+        {
+            // Anna's assets in gift case 2 hold a residence right (tax value 200,000) whose first
+            // party Erika has no capital value entered and whose second party Anna has 50,000.
+            DataFolder.Execute(fall.DataPath, "INSERT INTO VMVerwalt VALUES (1,1,2,3,6,5,3,'20250601',1,8,NULL);" +
+                "INSERT INTO SchNiessbrauch VALUES (1,1,6,0,1,'Wohnrecht',200000,200000,100,NULL,NULL,NULL,2,0,3,0,50000,0,0,0,0,NULL,0,NULL)");
+            try
+            {
+                // 450,000 + her capital value of 50,000 = 500,000, less 400,000 = 100,000, at 11 % = 11,000
+                Assert.Contains("SteuerZuEntrichten;11000;", Berechne<IBerechnungSchenkStService>(2, 3, ArtVorgang.Schenkung).Map);
+            }
+            finally
+            {
+                DataFolder.Execute(fall.DataPath, "DELETE FROM SchNiessbrauch; DELETE FROM VMVerwalt WHERE IdVermoegen = 6");
+            }
+        }
+
+        [Fact]
         public void ZugewinnReportShowsTheNotionalEqualisationClaim()
         {
             // Max's gain 2,010,300 - 10,300 = 2,000,000, Erika's 400,000 - 0; half the difference = 800,000
@@ -214,6 +233,58 @@ namespace Torderel.DORVAFEN.Tests
             // 3,000,000 - 600,000 = 240,000 (§ 13b Abs. 7); taxable 360,000; favoured
             // 3,000,000 - 360,000 = 2,640,000
             Assert.Contains("BegVerm13a;2640000;", service.MinimalResultAsMap());
+        }
+
+        [Fact]
+        public void Beg13abShowsTheSbvSharesWithoutTheLinesOfSubordinateAndReinvestedAssets()
+        {
+            // A partner's half share of a partnership worth 1,000,000; in his special business
+            // assets shares in a company of 100,000, none from subordinate companies, none reinvested.
+            var zeilen = Beg13abZeilen(new Beg13abUnternehmensVermEUGmbHInput { Rechtsform = ArtUnternehmen.Personengesellschaft,
+                GemeinerWertDesBetriebsVerm = 1000000, AnteilZaehler = 1, AnteilNenner = 2, AnteileAnKapGesSBV = 100000 });
+
+            Assert.Contains("VVSBV_ANTEILE_AN_KAPGES", zeilen);
+            Assert.DoesNotContain("VVSBV_ANTEILIGES_VERWALTVERM_AUS_NACHGEORDNETEN_GESELLSCHAFTEN", zeilen);
+            Assert.DoesNotContain("VVSBV_VERWALTVERM_DAS_INNERHALB_VON_ZWEI_JAHREN_AB_STICHTAG_INVESTIERT_WURDE", zeilen);
+        }
+
+        [Fact]
+        public void Beg13abShowsTheYoungSbvSharesWithoutTheLinesOfSubordinateAndReinvestedAssets()
+        {
+            // As above, the shares of 100,000 in his special business assets held for less than two years.
+            var zeilen = Beg13abZeilen(new Beg13abUnternehmensVermEUGmbHInput { Rechtsform = ArtUnternehmen.Personengesellschaft,
+                GemeinerWertDesBetriebsVerm = 1000000, AnteilZaehler = 1, AnteilNenner = 2, AnteileAnKapGesSBV_JuVV = 100000 });
+
+            Assert.Contains("JVVSBV_ANTEILE_AN_KAPGES", zeilen);
+            Assert.DoesNotContain("JVVSBV_ANTEILIGES_VERWALTVERM_AUS_NACHGEORDNETEN_GESELLSCHAFTEN", zeilen);
+            Assert.DoesNotContain("JVVSBV_VERWALTVERM_DAS_INNERHALB_VON_ZWEI_JAHREN_AB_STICHTAG_INVESTIERT_WURDE", zeilen);
+        }
+
+        [Fact]
+        public void Beg13abShowsTheFinancialMeansTotalWithTheSubordinateCompaniesFinancialMeans()
+        {
+            // A sole business worth 1,000,000 with holdings in subordinate companies whose
+            // financial means of 100,000 are its only ones.
+            var zeilen = Beg13abZeilen(new Beg13abUnternehmensVermEUGmbHInput { Rechtsform = ArtUnternehmen.Einzelunternehmen,
+                GemeinerWertDesBetriebsVerm = 1000000, IsBeteiligungAnNachgeordnetenGesellschaften = true, FinanzmittelNachgeordneterGesellschaften = 100000 });
+
+            Assert.Contains("FM_FINANZMITTEL_NACHGEORDNETER_GESELLSCHAFTEN", zeilen);
+            Assert.Contains("FM_TITEL_FINANZMITTEL", zeilen);
+            Assert.Contains("FM_SUMMENSTRICH", zeilen);
+            Assert.Contains("FM_FINANZMITTEL_NACH_PARA_13B_ABS4_NR5_ERBSTG", zeilen);
+        }
+
+        /// <summary>
+        /// The calculation of favoured business assets run by its service as the program runs it
+        /// (BerechneSilent); the keys of the text lines its result shows, without their prefix.
+        /// </summary>
+        private string[] Beg13abZeilen(Beg13abUnternehmensVermEUGmbHInput input)
+        {
+            const string Praefix = "TXT_BEG13ABUNTERNEHMENSVERMEUGMBH_";
+            var service = fall.RootWorkItem.Services.Get<IBerechnungBeg13abUnternehmensVermEUGmbHService>();
+            service.BerechneSilent(input);
+            return service.BerechneteWerte.BerechneteWerteHash.Keys.Cast<string>().Where(key => key.StartsWith(Praefix, StringComparison.Ordinal))
+                .Select(key => key.Substring(Praefix.Length)).ToArray();
         }
 
         [Fact]
