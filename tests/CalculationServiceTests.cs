@@ -239,25 +239,17 @@ namespace Torderel.DORVAFEN.Tests
         public void Beg13abShowsTheSbvSharesWithoutTheLinesOfSubordinateAndReinvestedAssets()
         {
             // A partner's half share of a partnership worth 1,000,000; in his special business
-            // assets shares in a company of 100,000, none from subordinate companies, none reinvested.
+            // assets shares in a company of 100,000, and as many held for less than two years, none
+            // from subordinate companies, none reinvested.
             var zeilen = Beg13abZeilen(new Beg13abUnternehmensVermEUGmbHInput { Rechtsform = ArtUnternehmen.Personengesellschaft,
-                GemeinerWertDesBetriebsVerm = 1000000, AnteilZaehler = 1, AnteilNenner = 2, AnteileAnKapGesSBV = 100000 });
+                GemeinerWertDesBetriebsVerm = 1000000, AnteilZaehler = 1, AnteilNenner = 2, AnteileAnKapGesSBV = 100000, AnteileAnKapGesSBV_JuVV = 100000 });
 
-            Assert.Contains("VVSBV_ANTEILE_AN_KAPGES", zeilen);
-            Assert.DoesNotContain("VVSBV_ANTEILIGES_VERWALTVERM_AUS_NACHGEORDNETEN_GESELLSCHAFTEN", zeilen);
-            Assert.DoesNotContain("VVSBV_VERWALTVERM_DAS_INNERHALB_VON_ZWEI_JAHREN_AB_STICHTAG_INVESTIERT_WURDE", zeilen);
-        }
-
-        [Fact]
-        public void Beg13abShowsTheYoungSbvSharesWithoutTheLinesOfSubordinateAndReinvestedAssets()
-        {
-            // As above, the shares of 100,000 in his special business assets held for less than two years.
-            var zeilen = Beg13abZeilen(new Beg13abUnternehmensVermEUGmbHInput { Rechtsform = ArtUnternehmen.Personengesellschaft,
-                GemeinerWertDesBetriebsVerm = 1000000, AnteilZaehler = 1, AnteilNenner = 2, AnteileAnKapGesSBV_JuVV = 100000 });
-
-            Assert.Contains("JVVSBV_ANTEILE_AN_KAPGES", zeilen);
-            Assert.DoesNotContain("JVVSBV_ANTEILIGES_VERWALTVERM_AUS_NACHGEORDNETEN_GESELLSCHAFTEN", zeilen);
-            Assert.DoesNotContain("JVVSBV_VERWALTVERM_DAS_INNERHALB_VON_ZWEI_JAHREN_AB_STICHTAG_INVESTIERT_WURDE", zeilen);
+            foreach (var block in new[] { "VVSBV_", "JVVSBV_" })
+            {
+                Assert.Contains(block + "ANTEILE_AN_KAPGES", zeilen);
+                Assert.DoesNotContain(block + "ANTEILIGES_VERWALTVERM_AUS_NACHGEORDNETEN_GESELLSCHAFTEN", zeilen);
+                Assert.DoesNotContain(block + "VERWALTVERM_DAS_INNERHALB_VON_ZWEI_JAHREN_AB_STICHTAG_INVESTIERT_WURDE", zeilen);
+            }
         }
 
         [Fact]
