@@ -148,27 +148,20 @@ namespace Torderel.DORVAFEN.Tests
         }
 
         [Fact]
-        public void CounterPerformanceEvaluationTakesTheEmptyItemOfAScreenWithoutItems()
+        public void EvaluationsTakeTheEmptyItemOfAScreenWithoutItems()
         {
-            // With no stored item the screen's list holds its empty item, without a beneficiary.
-            var auswertung = new EFGegenlVerbindlichkeitenBusinessObjects();
-            auswertung.Gegenstaende.Add(new EFGegenlVerbindlichkeitenDaten());
-            var zeilen = new Dictionary<string, ArrayList>();
-            auswertung.FillAusgabeListen(new Hashtable(), zeilen);
+            // With no stored item a screen's list holds its empty item: that of the counter
+            // performances without a beneficiary, that of the securities without values.
+            var gegenleistungen = new EFGegenlVerbindlichkeitenBusinessObjects();
+            gegenleistungen.Gegenstaende.Add(new EFGegenlVerbindlichkeitenDaten());
+            var wertpapiere = new EFWertpapiereBusinessObjects();
+            wertpapiere.Gegenstaende.Add(new EFWertpapiereDaten());
+            var zeilen = new[] { new Dictionary<string, ArrayList>(), new Dictionary<string, ArrayList>() };
+            gegenleistungen.FillAusgabeListen(new Hashtable(), zeilen[0]);
+            wertpapiere.FillAusgabeListen(new Hashtable(), zeilen[1]);
 
-            Assert.Single(zeilen["GGST_ZEILE"]);
-        }
-
-        [Fact]
-        public void SecuritiesEvaluationTakesTheEmptyItemOfAScreenWithoutItems()
-        {
-            // With no stored security the screen's list holds its empty item, without values.
-            var auswertung = new EFWertpapiereBusinessObjects();
-            auswertung.Gegenstaende.Add(new EFWertpapiereDaten());
-            var zeilen = new Dictionary<string, ArrayList>();
-            auswertung.FillAusgabeListen(new Hashtable(), zeilen);
-
-            Assert.Equal(0m, ((Hashtable)zeilen["GGST_ZEILE"][0])["STWERT"]);
+            Assert.Single(zeilen[0]["GGST_ZEILE"]);
+            Assert.Equal(0m, ((Hashtable)zeilen[1]["GGST_ZEILE"][0])["STWERT"]);
         }
 
         [Fact]
